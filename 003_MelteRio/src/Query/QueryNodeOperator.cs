@@ -1,0 +1,11 @@
+namespace MelteRio.Query
+{
+    /// <summary>
+    /// How the members of a QueryNode are combined.
+    /// </summary>
+    public enum QueryNodeOperator
+    {
+        And,
+        Or
+    }
+}

@@ -1,0 +1,10 @@
+namespace Common.Data.Files
+{
+    /// <summary>
+    /// Anything that exposes a file name.
+    /// </summary>
+    public interface IFile
+    {
+        string FileName { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Common.Data.Enums
+{
+    public enum IceDistrict
+    {
+        I, II, III, IV, V
+    }
+}

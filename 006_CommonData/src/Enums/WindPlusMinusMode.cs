@@ -1,0 +1,12 @@
+namespace Common.Data.Enums
+{
+    /// <summary>
+    /// How positive and negative wind pressure relate.
+    /// </summary>
+    public enum WindPlusMinusMode
+    {
+        PlusEqualMinus,
+        PlusAndMinus,
+        OnlyMinus
+    }
+}

@@ -1,0 +1,10 @@
+namespace Common.Data.Input
+{
+    /// <summary>
+    /// Item with an editable name.
+    /// </summary>
+    public interface IHasName
+    {
+        string Name { get; set; }
+    }
+}

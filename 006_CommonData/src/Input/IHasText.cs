@@ -1,0 +1,10 @@
+namespace Common.Data.Input
+{
+    /// <summary>
+    /// Item with editable text.
+    /// </summary>
+    public interface IHasText
+    {
+        string Text { get; set; }
+    }
+}

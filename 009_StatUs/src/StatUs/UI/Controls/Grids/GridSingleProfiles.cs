@@ -1,0 +1,35 @@
+using System.Drawing;
+using MelteRio.Data;
+using MelteRio.Controls.Grid;
+using SourceGrid2;
+using Common.Extensions;
+using StatUs.UI.Controls.Grids.Base;
+
+namespace StatUs.UI.Controls.Grids
+{
+  public class GridSingleProfiles : GridSelect<ProfileDB>
+  {
+    public GridSingleProfiles() : base()
+    {
+      // The selection checkbox column comes first, then grade name and design resistance R in MPa.
+      FColumns = new[] 
+      { 
+        ColIsSelected,
+        new FColumn<ProfileDB>("Марка") { TextAlignment = ContentAlignment.MiddleLeft, GetCellValue = i => i.Name },
+        new FColumn<ProfileDB>("Ry, МПа", "Расчётное сопротивление") { AutoSizeMode = AutoSizeMode.EnableAutoSize, GetCellValue = i => i.R },
+      };
+
+      // Columns must be assigned before Init builds the grid.
+      Init(true);
+      
+      Reload(null, null, null);
+    }
+
+    public override string GetToolTipText(Position pPosition)
+    {
+      // Grid row 0 is the column header, so grid row N maps to source item N-1.
+      var profile = Source[pPosition.Row - 1];
+      return profile.Text + "\n" + "Сплав: " + profile.AlloyDB.Text;
+    }
+  }
+}

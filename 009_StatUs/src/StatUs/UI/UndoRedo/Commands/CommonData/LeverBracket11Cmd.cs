@@ -1,0 +1,40 @@
+using MelteRio.Data;
+using StatUs.UI.UndoRedo.Commands;
+using StatUs.BL.Model;
+
+namespace StatUs.UI.UndoRedo.Commands.CommonData
+{
+    /// <summary>
+    /// Undoable change of LeverData.DistBracket11ToFacing.
+    /// </summary>
+    public class LeverBracket11Cmd : ICommand
+    {
+        readonly MelteRio.Data.CommonData cData;
+        readonly double value;
+        readonly double prevValue;
+
+        public LeverBracket11Cmd(MelteRio.Data.CommonData cData, double value)
+        {
+            this.cData = cData;
+            // The old value is captured at construction. Execute and UnExecute only assign values,
+            // so they can be repeated in alternation.
+            prevValue = cData.LeverData.DistBracket11ToFacing;
+            this.value = value;
+        }
+
+        public CommandCategories Category =>
+            CommandCategories.CommonData;
+
+        public string Name => "Расстояние от оси вертикальной нагрузки до места крепления профиля/удлинителя к кронштейну";
+
+        public void Execute()
+        {
+            cData.LeverData.DistBracket11ToFacing = value;
+        }
+
+        public void UnExecute()
+        {
+            cData.LeverData.DistBracket11ToFacing = prevValue;
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using MelteRio.BL.Model;
+using StatUs.Data;
+using MelteRio.Data;
+
+namespace StatUs.UI.UndoRedo.Commands.CommonData
+{
+    /// <summary>
+    /// Keeps the coefficient, its table id and the report label in step, so undo reverts all three
+    /// together.
+    /// </summary>
+    public class ResponsibilityCmd : ICommand
+    {
+        readonly MelteRio.Data.CommonData cData;
+        readonly MelteRio.Data.ReportData reportData;
+        readonly double value;
+        readonly double prevValue;
+        readonly int idValue;
+        readonly int idPrevValue;
+        readonly string textValue;
+        readonly string textPrevValue;
+
+        public ResponsibilityCmd(Model model, int idValue)
+        {
+            cData = model.CommonData;
+            reportData = model.ReportData;
+            idPrevValue = cData.ResponsibilityId;
+            prevValue = cData.ResponsibilityCoef;
+            this.idValue = idValue;
+            // The id indexes the reference table directly; the coefficient and report label both
+            // come from that entry.
+            value = MelteRio.Data.Dal.ResponsibilitiesDB[idValue].Value;
+            textPrevValue = reportData.Responsibility;
+            textValue = MelteRio.Data.Dal.ResponsibilitiesDB[idValue].Name;
+        }
+
+        public ResponsibilityCmd(Model model, double value)
+        {
+            cData = model.CommonData;
+            reportData = model.ReportData;
+            idPrevValue = cData.ResponsibilityId;
+            prevValue = cData.ResponsibilityCoef;
+            // -1 marks a coefficient entered directly rather than picked from the table.
+            idValue = -1;
+            this.value = value;
+            // A typed coefficient has no table name, so the report label is left as it was on both
+            // execute and undo.
+            textPrevValue = textValue = reportData.Responsibility;
+        }
+
+        /// <summary>
+        /// Touches both common data and report data, so both categories are flagged.
+        /// </summary>
+        public CommandCategories Category => CommandCategories.CommonData | CommandCategories.ReportData;
+
+        public string Name => "Коэффициент ответственности";
+
+        public void Execute()
+        {
+            cData.ResponsibilityCoef = value;
+            cData.ResponsibilityId = idValue;
+            reportData.Responsibility = textValue;
+        }
+
+        public void UnExecute()
+        {
+            cData.ResponsibilityCoef = prevValue;
+            cData.ResponsibilityId = idPrevValue;
+            reportData.Responsibility = textPrevValue;
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using MelteRio.Data;
+
+namespace MelteRio.BL.Calculators {
+    [Calculator]
+    public sealed class DensityCalculator {
+        /// <summary>
+        /// Totals accumulate across calls. A second Calculate on the same instance adds more and
+        /// throws when it adds the area key again.
+        /// </summary>
+        private Dictionary<string, double> density = new Dictionary<string, double>();
+        public Dictionary<string, double> Calculate(MainResult mainResult) {
+            BeamDB beamDB = mainResult.BeamDB;
+            for(int i = 0; i < mainResult.VProfilesDB.Length; ++i) {
+                string nVProfile = mainResult.VProfilesDB[i].Name;
+                // The V-profile quantity is the span length at that position.
+                double lProfile = beamDB.LenghtsSpan[beamDB.PosL(i)];
+                Add(nVProfile, lProfile);
+            }
+
+            for(int i = 0; i < mainResult.BracketCount; ++i) {
+                string nBracket = mainResult.BracketsDB[i].Name;
+                // Brackets count as 1, except under an H profile, where the count is the vertical
+                // step over the H-profile length. Example: 0.6 / 1.2 gives 0.5.
+                double cBracket = mainResult.BeamResult.IsHProfile[i] == false ? 1 : Math.Round(mainResult.CommonData.StepVProfile / mainResult.BeamResult.LenghtsHProfile[i], 2);
+                Add(nBracket, cBracket);
+            }
+            for(int i = 0; i < mainResult.BracketCount; ++i) {
+                if(mainResult.BeamResult.IsHProfile[i] == true) {
+                    string nHProfile = mainResult.HProfilesDB[i].Name;
+                    double cHProfile = mainResult.CommonData.StepVProfile;
+                    Add(nHProfile, cHProfile);
+                }
+            }
+            // Area = beam length × at least one inset × step. Example: 10 × 1 × 0.6 = 6 m².
+            double lSquare = beamDB.LenghtBeam * Math.Max(beamDB.InsetCount, 1) * mainResult.CommonData.StepVProfile;
+            this.density.Add("Площадь, м2", lSquare);
+
+            return this.density;
+        }
+
+        /// <summary>
+        /// Repeated names are summed into one entry.
+        /// </summary>
+        private void Add(string name, double value) {
+            if(density.ContainsKey(name) == true) {
+                density[name] += value;
+            } else {
+                density.Add(name, value);
+            }
+        }
+    }
+}

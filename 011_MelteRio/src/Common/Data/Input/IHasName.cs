@@ -1,0 +1,8 @@
+namespace Common.Data.Input {
+	/// <summary>
+	/// Items with an editable name.
+	/// </summary>
+	public interface IHasName {
+		string Name { get; set; }
+	}
+}

@@ -1,0 +1,8 @@
+namespace MelteRio.Data {
+    /// <summary>
+    /// Two states: calculated or normative.
+    /// </summary>
+    public enum CalcNorm {
+        Calc, Norm
+    }
+}

@@ -1,0 +1,6 @@
+using Common.Data.Input;
+using MelteRio.Data.Files;
+
+namespace MelteRio.Data.Excel.Converters
+{
+}

@@ -1,0 +1,3 @@
+namespace MelteRio.Data.Settings.Calculation.Attributes
+{
+}

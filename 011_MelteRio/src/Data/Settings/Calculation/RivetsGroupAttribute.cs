@@ -1,0 +1,12 @@
+namespace MelteRio.Data.Settings.Calculation {
+    using Attributes;
+
+    public class RivetsGroupAttribute : SettingsGroupAttribute {
+
+
+        /// <summary>
+        /// Group title shown for calculation settings marked with this attribute.
+        /// </summary>
+        public override string Name => "Расчёт соединений";
+    }
+}

@@ -1,0 +1,12 @@
+namespace MelteRio.Data.Settings.Warnings {
+    using Calculation.Attributes;
+
+    public class CalcGroupAttribute : SettingsGroupAttribute {
+
+
+        /// <summary>
+        /// Group title shown for warning settings marked with this attribute.
+        /// </summary>
+        public override string Name => "Расчёты";
+    }
+}

@@ -1,0 +1,13 @@
+namespace MelteRio.Data.Settings.Warnings {
+    using Calculation.Attributes;
+
+    public class CommonGroupAttribute : SettingsGroupAttribute {
+
+
+
+        /// <summary>
+        /// Group title shown for warning settings marked with this attribute.
+        /// </summary>
+        public override string Name => "Общее";
+    }
+}

@@ -1,0 +1,13 @@
+namespace MelteRio.Data.Settings.Warnings {
+    using Calculation.Attributes;
+
+    public class FemGroupAttribute : SettingsGroupAttribute {
+
+
+
+        /// <summary>
+        /// Group title shown for warning settings marked with this attribute.
+        /// </summary>
+        public override string Name => "Метод конечных элементов";
+    }
+}

@@ -1,0 +1,8 @@
+namespace MelteRio.Data {
+    /// <summary>
+    /// Top is 0.
+    /// </summary>
+    public enum TopMode {
+        Top, UnderWindow,
+    }
+}

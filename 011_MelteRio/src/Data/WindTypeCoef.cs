@@ -1,0 +1,8 @@
+namespace MelteRio.Data {
+    /// <summary>
+    /// High is 0.
+    /// </summary>
+    public enum WindTypeCoef {
+        High, Pulse
+    }
+}

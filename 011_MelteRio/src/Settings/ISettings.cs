@@ -1,0 +1,10 @@
+namespace MelteRio.Settings {
+    /// <summary>
+    /// Init, IsDefault and Reload form the settings lifecycle.
+    /// </summary>
+    public interface ISettings {
+        void Init();
+        bool IsDefault();
+        void Reload();
+    }
+}

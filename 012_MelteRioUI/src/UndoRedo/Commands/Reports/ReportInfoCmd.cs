@@ -1,0 +1,62 @@
+using MelteRio.Data;
+
+namespace MelteRio.UI.UndoRedo.Commands.Reports
+{
+    /// <summary>
+    /// Команда на правку информации о схеме
+    /// </summary>
+    public class ReportInfoCmd : ICommand
+    {
+        #region Поля
+        
+        private readonly IReport report;
+        private readonly string value;
+        private readonly string preValue;
+
+        #endregion
+
+        #region Конструктор
+
+        /// <summary>
+        /// The old Info is read before the new value is stored. A null value throws on Replace.
+        /// </summary>
+        public ReportInfoCmd(IReport report, string value)
+        {
+            this.report = report;
+            preValue = report.Info;
+            // Line breaks become spaces. For example, "a\r\nb" turns into "a  b", which keeps the
+            // info on a single line.
+            this.value = value.Replace('\n', ' ').Replace('\r', ' ');
+        }
+
+        #endregion
+
+        #region Свойства
+
+        public CommandCategories Category
+        {
+            get { return CommandCategories.Reports; }
+        }
+
+        public string Name
+        {
+            get { return "Правка информации о схеме"; }
+        }
+
+        #endregion
+
+        #region Методы
+
+        public void Execute()
+        {
+            report.Info = value;
+        }
+
+        public void UnExecute()
+        {
+            report.Info = preValue;
+        }
+
+        #endregion
+    }
+}

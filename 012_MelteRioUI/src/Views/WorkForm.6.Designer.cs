@@ -1,0 +1,6 @@
+namespace MelteRio.UI.Views
+{
+    partial class WorkForm
+    {
+    }
+}
