@@ -1,6 +1,5 @@
 using MelteRio.BL.Calculators;
 using MelteRio.Data;
-using MelteRio.Data.Dal;
 using MelteRio.Data.Enums;
 using MelteRio.Data.Input;
 using MelteRio.Services;

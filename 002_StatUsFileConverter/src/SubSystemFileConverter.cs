@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using MelteRio;
 using MelteRio.Data;
-using MelteRio.Data.Dal;
 using MelteRio.Data.Filter;
 using MelteRio.Services;
 using Common.Data.Input;

@@ -2,7 +2,6 @@ using MelteRio.BL;
 using MelteRio.BL.Model;
 using MelteRio.BL.Calculators;
 using MelteRio.Data;
-using MelteRio.Data.Dal;
 using MelteRio.UI;
 using StatUs.BL.LoadServices;
 using StatUs.FileConverter.Data;

@@ -1994,7 +1994,7 @@ while (check < 1 && i < m)
     /// Returns n evenly spaced points across [min, max] widened by plusminuspct of the range on
     /// each side and clipped to [hardmin, hardmax]; n must be at least 2, otherwise n-1 is zero.
     /// </summary>
-    public static double[] Intervalarray(double min, double max, int n, double plusminuspct = 0.1, double hardmin = 0, double hardmax = Double.MaxValue)
+    public static double[] Intervalarray(double min, double max, int n = 100, double plusminuspct = 0.1, double hardmin = 0, double hardmax = Double.MaxValue)
     {
         if (min >= max) throw new ArgumentException();
 

@@ -1,4 +1,3 @@
-using MelteRio.Market.Interface;
 
 namespace MelteRio.Market
 {

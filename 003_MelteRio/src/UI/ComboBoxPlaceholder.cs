@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelteRio.UI
+namespace MelteRio.Controls
 {
     public class ComboBoxPlaceholder : ComboBox
     {

@@ -1,12 +1,14 @@
 using MelteRio.Properties;
+using MelteRio.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using MelteRio.UI;
 
-namespace MelteRio.UI
+namespace MelteRio.Controls.FButton
 {
     /// <summary>
     /// The designer attribute attaches FButtonDesigner, which supplies the smart-tag panel. The
@@ -23,7 +25,7 @@ namespace MelteRio.UI
 
         public enum CollapseDirectionEnum
         {
-            Down, Left
+            Down, Left, Right
         }
 
         private ContentAlignment textalign = ContentAlignment.MiddleCenter;
@@ -238,7 +240,7 @@ namespace MelteRio.UI
 
         [DefaultValue(false)]
         [Category("FButton")]
-        public bool HasButton
+        public bool HasEditButton
         {
             get
             {
@@ -265,15 +267,15 @@ namespace MelteRio.UI
                         this.button.BringToFront();
                         this.button.Click += (s, e) =>
                         {
-                            InnerButtonClick(s, e);
+                            EditClick(s, e);
                         };
                         new ToolTip().SetToolTip(button, "Редактировать список");
                     }
                 }
                 else
                 {
-                    // Turning HasButton off disposes the inner button and drops the reference.
-                    // HasButton true therefore always means the button exists.
+                    // Turning HasEditButton off disposes the inner button and drops the reference.
+                    // HasEditButton true therefore always means the button exists.
                     this.button?.Dispose();
                     this.button = null;
                 }
@@ -281,7 +283,7 @@ namespace MelteRio.UI
         }
 
         [Category("FButton")]
-        public bool InnerButtonVisible
+        public bool EditButtonVisible
         {
             get
             {
@@ -358,7 +360,23 @@ namespace MelteRio.UI
         /// <summary>
         /// Both events start with an empty handler, so they can be raised without a null check.
         /// </summary>
-        public event EventHandler InnerButtonClick = (a,e) => { };
+        public event EventHandler EditClick = (a,e) => { };
+
+        private readonly ToolTip toolTip = new ToolTip();
+        private string toolTipText;
+
+        /// <summary>Text of the tooltip shown over the button.</summary>
+        [DefaultValue(null)]
+        [Category("FButton")]
+        public string ToolTipText
+        {
+            get { return toolTipText; }
+            set
+            {
+                toolTipText = value;
+                toolTip.SetToolTip(this, value);
+            }
+        }
 
         public event EventHandler CheckedChanged = (a,e) => { };
 
@@ -764,9 +782,9 @@ namespace MelteRio.UI
             if (IsButton && Enabled)
             {
                 mouseState = MouseStateEnum.In;
-                // HasButton being true guarantees the inner button was created, so no null check
+                // HasEditButton being true guarantees the inner button was created, so no null check
                 // is needed here.
-                if (this.HasButton)
+                if (this.HasEditButton)
                 {
                     this.button.Visible = true;
                     this.button.BackColor = this.inColor;
@@ -784,7 +802,7 @@ namespace MelteRio.UI
                 // Moving onto the inner button also raises MouseLeave here. The button is hidden
                 // only when the cursor has truly left the client area; otherwise it would vanish
                 // as the user reaches for it.
-                if (this.HasButton)
+                if (this.HasEditButton)
                     if (!this.RectangleToScreen(this.ClientRectangle).Contains(MousePosition))
                         this.button.Visible = false;
                 Invalidate();
@@ -807,7 +825,7 @@ namespace MelteRio.UI
             // The base call runs first so Width and Height are current before the inner button is
             // moved.
             base.OnResize(e);
-            if (this.HasButton)
+            if (this.HasEditButton)
                 this.button.Location = new Point(this.Width - 20, this.Height - 20);
         }
     }

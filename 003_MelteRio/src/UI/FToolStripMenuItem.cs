@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 
-namespace MelteRio.UI
+namespace MelteRio.Controls
 { 
     /// <summary>
     /// Элемент-меню (наследник System.Windows.Forms.ToolStripMenuItem).
@@ -17,6 +17,15 @@ namespace MelteRio.UI
         {
             get;
             set;
+        }
+
+        /// <summary>The same colour under the spelling most callers use.</summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Color DefaultForeColor
+        {
+            get { return DefaultForeColore; }
+            set { DefaultForeColore = value; }
         }
         /// <summary>
         /// Sets ForeColor on every paint: black while highlighted, DefaultForeColore otherwise, so

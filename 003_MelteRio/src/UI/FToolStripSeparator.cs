@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace MelteRio.UI
+namespace MelteRio.Controls
 {
     /// <summary>
     /// Палочка-разделитель в системе меню (наследник System.Windows.Forms.ToolStripSeparator).

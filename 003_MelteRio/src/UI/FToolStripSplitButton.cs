@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelteRio.UI
+namespace MelteRio.Controls
 {
     public class FToolStripSplitButton : ToolStripSplitButton
     {
@@ -33,6 +33,15 @@ namespace MelteRio.UI
 
         [Category("FToolStripMenuItem")]
         public Color DefaultForeColore { get; set; }
+
+        /// <summary>The same colour under the spelling most callers use.</summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Color DefaultForeColor
+        {
+            get { return DefaultForeColore; }
+            set { DefaultForeColore = value; }
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -6,6 +6,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.ComponentModel;
 using System.ComponentModel.Design;
+using MelteRio.Controls.PanelPageControl;
 
 namespace MelteRio.UI
 {

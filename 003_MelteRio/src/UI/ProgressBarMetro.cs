@@ -4,7 +4,7 @@ using System.Drawing.Drawing2D;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace MelteRio.UI
+namespace MelteRio.Controls
 {
     public class ProgressBarMetro : Label
     {

@@ -1,5 +1,6 @@
 using Common.Data.Serialize;
 using MelteRio.Services;
+using IBinarySerializer = Common.Data.Serialize.IBinarySerializer;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,7 @@
 using Common.Data.Conditions;
 using Common.Data.Serialize;
 using MelteRio.Services;
+using IBinarySerializer = Common.Data.Serialize.IBinarySerializer;
 using System;
 using System.Reflection;
 

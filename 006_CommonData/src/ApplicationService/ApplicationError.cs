@@ -22,5 +22,7 @@ namespace Common.Data.ApplicationService
         public bool HasHelp { get; set; }
 
         public string Info { get; set; }
+
+        public string HelpUrl { get; set; }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace Common.Data.Exceptions
+namespace MelteRio.BL.Services
 {
     /// <summary>
     /// Standard exception constructors. The protected one rebuilds the exception when it is

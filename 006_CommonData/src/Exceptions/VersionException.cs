@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace Common.Data.Exceptions
+namespace MelteRio.BL.Services
 {
     [Serializable]
     public class VersionException : Exception

@@ -66,6 +66,8 @@ namespace STATUS
             // Runs the licence check once right away instead of waiting for the first timer
             // interval.
             Controller.MainForm.timerHASPCheck_Tick(null, null);
+            // "Terminate Application" in the licence dialog has closed the main form: the program ends here.
+            if (Controller.MainForm.IsDisposed) return;
 
             // A file passed on the command line, as when a document is opened from the shell,
             // takes priority over auto-load.
@@ -86,7 +88,7 @@ namespace STATUS
 
 
             sytarexRegistry.CreateAssociation(Application.ExecutablePath, 
-                Services.FileSpec.ExtractPath(Application.ExecutablePath) + "Document.ico", 
+                SYTAREX.Services.FileSpec.ExtractPath(Application.ExecutablePath) + "Document.ico", 
                 Application.ProductName, Application.ProductName + " Workspace", "status");
 
 

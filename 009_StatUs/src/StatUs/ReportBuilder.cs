@@ -5,14 +5,12 @@ using MoreLinq;
 using System.Windows.Forms;
 using MathNet.Numerics;
 using System.Windows.Forms.DataVisualization.Charting;
-using SYTAREX.BaseExtensions;
 using static SYTAREX.Extensions.StringExtensions;
 using static SYTAREX.Extensions.ListExtensions;
 using static SYTAREX.Extensions.DataRowExtensions;
 using static System.Environment;
 using System.Linq;
 using System.Runtime.Remoting.Channels;
-using ESstatsmath;
 using System.Drawing;
 using SYTAREX.UI.HTML;
 using STATUS.Processors;
@@ -456,7 +454,7 @@ namespace STATUS
 		{
 			// The noise range is resampled into evaluation points so the density curve is drawn
 			// smoothly, independent of how many noise samples there are.
-			var NoiseInt = ESstatsmath.ESstatsmath.Intervalarray(NoiseSorted.Min(), NoiseSorted.Max(), 100, 0.1, 0, double.MaxValue);
+			var NoiseInt = ESstatsmath.Intervalarray(NoiseSorted.Min(), NoiseSorted.Max(), 100, 0.1, 0, double.MaxValue);
 
 			var Weibulldist = NoiseInt.Select(x => distribution.Distribution.Density(x)).ToArray();
 			_chart = new Chart();
@@ -617,7 +615,7 @@ namespace STATUS
 			}
 			_chart.Series.Add(series4);
 			StripLine StripLine1 = new StripLine();
-			StripLine1.IntervalOffset = ESstatsmath.ESstatsmath.NormCDFinverse(0.90, mu, sigma);
+			StripLine1.IntervalOffset = ESstatsmath.NormCDFinverse(0.90, mu, sigma);
 			StripLine1.StripWidth = 0.0005;
 			StripLine1.BackColor = Color.Gray;
 			StripLine1.BorderDashStyle = ChartDashStyle.Dash;
@@ -625,13 +623,13 @@ namespace STATUS
 			chartArea1.AxisX.StripLines.Add(StripLine1);
 
 			var StripLine2 = new StripLine();
-			StripLine2.IntervalOffset = ESstatsmath.ESstatsmath.NormCDFinverse(0.95, mu, sigma);
+			StripLine2.IntervalOffset = ESstatsmath.NormCDFinverse(0.95, mu, sigma);
 			StripLine2.StripWidth = 0.0005;
 			StripLine2.BackColor = Color.Gray;
 			StripLine2.Text = "a95";
 			chartArea1.AxisX.StripLines.Add(StripLine2);
 			var StripLine3 = new StripLine();
-			StripLine3.IntervalOffset = ESstatsmath.ESstatsmath.NormCDFinverse(0.99, mu, sigma);
+			StripLine3.IntervalOffset = ESstatsmath.NormCDFinverse(0.99, mu, sigma);
 			StripLine3.StripWidth = 0.0005;
 			StripLine3.BackColor = Color.Gray;
 			StripLine3.Text = "a99";
@@ -716,7 +714,7 @@ namespace STATUS
 			StripLine StripLine1 = new StripLine();
 			// This is the log-normal quantile: exp(mu + z * sigma), with z the standard normal
 			// quantile of 0.90, 0.95 or 0.99.
-			StripLine1.IntervalOffset = Math.Exp((ESstatsmath.ESstatsmath.Normsinv(0.90) * sigma) + mu);
+			StripLine1.IntervalOffset = Math.Exp((ESstatsmath.Normsinv(0.90) * sigma) + mu);
 			StripLine1.StripWidth = 0.0005;
 			StripLine1.BackColor = Color.Gray;
 			StripLine1.BorderDashStyle = ChartDashStyle.Dash;
@@ -724,13 +722,13 @@ namespace STATUS
 			chartArea1.AxisX.StripLines.Add(StripLine1);
 
 			var StripLine2 = new StripLine();
-			StripLine2.IntervalOffset = Math.Exp((ESstatsmath.ESstatsmath.Normsinv(0.95) * sigma) + mu);
+			StripLine2.IntervalOffset = Math.Exp((ESstatsmath.Normsinv(0.95) * sigma) + mu);
 			StripLine2.StripWidth = 0.0005;
 			StripLine2.BackColor = Color.Gray;
 			StripLine2.Text = "a95";
 			chartArea1.AxisX.StripLines.Add(StripLine2);
 			var StripLine3 = new StripLine();
-			StripLine3.IntervalOffset = Math.Exp((ESstatsmath.ESstatsmath.Normsinv(0.99) * sigma) + mu);
+			StripLine3.IntervalOffset = Math.Exp((ESstatsmath.Normsinv(0.99) * sigma) + mu);
 			StripLine3.StripWidth = 0.0005;
 			StripLine3.BackColor = Color.Gray;
 			StripLine3.Text = "a99";
@@ -813,7 +811,7 @@ namespace STATUS
 
 
 			StripLine StripLine1 = new StripLine();
-			StripLine1.IntervalOffset = ESstatsmath.ESstatsmath.WeibullCDFInverse(0.90, wslope, teta);
+			StripLine1.IntervalOffset = ESstatsmath.WeibullCDFInverse(0.90, wslope, teta);
 			StripLine1.StripWidth = 0.0005;
 			StripLine1.BackColor = Color.Gray;
 			StripLine1.BorderDashStyle = ChartDashStyle.Dash;
@@ -821,7 +819,7 @@ namespace STATUS
 			chartArea1.AxisX.StripLines.Add(StripLine1);
 
 			var StripLine2 = new StripLine();
-			StripLine2.IntervalOffset = ESstatsmath.ESstatsmath.WeibullCDFInverse(0.95, wslope, teta);
+			StripLine2.IntervalOffset = ESstatsmath.WeibullCDFInverse(0.95, wslope, teta);
 			StripLine2.StripWidth = 0.0005;
 			StripLine2.BackColor = Color.Gray;
 			StripLine2.BorderDashStyle = ChartDashStyle.Dash;
@@ -847,14 +845,14 @@ namespace STATUS
 			chartArea1.AxisY.StripLines.Add(StripLine4);
 
 			var StripLine5 = new StripLine();
-			StripLine5.IntervalOffset = ESstatsmath.ESstatsmath.WeibullCDFInverse(0.99, wslope, teta);
+			StripLine5.IntervalOffset = ESstatsmath.WeibullCDFInverse(0.99, wslope, teta);
 			StripLine5.StripWidth = 0.0005;
 			StripLine5.BackColor = Color.Gray;
 			StripLine5.BorderDashStyle = ChartDashStyle.Dash;
 			StripLine5.Text = "a99";
 			chartArea1.AxisX.StripLines.Add(StripLine5);
 			var StripLine6 = new StripLine();
-			StripLine6.IntervalOffset = ESstatsmath.ESstatsmath.WeibullCDFInverse(0.999, wslope, teta);
+			StripLine6.IntervalOffset = ESstatsmath.WeibullCDFInverse(0.999, wslope, teta);
 			StripLine6.StripWidth = 0.0005;
 			StripLine6.BackColor = Color.Gray;
 			StripLine6.BorderDashStyle = ChartDashStyle.Dash;
@@ -1184,14 +1182,14 @@ namespace STATUS
 				axis.Maximum = axis.Minimum + 1;
 		}
 
-		public Chart InitRegressionChart(double[] x, double[] y, string a, string b, int I, int n)
+		public Chart InitRegressionChart(double[] x, double[] y, string a, string b, int I = 1, int n = 1)
 		{
-			double Rslope = ESstatsmath.ESstatsmath.LregressionSlope(x, y);
-			double Rintercept = ESstatsmath.ESstatsmath.LregressionIntercept(x, y);
+			double Rslope = ESstatsmath.LregressionSlope(x, y);
+			double Rintercept = ESstatsmath.LregressionIntercept(x, y);
 
 
 
-			var xx = ESstatsmath.ESstatsmath.Intervalarray(x.Min(), x.Max());
+			var xx = ESstatsmath.Intervalarray(x.Min(), x.Max());
 			double[] yy = new double[xx.Length];
 			for (int i = 0; i < xx.Length; i++)
 			{
@@ -1199,7 +1197,7 @@ namespace STATUS
 			}
 			// Model.Gama is a percentage, so 95 gives Normsinv(0.95), about 1.645. This makes the
 			// bands one-sided quantile multiples, not two-sided ones.
-			double t = ESstatsmath.ESstatsmath.Normsinv(Model.Gama / 100);
+			double t = ESstatsmath.Normsinv(Model.Gama / 100);
 			double[] UG = new double[xx.Length];
 			double[] LG = new double[xx.Length];
 			double[] UGG = new double[xx.Length];
@@ -1209,11 +1207,11 @@ namespace STATUS
 			{
 				// UG and LG use the standard error of a prediction (the CI series). UGG and LGG
 				// use the error of the mean (the CL series, drawn only when n is 1).
-				UG[i] = yy[i] + t * ESstatsmath.ESstatsmath.estimatestandarderror(x, y, xx[i]);
-				LG[i] = yy[i] - t * ESstatsmath.ESstatsmath.estimatestandarderror(x, y, xx[i]);
+				UG[i] = yy[i] + t * ESstatsmath.estimatestandarderror(x, y, xx[i]);
+				LG[i] = yy[i] - t * ESstatsmath.estimatestandarderror(x, y, xx[i]);
 
-				UGG[i] = yy[i] + t * ESstatsmath.ESstatsmath.estimatemeanerror(x, y, xx[i]);
-				LGG[i] = yy[i] - t * ESstatsmath.ESstatsmath.estimatemeanerror(x, y, xx[i]);
+				UGG[i] = yy[i] + t * ESstatsmath.estimatemeanerror(x, y, xx[i]);
+				LGG[i] = yy[i] - t * ESstatsmath.estimatemeanerror(x, y, xx[i]);
 			}
 
 
@@ -1363,15 +1361,15 @@ namespace STATUS
 			double[] xm = new double[] { x1.Min(), x2.Min(), x3.Min() };
 			// One shared grid spans the smallest minimum to the largest maximum of the three
 			// predictor sets, so all fitted lines are drawn over the same x range.
-			double[] xx = ESstatsmath.ESstatsmath.Intervalarray(xm.Min(), x.Max());
+			double[] xx = ESstatsmath.Intervalarray(xm.Min(), x.Max());
 			// All three fits, labelled Linear, Polynomial and Power below, are straight-line
 			// regressions of y on a different x set.
-			double Rslope1 = ESstatsmath.ESstatsmath.LregressionSlope(x1, y);
-			double Rintercept1 = ESstatsmath.ESstatsmath.LregressionIntercept(x1, y);
-			double Rslope2 = ESstatsmath.ESstatsmath.LregressionSlope(x2, y);
-			double Rintercept2 = ESstatsmath.ESstatsmath.LregressionIntercept(x2, y);
-			double Rslope3 = ESstatsmath.ESstatsmath.LregressionSlope(x3, y);
-			double Rintercept3 = ESstatsmath.ESstatsmath.LregressionIntercept(x3, y);
+			double Rslope1 = ESstatsmath.LregressionSlope(x1, y);
+			double Rintercept1 = ESstatsmath.LregressionIntercept(x1, y);
+			double Rslope2 = ESstatsmath.LregressionSlope(x2, y);
+			double Rintercept2 = ESstatsmath.LregressionIntercept(x2, y);
+			double Rslope3 = ESstatsmath.LregressionSlope(x3, y);
+			double Rintercept3 = ESstatsmath.LregressionIntercept(x3, y);
 
 			double[] yy = new double[xx.Length];
 			double[] yy1 = new double[xx.Length];
@@ -1469,13 +1467,13 @@ namespace STATUS
 		{
 			double[] x = new double[] { x1.Max(), x2.Max(), x3.Max() };
 			double[] xm = new double[] { x1.Min(), x2.Min(), x3.Min() };
-			double[] xx = ESstatsmath.ESstatsmath.Intervalarray(xm.Min(), x.Max());
-			double Rslope1 = ESstatsmath.ESstatsmath.LregressionSlope(x1, y);
-			double Rintercept1 = ESstatsmath.ESstatsmath.LregressionIntercept(x1, y);
-			double Rslope2 = ESstatsmath.ESstatsmath.LregressionSlope(x2, y);
-			double Rintercept2 = ESstatsmath.ESstatsmath.LregressionIntercept(x2, y);
-			double Rslope3 = ESstatsmath.ESstatsmath.LregressionSlope(x3, y);
-			double Rintercept3 = ESstatsmath.ESstatsmath.LregressionIntercept(x3, y);
+			double[] xx = ESstatsmath.Intervalarray(xm.Min(), x.Max());
+			double Rslope1 = ESstatsmath.LregressionSlope(x1, y);
+			double Rintercept1 = ESstatsmath.LregressionIntercept(x1, y);
+			double Rslope2 = ESstatsmath.LregressionSlope(x2, y);
+			double Rintercept2 = ESstatsmath.LregressionIntercept(x2, y);
+			double Rslope3 = ESstatsmath.LregressionSlope(x3, y);
+			double Rintercept3 = ESstatsmath.LregressionIntercept(x3, y);
 
 			double[] yy = new double[xx.Length];
 			double[] yy1 = new double[xx.Length];
@@ -1583,7 +1581,7 @@ namespace STATUS
 		{
 			// The ideal line and bands start from 0 and run 10% past the largest x, matching the
 			// axes, which use 1.1 * x.Max() for both X and Y so the ideal line is a true diagonal.
-			double[] xx = ESstatsmath.ESstatsmath.Intervalarray(0, 1.1 * x.Max());
+			double[] xx = ESstatsmath.Intervalarray(0, 1.1 * x.Max());
 			_chart = new Chart();
 			ChartArea chartArea1 = new ChartArea();
 			chartArea1.Name = "ChartArea1";

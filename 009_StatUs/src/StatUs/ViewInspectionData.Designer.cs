@@ -293,9 +293,9 @@ namespace STATUS
             this.filter.TabIndex = 7;
             this.filter.Visible = false;
             this.filter.XML = "<FilterBuilderCriteria />";
-            this.filter.Changed += new SimpleEventHandler(this.filter_Changed);
-            this.filter.EnterPressed += new SimpleEventHandler(this.filter_EnterPressed);
-            this.filter.FilterHightChanged += new SimpleEventHandler(this.filter_FilterHightChanged);
+            this.filter.Changed += new ICC.UI.SimpleEventHandler(this.filter_Changed);
+            this.filter.EnterPressed += new ICC.UI.SimpleEventHandler(this.filter_EnterPressed);
+            this.filter.FilterHightChanged += new ICC.UI.SimpleEventHandler(this.filter_FilterHightChanged);
             // 
             // ViewInspectionData
             // 

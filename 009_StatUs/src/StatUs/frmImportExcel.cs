@@ -1,17 +1,13 @@
-using Civilized.ICC;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ICC.Support;
 using System.Windows.Forms.DataVisualization;
 using ICC.UI;
-using ICC.UI.Editors;
 using ICC.UI.Buttons;
 using ICC.UI.Lists;
-using ICC.UI.DataGrid;
 using ICC.Services;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;
@@ -155,9 +151,9 @@ namespace STATUS
                 string values = string.Join("\n", GetColumnValues( col));
                 // Pastes once as a dry run and does the real paste only if that succeeds; a column
                 // that fails keeps its button but shows it in red.
-                bool success = view.PasteRows(view.DataGrid, dt, values, 0, gridCol, justTest: true, stopBeforeAdd: true);
+                bool success = view.PasteRows(view.DataGrid, dt, values, 0, gridCol, validateOnly: true, hack: true);
                 if (success)
-                    view.PasteRows(view.DataGrid, dt, values, 0, gridCol, stopBeforeAdd: true);
+                    view.PasteRows(view.DataGrid, dt, values, 0, gridCol, hack: true);
 
                 if (drawButtons)
                 {

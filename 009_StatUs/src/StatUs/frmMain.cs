@@ -136,6 +136,23 @@ namespace STATUS
             cmdProcessorSelector.DropDown = new ICC.UI.Popups.Popup(new StartChartMenu());
         }
 
+        /// <summary>
+        /// Starts the study whose gallery key was picked. "MLE" has no study of its own.
+        /// </summary>
+        private void ProcessorSelected(object sender, string key)
+        {
+            switch (key)
+            {
+                case "AhatvsA": Controller.StartChartAhatvsA(); break;
+                case "Logit": Controller.StartChartLogit(); break;
+                case "LogLog": Controller.StartChartLogLog(); break;
+                case "Probit": Controller.StartChartProbit(); break;
+                case "CLogLog": Controller.StartChartCLogLog(); break;
+                case "SizingAccuracy": Controller.StartChartSizingAccuracy(); break;
+                case "NoiseStudy": Controller.StartChartNoiseStudy(); break;
+            }
+        }
+
         #endregion
 
         #region Public Properties

@@ -17,12 +17,12 @@ using System.Threading.Tasks;
 using _Application = Microsoft.Office.Interop.Word.Application;
 using Task = System.Threading.Tasks.Task;
 
-namespace MelteRio.BL
+namespace MelteRio.BL.Model
 {
     /// <summary>
     /// Фасад подсчётов
     /// </summary>
-    public sealed class Model : IDisposable
+    public sealed partial class Model : IDisposable
     {
         // Счётчик расчитаных
         private int allSchemsCount;
@@ -423,28 +423,12 @@ namespace MelteRio.BL
         /// <summary>
         /// Основные отчёты в нормальной зоне
         /// </summary>
-        public ReadOnlyCollection<MainResult> Results1
-        {
-            get
-            {
-                if (results1 == null) return null;
-
-                return Array.AsReadOnly(results1);
-            }
-        }
+        public Schema[] Results1 => schemaResults1;
 
         /// <summary>
         /// Основные отчёты в зоне углов
         /// </summary>
-        public ReadOnlyCollection<MainResult> Results2
-        {
-            get
-            {
-                if (results2 == null) return null;
-
-                return Array.AsReadOnly(results2);
-            }
-        }
+        public Schema[] Results2 => schemaResults2;
 
 
         /// <summary>
@@ -1959,7 +1943,7 @@ namespace MelteRio.BL
                 Visible = false
             };
 
-            bool buildReport = Settings<SettingsGlobal>.Instance.Edition == Edition.Build;
+            bool buildReport = Settings<SettingsReportData>.Instance.IsToPDF;
             // The template file is chosen from the first main report, or from the first top report
             // when there are no main reports.
             string windFile = Reports.Count > 0
@@ -1982,9 +1966,9 @@ namespace MelteRio.BL
         /// </summary>
         public void ShowWord(string fileName)
         {
-            // The build edition exports to PDF and closes Word; other editions hand the open
-            // document to the user.
-            if (Settings<SettingsGlobal>.Instance.Edition == Edition.Build)
+            // With export to PDF set in the report settings, the PDF is written and Word closed;
+            // otherwise the open document is handed to the user.
+            if (Settings<SettingsReportData>.Instance.IsToPDF)
             {
                 WordService.ToPdf(wordDoc, fileName);
                 CloseWord();

@@ -266,7 +266,7 @@ namespace MelteRio.BL
         /// <summary>
         /// Получить разрешение на рассчет
         /// </summary>
-        public static async Task<CalculationStatus> GetCalculationStatus(Model model)
+        public static async Task<CalculationStatus> GetCalculationStatus(Model.Model model)
         {
             string result = null;
 

@@ -10,7 +10,7 @@ namespace MelteRio.Data
     /// cantilever a2, so SpanCount excludes the two ends.
     /// </summary>
     [Serializable]
-    public sealed class BeamDB
+    public sealed partial class BeamDB
     {
         public string Notation { get; set; }
         public string SpanText { get; set; }

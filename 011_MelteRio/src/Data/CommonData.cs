@@ -11,8 +11,6 @@ using System.Runtime.Serialization;
 using Common.Data;
 using MelteRio.Data.Files;
 using MelteRio.Services;
-using FSIcore.Commands.CommandsWithArguments;
-using FSIcore.Commands.CommandWithParams;
 using MelteRio.Data.Filter;
 
 namespace MelteRio.Data

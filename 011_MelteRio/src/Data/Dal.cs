@@ -1,9 +1,7 @@
 using FSI.Statics;
-using MelteRio.Data.Capacity.DAL.Profile__Mapping;
 using MelteRio.Data.Files;
 using MelteRio.Services;
 using MelteRio.Settings;
-using MelteRio.Tables;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,6 +24,13 @@ namespace MelteRio.Data
         public static TableData[] IntermediateDB { get; private set; }
         public static TableData[] IntermediateTopDB { get; private set; }
 
+        /// <summary> The responsibility classes (КС-1..КС-3) as table rows: name and coefficient. </summary>
+        public static TableData[] ResponsibilitiesDB => ResponsibilityData.ModelViews.Select(r => new TableData { Name = r.Name, Value = r.Value }).ToArray();
+
+        public static string TempDirectoryPath => Constants.TempDirectoryPath;
+        public static string SystemsDBDirectoryPath => Constants.SystemsDBDirectoryPath;
+        public static string UserDBFilePath => Constants.UserDBFilePath;
+
         /// <summary>
         /// Loads the intermediate profile tables, then rebuilds storages. With isNewUserDB the user
         /// database file is migrated in place after Reload, so lookups below see every loaded
@@ -35,6 +40,15 @@ namespace MelteRio.Data
         {
             IntermediateDB = XMLSerializer.Load<TableData[]>(Path.Combine(Constants.ProgramFilesDirection, "IntermediateProfileDB.xml"));
             IntermediateTopDB = XMLSerializer.Load<TableData[]>(Path.Combine(Constants.ProgramFilesDirection, "IntermediateTopProfileDB.xml"));
+
+            // First start: the system databases shipped in the program's Input folder are copied to
+            // the local folder that Reload reads (WarningService compares the two folders).
+            Directory.CreateDirectory(Constants.SystemsDBDirectoryPath);
+            foreach (var shipped in new DirectoryInfo(Constants.ProgramFilesDirection).GetFiles("*" + new DocumentInfoSystemDB().Ext))
+            {
+                var local = Path.Combine(Constants.SystemsDBDirectoryPath, shipped.Name);
+                if (!File.Exists(local)) shipped.CopyTo(local);
+            }
             Reload();
             if (isNewUserDB)
             {
@@ -53,11 +67,11 @@ namespace MelteRio.Data
                         var subSystem = Common.Data.Input.HasIdMethods.GetById(DBStorage.SubSystemsDB, id) ?? Common.Data.Input.HasIdMethods.GetById(IncognitoStorage.SubSystemsDB, id);
                         var system = Common.Data.Input.HasIdMethods.GetById(DBStorage.SystemsDB, subSystem?.SystemId) ?? Common.Data.Input.HasIdMethods.GetById(IncognitoStorage.SystemsDB, subSystem?.SystemId);
                         profileDB.SystemId = system?.Id;
-                        // Material is inferred from E: above 100000 counts as aluminium, otherwise
-                        // iron; e.g. E = 70000 gives Iron.
+                        // Material is inferred from E: above 100000 counts as steel, otherwise
+                        // aluminium; e.g. E = 70000 gives aluminium.
                         profileDB.Material = profileDB.E > 100000
-                            ? Common.Data.Input.MaterialItem.Aluminium
-                            : Common.Data.Input.MaterialItem.Iron;
+                            ? Common.Data.Input.MaterialItem.GalvanizedOrStainless
+                            : Common.Data.Input.MaterialItem.Aluminum;
                     }
 
                     // Runs for every profile, including ones that already had a SystemId.
@@ -117,7 +131,7 @@ namespace MelteRio.Data
                         {
                             if (value == IncognitoSystems.None)
                                 continue;
-                            if (Settings.Settings<SettingsGlobal>.Instance.IncognitoSystems.HasFlag(value) && value.ToString() == system.Id)
+                            if (MelteRio.Settings.Settings<SettingsGlobal>.Instance.IncognitoSystems.HasFlag(value) && value.ToString() == system.Id)
                             {
                                 accept = true;
                                 break;
@@ -144,7 +158,8 @@ namespace MelteRio.Data
             }
 
             // The user database is added last, after all system databases.
-            var storage = BinarySerializer.Load<DBStorage>(Constants.UserDBFilePath);
+            // No user database yet (first start): an empty one, saved when the user edits it.
+            var storage = BinarySerializer.Load<DBStorage>(Constants.UserDBFilePath) ?? new DBStorage(true) { DBMode = Common.Data.Input.DBMode.User };
             storage.FillAdditionalStorages();
             DBStorage.Add(storage, false);
 

@@ -1,5 +1,4 @@
 using System;
-using MelteRio.Data.Data.Enums;
 using MelteRio.Data.Input;
 
 namespace MelteRio.Data

@@ -1,5 +1,4 @@
 using System;
-using Common.Service;
 using MelteRio.Services;
 
 namespace MelteRio.Data

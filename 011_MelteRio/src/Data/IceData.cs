@@ -1,6 +1,5 @@
 using System;
 using Common.Data.Input;
-using MelteRio.Data.Data.Enums;
 using MelteRio.Services;
 
 namespace MelteRio.Data

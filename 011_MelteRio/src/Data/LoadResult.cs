@@ -1,5 +1,4 @@
 using Common.Data.Input;
-using MathCore.Triangle;
 using System;
 using System.Runtime.Serialization;
 
@@ -7,7 +6,7 @@ namespace MelteRio.Data
 {
     /// <summary> Класс для результатов расчета нагрузки </summary>
     [Serializable]
-    public sealed class LoadResult : IHasCoefsCombination
+    public sealed partial class LoadResult : IHasCoefsCombination
     {
         /// <summary>
         /// The vertical-profile arrays are sized by the full span count and the bracket arrays by

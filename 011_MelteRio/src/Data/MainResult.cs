@@ -145,6 +145,11 @@ namespace MelteRio.Data
 
 		public bool IgnoreReport { get; set; }
 
+		public bool NeedFormula => CommonData.SettingsCalculation.NeedFormula;
+		public bool NeedFem => CommonData.SettingsCalculation.NeedFem;
+		public double WindCoefCorrelation { get; set; }
+		public double WindCoefCorrelation_Plus { get; set; }
+
 		public bool CorrectByUserParams { get; internal set; }
 
 		public RivetDB RivetFrame

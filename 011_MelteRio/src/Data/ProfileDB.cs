@@ -11,8 +11,6 @@ using MelteRio.Data.Files;
 using MelteRio.Services;
 using MelteRio.Data.Filter;
 using MelteRio.Data.Attributes;
-using MelteRio.Data.Check;
-using MelteRio.Data.Converter;
 using MelteRio.Data.Enums;
 using System.ComponentModel;
 using MelteRio.Data;
@@ -828,7 +826,7 @@ namespace MelteRio.Data
 			{
 				// Only Left and Top alloy links refer to profiles; other link types hold other
 				// kinds of item ids.
-				if (alloyIndividual.Type != AlloySetType.Left && alloyIndividual.Type != AlloySetType.Top)
+				if (alloyIndividual.Type != AlloySetType.Profiles && alloyIndividual.Type != AlloySetType.Top)
 					continue;
 
 				if (alloyIndividual.ItemId == prevId)

@@ -68,6 +68,8 @@ namespace MelteRio.Data
         public int RivetTopCount { get; set; } = 1;
         [FProperty("Цена фермы", "Цена подпорки кронштейна-фермы"), DefaultValue(0)]
         public double FramePrice { get; set; }
+        /// <summary> Name of the chosen bracket price configuration (BracketPriceDB.Name); null is the factory price. </summary>
+        public string BracketPrice { get; set; }
         public bool IsExtenders { get; set; }
 
         public AlloyFrameSetDB AlloyFrameSetDB { get; set; }

@@ -1,6 +1,4 @@
 using Common.Data.Input;
-using Common.IO.Primitives;
-using MathCore.Triangle;
 using System;
 
 namespace MelteRio.Data

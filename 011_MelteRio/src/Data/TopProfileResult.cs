@@ -118,12 +118,17 @@ namespace MelteRio.Data
 		/// <summary>
 		/// Коэффициент корреляции
 		/// </summary>
-		public double WindCoefCorrelation { get; internal set; }
+		public double WindCoefCorrelation { get; set; }
 
 		/// <summary>
 		/// Коэффициент корреляции(для проверки на прочность)
 		/// </summary>
 		public double WindCoefCorrelationPlus { get; internal set; }
+
+		double ICalculationResult.WindCoefCorrelation_Plus { get => WindCoefCorrelationPlus; set => WindCoefCorrelationPlus = value; }
+
+		public bool NeedFormula => CommonData.SettingsCalculation.NeedFormula;
+		public bool NeedFem => CommonData.SettingsCalculation.NeedFem;
 
 		public double WindLinear { get; internal set; }
 

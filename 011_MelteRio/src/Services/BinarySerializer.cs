@@ -21,7 +21,7 @@ namespace MelteRio.Services
         /// <typeparam name="T">Тип объекта</typeparam>
         /// <param name="obj">Указанный объект</param>
         /// <returns>Глубокое клонирование указанного в <paramref name="obj"/> объекта</returns>
-        public static T DeepCopy<T>(T obj)
+        public static T DeepCopy<T>(this T obj)
         {
             if (obj == null)
             {

@@ -13,7 +13,9 @@ namespace MelteRio.Settings
         /// The name returned here is fixed for every instance, unlike ShortName and FullName, which
         /// the user may change.
         /// </summary>
-        public override string Name { get => "Расчет"; }
+        public string Name { get => "Расчет"; }
+
+        public void Init() { }
 
         public SettingsCalculation()
         {

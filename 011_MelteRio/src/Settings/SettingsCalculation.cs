@@ -1,14 +1,7 @@
-using Common.Reflection;
 using MelteRio.Data.Enums;
 using MelteRio.Data.Settings.Calculation;
 using MelteRio.Data.Settings.Calculation.Attributes;
-using MelteRio.Data.Settings.Converter;
-using MelteRio.Data.Settings.Drawing;
-using MelteRio.Drawing.Profiles.Join;
 using MelteRio.Settings;
-using MelteRio.Settings.Design.Labels;
-using MelteRio.Settings.Design.Labels.Details;
-using MelteRio.UI.Forms;
 using System;
 using System.Collections.Generic;
 using System.Linq;

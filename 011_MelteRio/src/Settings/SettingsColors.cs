@@ -2,8 +2,6 @@ using Common.Data;
 using MelteRio.Data.Settings.Calculation.Attributes;
 using System;
 using System.Drawing;
-using MelteRio.FormsExtensions;
-using MelteRio.UI.Forms;
 
 namespace MelteRio.Settings
 {

@@ -1,7 +1,6 @@
 using MelteRio.Data.Settings.Calculation.Attributes;
 using System;
 using System.IO;
-using MelteRio.UI.Forms;
 using System.Runtime.Serialization;
 
 namespace MelteRio.Settings

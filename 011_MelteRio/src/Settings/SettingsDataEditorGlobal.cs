@@ -2,7 +2,9 @@ namespace MelteRio.Settings {
     /// <summary>
     /// Holds the spreadsheet separator placed between array elements, default " | ".
     /// </summary>
-    public class SettingsDataEditorGlobal : Settings<SettingsDataEditorGlobal> {
+    public class SettingsDataEditorGlobal : Settings<SettingsDataEditorGlobal>, ISettings {
+        public void Init() { }
+
         /// <summary>
         /// Разделитель между элементами массива в excel.
         /// </summary>

@@ -1,7 +1,6 @@
 using MelteRio.Data.Enums;
 using MelteRio.Settings;
 using System;
-using MelteRio.UI.Forms;
 using System.Runtime.Serialization;
 
 namespace MelteRio.Settings

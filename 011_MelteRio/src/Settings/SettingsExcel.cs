@@ -1,7 +1,6 @@
 using MelteRio.Data.Settings.Calculation.Attributes;
 using System;
 using System.Runtime.Remoting.Messaging;
-using MelteRio.UI.Forms;
 
 namespace MelteRio.Settings
 {

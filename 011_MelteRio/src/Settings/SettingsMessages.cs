@@ -7,8 +7,10 @@ namespace MelteRio.Settings
     /// inherited from the generic Settings base, so renaming a property may stop a saved choice
     /// from being read back.
     /// </summary>
-    public class SettingsMessages : Settings<SettingsMessages>
+    public class SettingsMessages : Settings<SettingsMessages>, ISettings
     {
+        public void Init() { }
+
         /// <summary>
         /// Hides the message shown when there is no frame.
         /// </summary>

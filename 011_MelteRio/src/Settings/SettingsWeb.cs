@@ -1,7 +1,4 @@
-using MelteRio.Dialogs;
-using MelteRio.FormsExtensions;
 using System;
-using MelteRio.UI.Forms;
 using MelteRio.Data.Filter;
 using static System.Net.SecurityProtocolType;
 using System.Net;

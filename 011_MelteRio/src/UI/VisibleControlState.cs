@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using MelteRio.Data;
 using MelteRio.Data.Enums;
 using MelteRio.Services;
 

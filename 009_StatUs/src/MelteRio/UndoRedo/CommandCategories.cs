@@ -1,6 +1,6 @@
 using System;
 
-namespace MelteRio.UndoRedo
+namespace StatUs.UI.UndoRedo
 {
     /// <summary>
     /// Категории команд для возможности Undo/Redo

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using MathNet.Numerics.Distributions;
 using MathNet.Numerics.Statistics;
-using STATUS.Utilities;
 
 namespace STATUS.Processors
 {

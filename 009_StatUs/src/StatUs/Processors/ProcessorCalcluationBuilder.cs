@@ -1,4 +1,3 @@
-using STATUS.Processors.DataProcessing;
 using MathNet.Numerics;
 using MathNet.Numerics.Distributions;
 using MathNet.Numerics.LinearAlgebra;

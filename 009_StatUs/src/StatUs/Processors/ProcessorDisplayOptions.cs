@@ -1,11 +1,7 @@
-using STATUS.Processors.Files;
-using STATUS.Processors.IOWords;
 using MathNet.Numerics;
 using MathNet.Numerics.LinearAlgebra;
 using System.Windows.Forms;
 
-using SYTAREX.UI.Charting;
-using STATUS.Processors.ExecutionContext;
 
 
 namespace STATUS.Processors

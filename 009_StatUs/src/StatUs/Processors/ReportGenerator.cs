@@ -1,6 +1,3 @@
-using EScyviria.sytarexTable;
-using CyviriaTable;
-using STATUS.Services;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
@@ -604,7 +601,7 @@ namespace STATUS.Processors
 
                 // R² is computed on the raw arrays passed in, including any zeros that stand in
                 // for logs of zero.
-                var rsq = ESstats.ESstatsmath.R_Squered(x, y);
+                var rsq = ESstatsmath.R_Squered(x, y);
 
                 string title = _y + " vs. " + _x;
                 string nordTestStr = (dataOptions.NordTest) ? $" - Nordtest ({Convert.ToString(dataOptions.NumberOfBins)} Bins)" : "";

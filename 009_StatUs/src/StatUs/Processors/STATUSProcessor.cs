@@ -8,8 +8,6 @@ using SYTAREX.UI;
 using Point = System.Drawing.Point;
 using Label = System.Windows.Forms.Label;
 using SYTAREX.Services;
-using STATUS.Forms;
-using STATUS.Utilities;
 
 namespace STATUS.Processors
 {

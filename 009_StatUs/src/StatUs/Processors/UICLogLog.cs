@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ICC.Services.Units;
 using ICC.Services;
 
 namespace STATUS.Processors

@@ -185,7 +185,7 @@ namespace STATUS.Processors
             {
                 { series1Name, series2Val },
             });
-            reportBuilder.ChartToHTML(canvaswidth: 500, canvasheight: 430);
+            reportBuilder.ChartToHTML(width: 500, height: 430);
 
             if (ShowChartDescription)
             {
@@ -215,7 +215,7 @@ namespace STATUS.Processors
 
 
             reportBuilder.InitGenericFalseCallChart(NoiseSorted, NoiseThreshold, distribution, new Dictionary<string, double> { });
-            reportBuilder.ChartToHTML(canvaswidth: 500, canvasheight: 430);
+            reportBuilder.ChartToHTML(width: 500, height: 430);
 
             if (ShowChartDescription)
             {
@@ -257,7 +257,7 @@ namespace STATUS.Processors
                 { probabilityOfFalseCallText, primaryThreshold },
             });
 
-            reportBuilder.ChartToHTML(canvaswidth: 500, canvasheight: 430);
+            reportBuilder.ChartToHTML(width: 500, height: 430);
 
             if (ShowChartDescription)
             {
@@ -276,7 +276,7 @@ namespace STATUS.Processors
             // The histogram bars come from the Noise field, while xc, frequency, NoiseInt and d
             // come from the caller, so the caller must derive them from the same data.
             reportBuilder.InitHistogramChart(Noise, xc, frequency, NoiseInt, distributionValues, d, distributionName + " PDF", pdfScaling);
-            reportBuilder.ChartToHTML(canvaswidth: 500, canvasheight: 430);
+            reportBuilder.ChartToHTML(width: 500, height: 430);
 
             if (ShowChartDescription)
             {
@@ -296,7 +296,7 @@ namespace STATUS.Processors
             reportBuilder.H2("Noise Analysis - " + distributionName + " Distribution - R<sup>2</sup> = " + String.Format("{0:0.000}", R2));
             // The same noise array is the x axis for both the quantile points and the fitted line.
             reportBuilder.InitResponseChart(noise, NormalScore, noise, EstimatedNormal, "Noise", distributionName + " Score", "", "Best");
-            reportBuilder.ChartToHTML(canvaswidth: 500, canvasheight: 430);
+            reportBuilder.ChartToHTML(width: 500, height: 430);
 
             if (ShowChartDescription)
             {

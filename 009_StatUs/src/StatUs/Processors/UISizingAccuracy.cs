@@ -2,9 +2,6 @@ namespace STATUS.Processors
 {
     using System;
     using System.Windows.Forms;
-    using SYTAREX.Reporting;
-    using STATUS.Controls;
-    using STATUS.Data;
     using SYTAREX.Services;
     
 

@@ -26,7 +26,11 @@ namespace MelteRio.Data.Attributes {
         }
 
 
-        public string Name { get; }
-        public string Description { get; }
+        /// <summary> Named-argument form, [FProperty(Name = ..., Hint = ...)]: the hint is the description. </summary>
+        public FPropertyAttribute() { }
+
+        public string Name { get; set; }
+        public string Description { get; private set; }
+        public string Hint { get => Description; set => Description = value; }
     }
 }

@@ -1,9 +1,7 @@
-using FSI.Alloys.Implementations;
 using MelteRio.Services;
 using System;
-using MelteRio.Data.Files.DeepLoadCalculation;
 
-namespace MelteRio.Data.Calculation
+namespace MelteRio.Data
 {
     /// <summary>
     /// Per-bracket calculation results, serialized with calculation files.

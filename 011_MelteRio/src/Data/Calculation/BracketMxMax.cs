@@ -4,7 +4,7 @@ using MelteRio.Data.Export.Converters;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
-namespace MelteRio.Data.Calculation
+namespace MelteRio.Data
 {
     /// <summary>
     /// Записи допустимых нагрузок на кронштейны

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace MelteRio.Data.Calculation
+namespace MelteRio.Data
 {
     /// <summary>
     /// Класс – результаты работы расчетного модуля

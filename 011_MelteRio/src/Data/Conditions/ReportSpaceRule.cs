@@ -33,7 +33,7 @@ namespace MelteRio.Data.Conditions
         {
             get { return new ConditionRuleOperator[]
             {
-                ConditionRuleOperator.Contain 
+                ConditionRuleOperator.Contains 
             }; }
         }
 
@@ -72,9 +72,9 @@ namespace MelteRio.Data.Conditions
                         return true;
                     // HasFlag(space) is true when all of space's bits are in rightValue.
                     // NotContain is handled even though only Contain is offered.
-                    if (CurrentOperator == ConditionRuleOperator.Contain)
+                    if (CurrentOperator == ConditionRuleOperator.Contains)
                         return rightValue.HasFlag(space);
-                    if (CurrentOperator == ConditionRuleOperator.NotContain)
+                    if (CurrentOperator == ConditionRuleOperator.NotContains)
                         return !rightValue.HasFlag(space);
                     throw new Exception($"Invalid operator: {CurrentOperator}");
                 };

@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 
-namespace MelteRio.Data.Enums {
+namespace MelteRio.Data {
     /// <summary>
     /// Implicit values 0 to 7; order matters.
     /// </summary>

@@ -43,7 +43,7 @@ namespace MelteRio.Data.Excel
         /// <summary>
         /// By default the column applies in all modes.
         /// </summary>
-        public DBMode Modes { get; set; } = DBMode._111;
+        public DBMode Modes { get; set; } = DBMode.System | DBMode.User | DBMode.CalcFile;
 
         public ExcelAttribute(string title, string descr)
         {

@@ -58,7 +58,7 @@ namespace MelteRio.Data.Files
             }
 
             Version = Assembly.GetEntryAssembly()?.GetName().Version;
-            Author = Settings.Settings<SettingsGlobal>.Instance.Login;
+            Author = MelteRio.Settings.Settings<SettingsGlobal>.Instance.Login;
         }
 
         [OnDeserialized]
@@ -406,7 +406,7 @@ namespace MelteRio.Data.Files
                 SystemId = systemId,
                 Id = "MultiImage",
                 Name = "MultiImage",
-                Author = Settings.Settings<SettingsGlobal>.Instance.Login,
+                Author = MelteRio.Settings.Settings<SettingsGlobal>.Instance.Login,
                 Date = DateTime.Now,
             });
         }

@@ -21,7 +21,7 @@ namespace MelteRio.Data.Files
             ["MelteRio.Data.MaterialAlloy"] = typeof(MaterialAlloy).FullName,
             ["MelteRio.Data.SeismicData_SP14_2018"] = typeof(SeismicData).FullName,
 
-            ["MelteRio.Settings.EccentricMode"] = typeof(Enums.EccentricMode).FullName,
+            ["MelteRio.Settings.EccentricMode"] = typeof(MelteRio.Settings.EccentricMode).FullName,
             ["MelteRio.Data.Excel.ProfileExcel"] = typeof(Export.ProfileExcel).FullName,
             ["MelteRio.Data.Excel.BracketExcel"] = typeof(Export.BracketExcel).FullName,
         };

@@ -1,4 +1,3 @@
-using MelteRio.Data.Models;
 using MelteRio.Data.Files;
 using System;
 using System.Collections.Generic;

@@ -18,8 +18,8 @@ namespace MelteRio.Data.Service {
 			Type = typeof(TDB);
 			ExcelType = typeof(TExcel);
 			var attr = ExcelType.GetCustomAttribute<FClassAttribute>();
-			Title = attr?.Title;
-			Descr = attr?.Descr;
+			Title = attr?.Name;
+			Descr = attr?.Description;
 		}
 
 		public string Title { get; }

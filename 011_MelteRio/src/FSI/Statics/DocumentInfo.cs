@@ -1,7 +1,6 @@
-using FSI.Alloys;
 using MelteRio.UI;
 
-namespace FSI.Statics
+namespace MelteRio.Data
 {
     /// <summary>
     /// Describes a file type for open/save dialogs: Filter is the dialog filter string built from
@@ -76,6 +75,8 @@ namespace FSI.Statics
         public string Filter => "Файлы для расчёта редукции группы сечений (*.reducts)|*.reducts";
     }
 
+    // Repeat of 003 UI/ReducedSectionDocumentInfo.cs (MelteRio.UI), which is the one built.
+#if FSI_DOCUMENTINFO_REPEATS
     public class ReducedSectionDebugDocumentInfo : IDocumentInfo
     {
         public string NewDocText => "Файл отладки редуцируемого сечения";
@@ -84,4 +85,5 @@ namespace FSI.Statics
         public bool MultiOpen => false;
         public string Filter => $"Файлы отладки редуцируемого сечения (*{Ext})|*{Ext}";
     }
+#endif
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-namespace FSI.Statics
+namespace MelteRio.Data
 {
     /// <summary>
     /// String-valued tri-state flag. Equality and conversion compare Value only, so distinct

@@ -1,6 +1,6 @@
 using MelteRio.UI.Views;
 
-namespace MelteRio.UI.UndoRedo.Commands
+namespace StatUs.UI.UndoRedo.Commands
 {
     /// <summary>
     /// Undo step for the schema editor. It swaps the schema and its optimize position together, so
@@ -9,15 +9,15 @@ namespace MelteRio.UI.UndoRedo.Commands
     public class SchemaEditorCmd : ICommand
     {
         readonly ISchemaEditor editor;
-        readonly Data.Schema value;
-        readonly Data.Schema prevValue;
+        readonly MelteRio.Data.Schema value;
+        readonly MelteRio.Data.Schema prevValue;
         readonly int needOptimizePos;
         readonly int prevNeedOptimizePos;
 
         /// <summary>
         /// Previous values are read here, not in Execute. The position defaults to -1.
         /// </summary>
-        public SchemaEditorCmd(ISchemaEditor editor, Data.Schema value, int needOptimizePos = -1)
+        public SchemaEditorCmd(ISchemaEditor editor, MelteRio.Data.Schema value, int needOptimizePos = -1)
         {
             this.editor = editor;
             prevValue = editor.Schema;

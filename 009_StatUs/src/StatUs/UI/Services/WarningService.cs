@@ -11,7 +11,6 @@ using MelteRio.BL.Model;
 using MelteRio.BL.Services;
 using MelteRio.BL.Web;
 using MelteRio.Data;
-using MelteRio.Data.Dal;
 using MelteRio.Data.Files;
 using MelteRio.Services;
 using MelteRio.Settings;

@@ -17,7 +17,7 @@ using StatUs.UI.UndoRedo.Commands;
 using MelteRio.BL.Calculators;
 using MelteRio.Data;
 using MelteRio.BL.Model;
-using Common.Data.Exceptions;
+using NoBugException = MelteRio.BL.NoBugException;
 using System.Threading.Tasks;
 using StatUs.UI.Properties;
 using StatUs.UI.Services.SchemaEditor;

@@ -19,7 +19,6 @@ using MelteRio.BL.Model;
 using MelteRio.BL.PDF;
 using MelteRio.BL.Services;
 using MelteRio.Data;
-using MelteRio.Data.Dal;
 using MelteRio.Services.Controls;
 using MelteRio.Services.DataGrid;
 using MelteRio.Settings;

@@ -12,5 +12,11 @@ namespace Common.Data.Input {
 		User = 2,
 		CalcFile = 4,
 		Admin = 1024,
+		// Names the data-base editors use: SystemDB and UserDB are the System and User storages,
+		// NONE is the read-only Default storage; MainSystemDB is a mode of its own.
+		NONE = Default,
+		SystemDB = System,
+		UserDB = User,
+		MainSystemDB = 8,
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using MelteRio.Data.Files;
 using MelteRio.Settings;
-using MelteRio.Utils;
 
 namespace MelteRio.Data.Export.Converters
 {

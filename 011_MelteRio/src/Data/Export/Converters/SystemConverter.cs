@@ -2,7 +2,6 @@ using Common.Data.Input;
 using MelteRio.Data.Files;
 using System;
 using System.Linq;
-using MelteRio.Utils;
 
 namespace MelteRio.Data.Export.Converters
 {

@@ -1,6 +1,6 @@
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.CommonData
+namespace StatUs.UI.UndoRedo.Commands.CommonData
 {
 	/// <summary>
 	/// Undo command for the facing. It is flagged for report data as well, so report views refresh

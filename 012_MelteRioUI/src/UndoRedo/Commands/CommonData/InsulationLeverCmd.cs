@@ -1,6 +1,6 @@
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.CommonData
+namespace StatUs.UI.UndoRedo.Commands.CommonData
 {
     /// <summary>
     /// Команда на изменение толщины утеплителя
@@ -9,7 +9,7 @@ namespace MelteRio.UI.UndoRedo.Commands.CommonData
     {
         #region Поля
 
-        private Data.CommonData cData;
+        private MelteRio.Data.CommonData cData;
 
         private readonly double value;
         private readonly double prevValue;
@@ -20,7 +20,7 @@ namespace MelteRio.UI.UndoRedo.Commands.CommonData
         /// <summary>
         /// Captures the previous insulation thickness so undo can restore it.
         /// </summary>
-        public InsulationLeverCmd(Data.CommonData cData, double value)
+        public InsulationLeverCmd(MelteRio.Data.CommonData cData, double value)
         {
             this.cData = cData;
             prevValue = cData.InsulationLever;

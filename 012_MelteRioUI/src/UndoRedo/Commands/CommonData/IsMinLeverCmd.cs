@@ -1,6 +1,6 @@
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.CommonData
+namespace StatUs.UI.UndoRedo.Commands.CommonData
 {
     /// <summary>
     /// Команда на изменение свойства Вылет минимальный/фиксированный
@@ -9,7 +9,7 @@ namespace MelteRio.UI.UndoRedo.Commands.CommonData
     {
         #region Поля
 
-        private Data.CommonData cData;
+        private MelteRio.Data.CommonData cData;
 
         private readonly bool value;
         private readonly bool prevValue;
@@ -20,7 +20,7 @@ namespace MelteRio.UI.UndoRedo.Commands.CommonData
         /// <summary>
         /// Reads IsMinLever through SubSystemDB as it stands at construction.
         /// </summary>
-        public IsMinLeverCmd(Data.CommonData cData, bool value)
+        public IsMinLeverCmd(MelteRio.Data.CommonData cData, bool value)
         {
             this.cData = cData;
             prevValue = cData.SubSystemDB.IsMinLever;

@@ -1,6 +1,6 @@
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.CommonData
+namespace StatUs.UI.UndoRedo.Commands.CommonData
 {
     /// <summary>
     /// Команда на изменение вылета, заданного вручную
@@ -9,7 +9,7 @@ namespace MelteRio.UI.UndoRedo.Commands.CommonData
     {
         #region Поля
         
-        private readonly Data.CommonData cData;
+        private readonly MelteRio.Data.CommonData cData;
 
         private readonly double value;
         private readonly double prevValue;
@@ -20,7 +20,7 @@ namespace MelteRio.UI.UndoRedo.Commands.CommonData
         /// <summary>
         /// Saves the manually entered lever value from SubSystemDB for undo.
         /// </summary>
-        public LeverByHandCmd(Data.CommonData cData, double value)
+        public LeverByHandCmd(MelteRio.Data.CommonData cData, double value)
         {
             this.cData = cData;
             prevValue = cData.SubSystemDB.LeverDBByHand;

@@ -1,6 +1,6 @@
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.CommonData
+namespace StatUs.UI.UndoRedo.Commands.CommonData
 {
     /// <summary>
     /// Команда на изменение варианта вылета
@@ -9,7 +9,7 @@ namespace MelteRio.UI.UndoRedo.Commands.CommonData
     {
         #region Поля
 
-        private Data.CommonData cData;
+        private MelteRio.Data.CommonData cData;
         private readonly LeverDB value;
         private readonly LeverDB prevValue;
         #endregion
@@ -19,7 +19,7 @@ namespace MelteRio.UI.UndoRedo.Commands.CommonData
         /// <summary>
         /// Captures the reference to the previously selected lever variant.
         /// </summary>
-        public LeverDBCmd(Data.CommonData cData, LeverDB value)
+        public LeverDBCmd(MelteRio.Data.CommonData cData, LeverDB value)
         {
             this.cData = cData;
             prevValue = cData.SubSystemDB.LeverDB;

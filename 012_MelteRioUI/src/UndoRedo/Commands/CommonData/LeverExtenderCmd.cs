@@ -1,6 +1,6 @@
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.CommonData
+namespace StatUs.UI.UndoRedo.Commands.CommonData
 {
     /// <summary>
     /// Команда на изменение расстояние от оси вертикальной нагрузки до места крепления удлинителя к кронштейну
@@ -9,7 +9,7 @@ namespace MelteRio.UI.UndoRedo.Commands.CommonData
     {
         #region Поля
         
-        private readonly Data.CommonData cData;
+        private readonly MelteRio.Data.CommonData cData;
         private readonly double value;
         private readonly double prevValue;
         
@@ -20,7 +20,7 @@ namespace MelteRio.UI.UndoRedo.Commands.CommonData
         /// <summary>
         /// Captures the current lever distance so undo can restore it.
         /// </summary>
-        public LeverExtenderCmd(Data.CommonData cData, double value) 
+        public LeverExtenderCmd(MelteRio.Data.CommonData cData, double value) 
         {
             this.cData = cData;
             prevValue = cData.LeverExtender;

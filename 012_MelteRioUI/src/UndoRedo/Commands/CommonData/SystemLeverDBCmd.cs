@@ -1,6 +1,6 @@
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.CommonData
+namespace StatUs.UI.UndoRedo.Commands.CommonData
 {
 	/// <summary>
 	/// Changes the lever subsystem and, unless it is a by-hand choice, the report's system name.

@@ -1,7 +1,7 @@
 using MelteRio.BL.Model;
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.Reports
+namespace StatUs.UI.UndoRedo.Commands.Reports
 {
     /// <summary>
     /// Команда на добавление схемы облицовочного профиля в отчет

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using MelteRio.BL.Model;
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.Reports
+namespace StatUs.UI.UndoRedo.Commands.Reports
 {
     /// <summary>
     /// Команда на очистку отчета облицовочных профилей

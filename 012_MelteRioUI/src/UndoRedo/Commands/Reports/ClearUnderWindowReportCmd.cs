@@ -2,7 +2,7 @@ using MelteRio.BL.Model;
 using MelteRio.Data;
 using System.Collections.Generic;
 
-namespace MelteRio.UI.UndoRedo.Commands.Reports
+namespace StatUs.UI.UndoRedo.Commands.Reports
 {
     public class ClearUnderWindowReportCmd : ICommand
     {

@@ -1,6 +1,6 @@
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.Reports
+namespace StatUs.UI.UndoRedo.Commands.Reports
 {
     /// <summary>
     /// Команда на вывод схемы в отчет Word

@@ -4,7 +4,7 @@ using MelteRio.Data;
 using MelteRio.Services;
 using MelteRio.BL.Calculators;
 
-namespace MelteRio.UI.UndoRedo.Commands.Reports
+namespace StatUs.UI.UndoRedo.Commands.Reports
 {
     /// <summary>
     /// Команда на пересчет всех схем в отчете
@@ -37,14 +37,13 @@ namespace MelteRio.UI.UndoRedo.Commands.Reports
             if (model.TopReports != null)
                 preTopReports.AddRange(model.TopReports);
 
-            var ds = new BinarySerializer();
             var calculator = new SchemaCalculator();
             
             foreach (Schema report in model.Reports)
             {
                 // Recalculates a deep copy so the originals stay untouched and undo can restore
                 // them.
-                var rep1 = ds.DeepCopy(report);
+                var rep1 = BinarySerializer.DeepCopy(report);
                 calculator.Recalculate(rep1, -1, true);
                 reports.Add(rep1);
             }
@@ -52,7 +51,7 @@ namespace MelteRio.UI.UndoRedo.Commands.Reports
             var topCalculator = new TopCalculator();
             foreach (TopSchema report in model.TopReports)
             {
-                TopSchema rep1 = ds.DeepCopy(report);
+                TopSchema rep1 = BinarySerializer.DeepCopy(report);
                 topCalculator.Calculate(rep1);
                 topReports.Add(rep1);
             }

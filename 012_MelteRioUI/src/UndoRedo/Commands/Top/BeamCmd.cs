@@ -2,7 +2,7 @@ using MelteRio.BL.Model;
 using MelteRio.Data;
 using MelteRio.UI.Views;
 
-namespace MelteRio.UI.UndoRedo.Commands.Top
+namespace StatUs.UI.UndoRedo.Commands.Top
 {
     /// <summary>
     /// Swaps the editor's beam only, and the length stays unchanged. Use LengthTopCmd when both

@@ -1,7 +1,7 @@
 using MelteRio.BL.Model;
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.Top
+namespace StatUs.UI.UndoRedo.Commands.Top
 {
     /// <summary>
     /// Edits TopReports the way the under-window edit does. The index must be in range at

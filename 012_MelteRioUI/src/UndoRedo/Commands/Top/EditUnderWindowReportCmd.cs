@@ -1,7 +1,7 @@
 using MelteRio.BL.Model;
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.Top
+namespace StatUs.UI.UndoRedo.Commands.Top
 {
     /// <summary>
     /// Replaces the under/over-window report at a fixed index. The old schema is read at

@@ -1,7 +1,7 @@
 using MelteRio.BL.Model;
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.Top
+namespace StatUs.UI.UndoRedo.Commands.Top
 {
     /// <summary>
     /// Toggles wind load on the horizontal profile. The previous flag is captured when the step is

@@ -2,7 +2,7 @@ using MelteRio.BL.Model;
 using MelteRio.Data;
 using MelteRio.UI.Views;
 
-namespace MelteRio.UI.UndoRedo.Commands.Top
+namespace StatUs.UI.UndoRedo.Commands.Top
 {
     /// <summary>
     /// Changes profile length together with the editor's beam selection, so one undo reverts both.

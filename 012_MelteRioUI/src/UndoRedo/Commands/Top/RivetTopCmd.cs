@@ -1,7 +1,7 @@
 using MelteRio.BL.Model;
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.Top
+namespace StatUs.UI.UndoRedo.Commands.Top
 {
     /// <summary>
     /// Replaces the fastener grade for the horizontal profile. Only the RivetDB reference is
@@ -12,22 +12,24 @@ namespace MelteRio.UI.UndoRedo.Commands.Top
         TopData topData;
         readonly RivetDB value;
         readonly RivetDB prevValue;
+        readonly bool isAluminum;
 
-        public RivetTopCmd(TopData topData, RivetDB value)
+        public RivetTopCmd(TopData topData, RivetDB value, bool isAluminum)
         {
             this.topData = topData;
             prevValue = topData.RivetDB;
             this.value = value;
+            this.isAluminum = isAluminum;
         }
 
         public void Execute()
         {
-            topData.RivetDB = value;
+            topData.SetRivet(value, isAluminum);
         }
 
         public void UnExecute()
         {
-            topData.RivetDB = prevValue;
+            topData.SetRivet(prevValue, isAluminum);
         }
 
         public CommandCategories Category

@@ -1,7 +1,7 @@
 using MelteRio.BL.Model;
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.Top
+namespace StatUs.UI.UndoRedo.Commands.Top
 {
     /// <summary>
     /// Changes StepWeight only, and StepWind is left untouched. The previous height is taken when

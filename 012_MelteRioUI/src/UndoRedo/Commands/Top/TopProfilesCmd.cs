@@ -2,7 +2,7 @@ using MelteRio.BL.Model;
 using MelteRio.Data;
 using System.Collections.Generic;
 
-namespace MelteRio.UI.UndoRedo.Commands.Top
+namespace StatUs.UI.UndoRedo.Commands.Top
 {
     public class TopProfilesCmd : ICommand
     {

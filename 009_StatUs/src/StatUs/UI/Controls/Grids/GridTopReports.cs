@@ -8,7 +8,6 @@ using MelteRio.BL.Reporters;
 using MelteRio.Controls;
 using MelteRio.Controls.Grid;
 using MelteRio.Data;
-using MelteRio.Data.Dal;
 using MelteRio.Services;
 using SourceGrid2;
 using SourceGrid2.Cells;

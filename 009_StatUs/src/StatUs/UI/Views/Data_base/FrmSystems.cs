@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using MelteRio;
 using MelteRio.UI;
 using MelteRio.Data;
-using MelteRio.Data.Dal;
 using StatUs.UI.Services;
 using Common.Data.Input;
 

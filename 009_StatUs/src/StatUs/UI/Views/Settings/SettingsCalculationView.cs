@@ -1,3 +1,4 @@
+using MelteRio;
 using MelteRio.Controls;
 using MelteRio.Data;
 using MelteRio.Data.Settings.Calculation.Attributes;

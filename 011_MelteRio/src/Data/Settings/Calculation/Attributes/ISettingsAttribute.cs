@@ -2,7 +2,7 @@ namespace MelteRio.Data.Settings.Calculation.Attributes {
     /// <summary>
     /// Display data for a settings property.
     /// </summary>
-    public interface ISettingsAttribute {
+    public interface ISettingsAttribute : ISettingsCalculationAttribute {
         /// <summary>
         /// Название свойства, которое будет показываться
         /// </summary>

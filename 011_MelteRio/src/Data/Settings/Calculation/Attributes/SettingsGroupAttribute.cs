@@ -3,12 +3,12 @@ using System;
 namespace MelteRio.Data.Settings.Calculation.Attributes {
     /// <summary> Атрибут, устанавливающий группу настройке. </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public abstract class SettingsGroupAttribute : Attribute {
+    public abstract class SettingsGroupAttribute : SettingsCalculationGroupAttribute {
 
 
 
         /// <summary> Имя. </summary>
-        public abstract string Name { get; }
+        public abstract override string Name { get; }
 
 
 

@@ -14,9 +14,9 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
         public IsIceCmd(MelteRio.Data.CommonData cData, bool value)
         {
             this.cData = cData;
-            // The mode is reduced to a bool: any mode other than UserDefined counts as true. Undo
+            // The mode is reduced to a bool: any mode other than Off counts as true. Undo
             // maps true back to ByUser, so a different earlier mode comes back as ByUser.
-            this.prevValue = cData.IceData.Mode != IceMode.UserDefined;
+            this.prevValue = cData.IceData.Mode != IceMode.Off;
             this.value = value;
         }
 
@@ -26,13 +26,13 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
 
         public void Execute()
         {
-            // true maps to ByUser and false maps to UserDefined.
-            cData.IceData.Mode = value ? IceMode.ByUser : IceMode.UserDefined;
+            // true maps to ByUser and false maps to Off.
+            cData.IceData.Mode = value ? IceMode.ByUser : IceMode.Off;
         }
 
         public void UnExecute()
         {
-            cData.IceData.Mode = prevValue ? IceMode.ByUser : IceMode.UserDefined;
+            cData.IceData.Mode = prevValue ? IceMode.ByUser : IceMode.Off;
         }
     }
 }

@@ -1,7 +1,6 @@
 using MelteRio.Data;
 using MelteRio.Services;
 using StatUs.UI.UndoRedo.Commands;
-using StatUs.BL.Model;
 
 namespace StatUs.UI.UndoRedo.Commands.CommonData
 {

@@ -1,6 +1,5 @@
 using MelteRio.BL.Model;
 using MelteRio.Data;
-using StatUs.BL.Model;
 using StatUs.UI.UndoRedo.Commands;
 
 namespace StatUs.UI.UndoRedo.Commands.CommonData

@@ -1,7 +1,6 @@
 using System.Linq;
 using MelteRio.Data;
 using StatUs.UI.UndoRedo.Commands;
-using StatUs.BL.Model;
 using MelteRio.Settings;
 using MelteRio.Services;
 

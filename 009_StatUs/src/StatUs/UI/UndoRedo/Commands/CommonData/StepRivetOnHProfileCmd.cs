@@ -1,6 +1,5 @@
 using MelteRio.Data;
 using StatUs.UI.UndoRedo.Commands;
-using StatUs.BL.Model;
 
 namespace StatUs.UI.UndoRedo.Commands.CommonData
 {

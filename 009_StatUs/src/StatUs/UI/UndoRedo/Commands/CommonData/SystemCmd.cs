@@ -1,5 +1,4 @@
 using MelteRio.BL.Model;
-using StatUs.BL.Model;
 using StatUs.UI.UndoRedo.Commands;
 
 namespace StatUs.UI.UndoRedo.Commands.CommonData

@@ -1,7 +1,6 @@
 using MelteRio.BL.Model;
 using MelteRio.Data;
 using MelteRio.Data.Files;
-using StatUs.BL.Model;
 using StatUs.UI.UndoRedo.Commands;
 
 namespace StatUs.UI.UndoRedo.Commands.CommonData

@@ -1,7 +1,6 @@
 using MelteRio.Data;
 using StatUs.UI.UndoRedo.Commands;
 using System.Collections.Generic;
-using StatUs.BL.Model;
 
 namespace StatUs.UI.UndoRedo.Commands.CommonData
 {

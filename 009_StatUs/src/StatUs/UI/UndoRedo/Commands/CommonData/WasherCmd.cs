@@ -1,5 +1,4 @@
 using MelteRio.BL.Model;
-using StatUs.BL.Model;
 
 namespace StatUs.UI.UndoRedo.Commands.CommonData
 {

@@ -1,7 +1,6 @@
 using MelteRio.Data;
 using StatUs.UI.UndoRedo.Commands;
 using StatUs.UI.Views;
-using StatUs.BL.Model;
 
 namespace StatUs.UI.UndoRedo.Commands.CommonData
 {

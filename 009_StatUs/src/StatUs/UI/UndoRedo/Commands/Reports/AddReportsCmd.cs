@@ -1,8 +1,5 @@
-using StatUs.UI.Model;
-using StatUs.UI.BL;
 using MelteRio.BL.Model;
 using System.Windows.Forms;
-using StatUs.UI.Model.Editors;
 using StatUs.UI.Views;
 using MelteRio.Data;
 

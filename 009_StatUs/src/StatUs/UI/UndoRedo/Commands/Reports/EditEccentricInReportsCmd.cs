@@ -2,7 +2,6 @@ using StatUs.UI.Views;
 using System.Linq;
 using System.Windows.Forms;
 using MelteRio.BL.Model;
-using StatUs.UI.Model.Editors;
 
 namespace StatUs.UI.UndoRedo.Commands.Reports
 {

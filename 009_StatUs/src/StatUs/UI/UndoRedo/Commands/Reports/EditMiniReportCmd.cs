@@ -1,9 +1,6 @@
 using StatUs.UI.Views;
 using System.Windows.Forms;
 using MelteRio.BL.Model;
-using StatUs.UI.Model.Editors;
-using StatUs.UI.BL;
-using StatUs.UI.Model;
 using MelteRio.Data;
 
 namespace StatUs.UI.UndoRedo.Commands.Reports

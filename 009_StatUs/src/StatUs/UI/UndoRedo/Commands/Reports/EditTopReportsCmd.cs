@@ -1,10 +1,7 @@
-using StatUs.UI.Model.Editors;
 using System.Collections.Generic;
-using StatUs.UI.BL;
 using MelteRio.BL.Model;
 using System.Windows.Forms;
 using StatUs.UI.Views;
-using StatUs.UI.Model;
 using MelteRio.Data;
 
 namespace StatUs.UI.UndoRedo.Commands.Reports

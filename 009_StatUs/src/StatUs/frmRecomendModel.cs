@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using STATUS.Processors;
+
+namespace STATUS
+{
+    /// <summary>
+    /// Tools > Recommend Model: fits each POD model to the inspection data and compares their AIC and BIC;
+    /// the model with the lowest AIC is recommended.
+    /// </summary>
+    public class frmRecomendModel : Form
+    {
+        private readonly ListView lstModels = new ListView { View = View.Details, FullRowSelect = true, Location = new Point(12, 12), Size = new Size(396, 150) };
+        private readonly Label lblRecommendation = new Label { Location = new Point(12, 170), Size = new Size(396, 20), Font = new Font("Tahoma", 9F, FontStyle.Bold) };
+
+        public frmRecomendModel()
+        {
+            Text = "Recommend Model";
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = MinimizeBox = ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            ClientSize = new Size(420, 230);
+            lstModels.Columns.Add("Model", 150);
+            lstModels.Columns.Add("AIC", 110);
+            lstModels.Columns.Add("BIC", 110);
+            var cmdClose = new Button { Text = "Close", DialogResult = DialogResult.OK, Location = new Point(333, 198) };
+            Controls.AddRange(new Control[] { lstModels, lblRecommendation, cmdClose });
+            AcceptButton = CancelButton = cmdClose;
+            Load += (s, e) => Compare();
+        }
+
+        /// <summary>The models that fit the current method: â vs a needs measured responses, hit/miss data has none.</summary>
+        internal static List<KeyValuePair<string, ProcessorWrapper>> Candidates()
+        {
+            var list = new List<KeyValuePair<string, ProcessorWrapper>>();
+            if (Model.Method != Methods.HitMiss) list.Add(new KeyValuePair<string, ProcessorWrapper>("â vs. a", new PAhatvsA()));
+            list.Add(new KeyValuePair<string, ProcessorWrapper>("Logit", new PLogit()));
+            list.Add(new KeyValuePair<string, ProcessorWrapper>("LogLog", new PLogLog()));
+            list.Add(new KeyValuePair<string, ProcessorWrapper>("Probit", new PProbit()));
+            list.Add(new KeyValuePair<string, ProcessorWrapper>("CLogLog", new PCLogLog()));
+            return list;
+        }
+
+        /// <summary>Fits every candidate on its own copy of the data; a model that fails to fit is listed without figures.</summary>
+        internal static List<Tuple<string, double, double>> Fit()
+        {
+            var results = new List<Tuple<string, double, double>>();
+            foreach (var candidate in Candidates())
+            {
+                var data = new ProcessorDataList();
+                data.LoadData(Model.DataInspection, Model.DataType);
+                data.LawnData(LawnTypes.A);
+                candidate.Value.ProcessorData = data;
+                try
+                {
+                    candidate.Value.ExecuteCalculation();
+                    results.Add(Tuple.Create(candidate.Key, candidate.Value.AIC, candidate.Value.BIC));
+                }
+                catch (Exception)
+                {
+                    results.Add(Tuple.Create(candidate.Key, double.NaN, double.NaN));
+                }
+            }
+            return results;
+        }
+
+        private void Compare()
+        {
+            Cursor = Cursors.WaitCursor;
+            var results = Fit();
+            foreach (var r in results)
+                lstModels.Items.Add(new ListViewItem(new[] { r.Item1, FormatFit(r.Item2), FormatFit(r.Item3) }));
+            var fitted = results.Where(r => !double.IsNaN(r.Item2)).ToList();
+            lblRecommendation.Text = fitted.Count == 0 ? "No model could be fitted to this data."
+                : "Recommended model: " + fitted.OrderBy(r => r.Item2).First().Item1;
+            Cursor = Cursors.Default;
+        }
+
+        private static string FormatFit(double value) => double.IsNaN(value) ? "failed" : value.ToString("0.000");
+    }
+}

@@ -1,0 +1,140 @@
+using MelteRio.BL.Calculators;
+using MelteRio.Data;
+using MelteRio.Data.Enums;
+using MelteRio.Data.Files;
+using MelteRio.Data.Service;
+using MelteRio.Settings;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace MelteRio.BL.Model
+{
+    /// <summary>
+    /// Расчёт схем по выбранным в общих данных элементам каталога
+    /// </summary>
+    public sealed partial class Model
+    {
+        private Schema[] schemaResults1;
+        private Schema[] schemaResults2;
+
+        /// <summary>
+        /// Перебор схем: длины профилей × консоли × вертикальные профили × кронштейны 1 × кронштейны 2;
+        /// каждая схема считается SchemaCalculator в рядовой (и угловой) зоне
+        /// </summary>
+        public ResponseCalculateModel Calculate(CalcMode calcMode, Edition edition = Edition.None)
+        {
+            // Только если лицензия активна
+            var global = Settings<SettingsGlobal>.Instance;
+            if (!global.IsSuccessLicense && !global.IsSuccessFree)
+            {
+                throw new LicenseException();
+            }
+
+            SetNormative();
+            var response = new ResponseCalculateModel();
+            DBStorage storage = AllDBStorage;
+
+            var vProfiles = storage.ProfilesDB.Where(p => CommonData.VProfilesId.Contains(p.Id)).ToArray();
+            var brackets1 = storage.BracketsDB.Where(b => CommonData.Brackets1Id.Contains(b.Id)).ToArray();
+            var brackets2 = CommonData.IsSameBrackets ? brackets1 : storage.BracketsDB.Where(b => CommonData.Brackets2Id.Contains(b.Id)).ToArray();
+
+            if (vProfiles.Length == 0)
+            {
+                response.CalculationStatus |= CalculationStatus.VProfiles;
+                response.InvalidSchemaData |= InvalidSchemaData.VProfile;
+            }
+
+            if (brackets1.Length == 0)
+            {
+                response.CalculationStatus |= CalculationStatus.Brackets1;
+                response.InvalidSchemaData |= InvalidSchemaData.Bracket1;
+            }
+
+            if (brackets2.Length == 0)
+            {
+                response.CalculationStatus |= CalculationStatus.Brackets2;
+                response.InvalidSchemaData |= InvalidSchemaData.Bracket2;
+            }
+
+            if (CommonData.LengthsVProfiles.Count == 0)
+            {
+                response.CalculationStatus |= CalculationStatus.LenghtsVProfiles;
+            }
+
+            if (response.CalculationStatus != CalculationStatus.Ok) return response;
+
+            var beams = GenBeams();
+            beamsCalc = beams.ToArray();
+
+            var results1 = new List<Schema>();
+            var results2 = new List<Schema>();
+            bool hasAngleZone = CommonData.WindData?.HasAngleZone == true;
+
+            foreach (var beamDB in beams)
+                foreach (var vProfileDB in vProfiles)
+                    foreach (var bracketDB1 in brackets1)
+                        foreach (var bracketDB2 in CommonData.IsSameBrackets ? new[] { bracketDB1 } : brackets2)
+                        {
+                            var schema = NewSchema(beamDB, vProfileDB, bracketDB1, bracketDB2);
+                            SchemaCalculator.Calculate(this, schema, WindZone.Normal);
+                            results1.Add(schema);
+
+                            if (hasAngleZone)
+                            {
+                                var schemaAngle = NewSchema(beamDB, vProfileDB, bracketDB1, bracketDB2);
+                                SchemaCalculator.Calculate(this, schemaAngle, WindZone.Angle);
+                                results2.Add(schemaAngle);
+                            }
+                        }
+
+            CalculatedCount = results1.Count + results2.Count;
+
+            // Схемы по возрастанию использования; упрощённый расчёт берёт первую
+            var order = Enumerable.Range(0, results1.Count).OrderBy(i => results1[i].Summary.AllPercent).ToArray();
+            schemaResults1 = order.Select(i => results1[i]).ToArray();
+            schemaResults2 = hasAngleZone ? order.Select(i => results2[i]).ToArray() : new Schema[0];
+
+            MiniResult1 = schemaResults1.FirstOrDefault();
+            MiniResult2 = schemaResults2.FirstOrDefault();
+
+            CalculatedCountMessage = $"Обработано схем: {CalculatedCount:N0} | Выведено на экран схем: {schemaResults1.Length + schemaResults2.Length:N0}";
+            response.CalculationStatus = CalculationStatus.Ok;
+            return response;
+        }
+
+        /// <summary>
+        /// Балки по длинам профилей и консолям из общих данных
+        /// </summary>
+        private List<BeamDB> GenBeams()
+        {
+            var beams = new List<BeamDB>();
+            var consoles = CommonData.LengthsConsoles.Count > 0 ? CommonData.LengthsConsoles : new List<double> { 0 };
+            int spanCount = System.Math.Max(CommonData.SpanCount, 1);
+            int beamCount = System.Math.Max(CommonData.BeamCount, 1);
+
+            foreach (double length in CommonData.LengthsVProfiles)
+                foreach (double console in consoles)
+                {
+                    var beamDB = new BeamDBGenerator().Gen(spanCount, length, console, beamCount);
+                    if (beamDB != null) beams.Add(beamDB);
+                }
+
+            return beams;
+        }
+
+        private Schema NewSchema(BeamDB beamDB, ProfileDB vProfileDB, BracketDB bracketDB1, BracketDB bracketDB2)
+        {
+            var beamResult = new BeamResult(beamDB);
+            for (int i = 0; i < beamDB.BracketCount; i++)
+            {
+                beamResult.IsMainBrackets[i] = SchemaCalculator.IsMainBracket(beamDB, i);
+            }
+
+            var schema = new Schema(CommonData, beamDB, null, beamResult, null, vProfileDB, null, null,
+                CommonData.HProfiles1SpanCount, CommonData.HProfiles2SpanCount, bracketDB1, bracketDB2, null, null, null,
+                CommonData.Anker1, null, CommonData.Anker2 ?? CommonData.Anker1, null);
+            schema.Lever = CommonData.Lever;
+            return schema;
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using MelteRio.Data;
+using StatUs.UI.UndoRedo;
+using StatUs.UI.UndoRedo.Commands.ReportData;
+using Xunit;
+
+namespace MelteRio.Tests.UndoRedo
+{
+    public class UndoRedoManagerTests
+    {
+        [Fact]
+        public void ReportDataEditIsUndoneAndRedone()
+        {
+            var reportData = new ReportData { CityYear = "Москва 2020" };
+            var manager = new UndoRedoManager();
+
+            manager.Execute(new CityYearCmd(reportData, "Казань 2021"));
+            Assert.Equal("Казань 2021", reportData.CityYear);
+
+            manager.Undo();
+            Assert.Equal("Москва 2020", reportData.CityYear);
+            Assert.False(manager.CanUndo);
+
+            manager.Redo();
+            Assert.Equal("Казань 2021", reportData.CityYear);
+            Assert.False(manager.CanRedo);
+        }
+
+        [Fact]
+        public void UndoOfSeveralStepsGoesLatestFirstAndANewEditDropsTheRedoSteps()
+        {
+            var reportData = new ReportData { Company = "А", CityYear = "Б" };
+            var manager = new UndoRedoManager();
+            manager.Execute(new CompanyCmd(reportData, "В"));
+            manager.Execute(new CityYearCmd(reportData, "Г"));
+            Assert.Equal(2, manager.UndoCount);
+            Assert.Equal(new[] { "Город и год выполнения", "Название организации" }, manager.UndoItems);
+
+            manager.Undo(2);
+            Assert.Equal(("А", "Б"), (reportData.Company, reportData.CityYear));
+            Assert.Equal(new[] { "Название организации", "Город и год выполнения" }, manager.RedoItems);
+
+            manager.Execute(new CityYearCmd(reportData, "Д"));
+            Assert.False(manager.CanRedo);
+            Assert.Equal(1, manager.UndoCount);
+        }
+    }
+}
