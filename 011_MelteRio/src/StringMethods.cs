@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -133,7 +132,7 @@ namespace MelteRio
         public static double ToDouble(this string text)
         {
             if (text == null) throw new FormatException("Введите число");
-            var normalized = text.Trim().Replace(" ", "").Replace('\u00A0'.ToString(), "").Replace(',', '.');
+            var normalized = text.Trim().Replace(" ", "").Replace("\u00A0", "").Replace(',', '.');
             if (!double.TryParse(normalized, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
                 throw new FormatException($"Значение '{text}' не является числом");
             return value;
@@ -232,7 +231,7 @@ namespace MelteRio
         public static bool ContainsSimilar(this string text, string search)
         {
             if (text == null || search == null) return false;
-            string Similar(string s) => Swap(s, enSame, ruSame).ToLower().Replace('ё', 'е');
+            string Similar(string s) => Swap(s.ToUpper(), enSame, ruSame).ToLower().Replace('ё', 'е');
             return Similar(text).Contains(Similar(search.Trim()));
         }
 

@@ -72,6 +72,7 @@ namespace Microsoft.Office.Interop.Excel
             var doc = new XmlDocument();
             doc.AppendChild(doc.CreateProcessingInstruction("mso-application", "progid=\"Excel.Sheet\""));
             XmlElement root = doc.CreateElement("Workbook", ss);
+            root.SetAttribute("xmlns:ss", ss);
             doc.AppendChild(root);
             foreach (Worksheet sheet in Sheets)
             {

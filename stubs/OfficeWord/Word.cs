@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Text;
 
 namespace Microsoft.Office.Interop.Word
@@ -151,7 +150,7 @@ namespace Microsoft.Office.Interop.Word
         {
             var html = new StringBuilder();
             html.Append("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>")
-                .Append(WebUtility.HtmlEncode(Name)).Append("</title>\n<style>table{border-collapse:collapse}td{border:1px solid #000;padding:2px 4px}.Formula{font-style:italic;margin-left:2em}</style></head><body>\n");
+                .Append(Block.Encode(Name)).Append("</title>\n<style>table{border-collapse:collapse}td{border:1px solid #000;padding:2px 4px}.Formula{font-style:italic;margin-left:2em}</style></head><body>\n");
             foreach (var block in Blocks)
             {
                 if (block is TextBlock text) text.Write(html, Styles);
@@ -179,7 +178,7 @@ namespace Microsoft.Office.Interop.Word
         internal abstract void Write(StringBuilder html);
         internal abstract IEnumerable<string> Texts();
 
-        internal static string Encode(string text) => WebUtility.HtmlEncode(text ?? "").Replace("\r", "").Replace("\n", "<br>").Replace("\v", "<br>").Replace("\t", "&emsp;");
+        internal static string Encode(string text) => (text ?? "").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("\r", "").Replace("\n", "<br>").Replace("\v", "<br>").Replace("\t", "&emsp;");
     }
 
     /// <summary>A place in a document: a paragraph, a table cell, or the end (no owner block).</summary>

@@ -8,31 +8,36 @@ namespace SourceLibrary.Windows.Forms
 {
     public class ComboBoxTyped : UserControl
     {
-        readonly ListBox list = new ListBox { BorderStyle = BorderStyle.None, IntegralHeight = false };
-        readonly ToolStripDropDown dropDown = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty };
+        readonly ListBox list = new ListBox { IntegralHeight = false, Visible = false };
         object value;
 
         public ComboBoxTyped()
         {
-            Button = new Button { Dock = DockStyle.Right, Width = 18, Text = "▼", TabStop = false };
+            Button = new Button { Dock = DockStyle.Right, Width = 18, TabStop = false };
+            Button.Paint += (s, e) => ControlPaint.DrawComboButton(e.Graphics, Button.ClientRectangle, ButtonState.Flat);
             TextBox = new TextBox { Dock = DockStyle.Fill };
             Controls.Add(TextBox);
             Controls.Add(Button);
             Button.Click += (s, e) => ShowListBox();
             TextBox.TextChanged += (s, e) => value = TextBox.Text;
-            dropDown.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty });
             list.Click += (s, e) =>
             {
                 if (list.SelectedItem != null) Value = list.SelectedItem;
-                dropDown.Close();
+                CloseList();
             };
-            dropDown.Closed += (s, e) => DropDownClosed?.Invoke(this, EventArgs.Empty);
+            list.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Enter && list.SelectedItem != null) Value = list.SelectedItem;
+                if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) CloseList();
+            };
+            list.Leave += (s, e) => CloseList();
+            Disposed += (s, e) => list.Dispose();
         }
 
         public TextBox TextBox { get; }
         public Button Button { get; }
         public ICollection StandardValues { get; set; }
-        public bool IsDroppedDown => dropDown.Visible;
+        public bool IsDroppedDown => list.Visible;
 
         /// <summary>The chosen value; a typed text when the text box was edited.</summary>
         public object Value
@@ -47,18 +52,29 @@ namespace SourceLibrary.Windows.Forms
 
         public event EventHandler DropDownClosed;
 
-        /// <summary>Opens the list of standard values under the box.</summary>
+        /// <summary>Opens the list of standard values under the box, on the window that holds it.</summary>
         public void ShowListBox()
         {
+            var host = (Control)FindForm() ?? Parent;
+            if (host == null) return;
             list.Items.Clear();
             if (StandardValues != null)
                 foreach (var item in StandardValues) list.Items.Add(item);
             list.SelectedItem = value;
+            if (list.Parent != host) host.Controls.Add(list);
+            var location = host.PointToClient(PointToScreen(new System.Drawing.Point(0, Height)));
             int height = Math.Min(Math.Max(1, list.Items.Count), 10) * list.ItemHeight + 4;
-            list.Size = new System.Drawing.Size(Width, height);
-            dropDown.Items[0].Size = list.Size;
-            dropDown.Size = list.Size;
-            dropDown.Show(this, 0, Height);
+            list.Bounds = new System.Drawing.Rectangle(location.X, location.Y, Math.Max(Width, 60), height);
+            list.Visible = true;
+            list.BringToFront();
+            list.Focus();
+        }
+
+        void CloseList()
+        {
+            if (!list.Visible) return;
+            list.Visible = false;
+            DropDownClosed?.Invoke(this, EventArgs.Empty);
         }
     }
 }

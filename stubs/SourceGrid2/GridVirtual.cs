@@ -308,6 +308,9 @@ namespace SourceGrid2
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            var scroll = GridScrollPosition;
+            int[] tops = Offsets(Rows.Select(r => r.Height), FixedRows, scroll.Y);
+            int[] lefts = Offsets(Columns.Select(c => c.Width), FixedColumns, scroll.X);
             // Scrollable cells first, the fixed header rows and columns over them.
             for (int pass = 0; pass < 2; pass++)
                 for (int r = 0; r < RowsCount; r++)
@@ -315,15 +318,25 @@ namespace SourceGrid2
                     {
                         bool isFixed = r < FixedRows || c < FixedColumns;
                         if (isFixed != (pass == 1)) continue;
-                        var position = new Position(r, c);
-                        var rect = GetCellRectangle(position);
+                        var rect = new Rectangle(lefts[c], tops[r], Columns[c].Width, Rows[r].Height);
                         if (!rect.IntersectsWith(e.ClipRectangle)) continue;
                         var cell = GetCell(r, c);
                         if (cell?.VisualModel == null) continue;
+                        var position = new Position(r, c);
                         var status = position == FocusCellPosition && Focused ? DrawCellStatus.Focus
                             : Selection.Contains(position) ? DrawCellStatus.Selected : DrawCellStatus.Normal;
                         cell.VisualModel.DrawCell(cell, position, e, rect, status);
                     }
+        }
+
+        /// <summary>Start of each row (column) on the screen: the fixed ones stay, the others move by the scroll.</summary>
+        static int[] Offsets(IEnumerable<int> sizes, int fixedCount, int scroll)
+        {
+            var list = sizes.ToList();
+            var result = new int[list.Count];
+            for (int i = 0, start = 0; i < list.Count; start += list[i], i++)
+                result[i] = start - (i >= fixedCount ? scroll : 0);
+            return result;
         }
 
         protected override void OnResize(EventArgs e)

@@ -47,6 +47,13 @@ namespace MelteRio.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap EditDarkIcon {
+            get {
+                object obj = ResourceManager.GetObject("EditDarkIcon", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         /// <summary>
         ///   Поиск локализованного ресурса типа System.Drawing.Bitmap.
         /// </summary>

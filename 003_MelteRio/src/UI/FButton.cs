@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using MelteRio.UI;
 
 namespace MelteRio.Controls.FButton
 {

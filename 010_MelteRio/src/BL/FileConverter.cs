@@ -102,7 +102,7 @@ namespace MelteRio.BL
 
             if (cd.Version == null || cd.Version < new Version("3.25.0.0"))
             {
-                cd.IceAreaCoef = cd.IsDoubleIce ? 2 : 1;
+                cd.IceData.AreaCoef = cd.SettingsCalculation.IsDoubleIce ? 2 : 1;
             }
 
             return IsConverted;
@@ -170,14 +170,14 @@ namespace MelteRio.BL
                 cd.MinVersion = report.MinVersion;
             }
 
-            if (cd.DeflectCoef == 0)
+            if (cd.SettingsCalculation.DeflectCoef == 0)
             {
-                cd.DeflectCoef = 200;
+                cd.SettingsCalculation.DeflectCoef = 200;
                 report.AllowDeflectBracket = report.Lever;
-                report.BeamResult.AllowDeflectConsole = Math.Round(report.BeamDB.LenghtsSpan[0] * 100 * 2/*м в см*/ / 200, 2);
-                report.BeamResult.AllowDeflectConsole2 = Math.Round(report.BeamDB.LenghtsSpan[report.BeamDB.LenghtsSpan.Length - 1] * 100 * 2/*м в см*/ / 200, 2);
-                report.BeamResult.AllowDeflectSpan = Math.Round(report.BeamDB.LenghtsSpan[1] * 100/*м в см*/ / 200, 2);
-                report.BeamResult.AllowDeflectSpan2 = Math.Round(report.BeamDB.LenghtsSpan[report.BeamDB.LenghtsSpan.Length - 2] * 100/*м в см*/ / 200, 2);
+                report.BeamResult.AllowDeflectConsole = Math.Round(report.BeamDB.Spans[0] * 100 * 2/*м в см*/ / 200, 2);
+                report.BeamResult.AllowDeflectConsole2 = Math.Round(report.BeamDB.Spans[report.BeamDB.Spans.Length - 1] * 100 * 2/*м в см*/ / 200, 2);
+                report.BeamResult.AllowDeflectSpan = Math.Round(report.BeamDB.Spans[1] * 100/*м в см*/ / 200, 2);
+                report.BeamResult.AllowDeflectSpan2 = Math.Round(report.BeamDB.Spans[report.BeamDB.Spans.Length - 2] * 100/*м в см*/ / 200, 2);
             }
 
             if (report.VProfilesDB == null || report.VProfilesDB.Any(p => p == null))
@@ -203,8 +203,8 @@ namespace MelteRio.BL
                     report.VProfileResult.StressesOnSpansPlus = new double[n];
                 }
 
-                report.Summary.StressVProfilePersents = new double[n];
-                report.Summary.DeflectSpanVProfilePersents = new double[n];
+                report.Summary.StressVProfilePercents = new double[n];
+                report.Summary.DeflectSpanVProfilePercents = new double[n];
 
                 if (cd.NeedIce)
                 {
@@ -240,8 +240,8 @@ namespace MelteRio.BL
                         report.LoadIceResult.WeightSquareForVProfiles[i] = report.LoadIceResult.WeightSquare;
                     }
 
-                    report.Summary.StressVProfilePersents[i] = report.Summary.StressVProfilePersent;
-                    report.Summary.DeflectSpanVProfilePersents[i] = report.Summary.DeflectSpanVProfilePersent;
+                    report.Summary.StressVProfilePercents[i] = report.Summary.StressVProfilePersent;
+                    report.Summary.DeflectSpanVProfilePercents[i] = report.Summary.DeflectSpanVProfilePersent;
                 }
 
                 for (int i = 0; i < report.BracketCount; i++)
@@ -286,11 +286,11 @@ namespace MelteRio.BL
                 cd.MinVersion = topReport.MinVersion;
             }
 
-            if (cd.DeflectCoef == 0)
+            if (cd.SettingsCalculation.DeflectCoef == 0)
             {
-                cd.DeflectCoef = 200;
-                topReport.AllowDeflectConsole = topReport.BeamDB.LenghtsSpan[0] * 2 * 100/*м в см*/ / 200;
-                topReport.AllowDeflectSpan = topReport.BeamDB.LenghtsSpan[1] * 100/*м в см*/ / 200;
+                cd.SettingsCalculation.DeflectCoef = 200;
+                topReport.AllowDeflectConsole = topReport.BeamDB.Spans[0] * 2 * 100/*м в см*/ / 200;
+                topReport.AllowDeflectSpan = topReport.BeamDB.Spans[1] * 100/*м в см*/ / 200;
             }
         }
 

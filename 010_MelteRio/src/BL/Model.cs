@@ -86,11 +86,6 @@ namespace MelteRio.BL.Model
         private CancellationTokenSource tokenSourse;
 
         /// <summary>
-        /// Серелизатор
-        /// </summary>
-        BinarySerializer serializer = new BinarySerializer();
-
-        /// <summary>
         /// Таблица CreateReportRules
         /// </summary>
         private readonly List<TableData> responsibilityDB = new List<TableData>();
@@ -185,7 +180,7 @@ namespace MelteRio.BL.Model
                     return NO_CONSOLES;
                 }
 
-                if (CommonData.SubSystemDB.ConsolesVProfile == ConsoleProfile.TemplateBetweenFloor)
+                if (CommonData.SubSystemDB.ConsolesVProfile == ConsoleProfile.BetweenFloor)
                 {
                     return NO_CONSOLES;
                 }
@@ -198,7 +193,7 @@ namespace MelteRio.BL.Model
                     list.Add(0);
                 }
 
-                list.AddRange(CommonData.LenghtsConsoles);
+                list.AddRange(CommonData.LengthsConsoles);
                 return list;
             }
         }
@@ -206,7 +201,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Между этажами?
         /// </summary>
-        public bool IsBetweenFloor => CommonData.SubSystemDB.ConsolesVProfile == ConsoleProfile.TemplateBetweenFloor;
+        public bool IsBetweenFloor => CommonData.SubSystemDB.ConsolesVProfile == ConsoleProfile.BetweenFloor;
 
         /// <summary>
         /// Только разрыв
@@ -279,7 +274,7 @@ namespace MelteRio.BL.Model
         {
             get
             {
-                if (CommonData.SubSystemDB.HasHProfile == HProfilesMode.No)
+                if (CommonData.SubSystemDB.HasHProfile == HProfilesMode.None)
                 {
                     return 0;
                 }
@@ -389,7 +384,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Пользовательские закладные
         /// </summary>
-        public List<Anker> AnkersUser => serializer.DeepCopy(ankersUser);
+        public List<Anker> AnkersUser => BinarySerializer.DeepCopy(ankersUser);
 
         /// <summary>
         /// Все закладные
@@ -399,7 +394,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Пользовательские заклёпки
         /// </summary>
-        public List<RivetDB> RivetsUser => serializer.DeepCopy(rivetsUser);
+        public List<RivetDB> RivetsUser => BinarySerializer.DeepCopy(rivetsUser);
 
         /// <summary>
         /// Все заклёпки
@@ -478,7 +473,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Имеются ли не стандартные элементы у подситемы?
         /// </summary>
-        public bool HasNoStandart => dal.HasNoStandart(CommonData.SubSystemDB.Id, CommonData.SubSystemDB.HasHProfile != HProfilesMode.No);
+        public bool HasNoStandart => dal.HasNoStandart(CommonData.SubSystemDB.Id, CommonData.SubSystemDB.HasHProfile != HProfilesMode.None);
 
         /// <summary>
         /// Загрузить новые данные
@@ -600,7 +595,7 @@ namespace MelteRio.BL.Model
             string subSystemid = res.CommonData.SubSystemDB.Id;
 
             // Не стандарт работает только для первой позиции
-            bool nostandart = pos == 0 && !res.BeamDB.Consoles[0];
+            bool nostandart = pos == 0 && !res.BeamDB.IsConsole(0);
 
             bool nostandard2 = res.CommonData.NoStandart;
             bool isHP = res.BeamResult.IsHProfile[pos];
@@ -661,7 +656,7 @@ namespace MelteRio.BL.Model
         /// </summary>
         private void RebuildVProfiles()
         {
-            bool hasHP = CommonData.SubSystemDB.HasHProfile != HProfilesMode.No;
+            bool hasHP = CommonData.SubSystemDB.HasHProfile != HProfilesMode.None;
 
             VProfilesView = dal.GetVProfilesView(CommonData.SubSystemDB.Id, hasHP, CommonData.NoStandart);
 
@@ -684,7 +679,7 @@ namespace MelteRio.BL.Model
 
             HProfilesView = dal.GetHProfilesView(CommonData.SubSystemDB.Id, CommonData.NoStandart);
 
-            if (CommonData.SubSystemDB.HasHProfile.HasFlag(HProfilesMode.OnlyOne))
+            if (CommonData.SubSystemDB.HasHProfile.HasFlag(HProfilesMode.HP1))
             {
                 if (HProfilesView.Count == 1 && !CommonData.HProfiles1Id.Contains(HProfilesView[0].Id))
                 {
@@ -702,7 +697,7 @@ namespace MelteRio.BL.Model
         {
             hProfiles2View = dal.GetHProfilesView(CommonData.SubSystemDB.Id, CommonData.NoStandart);
 
-            if (CommonData.SubSystemDB.HasHProfile.HasFlag(HProfilesMode.OnlyTwo))
+            if (CommonData.SubSystemDB.HasHProfile.HasFlag(HProfilesMode.HP2))
             {
                 if (hProfiles2View.Count == 1 && !CommonData.HProfiles2Id.Contains(hProfiles2View[0].Id))
                 {
@@ -792,7 +787,7 @@ namespace MelteRio.BL.Model
 
             InsetProfile insetProfile = CommonData.SubSystemDB.InsetProfile;
 
-            beamsCalc = dal.GetBeamsCalc(ConsolesVProfileArray, CommonData.LenghtsVProfiles, IsBetweenFloor, insetProfile);
+            beamsCalc = dal.GetBeamsCalc(ConsolesVProfileArray, CommonData.LengthsVProfiles, IsBetweenFloor, insetProfile);
 
             if (CommonData.SubSystemDB.HasTopProfiles)
             {
@@ -833,10 +828,10 @@ namespace MelteRio.BL.Model
             }
 
             // Эксцентриситет
-            CommonData.EccentricMode = settings.EccentricMode;
-            CommonData.EccentricLimit = settings.EccentricLimit;
-            CommonData.DeflectCoef = settings.DeflectCoef;
-            CommonData.IgnoreBracketDeflect = settings.IgnoreBracketDeflect;
+            CommonData.SettingsCalculation.EccentricMode = settings.EccentricMode;
+            CommonData.SettingsCalculation.EccentricLimit = settings.EccentricLimit;
+            CommonData.SettingsCalculation.DeflectCoef = settings.DeflectCoef;
+            CommonData.SettingsCalculation.IgnoreBracketDeflect = settings.IgnoreBracketDeflect;
             CommonData.IgnoreBeamCoef = settings.IgnoreBeamCoef;
             CommonData.IsEqualWeight = settings.IsEqualWeight;
 
@@ -846,10 +841,10 @@ namespace MelteRio.BL.Model
             var currentNormativ = MelteRio.Data.Normative.GetNormative(settings.Normative);
 
             // Ветер
-            CommonData.WindPersentWithIce = currentNormativ.WindPersentWithIce;
+            CommonData.SettingsCalculation.WindPercentWithIce = currentNormativ.WindPersentWithIce;
 
             // Лёд
-            CommonData.IceCoef = currentNormativ.IceCoef;
+            CommonData.SettingsCalculation.IceCoef = currentNormativ.IceCoef;
 
             // Версия программы
             CommonData.Version = Assembly.GetExecutingAssembly().GetName().Version;
@@ -1029,7 +1024,7 @@ namespace MelteRio.BL.Model
 
                                     // Уникалка для многопролётной между этажами
                                     if (
-                                        (beamDB.LenghtsSpan.Length == 3 && !beamDB.Consoles[0]))//многопролётка межэтаж
+                                        (beamDB.Spans.Length == 3 && !beamDB.IsConsole(0)))//многопролётка межэтаж
                                     {
                                         // A fixed marker stands in for the missing profile id so
                                         // that schemes without a horizontal profile still form a
@@ -1050,7 +1045,7 @@ namespace MelteRio.BL.Model
                                     // A distinct bracket 2 is only used when brackets differ and
                                     // the span has more than three spans or a first console;
                                     // otherwise bracket 1 is reused.
-                                    BracketDB br2 = !CommonData.IsSameBrackets && (beamDB.LenghtsSpan.Length > 3 || beamDB.Consoles[0]) 
+                                    BracketDB br2 = !CommonData.IsSameBrackets && (beamDB.Spans.Length > 3 || beamDB.IsConsole(0)) 
                                         ? Brackets2Calc[w2] : Brackets1Calc[w1];
 
                                     // Определяем закладные
@@ -1227,7 +1222,7 @@ namespace MelteRio.BL.Model
             // own first-profile calculation.
             for (int i = 0; i < bracketCount; i++)
             {
-                if (beamDB.PosBracket(i) == 0)//1 позиция пп
+                if (beamDB.PosBracket(i) == Position.Main)//1 позиция пп
                 {
                     // In a multi-span beam that is not between floors, the last first-position
                     // bracket is left to the second-profile stage.
@@ -1293,7 +1288,7 @@ namespace MelteRio.BL.Model
 
             foreach (int i in Enumerable.Range(0, bracketCount))
             {
-                if (beamDB.PosBracket(i) == 0)//1 позиция пп
+                if (beamDB.PosBracket(i) == Position.Main)//1 позиция пп
                 {
                     if (IsBetweenFloor || i != bracketCount - 1)//или не многопролётка или не последний пп в многопролётке
                     {
@@ -1401,7 +1396,7 @@ namespace MelteRio.BL.Model
 
                 // Временное решение
                 WindCalculator.Factory(results2[i].CommonData.WindMode)
-                    .Calculate(results2[i], WindZone.Angles);
+                    .Calculate(results2[i], WindZone.Angle);
 
                 // В начале расчётов вертикального профиля
                 new IceCalculator().Calculate(results2[i]);
@@ -1487,8 +1482,8 @@ namespace MelteRio.BL.Model
             // a variant can be judged on both zones at once.
             for (int i = 0; i < results1.Length; i++)
             {
-                results1[i].Summary.CorrectOtherBySNIP = results2[i].Summary.CorrectBySNIP;
-                results2[i].Summary.CorrectOtherBySNIP = results1[i].Summary.CorrectBySNIP;
+                results1[i].Summary.IsCorrectOtherBySNIP = results2[i].Summary.IsCorrectBySNIP;
+                results2[i].Summary.IsCorrectOtherBySNIP = results1[i].Summary.IsCorrectBySNIP;
             }
         }
 
@@ -1575,7 +1570,7 @@ namespace MelteRio.BL.Model
                 // Временное решние
                 if (CommonData.IsTopWind == true)
                 {
-                    WindCalculator.Factory(CommonData.WindMode).Calculate(currentResult, WindZone.Angles);
+                    WindCalculator.Factory(CommonData.WindMode).Calculate(currentResult, WindZone.Angle);
                 }
 
                 if (CommonData.NeedIce == true)
@@ -2025,7 +2020,7 @@ namespace MelteRio.BL.Model
 
             // A deep copy is stored so later changes to the result shown on screen do not affect
             // the report list.
-            reports.Insert(index, serializer.DeepCopy(report));
+            reports.Insert(index, BinarySerializer.DeepCopy(report));
         }
 
         /// <summary>
@@ -2040,7 +2035,7 @@ namespace MelteRio.BL.Model
                 throw new ArgumentException(errorMessage);
             }
 
-            reports.Add(serializer.DeepCopy(report));
+            reports.Add(BinarySerializer.DeepCopy(report));
         }
 
         private string CheckResultBeforeAddToReport(MainResult report)
@@ -2159,7 +2154,7 @@ namespace MelteRio.BL.Model
                 throw new ArgumentException(errorMessage);
             }
 
-            topReports.Insert(index, serializer.DeepCopy(report));
+            topReports.Insert(index, BinarySerializer.DeepCopy(report));
         }
 
         /// <summary>
@@ -2174,7 +2169,7 @@ namespace MelteRio.BL.Model
                 throw new ArgumentException(errorMessage);
             }
 
-            topReports.Add(serializer.DeepCopy(report));
+            topReports.Add(BinarySerializer.DeepCopy(report));
         }
 
         private string CheckResultBeforeAddToTopReport(TopProfileResult report)

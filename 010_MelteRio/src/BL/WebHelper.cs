@@ -291,7 +291,7 @@ namespace MelteRio.BL
                     string.Format("\"FacingDBWeight\":\"{0}\",\"Lever\":\"{1}\",", cd.FacingDB.Weight > 0, cd.Lever > 0) +
                     string.Format("\"IsMinLever\":\"{0}\",\"IsSystemLeverDB\":\"{1}\",\"IsLeverDB\":\"{2}\",", cd.SubSystemDB.IsMinLever, cd.SubSystemDB.SystemLeverDB != null, cd.SubSystemDB.LeverDB != null) +
                     string.Format("\"IsLeverDBByHand\":\"{0}\",\"LeverDBByHand\":\"{1}\",", SystemLeverDB.IsByHand(cd.SubSystemDB.SystemLeverDB), cd.SubSystemDB.LeverDBByHand > 0) +
-                    string.Format("\"LenghtsVProfilesCount\":\"{0}\",", cd.LenghtsVProfiles.Count) +
+                    string.Format("\"LenghtsVProfilesCount\":\"{0}\",", cd.LengthsVProfiles.Count) +
                     string.Format("\"IsSameBrackets\":\"{0}\",", cd.IsSameBrackets) +
                     string.Format("\"Brackets1CalcCount\":\"{0}\",\"StepHBrackets1\":\"{1}\",", model.Brackets1Calc.Count, cd.StepHBrackets1 > 0) +
                     string.Format("\"Brackets2CalcCount\":\"{0}\",\"StepHBrackets2\":\"{1}\",", model.Brackets2Calc.Count, cd.StepHBrackets2 > 0) +

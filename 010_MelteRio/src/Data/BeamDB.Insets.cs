@@ -1,13 +1,18 @@
+using MelteRio.Data.Service;
 using System;
 
 namespace MelteRio.Data
 {
     /// <summary>
-    /// Балка как цепь одинаковых вертикальных профилей (вставок), как её читают расчёты и отчёты
-    /// по схемам MainResult/TopProfileResult
+    /// Балка, как её читают расчёты по формулам и отчёты схем MainResult/TopProfileResult:
+    /// цепь профилей (вставок), коэффициенты Справочника проектировщика (CoefsFormulaGenerator)
+    /// и позиции кронштейнов
     /// </summary>
     public sealed partial class BeamDB
     {
+        [NonSerialized]
+        private Coefs formulaCoefs;
+
         /// <summary>
         /// Кол-во профилей, связанных вставками в одну балку; 0 - один профиль без вставок
         /// </summary>
@@ -17,5 +22,45 @@ namespace MelteRio.Data
         /// Длина одного профиля балки, м (вся длина при одном профиле)
         /// </summary>
         public double LenghtBeam => Math.Round(Length / Math.Max(BeamCount, 1), 3);
+
+        /// <summary>
+        /// Коэффициенты балки по формулам (моменты, реакции, прогиб)
+        /// </summary>
+        public Coefs FormulaCoefs => formulaCoefs ?? (formulaCoefs = new CoefsFormulaGenerator().Gen(this));
+
+        /// <summary>
+        /// Коэффициенты изгибающего момента на опорах, по одному на пролёт с консолями
+        /// </summary>
+        public double[] MomentWindCoefs => FormulaCoefs.M;
+
+        /// <summary>
+        /// Коэффициенты изгибающего момента в пролётах
+        /// </summary>
+        public double[] MomentWindOnSpanCoefs => FormulaCoefs.MSpan;
+
+        /// <summary>
+        /// Коэффициенты реакций опор (кронштейнов)
+        /// </summary>
+        public double[] ReactionCoefs => FormulaCoefs.R;
+
+        /// <summary>
+        /// Коэффициент прогиба крайнего пролёта
+        /// </summary>
+        public double DeflectionSpanCoef => FormulaCoefs.Deflect[1];
+
+        /// <summary>
+        /// Пролёт для позиции массивов по пролётам: Spans перечисляет все пролёты балки, поэтому
+        /// позиция совпадает с индексом
+        /// </summary>
+        public int PosL(int pos) => pos;
+
+        /// <summary>
+        /// Кронштейн начинает профиль (первый или на стыке профилей) - Main, иначе Second
+        /// </summary>
+        public Position PosBracket(int pos)
+        {
+            if (IsEndBeams == null) ReloadEndBeams();
+            return pos == 0 || (pos < BracketCount - 1 && IsEndBeams[pos]) ? Position.Main : Position.Second;
+        }
     }
 }

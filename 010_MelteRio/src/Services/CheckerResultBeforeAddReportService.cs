@@ -15,7 +15,7 @@ namespace MelteRio.Services
         {
             foreach (ICalculationResult item in reports)
             {
-                if (item.CommonData.ResponsibilityValue != report.CommonData.ResponsibilityValue)
+                if (item.CommonData.ResponsibilityData.Value != report.CommonData.ResponsibilityData.Value)
                 {
                     return "Отчет содержит схемы с уровнем ответственности, отличным от уровня ответственности добавляемой схемы.\n\n";
                 }
@@ -36,7 +36,7 @@ namespace MelteRio.Services
                 {
                     foreach (BracketDB bracketDB2 in item.BracketsDB)
                     {
-                        if (bracketDB.Equals(bracketDB2) && bracketDB.ArmWeightAnkerCurrent != bracketDB2.ArmWeightAnkerCurrent)
+                        if (bracketDB.Equals(bracketDB2) && bracketDB.ArmWeightAnker_Calc != bracketDB2.ArmWeightAnker_Calc)
                         {
                             return "Отчет содержит схемы с вариантом опорного плеча для кронштейна " + bracketDB.Text + ", отличным от варианта опорного плеча добавляемой схемы.\n\n";
                         }
@@ -72,11 +72,11 @@ namespace MelteRio.Services
         {
             foreach (MainResult item in reports)
             {
-                if (item.CommonData.IgnoreBracketDeflect != report.CommonData.IgnoreBracketDeflect)
+                if (item.CommonData.SettingsCalculation.IgnoreBracketDeflect != report.CommonData.SettingsCalculation.IgnoreBracketDeflect)
                 {
                     // The message depends on which side has deflection turned off. It is built
                     // from the first report that differs.
-                    if (report.CommonData.IgnoreBracketDeflect)
+                    if (report.CommonData.SettingsCalculation.IgnoreBracketDeflect)
                     {
                         return "В добавляемой схеме не рассчитан прогиб кронштейна.  А отчет содержит схемы с расчетом прогиба кронштейна.\n\n";
                     }
@@ -92,7 +92,7 @@ namespace MelteRio.Services
             {
                 // The limit is compared only in Force mode. In other modes, different limits are
                 // still accepted.
-                if (report.CommonData.EccentricMode != item.CommonData.EccentricMode || (report.CommonData.EccentricMode == MelteRio.Settings.EccentricMode.Force && report.CommonData.EccentricLimit != item.CommonData.EccentricLimit))
+                if (report.CommonData.SettingsCalculation.EccentricMode != item.CommonData.SettingsCalculation.EccentricMode || (report.CommonData.SettingsCalculation.EccentricMode == MelteRio.Settings.EccentricMode.Force && report.CommonData.SettingsCalculation.EccentricLimit != item.CommonData.SettingsCalculation.EccentricLimit))
                 {
                     return "Настройки расчета эксцентрисистета несимметричных кронштейнов в добавляемой схеме и уже содержащихся в отчете различаются.\n\n";
                 }
@@ -128,9 +128,9 @@ namespace MelteRio.Services
         {
             foreach (ICalculationResult item in reports)
             {
-                if (report.CommonData.DeflectCoef != item.CommonData.DeflectCoef)
+                if (report.CommonData.SettingsCalculation.DeflectCoef != item.CommonData.SettingsCalculation.DeflectCoef)
                 {
-                    return $"Допустимый прогиб добавляемой схемы: 1/{report.CommonData.DeflectCoef}, " + $"а в отчете уже содержатся схемы с допустимым прогибом 1/{item.CommonData.DeflectCoef}.\n\n";
+                    return $"Допустимый прогиб добавляемой схемы: 1/{report.CommonData.SettingsCalculation.DeflectCoef}, " + $"а в отчете уже содержатся схемы с допустимым прогибом 1/{item.CommonData.SettingsCalculation.DeflectCoef}.\n\n";
                 }
             }
             return "";
@@ -166,7 +166,7 @@ namespace MelteRio.Services
         {
             foreach (ICalculationResult item in reports)
             {
-                if (report.CommonData.WindPersentWithIce != item.CommonData.WindPersentWithIce)
+                if (report.CommonData.SettingsCalculation.WindPercentWithIce != item.CommonData.SettingsCalculation.WindPercentWithIce)
                 {
                     return "Процент ветровой нагрузки в добавляемой схеме и уже содержащихся в отчете различаются.\n\n";
                 }
@@ -178,7 +178,7 @@ namespace MelteRio.Services
         {
             foreach (ICalculationResult item in reports)
             {
-                if (report.CommonData.IceCoef != item.CommonData.IceCoef)
+                if (report.CommonData.SettingsCalculation.IceCoef != item.CommonData.SettingsCalculation.IceCoef)
                 {
                     return "Коэффициент надежности по гололедной нагрузке в добавляемой схеме и уже содержащихся в отчете различаются.\n\n";
                 }

@@ -83,7 +83,7 @@ namespace MelteRio.Services
         /// </summary>
         public static HPV GetState(HProfilesMode mode, bool isSameWall, bool areAllWeight, bool betweenfloor)
         {
-            if (mode == HProfilesMode.NoHProfiles)
+            if (mode == HProfilesMode.None)
                 return new HPV("", "");
 
             if (betweenfloor)

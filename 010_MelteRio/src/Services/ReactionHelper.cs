@@ -8,7 +8,7 @@ namespace MelteRio.Services
 
     internal sealed class ReactionHelper
     {
-        private static readonly string x = Settings<SettingsDesign>.Instance.MultiplierMark;
+        private static readonly string x = Settings<SettingsReportData>.Instance.MultiplierMark;
         /// <summary>
         /// Tributary length per console case, with k as the reaction coefficient. Example:
         /// Betweenfloor with l1 = 3, l2 = 4 and k = 0.5 gives 3.5, and None with the same values
@@ -108,8 +108,8 @@ namespace MelteRio.Services
         public double Spans(int i)
         {
             var pos = beamDB.PosBracket(i);
-            var l1 = beamDB.LenghtsSpan[Pos1(pos, i)];
-            var l2 = beamDB.LenghtsSpan[Pos2(pos, i)];
+            var l1 = beamDB.Spans[Pos1(pos, i)];
+            var l2 = beamDB.Spans[Pos2(pos, i)];
             var key = GetConsoleKey(pos, i);
 
             // Throws KeyNotFoundException if the key has no entry, for example if a new Consoles
@@ -142,7 +142,7 @@ namespace MelteRio.Services
             var pos2 = Pos2(pos, i);
             var key = GetConsoleKey(pos, i);
 
-            return (ignoreBeamCoef ? textsNoCoef : texts)[key](beamDB.LenghtsSpan[pos1], beamDB.LenghtsSpan[pos2], beamDB.ReactionCoefs[i], x);
+            return (ignoreBeamCoef ? textsNoCoef : texts)[key](beamDB.Spans[pos1], beamDB.Spans[pos2], beamDB.ReactionCoefs[i], x);
         }
 
         /// <summary>
@@ -181,11 +181,11 @@ namespace MelteRio.Services
 
             // Consoles[pos] marks a cantilever on the left of the bracket and Consoles[pos + 1]
             // one on its right. Both together combine to A1_A2, value 6.
-            if (beamDB.Consoles[pos] || (beamDB.InsetCount > 0 && i == 0))
+            if (beamDB.IsConsole(pos) || (beamDB.InsetCount > 0 && i == 0))
             {
                 res |= Consoles.A1;
             }
-            if (beamDB.Consoles[pos + 1] || (beamDB.InsetCount > 0 && i == beamDB.MomentWindCoefs.Length - 1))
+            if (beamDB.IsConsole(pos + 1) || (beamDB.InsetCount > 0 && i == beamDB.MomentWindCoefs.Length - 1))
             {
                 res |= Consoles.A2;
             }
@@ -202,7 +202,7 @@ namespace MelteRio.Services
             {
                 return false;
             }
-            if (beamDB.Consoles[pos])
+            if (beamDB.IsConsole(pos))
             {
                 return false;
             }
@@ -221,7 +221,7 @@ namespace MelteRio.Services
         {
             if (beamDB.InsetCount <= 0)
             {
-                return (pos == 0 && !beamDB.Consoles[pos]) ? beamDB.LenghtsSpan.Length - 2 : pos;
+                return (pos == 0 && !beamDB.IsConsole(pos)) ? beamDB.Spans.Length - 2 : pos;
             }
 
             // if first & last bracket
@@ -231,10 +231,10 @@ namespace MelteRio.Services
             }
             if (i == beamDB.BracketCount - 1)
             {
-                return beamDB.LenghtsSpan.Length - 2;
+                return beamDB.Spans.Length - 2;
             }
 
-            return (pos == 0 && !beamDB.Consoles[pos]) ? beamDB.LenghtsSpan.Length - 2 : pos;
+            return (pos == 0 && !beamDB.IsConsole(pos)) ? beamDB.Spans.Length - 2 : pos;
         }
         /// <summary>
         /// Picks the index of the right span. Without insets this is pos + 1, so LenghtsSpan must

@@ -10,7 +10,6 @@ namespace MelteRio.Services
 {
     public class StatisticsManager
     {
-        private static readonly Serializer serializer = new BinarySerializer();
         private static StatisticsManager instance;
 
         /// <summary>
@@ -20,9 +19,9 @@ namespace MelteRio.Services
         {
             try
             {
-                if (serializer.AppDataFileExists("Statistics"))
+                if (BinarySerializer.AppDataFileExists("Statistics"))
                 {
-                    Statistics = serializer.LoadFromAppData<Dictionary<DateTime, Statistic>>("Statistics");
+                    Statistics = BinarySerializer.LoadFromAppData<Dictionary<DateTime, Statistic>>("Statistics");
                 }
                 else
                 {
@@ -69,7 +68,7 @@ namespace MelteRio.Services
 
         public void Save()
         {
-            serializer.SaveToAppData("Statistics", Statistics);
+            BinarySerializer.SaveToAppData("Statistics", Statistics);
         }
 
         public void Send()

@@ -22,7 +22,7 @@ namespace MelteRio.Data
 			CommonData = cData;
 
 			BeamDB = beamDB;
-			VProfilesDB = new ProfileDB[BeamDB.MomentWindCoefs.Length];
+			VProfilesDB = new ProfileDB[BeamDB.SpanCountFull];
 			HProfilesDB = new ProfileDB[BracketCount];
 			HProfileResults = new HProfileResult[BracketCount];
 			HProfileIceResults = new HProfileResult[BracketCount];
@@ -38,8 +38,8 @@ namespace MelteRio.Data
 
 			CorrectByUserParams = calculateBySNiP;
 
-			Version = CommonData.Version;
-			MinVersion = CommonData.MinVersion;
+			Version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
+			MinVersion = Constants.MinVersion;
 		}
 
 		/// <summary>
@@ -52,7 +52,7 @@ namespace MelteRio.Data
 			if (Lever == 0 && CommonData != null)
 			{
 				Lever = CommonData.Lever;
-				AllowDeflectBracket = CommonData.AllowDeflectBracket;
+				AllowDeflectBracket = CommonData.Lever;
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace MelteRio.Data
 				{
 					// LenghtsSpan.Length - 2 is the span count of one inset; over ten in total
 					// adds "and more".
-					var over10 = BeamDB.InsetCount * (BeamDB.LenghtsSpan.Length - 2) > 10 ? " и более" : "";
+					var over10 = BeamDB.InsetCount * (BeamDB.Spans.Length - 2) > 10 ? " и более" : "";
 					switch (BeamDB.InsetCount)
 					{
 						case 2:
@@ -209,7 +209,7 @@ namespace MelteRio.Data
 
 					// Fewer than 13 coefficients means at most ten combined spans, a table scheme
 					// with finite length.
-					if (BeamDB.MomentWindCoefs.Length < 13)
+					if (BeamDB.SpanCountFull < 13)
 					{
 						sb.Append(
 							$"связаны в {BeamDB.SpanText}пролетную балку общей длиной {BeamDB.LenghtBeam * BeamDB.InsetCount}м.\nКаждый верт.профиль имеет ");
@@ -224,24 +224,24 @@ namespace MelteRio.Data
 				switch (BeamDB.SpanCount)
 				{
 					case 1:
-						sb.Append($"1 пролет, равный {BeamDB.LenghtsSpan[1]}м\n");
+						sb.Append($"1 пролет, равный {BeamDB.Spans[1]}м\n");
 						break;
 					case 2:
 					case 3:
 					case 4:
-						sb.Append($"{BeamDB.SpanCount} пролета по {BeamDB.LenghtsSpan[1]}м\n");
+						sb.Append($"{BeamDB.SpanCount} пролета по {BeamDB.Spans[1]}м\n");
 						break;
 					default:
 						if (BeamDB.SpanCount >= 5)
 						{
-							sb.Append($"{BeamDB.SpanCount} пролетов по {BeamDB.LenghtsSpan[1]}м\n");
+							sb.Append($"{BeamDB.SpanCount} пролетов по {BeamDB.Spans[1]}м\n");
 						}
 						break;
 				}
 
-				if (BeamDB.Consoles[0])
+				if (BeamDB.IsConsole(0))
 				{
-					sb.Append($"Консоли верт. профиля {BeamDB.LenghtsSpan[0]}м;\n\n");
+					sb.Append($"Консоли верт. профиля {BeamDB.Spans[0]}м;\n\n");
 				}
 				else
 				{
@@ -265,11 +265,11 @@ namespace MelteRio.Data
 				// first interior index. Reads i + 1, so PosBracketForReport must accept
 				// BracketCount.
 				if (i > 1 &&
-					BeamDB.PosBracketForReport(i) == "..." &&
-					BeamDB.PosBracketForReport(i - 1) == "..." &&
-					BeamDB.PosBracketForReport(i + 1) == "...")
+					BeamDB.BracketPos(i) == "..." &&
+					BeamDB.BracketPos(i - 1) == "..." &&
+					BeamDB.BracketPos(i + 1) == "...")
 				{
-					if (BeamDB.PosBracketForReport(i - 2) !=
+					if (BeamDB.BracketPos(i - 2) !=
 						"...")
 					{
 						sb.Append("...\n");
@@ -280,7 +280,7 @@ namespace MelteRio.Data
 				var beamType = allWeightBracket ? "" : BeamResult.IsWeightBrackets[i] ? " (несущий)" : " (опорный)";
 				var hProfile = !BeamResult.IsHProfile[i]
 					? ""
-					: $"Крепление к гор.профилю {HProfilesDB[i].Text} с шагом {BeamResult.LenghtsHProfile[i]}м";
+					: $"Крепление к гор.профилю {HProfilesDB[i].Text} с шагом {BeamResult.LengthsHProfile[i]}м";
 				var anker = "";
 				if (!isShort)
 				{

@@ -20,8 +20,8 @@ namespace MelteRio.Data
 
 			// Console and first span are taken as representative; GenLenghtsSpan only makes the
 			// last span differ, by rounding.
-			LenghtConsole = beamDB.LenghtsSpan[0];
-			LenghtSpan = beamDB.LenghtsSpan[1];
+			LenghtConsole = beamDB.Spans[0];
+			LenghtSpan = beamDB.Spans[1];
 
 			CorrectBySNIP = true;
 			CorrectByUserParams = true;
@@ -282,24 +282,24 @@ namespace MelteRio.Data
 				switch (BeamDB.SpanCount)
 				{
 					case 1:
-						sb.Append($"1 пролет, равный {BeamDB.LenghtsSpan[1]}м\n\n");
+						sb.Append($"1 пролет, равный {BeamDB.Spans[1]}м\n\n");
 						break;
 					case 2:
 					case 3:
 					case 4:
-						sb.Append($"{BeamDB.SpanCount} пролета по {BeamDB.LenghtsSpan[1]}м\n\n");
+						sb.Append($"{BeamDB.SpanCount} пролета по {BeamDB.Spans[1]}м\n\n");
 						break;
 					default:
 						if (BeamDB.SpanCount >= 5)
 						{
-							sb.Append($"{BeamDB.SpanCount} пролетов по {BeamDB.LenghtsSpan[1]}м\n\n");
+							sb.Append($"{BeamDB.SpanCount} пролетов по {BeamDB.Spans[1]}м\n\n");
 						}
 						break;
 				}
 				
-				if (BeamDB.Consoles[0])
+				if (BeamDB.IsConsole(0))
 				{
-					sb.Append($"Консоли профиля {BeamDB.LenghtsSpan[0]}м;\n\n");
+					sb.Append($"Консоли профиля {BeamDB.Spans[0]}м;\n\n");
 				}
 
 				// One line is written when only one step applies or both steps are equal;

@@ -44,7 +44,7 @@ namespace MelteRio.BL.Calculators
                 return new G_AnkerCalculator();
 
             // Left brackets take the eccentric calculation, except in Design mode.
-            if (mainResult.CommonData.EccentricMode != EccentricMode.Design && bracketDB.HType == HTypeBracket.Left)
+            if (mainResult.CommonData.SettingsCalculation.EccentricMode != EccentricMode.Design && bracketDB.HType == HTypeBracket.L_Form)
                 return new L_AnkerCalculator();
 
             return new StandartAnkerCalculator();
@@ -64,7 +64,7 @@ namespace MelteRio.BL.Calculators
             {
                 // The weight force times the lever is divided by the weight anchors' arm and
                 // count.
-                weightForceY = weightForce * mainRes.Lever / brDB.ArmWeightAnkerCurrent / brDB.WeightAnkerCount;
+                weightForceY = weightForce * mainRes.Lever / brDB.ArmWeightAnker_Calc / brDB.WeightAnkerCount;
 
                 if (brDB.VType == VTypeBracket.FramewithConsole)
                     momentOverturn = brRes.WindForce * brDB.ArmWind_Z - brRes.MomentXConsole;
@@ -177,8 +177,8 @@ namespace MelteRio.BL.Calculators
             // EccentricLimit.
             double eccentric = brRes.ArmWindX / brRes.ArmAnkerX;
 
-            if (cData.EccentricMode == EccentricMode.Limit)
-                eccentric = Math.Min(eccentric, cData.EccentricLimit);
+            if (cData.SettingsCalculation.EccentricMode == EccentricMode.Limit)
+                eccentric = Math.Min(eccentric, cData.SettingsCalculation.EccentricLimit);
 
             brRes.AnkerForceY = Math.Round(weightForceY + 
                             (brRes.WindForce + frameForce) * eccentric / brDB.WindAnkerCount, 2);
@@ -215,7 +215,7 @@ namespace MelteRio.BL.Calculators
             if (brRes.ArmWindZ > brDB.ArmsWeightAnker[1])
             {
                 brRes.AnkerForceY = Math.Round(weightForceY + brRes.WindForce * brRes.ArmWindZ /
-                            brDB.ArmWeightAnkerCurrent / brDB.WeightAnkerCount, 2);
+                            brDB.ArmWeightAnker_Calc / brDB.WeightAnkerCount, 2);
 
                 if (cData.IsAnkerWind && mainRes.BeamResult.IsWeightBrackets[pos] &&
                         brDB.WindAnkerCount > brDB.WeightAnkerCount)

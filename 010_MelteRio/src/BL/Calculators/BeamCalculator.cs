@@ -51,7 +51,7 @@ namespace MelteRio.BL.Calculators
             this.beamDB = beamDB;
             this.cData = cData;
             bracketCount = beamDB.BracketCount;
-            spanCountFull = beamDB.LenghtsSpan.Length;
+            spanCountFull = beamDB.Spans.Length;
             this.beamResult = beamResult ?? new BeamResult(beamDB);
             areAllWeightBrackets = cData.SubSystemDB.AreAllWeightBrackets;
         }
@@ -62,7 +62,7 @@ namespace MelteRio.BL.Calculators
         {
             // Four ways of sharing the load, chosen by whether every bracket carries weight and
             // whether the beam starts with a console.
-            if (areAllWeightBrackets && !beamDB.Consoles[0])
+            if (areAllWeightBrackets && !beamDB.IsConsole(0))
             {
                 CalculateLenghtsWeightToProfileAllWeightNoConsole();
                 CalculateLenghtsWeightToBracketAllWeightNoConsole();
@@ -72,7 +72,7 @@ namespace MelteRio.BL.Calculators
                 CalculateLenghtsWeightToProfileAllWeight();
                 CalculateLenghtsWeightToBracketAllWeight();
             }
-            else if (!beamDB.Consoles[0])
+            else if (!beamDB.IsConsole(0))
             {
                 CalculateLenghtsWeightToProfileOneWeightNoConsole();
                 CalculateLenghtsWeightToBracketOneWeight();
@@ -95,7 +95,7 @@ namespace MelteRio.BL.Calculators
             {
                 // Brackets at the beginning carry weight, except the last bracket when there are
                 // insets; it falls to the subsystem-wide rule.
-                if (beamDB.PosBracket(i) == Position.Begin)
+                if (beamDB.PosBracket(i) == Position.Main)
                 {
                     if (!(beamDB.InsetCount > 0 && i == bracketCount - 1))
                     {
@@ -114,16 +114,16 @@ namespace MelteRio.BL.Calculators
         {
             for (int i = 0; i < bracketCount; i++)
             {
-                if (beamDB.PosBracket(i) == Position.Begin)
+                if (beamDB.PosBracket(i) == Position.Main)
                 {
                     beamResult.IsHProfile[i] = cData.IsHProfile1;
-                    beamResult.LenghtsHProfile[i] = cData.StepHBrackets1;
+                    beamResult.LengthsHProfile[i] = cData.StepHBrackets1;
                 }
                 else
                 {
                     beamResult.IsHProfile[i] = cData.IsHProfile2;
                     // With identical brackets the second group takes the first group's step.
-                    beamResult.LenghtsHProfile[i] = cData.IsSameBrackets ? cData.StepHBrackets1 : cData.StepHBrackets2;
+                    beamResult.LengthsHProfile[i] = cData.IsSameBrackets ? cData.StepHBrackets1 : cData.StepHBrackets2;
                 }
             }
         }
@@ -132,22 +132,22 @@ namespace MelteRio.BL.Calculators
 
         void CalculateLenghtsWeightToProfileAllWeight()
         {
-            double[] lenghtsWeightToProfile = beamResult.LenghtsWeightToProfile;
+            double[] lenghtsWeightToProfile = beamResult.LengthsWeightToProfile;
 
             // End spans (consoles) go whole to their profile; inner spans are split in half
             // between neighbours.
-            lenghtsWeightToProfile[0] = beamDB.LenghtsSpan[0];
-            lenghtsWeightToProfile[spanCountFull - 1] = beamDB.LenghtsSpan[spanCountFull - 1];
+            lenghtsWeightToProfile[0] = beamDB.Spans[0];
+            lenghtsWeightToProfile[spanCountFull - 1] = beamDB.Spans[spanCountFull - 1];
 
             for (int i = 1; i < spanCountFull - 1; i++)
-                lenghtsWeightToProfile[i] = Math.Round(beamDB.LenghtsSpan[i] / 2, 3);
+                lenghtsWeightToProfile[i] = Math.Round(beamDB.Spans[i] / 2, 3);
         }
 
         // Рассчет длин вылетов для односторонних кронштейнов и для всех кронштейнов или для двухсторонних с вылетом
 
         void CalculateLenghtsWeightToBracketAllWeight()
         {
-            double[] lenghtsWeightToBracket = beamResult.LenghtsWeightToBracket;
+            double[] lenghtsWeightToBracket = beamResult.LengthsWeightToBracket;
 
             // With equal weight sharing each bracket takes beam length over bracket count.
             // Example: 6 m over 4 brackets gives 1.5.
@@ -161,30 +161,30 @@ namespace MelteRio.BL.Calculators
 
             // An end bracket takes its console plus half the next span. Example: console 0.3, span
             // 1.2 gives 0.9.
-            lenghtsWeightToBracket[0] = Math.Round(beamDB.LenghtsSpan[0] + beamDB.LenghtsSpan[1] / 2, 3);
-            lenghtsWeightToBracket[bracketCount - 1] = Math.Round(beamDB.LenghtsSpan[spanCountFull - 2] / 2 + beamDB.LenghtsSpan[spanCountFull - 1], 3);
+            lenghtsWeightToBracket[0] = Math.Round(beamDB.Spans[0] + beamDB.Spans[1] / 2, 3);
+            lenghtsWeightToBracket[bracketCount - 1] = Math.Round(beamDB.Spans[spanCountFull - 2] / 2 + beamDB.Spans[spanCountFull - 1], 3);
 
             for (int i = 1; i < bracketCount - 1; i++)
-                lenghtsWeightToBracket[i] = Math.Round((beamDB.LenghtsSpan[i] + beamDB.LenghtsSpan[i + 1]) / 2, 3);
+                lenghtsWeightToBracket[i] = Math.Round((beamDB.Spans[i] + beamDB.Spans[i + 1]) / 2, 3);
         }
 
         // Рассчет длин вылетов к профилю для односторонних кронштейнов и для всех кронштейнов или для двухсторонних с вылетом
 
         void CalculateLenghtsWeightToProfileAllWeightNoConsole()
         {
-            double[] lenghtsWeightToProfile = beamResult.LenghtsWeightToProfile;
+            double[] lenghtsWeightToProfile = beamResult.LengthsWeightToProfile;
 
-            lenghtsWeightToProfile[spanCountFull - 2] = beamDB.LenghtsSpan[spanCountFull - 2];
+            lenghtsWeightToProfile[spanCountFull - 2] = beamDB.Spans[spanCountFull - 2];
 
             for (int i = 1; i < spanCountFull - 2; i++)
-                lenghtsWeightToProfile[i] = Math.Round(beamDB.LenghtsSpan[i] / 2, 3);
+                lenghtsWeightToProfile[i] = Math.Round(beamDB.Spans[i] / 2, 3);
         }
 
         // Рассчет длин вылетов для односторонних кронштейнов и для всех кронштейнов или для двухсторонних с вылетом
 
         void CalculateLenghtsWeightToBracketAllWeightNoConsole()
         {
-            double[] lenghtsWeightToBracket = beamResult.LenghtsWeightToBracket;
+            double[] lenghtsWeightToBracket = beamResult.LengthsWeightToBracket;
 
             // A single bracket carries the whole beam.
             if (bracketCount == 1)
@@ -204,18 +204,18 @@ namespace MelteRio.BL.Calculators
                 return;
             }
 
-            lenghtsWeightToBracket[0] = Math.Round(beamDB.LenghtsSpan[1] / 2, 3);
-            lenghtsWeightToBracket[bracketCount - 1] = Math.Round(beamDB.LenghtsSpan[bracketCount - 1] / 2 + beamDB.LenghtsSpan[bracketCount], 3);
+            lenghtsWeightToBracket[0] = Math.Round(beamDB.Spans[1] / 2, 3);
+            lenghtsWeightToBracket[bracketCount - 1] = Math.Round(beamDB.Spans[bracketCount - 1] / 2 + beamDB.Spans[bracketCount], 3);
 
             for (int i = 1; i < bracketCount - 1; i++)
-                lenghtsWeightToBracket[i] = Math.Round((beamDB.LenghtsSpan[i] + beamDB.LenghtsSpan[i + 1]) / 2, 3);
+                lenghtsWeightToBracket[i] = Math.Round((beamDB.Spans[i] + beamDB.Spans[i + 1]) / 2, 3);
         }
 
         // Рассчет длин вылетов к профилю для односторонних кронштейнов и для всех кронштейнов или для двухсторонних с вылетом
 
         void CalculateLenghtsWeightToProfileOneWeightNoConsole()
         {
-            double[] lenghtsWeightToProfile = beamResult.LenghtsWeightToProfile;
+            double[] lenghtsWeightToProfile = beamResult.LengthsWeightToProfile;
 
             double lenghtToProfile = 0;
             // Adds spans from the start until a weight bracket is met; each profile gets the
@@ -227,13 +227,13 @@ namespace MelteRio.BL.Calculators
                 if (beamResult.IsWeightBrackets[i - 1])
                     break;
 
-                lenghtToProfile = Math.Round(lenghtToProfile + beamDB.LenghtsSpan[i], 3);
+                lenghtToProfile = Math.Round(lenghtToProfile + beamDB.Spans[i], 3);
                 lenghtsWeightToProfile[i] = lenghtToProfile;
             }
 
             // The backward pass overwrites values from the forward pass until it reaches a weight
             // bracket.
-            lenghtToProfile = beamDB.LenghtsSpan[spanCountFull - 2];
+            lenghtToProfile = beamDB.Spans[spanCountFull - 2];
             for (int i = spanCountFull - 2; i > 0; i--)
             {
                 /// Досрочный выход из цикла (если начиная с этого пролета есть весовой
@@ -243,7 +243,7 @@ namespace MelteRio.BL.Calculators
                 if (beamResult.IsWeightBrackets[i - 1])
                     break;
 
-                lenghtToProfile = Math.Round(lenghtToProfile + beamDB.LenghtsSpan[i - 1], 3);
+                lenghtToProfile = Math.Round(lenghtToProfile + beamDB.Spans[i - 1], 3);
             }
         }
 
@@ -256,9 +256,9 @@ namespace MelteRio.BL.Calculators
                 // Only weight brackets carry load, each taking the full beam length; others take
                 // none.
                 if (beamResult.IsWeightBrackets[j])
-                    beamResult.LenghtsWeightToBracket[j] = beamDB.LenghtBeam;
+                    beamResult.LengthsWeightToBracket[j] = beamDB.LenghtBeam;
                 else
-                    beamResult.LenghtsWeightToBracket[j] = 0;
+                    beamResult.LengthsWeightToBracket[j] = 0;
             }
         }
 
@@ -266,11 +266,11 @@ namespace MelteRio.BL.Calculators
 
         void CalculateLenghtsWeightToProfileOneWeight()
         {
-            double[] lenghtsWeightToProfile = beamResult.LenghtsWeightToProfile;
+            double[] lenghtsWeightToProfile = beamResult.LengthsWeightToProfile;
 
-            lenghtsWeightToProfile[0] = beamDB.LenghtsSpan[0];
+            lenghtsWeightToProfile[0] = beamDB.Spans[0];
 
-            double lenghtToProfile = beamDB.LenghtsSpan[0];
+            double lenghtToProfile = beamDB.Spans[0];
 
             for (int i = 1; i < spanCountFull - 1; i++)
             {
@@ -279,11 +279,11 @@ namespace MelteRio.BL.Calculators
                 if (beamResult.IsWeightBrackets[i - 1])
                     break;
 
-                lenghtToProfile = Math.Round(lenghtToProfile + beamDB.LenghtsSpan[i], 3);
+                lenghtToProfile = Math.Round(lenghtToProfile + beamDB.Spans[i], 3);
                 lenghtsWeightToProfile[i] = lenghtToProfile;
             }
 
-            lenghtToProfile = beamDB.LenghtsSpan[spanCountFull - 1];
+            lenghtToProfile = beamDB.Spans[spanCountFull - 1];
             for (int i = spanCountFull - 1; i > 0; i--)
             {
                 /// Досрочный выход из цикла (если начиная с этого пролета есть весовой
@@ -293,7 +293,7 @@ namespace MelteRio.BL.Calculators
                 if (beamResult.IsWeightBrackets[i - 1])
                     break;
 
-                lenghtToProfile = Math.Round(lenghtToProfile + beamDB.LenghtsSpan[i - 1], 3);
+                lenghtToProfile = Math.Round(lenghtToProfile + beamDB.Spans[i - 1], 3);
             }
         }
 
@@ -301,20 +301,20 @@ namespace MelteRio.BL.Calculators
 
         void CalculateAllowDeflect()
         {
-            double deflectCoef = cData.DeflectCoef;
+            double deflectCoef = cData.SettingsCalculation.DeflectCoef;
 
             // Создание, если их нет
-            if (beamResult.AllowDeflects == null)
-                beamResult.AllowDeflects = new double[spanCountFull];
+            if (beamResult.AllowDeflectVProfiles == null)
+                beamResult.AllowDeflectVProfiles = new double[spanCountFull];
 
             for (int i = 0; i < spanCountFull; i++)
             {
                 // Console spans are allowed twice the deflection of inner spans, as in the top
                 // profile check.
-                if (beamDB.Consoles[i])
-                    beamResult.AllowDeflects[i] = Math.Round(beamDB.LenghtsSpan[i] * 100 * 2 / deflectCoef, 2);
+                if (beamDB.IsConsole(i))
+                    beamResult.AllowDeflectVProfiles[i] = Math.Round(beamDB.Spans[i] * 100 * 2 / deflectCoef, 2);
                 else
-                    beamResult.AllowDeflects[i] = Math.Round(beamDB.LenghtsSpan[i] * 100 / deflectCoef, 2);
+                    beamResult.AllowDeflectVProfiles[i] = Math.Round(beamDB.Spans[i] * 100 / deflectCoef, 2);
             }
         }
     }

@@ -67,9 +67,9 @@ internal abstract class BracketCalculator
     {
         if (bracketDB.VType == VTypeBracket.G)
             return new G_BracketCalculator();
-        if (bracketDB.HType == HTypeBracket.T)
+        if (bracketDB.HType == HTypeBracket.T_Form)
             return new T_BracketCalculator();
-        if (bracketDB.HType == HTypeBracket.TT)
+        if (bracketDB.HType == HTypeBracket.TT_Form)
             return new TT_BracketCalculator();
         return new StandartBracketCalculator();
     }
@@ -97,7 +97,7 @@ internal abstract class BracketCalculator
         if (pos != 0) //По "ломающим" только первый класс
             return false;
 
-        if (beamDB.Consoles[0])
+        if (beamDB.IsConsole(0))
             return false;
 
         // The end bracket is acceptable only if the bracket allows a break or a horizontal profile
@@ -120,7 +120,7 @@ internal abstract class BracketCalculator
             // example 2 × 9.81 / 1000 = 0.020.
             double hProfileForce = Math.Round(mainResult.HProfilesDB[pos].Weight * 9.81 / 1000, 3);
             brRes.WeightForce = Math.Round(loadResult.WeightReactions[pos] +
-                hProfileForce * beamResult.LenghtsHProfile[pos], 3);
+                hProfileForce * beamResult.LengthsHProfile[pos], 3);
             brRes.WindForce = loadResult.WindReactions[pos];
         }
         else
@@ -195,18 +195,18 @@ internal abstract class BracketCalculator
         // Moment reduced by (1 − a/L); for example a = 0.02, L = 0.08 gives a factor of 0.75.
         brRes.MomentHeelByAnker = Math.Round((brRes.WindForce + frameForce) /
             brDB.ShelfCount * brDB.DistHatAnkerToShelf *
-            (1 - brDB.DistHatAnkerToShelf / brDB.DistHatAnkerToHatAnker), 5);
+            (1 - brDB.DistHatAnkerToShelf / brDB.DistHatAnkerToHatAnker_Calc), 5);
         brRes.StressHeelByAnker = Math.Round(brRes.MomentHeelByAnker / Stress_W_heel * 1000, 1);
 
         brRes.MomentMidByAnker = Math.Round((brRes.WindForce + frameForce) / brDB.ShelfCount *
-            brDB.DistHatAnkerToShelf * brDB.DistHatAnkerToShelf / brDB.DistHatAnkerToHatAnker, 5);
+            brDB.DistHatAnkerToShelf * brDB.DistHatAnkerToShelf / brDB.DistHatAnkerToHatAnker_Calc, 5);
         brRes.StressMidByAnker = Math.Round(brRes.MomentMidByAnker / brDB.W_mid * 1000, 1);
 
         if (Stress_W_heel == brDB.W_heel)
             return;
 
         brRes.MomentHeelByWasher = Math.Round((brRes.WindForce + frameForce) / brDB.ShelfCount *
-            brDB.DistWasherToShelf * (1 - brDB.DistWasherToShelf / brDB.DistWasherToWasher), 5);
+            brDB.DistWasherToShelf * (1 - brDB.DistWasherToShelf / brDB.DistWasherToWasher_Calc), 5);
         brRes.StressHeelByWasher = Math.Round(brRes.MomentHeelByWasher / brDB.W_heel * 1000, 1);
     }
 
@@ -215,13 +215,13 @@ internal abstract class BracketCalculator
         double Stress_W_heel = Get_W_heel_Washers(brDB, washerDB);
 
         // Load at the middle of the anchor spacing: F·L/8.
-        brRes.MomentHeelByAnker = Math.Round((brRes.WindForce + frameForce) * brDB.DistHatAnkerToHatAnker / 8, 5);
+        brRes.MomentHeelByAnker = Math.Round((brRes.WindForce + frameForce) * brDB.DistHatAnkerToHatAnker_Calc / 8, 5);
         brRes.StressHeelByAnker = Math.Round(brRes.MomentHeelByAnker / Stress_W_heel * 1000, 1);
 
         if (Stress_W_heel == brDB.W_heel)
             return;
 
-        brRes.MomentHeelByWasher = Math.Round((brRes.WindForce + frameForce) * brDB.DistWasherToWasher / 8, 5);
+        brRes.MomentHeelByWasher = Math.Round((brRes.WindForce + frameForce) * brDB.DistWasherToWasher_Calc / 8, 5);
         brRes.StressHeelByWasher = Math.Round(brRes.MomentHeelByWasher / brDB.W_heel * 1000, 1);
     }
 
@@ -289,14 +289,14 @@ internal abstract class BracketCalculator
         if (washerDB is WasherDBNull)
         {
             // A distance of -1 marks that this bracket has no washer.
-            bracketDB.DistWasherToShelf = bracketDB.DistWasherToWasher = -1;
+            bracketDB.DistWasherToShelf = bracketDB.DistWasherToWasher_Calc = -1;
             return bracketDB.W_heel;
         }
 
         // For example, anchor-to-shelf 0.05 with washer width 0.03 gives 0.05 + 0.009 − 0.015 =
         // 0.044.
         bracketDB.DistWasherToShelf = Math.Round(bracketDB.DistHatAnkerToShelf + 0.009 - washerDB.Width / 2, 3);
-        bracketDB.DistWasherToWasher = Math.Round(bracketDB.DistHatAnkerToHatAnker + 0.009 - washerDB.Width, 3);
+        bracketDB.DistWasherToWasher_Calc = Math.Round(bracketDB.DistHatAnkerToHatAnker_Calc + 0.009 - washerDB.Width, 3);
 
         // Fixed washers supply their own modulus for each listed bracket id; if the id is not
         // listed, the summed value below is used.

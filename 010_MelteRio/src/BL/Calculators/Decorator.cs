@@ -48,7 +48,7 @@ public sealed class Decorator
         vProfilesDB = mainResult.VProfilesDB;
         hProfilesDB = mainResult.HProfilesDB;
         hProfileResults = mainResult.HProfileResults;
-        isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.H;
+        isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.OnlyHProfiles;
     }
 
     private void SetVProfileSchema()
@@ -109,7 +109,7 @@ public sealed class Decorator
         bool isFirstBracket = true;
         for (int i = 1; i < bracketCount; i++)
         {
-            if (beamDB.PosBracket(i) == 0) break;
+            if (beamDB.PosBracket(i) == Position.Main) break;
 
             // A new group starts when the bracket id changes or the weight or wind role changes.
             if (bracketsDB[i].Id != bracketsDB[i - 1].Id || beamResult.IsWeightBrackets[i] != beamResult.IsWeightBrackets[i - 1])
@@ -158,18 +158,18 @@ public sealed class Decorator
 
         bool isHProfile = beamResult.IsHProfile[0];
         string profileName = isHProfile ? hProfilesDB[0].Name : Settings<SettingsDesign>.Instance.NoHProfileMark;
-        double lenghtHProfile = isHProfile ? beamResult.LenghtsHProfile[0] : -1;
+        double lenghtHProfile = isHProfile ? beamResult.LengthsHProfile[0] : -1;
         bool isFirst = true;
 
         for (int i = 1; i < bracketCount; i++)
         {
-            if (beamDB.PosBracket(i) == 0) break;
+            if (beamDB.PosBracket(i) == Position.Main) break;
 
             // Groups are split by presence of the profile, its name and its length; when no
             // profile is present, name and length are ignored.
             if (beamResult.IsHProfile[i] != isHProfile ||
                 (isHProfile && hProfilesDB[i].Name != profileName) ||
-                (isHProfile && beamResult.LenghtsHProfile[i] != lenghtHProfile))
+                (isHProfile && beamResult.LengthsHProfile[i] != lenghtHProfile))
             {
                 if (isFirst) isFirst = false;
                 else bldStr.Append(Settings<SettingsDesign>.Instance.VSchemaSplitter);
@@ -187,7 +187,7 @@ public sealed class Decorator
 
                 isHProfile = beamResult.IsHProfile[i];
                 profileName = isHProfile ? hProfilesDB[i].Name : Settings<SettingsDesign>.Instance.NoHProfileMark;
-                lenghtHProfile = isHProfile ? beamResult.LenghtsHProfile[i] : -1;
+                lenghtHProfile = isHProfile ? beamResult.LengthsHProfile[i] : -1;
             }
             else
             {
@@ -213,7 +213,7 @@ public sealed class Decorator
     private void CalculatePrice()
     {
         // An end without a console counts as an end for the profile price.
-        bool isEnds = beamDB.Consoles[0] == false || beamDB.Consoles[beamDB.Consoles.Length - 1] == false;
+        bool isEnds = beamDB.IsConsole(0) == false || beamDB.IsConsole(beamDB.Consoles.Length - 1) == false;
 
         double priceToSpan = 0;
         double pricesToWindAnkers = 0;
@@ -227,7 +227,7 @@ public sealed class Decorator
                 // previous value.
                 if (price <= 0) return;
 
-                priceToSpan += price * beamDB.LenghtsSpan[beamDB.PosL(i)];
+                priceToSpan += price * beamDB.Spans[beamDB.PosL(i)];
             }
 
         for (int i = 0; i < bracketCount; i++)
@@ -246,7 +246,7 @@ public sealed class Decorator
 
                 // A bracket on a horizontal profile is shared along the profile length, so its
                 // cost is spread per vertical step.
-                pricesToWindAnkers += priceToBracket * cData.StepVProfile / beamResult.LenghtsHProfile[i];
+                pricesToWindAnkers += priceToBracket * cData.StepVProfile / beamResult.LengthsHProfile[i];
                 priceHProfilePerFloor += hProfilesDB[i].PriceCalc(false, 0) * cData.StepVProfile;
             }
             else pricesToWindAnkers += priceToBracket;
@@ -293,7 +293,7 @@ public sealed class Decorator
         decor.PictureName = new SB().
             i(cData.SubSystemDB.AreAllWeightBrackets, "AllWeight", "OneWeight").
             a(isSmallSpanCount ? beamDB.SpanCount.ToString() : "_n_").
-            i(beamDB.LenghtsSpan[0] == 0, "NoConsole", "Console").
+            i(beamDB.Spans[0] == 0, "NoConsole", "Console").
             t(!cData.SubSystemDB.AreAllWeightBrackets && isSmallSpanCount, GetWeightBracketPosition()).
             a(".png").
             ToString();
@@ -340,7 +340,7 @@ public sealed class Decorator
             priceToBracket += mainResult.WasherDB.PriceCalc * bracketsDB[i].WindAnkerCount;
 
         if (beamResult.IsHProfile[i])
-            return (int)(priceToBracket * cData.StepVProfile / beamResult.LenghtsHProfile[i] +
+            return (int)(priceToBracket * cData.StepVProfile / beamResult.LengthsHProfile[i] +
                          hProfilesDB[i].PriceCalc(false, 0) * cData.StepVProfile);
         return (int)priceToBracket;
     }

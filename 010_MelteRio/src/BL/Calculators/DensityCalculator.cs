@@ -17,7 +17,7 @@ namespace MelteRio.BL.Calculators {
             for(int i = 0; i < mainResult.VProfilesDB.Length; ++i) {
                 string nVProfile = mainResult.VProfilesDB[i].Name;
                 // The V-profile quantity is the span length at that position.
-                double lProfile = beamDB.LenghtsSpan[beamDB.PosL(i)];
+                double lProfile = beamDB.Spans[beamDB.PosL(i)];
                 Add(nVProfile, lProfile);
             }
 
@@ -25,7 +25,7 @@ namespace MelteRio.BL.Calculators {
                 string nBracket = mainResult.BracketsDB[i].Name;
                 // Brackets count as 1, except under an H profile, where the count is the vertical
                 // step over the H-profile length. Example: 0.6 / 1.2 gives 0.5.
-                double cBracket = mainResult.BeamResult.IsHProfile[i] == false ? 1 : Math.Round(mainResult.CommonData.StepVProfile / mainResult.BeamResult.LenghtsHProfile[i], 2);
+                double cBracket = mainResult.BeamResult.IsHProfile[i] == false ? 1 : Math.Round(mainResult.CommonData.StepVProfile / mainResult.BeamResult.LengthsHProfile[i], 2);
                 Add(nBracket, cBracket);
             }
             for(int i = 0; i < mainResult.BracketCount; ++i) {

@@ -49,7 +49,7 @@ namespace MelteRio.BL.Calculators
             this.isReduced = mainResult.HProfilesDB[pos].IsReduced;
             this.isVProfile = (cData.SubSystemDB.HasHProfile != HProfilesMode.Horizontal);
             this.isTurned = cData.Version == null || cData.Version < new Version("3.25.0.0");
-            this.hpRes = new HProfileResult(mainResult.BeamResult.LenghtsHProfile[pos], cData.DeflectCoef);
+            this.hpRes = new HProfileResult(mainResult.BeamResult.LengthsHProfile[pos], cData.SettingsCalculation.DeflectCoef);
         }
         private void CalculateMomentWeight()
         {
@@ -63,13 +63,13 @@ namespace MelteRio.BL.Calculators
             {
                 hpRes.MomentWind = Math.Round(loadResult.WindHProfileReactions[pos] * hpRes.LenghtSpan / 4, 5);
                 if (isReduced)
-                    hpRes.MomentWindPlus = Math.Round(loadResult.WindHProfileReactionsPlus[pos] * hpRes.LenghtSpan / 4, 5);
+                    hpRes.MomentWind_Plus = Math.Round(loadResult.WindHProfileReactionsPlus[pos] * hpRes.LenghtSpan / 4, 5);
             }
             else
             {
                 hpRes.MomentWind = Math.Round(loadResult.WindHProfileReactions[pos] * hpRes.LenghtSpan * hpRes.LenghtSpan / 8, 5);
                 if (isReduced)
-                    hpRes.MomentWindPlus = Math.Round(loadResult.WindHProfileReactionsPlus[pos] * hpRes.LenghtSpan * hpRes.LenghtSpan / 8, 5);
+                    hpRes.MomentWind_Plus = Math.Round(loadResult.WindHProfileReactionsPlus[pos] * hpRes.LenghtSpan * hpRes.LenghtSpan / 8, 5);
             }
         }
         private void CalculateStress()
@@ -89,10 +89,10 @@ namespace MelteRio.BL.Calculators
             // turns the moment-over-modulus result into the stress units used for R.
             hpRes.Stress = Math.Round(hpRes.MomentWeight / wY * 1000 + hpRes.MomentWind / Wx * 1000, 1);
             if (isReduced)
-                hpRes.StressPlus = Math.Round(hpRes.MomentWeight / wY * 1000 + hpRes.MomentWindPlus / WxPlus * 1000, 1);
+                hpRes.Stress_Plus = Math.Round(hpRes.MomentWeight / wY * 1000 + hpRes.MomentWind_Plus / WxPlus * 1000, 1);
             // StressPlus stays at its default when the profile is not reduced, and is assumed to
             // be no more than Stress then.
-            double maxStress = Math.Max(hpRes.Stress, hpRes.StressPlus);
+            double maxStress = Math.Max(hpRes.Stress, hpRes.Stress_Plus);
             // With checkCorrect set, a percentage over the user limit marks the whole result as
             // failed for the early exit in Calculate.
             if (checkCorrect && maxStress / hProfileDB.R * 100 > cData.UserParamOfSNIP)
@@ -128,17 +128,17 @@ namespace MelteRio.BL.Calculators
             {
                 // Wind is divided by 1.4 and by the responsibility factor, so deflection uses the
                 // load without those factors, while the stress above uses the full load.
-                hpRes.DeflectWind = Math.Round(loadResult.WindHProfileReactions[pos] / 1.4 / cData.ResponsibilityValue * Math.Pow(hpRes.LenghtSpan * 100, 3) * 10 / (48 * Jx * hProfileDB.E), 2);
+                hpRes.DeflectWind = Math.Round(loadResult.WindHProfileReactions[pos] / 1.4 / cData.ResponsibilityData.Value * Math.Pow(hpRes.LenghtSpan * 100, 3) * 10 / (48 * Jx * hProfileDB.E), 2);
                 if (isReduced)
-                    hpRes.DeflectWindPlus = Math.Round(loadResult.WindHProfileReactionsPlus[pos] / 1.4 / cData.ResponsibilityValue * Math.Pow(hpRes.LenghtSpan * 100, 3) * 10 / (48 * JxPlus * hProfileDB.E), 2);
+                    hpRes.DeflectWind_Plus = Math.Round(loadResult.WindHProfileReactionsPlus[pos] / 1.4 / cData.ResponsibilityData.Value * Math.Pow(hpRes.LenghtSpan * 100, 3) * 10 / (48 * JxPlus * hProfileDB.E), 2);
             }
             else
             {
-                hpRes.DeflectWind = Math.Round(5d / 384 * loadResult.WindHProfileReactions[pos] / 1.4 / cData.ResponsibilityValue * Math.Pow(hpRes.LenghtSpan * 100, 4) / (Jx * hProfileDB.E * 10), 2);
+                hpRes.DeflectWind = Math.Round(5d / 384 * loadResult.WindHProfileReactions[pos] / 1.4 / cData.ResponsibilityData.Value * Math.Pow(hpRes.LenghtSpan * 100, 4) / (Jx * hProfileDB.E * 10), 2);
                 if (isReduced)
-                    hpRes.DeflectWindPlus = Math.Round(5d / 384 * loadResult.WindHProfileReactionsPlus[pos] / 1.4 / cData.ResponsibilityValue * Math.Pow(hpRes.LenghtSpan * 100, 4) / (JxPlus * hProfileDB.E * 10), 2);
+                    hpRes.DeflectWind_Plus = Math.Round(5d / 384 * loadResult.WindHProfileReactionsPlus[pos] / 1.4 / cData.ResponsibilityData.Value * Math.Pow(hpRes.LenghtSpan * 100, 4) / (JxPlus * hProfileDB.E * 10), 2);
             }
-            double maxDeflect = Math.Max(hpRes.DeflectWind, hpRes.DeflectWindPlus);
+            double maxDeflect = Math.Max(hpRes.DeflectWind, hpRes.DeflectWind_Plus);
             if (checkCorrect && maxDeflect / hpRes.AllowDeflect * 100 > cData.UserParamOfSNIP)
             {
                 mainResult.CorrectByUserParams = false;

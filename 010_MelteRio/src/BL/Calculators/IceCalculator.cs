@@ -23,10 +23,10 @@ namespace MelteRio.BL.Calculators {
             LoadResult iceRes = mainResult.LoadIceResult = new LoadResult(mainResult);
 
             // Высчитывание величины учёта обледенения
-            cData.IceDistrictValue = iceDistrictValues[(int)cData.IceDistrict];
+            cData.IceData.DistrictValue = iceDistrictValues[(int)cData.IceDistrict];
             // Order matters: CalculateIceValue multiplies IceDistrictValue and IceHighCoef, so
             // both must be set first.
-            cData.IceHighCoef = GetCoef();
+            cData.IceData.HighCoef = GetCoef();
             cData.IceValue = CalculateIceValue();
 
             // Учёт обледенения
@@ -43,16 +43,16 @@ namespace MelteRio.BL.Calculators {
 
             // Уже нет обледенения
             iceRes.WindCoefAero = origRes.WindCoefAero;
-            iceRes.WindCoefAeroPlus = origRes.WindCoefAeroPlus;
+            iceRes.WindCoefAero_Plus = origRes.WindCoefAero_Plus;
             iceRes.WindZoneText = origRes.WindZoneText;
             // Wind loads in the ice case are the plain wind loads scaled by WindPersentWithIce,
             // with the aerodynamic data copied over unchanged.
-            iceRes.WindSquare = Math.Round(origRes.WindSquare * cData.WindPersentWithIce, 3);
-            iceRes.WindSquarePlus = Math.Round(origRes.WindSquarePlus * cData.WindPersentWithIce, 3);
-            iceRes.WindLinear = Math.Round(origRes.WindLinear * cData.WindPersentWithIce, 3);
-            iceRes.WindLinearPlus = Math.Round(origRes.WindLinearPlus * cData.WindPersentWithIce, 3);
-            iceRes.WindLinearDeflect = Math.Round(origRes.WindLinearDeflect * cData.WindPersentWithIce, 3);
-            iceRes.WindLinearDeflectPlus = Math.Round(origRes.WindLinearDeflectPlus * cData.WindPersentWithIce, 3);
+            iceRes.WindSquare = Math.Round(origRes.WindSquare * cData.SettingsCalculation.WindPercentWithIce, 3);
+            iceRes.WindSquare_Plus = Math.Round(origRes.WindSquare_Plus * cData.SettingsCalculation.WindPercentWithIce, 3);
+            iceRes.WindLinear = Math.Round(origRes.WindLinear * cData.SettingsCalculation.WindPercentWithIce, 3);
+            iceRes.WindLinear_Plus = Math.Round(origRes.WindLinear_Plus * cData.SettingsCalculation.WindPercentWithIce, 3);
+            iceRes.WindLinearDeflect = Math.Round(origRes.WindLinearDeflect * cData.SettingsCalculation.WindPercentWithIce, 3);
+            iceRes.WindLinearDeflect_Plus = Math.Round(origRes.WindLinearDeflect_Plus * cData.SettingsCalculation.WindPercentWithIce, 3);
         }
         /// <summary>
         /// Расчёт обледенения.
@@ -61,8 +61,8 @@ namespace MelteRio.BL.Calculators {
             cData = topResult.CommonData;
 
             // Высчитывание величины учёта обледенения
-            cData.IceDistrictValue = iceDistrictValues[(int)cData.IceDistrict];
-            cData.IceHighCoef = GetCoef();
+            cData.IceData.DistrictValue = iceDistrictValues[(int)cData.IceDistrict];
+            cData.IceData.HighCoef = GetCoef();
             cData.IceValue = CalculateIceValue();
 
             TopProfileIceResult iceRes = topResult.IceResult;
@@ -71,7 +71,7 @@ namespace MelteRio.BL.Calculators {
                 iceRes.WeightLinear = Math.Round(topResult.WeightLinear + (cData.IceValue * cData.StepTopWeight), 3);
                 // The deflection weight takes the ice value divided by IceCoef, so it uses a value
                 // without that factor. IceCoef must be non-zero here.
-                iceRes.WeightLinearDeflect = Math.Round(topResult.WeightLinearDeflect + ((cData.IceValue / cData.IceCoef) * cData.StepTopWeight), 3);
+                iceRes.WeightLinearDeflect = Math.Round(topResult.WeightLinearDeflect + ((cData.IceValue / cData.SettingsCalculation.IceCoef) * cData.StepTopWeight), 3);
             }
 
             if (cData.IsTopWind) {
@@ -79,10 +79,10 @@ namespace MelteRio.BL.Calculators {
                 iceRes.WindCoefAero = topResult.WindCoefAero;
                 iceRes.WindCoefAeroPlus = topResult.WindCoefAeroPlus;
                 iceRes.WindZoneText = topResult.WindZoneText;
-                iceRes.WindLinear = Math.Round(topResult.WindLinear * cData.WindPersentWithIce, 3);
-                iceRes.WindLinearPlus = Math.Round(topResult.WindLinearPlus * cData.WindPersentWithIce, 3);
-                iceRes.WindLinearDeflect = Math.Round(topResult.WindLinearDeflect * cData.WindPersentWithIce, 3);
-                iceRes.WindLinearDeflectPlus = Math.Round(topResult.WindLinearDeflectPlus * cData.WindPersentWithIce, 3);
+                iceRes.WindLinear = Math.Round(topResult.WindLinear * cData.SettingsCalculation.WindPercentWithIce, 3);
+                iceRes.WindLinearPlus = Math.Round(topResult.WindLinearPlus * cData.SettingsCalculation.WindPercentWithIce, 3);
+                iceRes.WindLinearDeflect = Math.Round(topResult.WindLinearDeflect * cData.SettingsCalculation.WindPercentWithIce, 3);
+                iceRes.WindLinearDeflectPlus = Math.Round(topResult.WindLinearDeflectPlus * cData.SettingsCalculation.WindPercentWithIce, 3);
             }
         }
 
@@ -116,7 +116,7 @@ namespace MelteRio.BL.Calculators {
                 return 0;
             }
             // The product is divided by 1000 and rounded to 3 decimals.
-            return Math.Round(cData.IceAreaCoef * cData.IceDistrictValue * cData.IceHighCoef * 0.6 * 0.9 * 9.81 * cData.IceCoef * cData.ResponsibilityValue / 1000, 3);
+            return Math.Round(cData.IceData.AreaCoef * cData.IceData.DistrictValue * cData.IceData.HighCoef * 0.6 * 0.9 * 9.81 * cData.SettingsCalculation.IceCoef * cData.ResponsibilityData.Value / 1000, 3);
         }
 
         /// <summary>

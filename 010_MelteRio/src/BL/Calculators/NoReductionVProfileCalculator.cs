@@ -29,7 +29,7 @@ namespace MelteRio.BL.Calculators {
             for(int i = 0; i < vProfileResult.MomentsWind.Length; ++i) {
                 // Moment = coefficient × linear wind × span length². Example: 0.125 × 1.2 × 3² =
                 // 1.35.
-                vProfileResult.MomentsWind[i] = Math.Round(beamDB.MomentWindCoefs[i] * loadResult.WindLinear * Math.Pow(beamDB.LenghtsSpan[beamDB.PosL(i)], 2), 3);
+                vProfileResult.MomentsWind[i] = Math.Round(beamDB.MomentWindCoefs[i] * loadResult.WindLinear * Math.Pow(beamDB.Spans[beamDB.PosL(i)], 2), 3);
             }
         }
         protected override void CalculateStress() {
@@ -51,20 +51,20 @@ namespace MelteRio.BL.Calculators {
             for(int i = 0; i < vProfileResult.Deflects.Length; ++i) {
                 double Jx = vProfilesDB[i].Jx;
                 int posL = beamDB.PosL(i);
-                double len = beamDB.LenghtsSpan[posL];
+                double len = beamDB.Spans[posL];
 
                 // Если длина пролёта равна 0, или это консоль
-                if(len <= 0 || beamDB.Consoles[posL] == true) {
+                if(len <= 0 || beamDB.IsConsole(posL) == true) {
                     continue;
                 }
 
                 // Моменты левее и правее
-                double momL = beamDB.Consoles[posL - 1] == true ? 0 : vProfileResult.MomentsWind[i - 1];
-                double momR = beamDB.Consoles[posL + 1] == true ? 0 : vProfileResult.MomentsWind[i + 1];
+                double momL = beamDB.IsConsole(posL - 1) == true ? 0 : vProfileResult.MomentsWind[i - 1];
+                double momR = beamDB.IsConsole(posL + 1) == true ? 0 : vProfileResult.MomentsWind[i + 1];
 
                 vProfileResult.Deflects[i] = CalculateDeflect(i, windPoint, len, Jx, momL, momR);
 
-                if(checkCorrect && ((vProfileResult.Deflects[i] / beamResult.AllowDeflects[posL]) * 100 > cData.UserParamOfSNIP)) {
+                if(checkCorrect && ((vProfileResult.Deflects[i] / beamResult.AllowDeflectVProfiles[posL]) * 100 > cData.UserParamOfSNIP)) {
                     mainResult.CorrectByUserParams = false;
                     return;
                 }

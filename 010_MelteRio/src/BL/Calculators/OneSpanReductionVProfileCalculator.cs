@@ -23,8 +23,8 @@ namespace MelteRio.BL.Calculators {
                 // LenghtsSpan[i] directly rather than through PosL. Stresses[1] and
                 // StressesPlus[1] are left from earlier runs.
                 if(i == 1) {
-                    vProfileResult.MomentsWindOnSpans[i] = Math.Round(beamDB.MomentWindCoefs[i] * loadResult.WindLinear * Math.Pow(beamDB.LenghtsSpan[i], 2), 3);
-                    vProfileResult.MomentsWindOnSpansPlus[i] = Math.Round(beamDB.MomentWindCoefs[i] * loadResult.WindLinearPlus * Math.Pow(beamDB.LenghtsSpan[i], 2), 3);
+                    vProfileResult.MomentsWindOnSpans[i] = Math.Round(beamDB.MomentWindCoefs[i] * loadResult.WindLinear * Math.Pow(beamDB.Spans[i], 2), 3);
+                    vProfileResult.MomentsWindOnSpansPlus[i] = Math.Round(beamDB.MomentWindCoefs[i] * loadResult.WindLinear_Plus * Math.Pow(beamDB.Spans[i], 2), 3);
                 } else {
                     CalculateWindOnPosition(i);
                 }

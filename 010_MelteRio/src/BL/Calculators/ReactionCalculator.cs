@@ -32,18 +32,18 @@ public sealed class ReactionCalculator
         beamDB = mainResult.BeamDB;
         beamResult = mainResult.BeamResult;
 
-        isVProfile = mainResult.CommonData.SubSystemDB.HasHProfile != global::MelteRio.Data.HProfilesMode.H;
+        isVProfile = mainResult.CommonData.SubSystemDB.HasHProfile != global::MelteRio.Data.HProfilesMode.OnlyHProfiles;
     }
 
     private void CalculateWeightReactions()
     {
         for (int i = 0; i < loadResult.WeightReactions.Length; i++)
         {
-            double span = beamResult.LenghtsWeightToBracket[i];
+            double span = beamResult.LengthsWeightToBracket[i];
 
             if (beamResult.IsHProfile[i])
             {
-                double lenght = beamResult.LenghtsHProfile[i];
+                double lenght = beamResult.LengthsHProfile[i];
 
                 // With a horizontal profile, the area load is spread over the profile length and
                 // the span.
@@ -73,22 +73,22 @@ public sealed class ReactionCalculator
 
             if (beamResult.IsHProfile[i])
             {
-                double lenght = beamResult.LenghtsHProfile[i];
+                double lenght = beamResult.LengthsHProfile[i];
 
                 loadResult.WindReactions[i] = Math.Round(loadResult.WindSquare * lenght * spans, 3);
                 // The Plus values hold the second wind case and follow the same formula.
-                loadResult.WindReactionsPlus[i] = Math.Round(loadResult.WindSquarePlus * lenght * spans, 3);
+                loadResult.WindReactionsPlus[i] = Math.Round(loadResult.WindSquare_Plus * lenght * spans, 3);
 
                 double square = isVProfile ? loadResult.WindLinear : loadResult.WindSquare;
                 loadResult.WindHProfileReactions[i] = Math.Round(square * spans, 3);
 
-                double squarePlus = isVProfile ? loadResult.WindLinearPlus : loadResult.WindSquarePlus;
+                double squarePlus = isVProfile ? loadResult.WindLinear_Plus : loadResult.WindSquare_Plus;
                 loadResult.WindHProfileReactionsPlus[i] = Math.Round(squarePlus * spans, 3);
             }
             else
             {
                 loadResult.WindReactions[i] = Math.Round(loadResult.WindLinear * spans, 3);
-                loadResult.WindReactionsPlus[i] = Math.Round(loadResult.WindLinearPlus * spans, 3);
+                loadResult.WindReactionsPlus[i] = Math.Round(loadResult.WindLinear_Plus * spans, 3);
             }
         }
     }

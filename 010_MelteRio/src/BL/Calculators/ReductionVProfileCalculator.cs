@@ -99,10 +99,10 @@ namespace MelteRio.BL.Calculators {
         /// sign differ.
         /// </summary>
         protected void CalculateWindOnPosition(int i) {
-            vProfileResult.MomentsWind[i] = Math.Round(beamDB.MomentWindCoefs[i] * loadResult.WindLinear * Math.Pow(beamDB.LenghtsSpan[beamDB.PosL(i)], 2), 3);
-            vProfileResult.MomentsWindPlus[i] = Math.Round(beamDB.MomentWindCoefs[i] * loadResult.WindLinearPlus * Math.Pow(beamDB.LenghtsSpan[beamDB.PosL(i)], 2), 3);
-            vProfileResult.MomentsWindOnSpans[i] = Math.Round(beamDB.MomentWindOnSpanCoefs[i] * loadResult.WindLinear * Math.Pow(beamDB.LenghtsSpan[beamDB.PosL(i)], 2), 3);
-            vProfileResult.MomentsWindOnSpansPlus[i] = Math.Round(beamDB.MomentWindOnSpanCoefs[i] * loadResult.WindLinearPlus * Math.Pow(beamDB.LenghtsSpan[beamDB.PosL(i)], 2), 3);
+            vProfileResult.MomentsWind[i] = Math.Round(beamDB.MomentWindCoefs[i] * loadResult.WindLinear * Math.Pow(beamDB.Spans[beamDB.PosL(i)], 2), 3);
+            vProfileResult.MomentsWindPlus[i] = Math.Round(beamDB.MomentWindCoefs[i] * loadResult.WindLinear_Plus * Math.Pow(beamDB.Spans[beamDB.PosL(i)], 2), 3);
+            vProfileResult.MomentsWindOnSpans[i] = Math.Round(beamDB.MomentWindOnSpanCoefs[i] * loadResult.WindLinear * Math.Pow(beamDB.Spans[beamDB.PosL(i)], 2), 3);
+            vProfileResult.MomentsWindOnSpansPlus[i] = Math.Round(beamDB.MomentWindOnSpanCoefs[i] * loadResult.WindLinear_Plus * Math.Pow(beamDB.Spans[beamDB.PosL(i)], 2), 3);
         }
         protected override void CalculateStress() {
             for(int i = 0; i < vProfileResult.Stresses.Length; ++i) {
@@ -141,26 +141,26 @@ namespace MelteRio.BL.Calculators {
             CalculateDeflect(true);
         }
         private void CalculateDeflect(bool isPlus) {
-            double windPoint = isPlus ? loadResult.WindLinearDeflectPlus : loadResult.WindLinearDeflect;
+            double windPoint = isPlus ? loadResult.WindLinearDeflect_Plus : loadResult.WindLinearDeflect;
             double[] deflects = isPlus ? vProfileResult.DeflectsPlus : vProfileResult.Deflects;
             for (int i = 0; i < deflects.Length; ++i) {
                 int posL = beamDB.PosL(i);
-                double len = beamDB.LenghtsSpan[posL];
+                double len = beamDB.Spans[posL];
 
                 // Если длина пролёта равна 0, или это консоль
-                if(len <= 0 || beamDB.Consoles[posL] == true) {
+                if(len <= 0 || beamDB.IsConsole(posL) == true) {
                     continue;
                 }
 
                 // The plus direction uses Jx and the minus direction JxBack.
                 double Jx = isPlus == true ? vProfilesDB[i].Jx : vProfilesDB[i].JxBack;
                 // Моменты левее и правее
-                double momL = beamDB.Consoles[posL - 1] == true ? 0 : isPlus == true ? vProfileResult.MomentsWindPlus[i - 1] : vProfileResult.MomentsWind[i - 1];
-                double momR = beamDB.Consoles[posL + 1] == true ? 0 : isPlus == true ? vProfileResult.MomentsWindPlus[i + 1] : vProfileResult.MomentsWind[i + 1];
+                double momL = beamDB.IsConsole(posL - 1) == true ? 0 : isPlus == true ? vProfileResult.MomentsWindPlus[i - 1] : vProfileResult.MomentsWind[i - 1];
+                double momR = beamDB.IsConsole(posL + 1) == true ? 0 : isPlus == true ? vProfileResult.MomentsWindPlus[i + 1] : vProfileResult.MomentsWind[i + 1];
 
                 deflects[i] = CalculateDeflect(i, windPoint, len, Jx, momL, momR);
 
-                if(checkCorrect && ((deflects[i] / beamResult.AllowDeflects[posL]) * 100 > cData.UserParamOfSNIP)) {
+                if(checkCorrect && ((deflects[i] / beamResult.AllowDeflectVProfiles[posL]) * 100 > cData.UserParamOfSNIP)) {
                     mainResult.CorrectByUserParams = false;
                     return;
                 }

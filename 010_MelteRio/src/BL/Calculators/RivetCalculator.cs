@@ -60,15 +60,15 @@ namespace MelteRio.BL.Calculators {
             bool isH = mainResult.BeamResult.IsHProfile[pos];
             ProfileDB profileDB = mainResult.VProfilesDB[pos];
 
-            rivRes.WeightForceMode = isH ? bracketDB.RivetWeightHProfileForceMode : bracketDB.RivetWeightForceMode;
+            rivRes.WeightMode = isH ? bracketDB.RivetWeightHProfileForceMode : bracketDB.RivetWeightForceMode;
             // For an H profile the H-specific wind mode is used unless it is None. Otherwise the
             // profile's own mode takes priority over the bracket's.
             if(isH == true) {
-                rivRes.WindForceMode = bracketDB.RivetWindHProfileForceMode == ForceMode.None ? bracketDB.RivetWindForceMode : bracketDB.RivetWindHProfileForceMode;
+                rivRes.WindMode = bracketDB.RivetWindHProfileForceMode == ForceMode.None ? bracketDB.RivetWindForceMode : bracketDB.RivetWindHProfileForceMode;
             } else if(profileDB.RivetWindForceMode != ForceMode.None) {
-                rivRes.WindForceMode = profileDB.RivetWindForceMode;
+                rivRes.WindMode = profileDB.RivetWindForceMode;
             } else {
-                rivRes.WindForceMode = bracketDB.RivetWindForceMode;
+                rivRes.WindMode = bracketDB.RivetWindForceMode;
             }
 
             Calculate();
@@ -112,8 +112,8 @@ namespace MelteRio.BL.Calculators {
             rivRes.WeightForce = loadResult.WeightHProfileReactions[pos] * (isVProfile ? 1 : cData.StepRivetOnHProfile);
             rivRes.WindForce = loadResult.WindHProfileReactions[pos] * (isVProfile ? 1 : cData.StepRivetOnHProfile);
 
-            rivRes.WeightForceMode = ForceMode.Shear;
-            rivRes.WindForceMode = ForceMode.Tensile;
+            rivRes.WeightMode = ForceMode.Shear;
+            rivRes.WindMode = ForceMode.Tensile;
 
             Calculate();
 
@@ -150,21 +150,21 @@ namespace MelteRio.BL.Calculators {
 
             // Если силы вызывают срез на заклёпку, значит её расчёт будет на срез
             // Иначе, значит расчёт будет на растяжение
-            if(rivRes.WeightForceMode == ForceMode.Shear && rivRes.WindForceMode == ForceMode.Shear) {
+            if(rivRes.WeightMode == ForceMode.Shear && rivRes.WindMode == ForceMode.Shear) {
                 CalculateShearZY();
             } else {
                 // Если вес вызывает срез
-                if(rivRes.WeightForceMode == ForceMode.Shear) {
+                if(rivRes.WeightMode == ForceMode.Shear) {
                     CalculateShearZ();
                 }
 
                 // Если ветер вызывает срез
-                if(rivRes.WindForceMode == ForceMode.Shear) {
+                if(rivRes.WindMode == ForceMode.Shear) {
                     CalculateShearY();
                 }
 
                 // Если ветер вызывает растяжение
-                if(rivRes.WindForceMode == ForceMode.Tensile) {
+                if(rivRes.WindMode == ForceMode.Tensile) {
                     CalculateTensileY();
                 }
             }

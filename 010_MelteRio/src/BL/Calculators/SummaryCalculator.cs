@@ -54,11 +54,11 @@ namespace MelteRio.BL.Calculators
                 {
                     // Vertical profile rows exist only when the system is not horizontal-only, so
                     // the vertical percentages are left as Summary created them in that case.
-                    summary.StressVProfilePersents[i] = Math.Max(CalculateVProfileStressPersent(i, false), CalculateVProfileStressPersent(i, true));
-                    summary.DeflectSpanVProfilePersents[i] = Math.Max(CalculateVProfileDeflect(i, false), CalculateVProfileDeflect(i, true));
+                    summary.StressVProfilePercents[i] = Math.Max(CalculateVProfileStressPersent(i, false), CalculateVProfileStressPersent(i, true));
+                    summary.DeflectSpanVProfilePercents[i] = Math.Max(CalculateVProfileDeflect(i, false), CalculateVProfileDeflect(i, true));
                 }
             }
-            summary.HProfileResultPersent = Math.Max(CalculateHProfile(false), CalculateHProfile(true));
+            summary.HProfile1Percent = Math.Max(CalculateHProfile(false), CalculateHProfile(true));
             // With insets, several brackets share the first weight bracket's position, so every
             // one of them is checked and the worst is kept. Without insets only the bracket at
             // that index is checked.
@@ -76,9 +76,9 @@ namespace MelteRio.BL.Calculators
                 // persents is empty if no bracket maps to firstWeighBracketPosition, and Max()
                 // then throws; at least one index must satisfy PosBracket(i) ==
                 // firstWeighBracketPosition.
-                summary.Bracket1Persent = persents.Max();
+                summary.Bracket1Percent = persents.Max();
             }
-            else summary.Bracket1Persent = Math.Max(CalculateBracketPersent(mainResult, firstWeighBracketPosition, false), CalculateBracketPersent(mainResult, firstWeighBracketPosition, true));
+            else summary.Bracket1Percent = Math.Max(CalculateBracketPersent(mainResult, firstWeighBracketPosition, false), CalculateBracketPersent(mainResult, firstWeighBracketPosition, true));
             // These steps read values that are computed above and in FillFields, and
             // CalculateAnkers2 sets anker2Position, which SetAnkersToCommonData reads later.
             CalculateBrackets2();
@@ -88,7 +88,7 @@ namespace MelteRio.BL.Calculators
             CalculateAnkers2Wind();
             // Must run after all percentages are set, because it only reads back the summary
             // fields.
-            summary.CorrectBySNIP = CalculateCorrectBySNiP();
+            summary.IsCorrectBySNIP = CalculateCorrectBySNiP();
             summary.CorrectRivetBracketsBySNIP = CheckRivetBrackets();
             summary.CorrectRivetHProfilesBySNIP = CheckRivetHProfiles();
         }
@@ -164,7 +164,7 @@ namespace MelteRio.BL.Calculators
                     Math.Round(hpRes.Stress / mainResult.HProfilesDB[pos].R * 100, 1),                    
                     hpRes.DeflectWeight / hpRes.AllowDeflect * 100,
                     hpRes.DeflectWind / hpRes.AllowDeflect * 100,
-                    hpRes.DeflectWindPlus / hpRes.AllowDeflect * 100
+                    hpRes.DeflectWind_Plus / hpRes.AllowDeflect * 100
                 }.Max();
         }
         private static double CalculateBracketPersent(MainResult mainResult, int pos, bool isIce)
@@ -216,10 +216,10 @@ namespace MelteRio.BL.Calculators
             // If per-span allowed deflections exist, each profile is checked against the limit of
             // its own span through PosL. Otherwise the whole-frame span and span-2 limits are
             // used.
-            if (beamResult.AllowDeflects != null)
+            if (beamResult.AllowDeflectVProfiles != null)
             {
                 List<double> listDlection_allowDeflect = new List<double>();
-                double allowDeflect = beamResult.AllowDeflects[beamDB.PosL(pos)];
+                double allowDeflect = beamResult.AllowDeflectVProfiles[beamDB.PosL(pos)];
                 // A zero or negative limit means that span is not checked, so 0 % is returned.
                 if (allowDeflect > 0)
                 {
@@ -257,7 +257,7 @@ namespace MelteRio.BL.Calculators
                     persentsStress[i] = hpRes[i].Stress / hProfilesDB[i].R * 100;
                     persentsDeflects[i] = hpRes[i].DeflectWeight / hpRes[i].AllowDeflect * 100;
                     persentsDeflects[bracketCount + i] = hpRes[i].DeflectWind / hpRes[i].AllowDeflect * 100;
-                    persentsDeflects[bracketCount * 2 + i] = hpRes[i].DeflectWindPlus / hpRes[i].AllowDeflect * 100;
+                    persentsDeflects[bracketCount * 2 + i] = hpRes[i].DeflectWind_Plus / hpRes[i].AllowDeflect * 100;
                 }
             }
 
@@ -271,7 +271,7 @@ namespace MelteRio.BL.Calculators
             //если кронштейн 1 единственный, то кронштейн 2 расчета нет
             if (bracketCount == 1 && mainResult.BeamDB.InsetCount <= 0)
             {
-                summary.Bracket2Persent = double.NaN;
+                summary.Bracket2Percent = double.NaN;
                 return;
             }
             double[] persents = new double[bracketCount];
@@ -284,7 +284,7 @@ namespace MelteRio.BL.Calculators
                 if (mainResult.BeamDB.PosBracket(i) != firstWeighBracketPosition)
                     persents[i] = Math.Max(CalculateBracketPersent(mainResult, i, false), CalculateBracketPersent(mainResult, i, true));
             }
-            summary.Bracket2Persent = persents.Max();
+            summary.Bracket2Percent = persents.Max();
         }
         /// <summary>
         /// Вычисление результата по анкеру1 из-за весовой нагрузки
@@ -298,13 +298,13 @@ namespace MelteRio.BL.Calculators
                 {
                     if ((ankers[i] != null) && (ankers[i].ForceMax > 0))
                     {
-                        summary.Anker1Checking = true;
-                        summary.Anker1MaxForce = ankers[i].ForceMax;
+                        summary.Anker1.NeedCorrect = true;
+                        summary.Anker1.AllowForce = ankers[i].ForceMax;
                     }
                     else if (beamDB.InsetCount <= 0 || i != mainResult.BracketCount - 1)
                     {
-                        summary.Anker1Checking = false;
-                        summary.Anker1MaxForce = 6;
+                        summary.Anker1.NeedCorrect = false;
+                        summary.Anker1.AllowForce = 6;
                     }
                     // The anker force is the largest of the Y and Z forces, with and without ice.
                     // When ice is off, the ice terms are 0.
@@ -317,7 +317,7 @@ namespace MelteRio.BL.Calculators
             }
             // Throws if no bracket maps to the first weight position, the same precondition as in
             // Calculate.
-            summary.Anker1Force = ankerForce1Weight_all.Max();
+            summary.Anker1.Force = ankerForce1Weight_all.Max();
         }
         /// <summary>
         /// Вычисление результата по анкеру1 из-за ветра
@@ -335,13 +335,13 @@ namespace MelteRio.BL.Calculators
                 {
                     if (ankersWind[i] != null && ankersWind[i].ForceMax > 0)
                     {
-                        summary.Anker1WindChecking = true;
-                        summary.Anker1WindMaxForce = ankersWind[i].ForceMax;
+                        summary.Anker1Wind.NeedCorrect = true;
+                        summary.Anker1Wind.AllowForce = ankersWind[i].ForceMax;
                     }
                     else
                     {
-                        summary.Anker1WindChecking = false;
-                        summary.Anker1WindMaxForce = 6;
+                        summary.Anker1Wind.NeedCorrect = false;
+                        summary.Anker1Wind.AllowForce = 6;
                     }
                     var ankerForces = new[] { mainResult.BracketResults[i].AnkerWindForceY,
                                               cData.NeedIce ? mainResult.BracketIceResults[i].AnkerWindForceY : 0};
@@ -349,7 +349,7 @@ namespace MelteRio.BL.Calculators
                 }
             }
             // NaN shows that no bracket has separate wind ankers.
-            summary.Anker1WindForce = forceOnBracket1_ALL.Count > 0 ? forceOnBracket1_ALL.Max() : double.NaN;
+            summary.Anker1Wind.Force = forceOnBracket1_ALL.Count > 0 ? forceOnBracket1_ALL.Max() : double.NaN;
         }
 
         /// <summary>
@@ -359,9 +359,9 @@ namespace MelteRio.BL.Calculators
         {
             // Defaults for the case with no anker-2: a limit of 6 and no force. anker2Position
             // stays -1 unless a rated anker is found.
-            summary.Anker2MaxForce = 6;
-            summary.Anker2Checking = false;
-            summary.Anker2Force = double.NaN;
+            summary.Anker2.AllowForce = 6;
+            summary.Anker2.NeedCorrect = false;
+            summary.Anker2.Force = double.NaN;
             anker2Position = -1;
             double max_persent_anker2 = 0;  //максимальный процент усилий по сравнению с сal max-усилием по всем кронштейнам - в соответствии с ним выводится максимально допустимое усилие и от него процент 
             for (int ib = 0; ib < bracketCount; ib++)   //определение для анкера-2 (положение определяеться по максимальному проценту от сравнения max сил(по кронштейнам) и max сила по всему списку ankerForce2)
@@ -370,7 +370,7 @@ namespace MelteRio.BL.Calculators
                 {
                     if (ankers[ib] != null && ankers[ib].ForceMax > 0)   //если у КВК задано несущее усилие, расчет проводится относительно него
                     {
-                        summary.Anker2Checking = true;
+                        summary.Anker2.NeedCorrect = true;
                         double current_ankerForce = new[] {  mainResult.BracketResults[ib].AnkerForceYMax, 
                                                               mainResult.BracketResults[ib].AnkerForceZ, 
                                                               cData.NeedIce ? mainResult.BracketIceResults[ib].AnkerForceYMax : 0, 
@@ -382,8 +382,8 @@ namespace MelteRio.BL.Calculators
                         if ((current_ankerForce / ankers[ib].ForceMax) > max_persent_anker2)   //если текущий процент больше максимального
                         {
                             max_persent_anker2 = current_ankerForce / ankers[ib].ForceMax;
-                            summary.Anker2MaxForce = ankers[ib].ForceMax;
-                            summary.Anker2Force = current_ankerForce;
+                            summary.Anker2.AllowForce = ankers[ib].ForceMax;
+                            summary.Anker2.Force = current_ankerForce;
                             anker2Position = ib;
                         }
                     }
@@ -392,16 +392,16 @@ namespace MelteRio.BL.Calculators
                         // Unrated ankers only build up the largest raw force while no rated anker
                         // has been seen. Once one is seen, the rated result is kept and unrated
                         // brackets are ignored.
-                        if (!summary.Anker2Checking)
+                        if (!summary.Anker2.NeedCorrect)
                         {
                             // The NaN starting value is read as 0 so that it does not spread
                             // through Max.
-                            var current_ankerForce = new[] { !double.IsNaN(summary.Anker2Force) ? summary.Anker2Force : 0, 
+                            var current_ankerForce = new[] { !double.IsNaN(summary.Anker2.Force) ? summary.Anker2.Force : 0, 
                                                               mainResult.BracketResults[ib].AnkerForceYMax, 
                                                               mainResult.BracketResults[ib].AnkerForceZ,  
                                                               cData.NeedIce ? mainResult.BracketIceResults[ib].AnkerForceYMax : 0,  
                                                               cData.NeedIce ? mainResult.BracketIceResults[ib].AnkerForceZ : 0  }.Max();
-                            summary.Anker2Force = current_ankerForce;
+                            summary.Anker2.Force = current_ankerForce;
                         }
                     }
                 }
@@ -412,9 +412,9 @@ namespace MelteRio.BL.Calculators
         /// </summary>
         private void CalculateAnkers2Wind()
         {
-            summary.Anker2WindMaxForce = 6;
-            summary.Anker2WindChecking = false;
-            summary.Anker2WindForce = double.NaN;
+            summary.Anker2Wind.AllowForce = 6;
+            summary.Anker2Wind.NeedCorrect = false;
+            summary.Anker2Wind.Force = double.NaN;
             // Works like CalculateAnkers2, but uses the wind anker forces. No position is stored.
             double max_persent_ankerWind2 = 0;//максимальный процент усилий по сравнению с сal max-усилием по всем кронштейнам - в соответствии с ним выводится максимально допустимое усилие и от него процент 
             for (int i = 0; i < bracketCount; i++)
@@ -424,24 +424,24 @@ namespace MelteRio.BL.Calculators
                 {
                     if (ankersWind[i] != null && ankersWind[i].ForceMax > 0)   
                     {
-                        summary.Anker2WindChecking = true;
+                        summary.Anker2Wind.NeedCorrect = true;
                         var current_ankerForce = new[] {  mainResult.BracketResults[i].AnkerWindForceY,
                                                           cData.NeedIce ? mainResult.BracketIceResults[i].AnkerWindForceY : 0}.Max();
                         if ((current_ankerForce / ankersWind[i].ForceMax) > max_persent_ankerWind2)  
                         {
                             max_persent_ankerWind2 = current_ankerForce / ankersWind[i].ForceMax;
-                            summary.Anker2WindMaxForce = ankersWind[i].ForceMax;
-                            summary.Anker2WindForce = current_ankerForce;
+                            summary.Anker2Wind.AllowForce = ankersWind[i].ForceMax;
+                            summary.Anker2Wind.Force = current_ankerForce;
                         }
                     }
                     else               
                     {
-                        if (!summary.Anker2WindChecking)
+                        if (!summary.Anker2Wind.NeedCorrect)
                         {
-                            var current_ankerForce = new[] { !double.IsNaN(summary.Anker2WindForce) ? summary.Anker2WindForce : 0, 
+                            var current_ankerForce = new[] { !double.IsNaN(summary.Anker2Wind.Force) ? summary.Anker2Wind.Force : 0, 
                                                               mainResult.BracketResults[i].AnkerWindForceY, 
                                                               cData.NeedIce ? mainResult.BracketIceResults[i].AnkerWindForceY : 0}.Max();
-                            summary.Anker2WindForce = current_ankerForce;
+                            summary.Anker2Wind.Force = current_ankerForce;
                         }
                     }
                 }
@@ -453,12 +453,12 @@ namespace MelteRio.BL.Calculators
         /// </summary>
         private bool CalculateCorrectBySNiP()
         {
-            if (summary.StressVProfilePersents.Max() > 100) return false;
-            if (summary.DeflectSpanVProfilePersents.Max() > 100) return false;
-            if (summary.DeflectConsoleVProfilePersent > 100) return false;
-            if (summary.Bracket1Persent > 100) return false;
-            if (summary.Bracket2Persent > 100) return false;
-            if (summary.HProfileResultPersent > 100) return false;
+            if (summary.StressVProfilePercents.Max() > 100) return false;
+            if (summary.DeflectSpanVProfilePercents.Max() > 100) return false;
+            if (summary.DeflectConsoleVProfilePercent > 100) return false;
+            if (summary.Bracket1Percent > 100) return false;
+            if (summary.Bracket2Percent > 100) return false;
+            if (summary.HProfile1Percent > 100) return false;
             // Compares each rated anker's Y and Z forces with and without ice directly against its
             // rating, not only the ones shown in the summary.
             for (int i = 0; i < bracketCount; i++)

@@ -61,19 +61,19 @@ namespace MelteRio.BL.Calculators
 
             isReduced = profileDB.IsReduced;
             isOneSpan = beamDB.SpanCount == 1;
-            hasConsoles = beamDB.Consoles[0];
+            hasConsoles = beamDB.IsConsole(0);
             isTurned = topResult.Version == null || topResult.Version < new Version("3.25.0.0");
 
             // Copies the deflection coefficient from the settings into the common data, where
             // other calculators read it.
-            cData.DeflectCoef = cData.SettingsCalculation.DeflectCoef;
+            cData.SettingsCalculation.DeflectCoef = cData.SettingsCalculation.DeflectCoef;
             
             // A console's allowed deflection uses twice its length. Example: 0.5 m console,
             // coefficient 200 gives 0.5*2*100/200 = 0.5.
-            topResult.AllowDeflectConsole = Math.Round(beamDB.LenghtsSpan[0] * 2 * 100 / cData.DeflectCoef, 2);
+            topResult.AllowDeflectConsole = Math.Round(beamDB.Spans[0] * 2 * 100 / cData.SettingsCalculation.DeflectCoef, 2);
             // Span length in metres times 100 is taken as centimetres. Example: 1.2 m span,
             // coefficient 200 gives 0.6.
-            topResult.AllowDeflectSpan = Math.Round(beamDB.LenghtsSpan[1] * 100 / cData.DeflectCoef, 2);
+            topResult.AllowDeflectSpan = Math.Round(beamDB.Spans[1] * 100 / cData.SettingsCalculation.DeflectCoef, 2);
         }
 
         // Моменты от действия весовой нагрузки
@@ -263,14 +263,14 @@ namespace MelteRio.BL.Calculators
             // largest value governs every rivet.
             double reactionMax = 0;
             for (int i = 0; i < beamDB.ReactionCoefs.Length; i++)
-                reactionMax = Math.Max((beamDB.Consoles[i] ? 1 : 2) * beamDB.ReactionCoefs[i], reactionMax);
+                reactionMax = Math.Max((beamDB.IsConsole(i) ? 1 : 2) * beamDB.ReactionCoefs[i], reactionMax);
 
             var rivet = cData.SubSystemDB.RivetTop;
 
             // Shear force per rivet from weight, split over the rivet count and times the safety
             // coefficient.
             topResult.RivetForceWeight =
-                Math.Round(reactionMax * beamDB.LenghtsSpan[1] * topResult.WeightLinear
+                Math.Round(reactionMax * beamDB.Spans[1] * topResult.WeightLinear
                             / subSystemDB.RivetTopCount * cData.RivetSafetyCoef, 3);
 
             if (topResult.RivetForceWeight > rivet.ForceMaxShear)
@@ -278,7 +278,7 @@ namespace MelteRio.BL.Calculators
 
             // The wind force per rivet is checked against the tensile limit, not the shear limit.
             topResult.RivetForceWind =
-                Math.Round(reactionMax * beamDB.LenghtsSpan[1] * topResult.WindLinear / subSystemDB.RivetTopCount
+                Math.Round(reactionMax * beamDB.Spans[1] * topResult.WindLinear / subSystemDB.RivetTopCount
                             * cData.RivetSafetyCoef, 3);
 
             if (topResult.RivetForceWind > rivet.ForceMaxTensile)
@@ -287,7 +287,7 @@ namespace MelteRio.BL.Calculators
             // Bearing stress of the rivet on the profile wall: force over diameter times
             // thickness, scaled by 10.
             topResult.RivetStressСrumple =
-                Math.Round(reactionMax * beamDB.LenghtsSpan[1] * topResult.WeightLinear / subSystemDB.RivetTopCount
+                Math.Round(reactionMax * beamDB.Spans[1] * topResult.WeightLinear / subSystemDB.RivetTopCount
                             / rivet.Diameter / profileDB.Thickness * 10, 1);
 
             if (topResult.RivetStressСrumple > profileDB.Rrp)

@@ -79,14 +79,14 @@ namespace MelteRio.BL.Calculators
         private bool IsBreakError()
         {
             // Consoles[0] and Consoles[Length - 1] mark the two ends of the beam.
-            if (beamDB.Consoles[0] && beamDB.Consoles[beamDB.Consoles.Length - 1])
+            if (beamDB.IsConsole(0) && beamDB.IsConsole(beamDB.Consoles.Length - 1))
                 return false;
             return vProfilesDB.Any(p => !p.AllowBreak);
         }
         private void CalculateWeight()
         {
             for (int i = 0; i < vProfileResult.WeightForces.Length; ++i)
-                vProfileResult.WeightForces[i] = Math.Round(beamResult.LenghtsWeightToProfile[beamDB.PosL(i)] * loadResult.WeightLinearForVProfiles[i], 3);
+                vProfileResult.WeightForces[i] = Math.Round(beamResult.LengthsWeightToProfile[beamDB.PosL(i)] * loadResult.WeightLinearForVProfiles[i], 3);
         }
         /// <summary>
         /// Recalculates the weight forces straight into the stored plain or ice result, without
@@ -97,7 +97,7 @@ namespace MelteRio.BL.Calculators
             VProfileResult res = isIce ? result.VProfileIceResult : result.VProfileResult;
             LoadResult load = isIce ? result.LoadIceResult : result.LoadResult;
             for (int i = 0; i < res.WeightForces.Length; i++)
-                res.WeightForces[i] = Math.Round(result.BeamResult.LenghtsWeightToProfile[result.BeamDB.PosL(i)] * load.WeightLinearForVProfiles[i], 3);
+                res.WeightForces[i] = Math.Round(result.BeamResult.LengthsWeightToProfile[result.BeamDB.PosL(i)] * load.WeightLinearForVProfiles[i], 3);
         }
         protected abstract void CalculateWind();
         protected abstract void CalculateStress();

@@ -30,13 +30,13 @@ namespace MelteRio.BL.Calculators
                 // weight is already per metre, so only the facing term is multiplied by
                 // StepVProfile.
                 loadResult.WeightLinearForVProfiles[i] = Math.Round(weightOfOneSquareMeter * cData.FacingDB.WeightCoef *
-                    cData.StepVProfile * cData.ResponsibilityValue + weightOfSubsystem * 1.05 * cData.ResponsibilityValue, 3);
+                    cData.StepVProfile * cData.ResponsibilityData.Value + weightOfSubsystem * 1.05 * cData.ResponsibilityData.Value, 3);
 
                 // Square load divides the subsystem term by StepVProfile, so a zero step yields
                 // infinity or NaN rather than an exception.
                 loadResult.WeightSquareForVProfiles[i] = Math.Round(weightOfOneSquareMeter *
-                    cData.FacingDB.WeightCoef * cData.ResponsibilityValue +
-                    ((weightOfSubsystem * 1.05 * cData.ResponsibilityValue) / cData.StepVProfile), 3);
+                    cData.FacingDB.WeightCoef * cData.ResponsibilityData.Value +
+                    ((weightOfSubsystem * 1.05 * cData.ResponsibilityData.Value) / cData.StepVProfile), 3);
             }
             for (var i = 0; i < mainResult.BracketCount; i++)
             {
@@ -48,11 +48,11 @@ namespace MelteRio.BL.Calculators
                     0 : Math.Round((double)(profileDB.Weight) * 9.81 / 1000, 3);
 
                 loadResult.WeightLinearForBrackets[i] = Math.Round(weightOfOneSquareMeter * cData.FacingDB.WeightCoef *
-                    cData.StepVProfile * cData.ResponsibilityValue + weightOfSubsystem * 1.05 * cData.ResponsibilityValue, 3);
+                    cData.StepVProfile * cData.ResponsibilityData.Value + weightOfSubsystem * 1.05 * cData.ResponsibilityData.Value, 3);
 
                 loadResult.WeightSquareForBrackets[i] = Math.Round(weightOfOneSquareMeter *
-                    cData.FacingDB.WeightCoef * cData.ResponsibilityValue +
-                    ((weightOfSubsystem * 1.05 * cData.ResponsibilityValue) /
+                    cData.FacingDB.WeightCoef * cData.ResponsibilityData.Value +
+                    ((weightOfSubsystem * 1.05 * cData.ResponsibilityData.Value) /
                         cData.StepVProfile), 3);
             }
         }
@@ -69,8 +69,8 @@ namespace MelteRio.BL.Calculators
             var weightOfSubsystem = Math.Round((double)(profile.Weight) * 9.81 / 1000, 3);
             result.WeightLinear =
            Math.Round((cData.IsTopWeight ? weightOfOneSquareMeter * cData.FacingDB.WeightCoef *
-               cData.StepTopWeight * cData.ResponsibilityValue : 0) +
-               weightOfSubsystem * 1.05 * cData.ResponsibilityValue, 3);
+               cData.StepTopWeight * cData.ResponsibilityData.Value : 0) +
+               weightOfSubsystem * 1.05 * cData.ResponsibilityData.Value, 3);
             // The deflection value omits the weight coefficient, the 1.05 factor and the
             // responsibility value, giving a characteristic load.
             result.WeightLinearDeflect = Math.Round((cData.IsTopWeight

@@ -53,7 +53,7 @@ namespace MelteRio.BL.Calculators
         protected void CalculateWindLinearByUser()
         {
             var twindSquare = Math.Round((cData.WindSquare * 9.81) / 1000, 3);
-            loadResult.WindSquare = Math.Round(twindSquare * cData.ResponsibilityValue, 3);
+            loadResult.WindSquare = Math.Round(twindSquare * cData.ResponsibilityData.Value, 3);
             CalculateLinearNoCorrelation();
         }
 
@@ -80,10 +80,10 @@ namespace MelteRio.BL.Calculators
         {
             // внешняя расчетная
             loadResult.WindLinearDeflect =
-                Math.Round(loadResult.WindLinear / 1.4 / cData.ResponsibilityValue, 3);
+                Math.Round(loadResult.WindLinear / 1.4 / cData.ResponsibilityData.Value, 3);
             // положительная
-            loadResult.WindLinearDeflectPlus =
-                Math.Round(loadResult.WindLinearPlus / 1.4 / cData.ResponsibilityValue, 3);
+            loadResult.WindLinearDeflect_Plus =
+                Math.Round(loadResult.WindLinear_Plus / 1.4 / cData.ResponsibilityData.Value, 3);
         }
 
         #region Top
@@ -96,15 +96,15 @@ namespace MelteRio.BL.Calculators
         {
             var twindSquare = Math.Round((cData.WindSquare * 9.81) / 1000, 3);
             topResult.WindLinear = Math.Round(twindSquare * cData.StepTopWind * cData.TopIntermediateWindValue *
-                cData.ResponsibilityValue, 3);
+                cData.ResponsibilityData.Value, 3);
         }
 
         protected void CalculateWindLinearDeflectTopBySNIP()
         {
             topResult.WindLinearDeflect = Math.Round(topResult.WindLinear /
-                1.4 / cData.ResponsibilityValue, 3);
+                1.4 / cData.ResponsibilityData.Value, 3);
             topResult.WindLinearDeflectPlus = Math.Round(topResult.WindLinearPlus /
-                1.4 / cData.ResponsibilityValue, 3);
+                1.4 / cData.ResponsibilityData.Value, 3);
         }
 
         /// <summary>

@@ -55,28 +55,28 @@ namespace MelteRio.BL.Calculators
         {
             // WindDistrict is used as a zero-based index into an eight-entry table; any other
             // value throws IndexOutOfRangeException.
-            cData.WindDistrictValue = windDistrictValues[(int)cData.WindDistrict];
+            cData.WindData.DistrictValue = windDistrictValues[(int)cData.WindDistrict];
         }
 
         void CalculateWindLinear()
         {
             loadResult.WindSquare = Math.Round(
-                cData.WindDistrictValue *
+                cData.WindData.DistrictValue *
                 cData.WindHighCoef *
                 (1.0 + cData.WindPulseCoef) *
                 loadResult.WindCoefAero *
                 1.4 *
-                cData.ResponsibilityValue, 3);
+                cData.ResponsibilityData.Value, 3);
             loadResult.WindLinear = Math.Round(loadResult.WindSquare *
                 mainResult.BeamResult.WindCoefCorrelation * cData.StepVProfile * cData.IntermediateProfileValue, 3);
-            loadResult.WindSquarePlus = Math.Round(
-                cData.WindDistrictValue *
+            loadResult.WindSquare_Plus = Math.Round(
+                cData.WindData.DistrictValue *
                 cData.WindHighCoef *
                 (1.0 + cData.WindPulseCoef) *
-                loadResult.WindCoefAeroPlus *
+                loadResult.WindCoefAero_Plus *
                 1.4 *
-                cData.ResponsibilityValue, 3);
-            loadResult.WindLinearPlus = Math.Round(loadResult.WindSquarePlus * mainResult.BeamResult.WindCoefCorrelationPlus * cData.StepVProfile
+                cData.ResponsibilityData.Value, 3);
+            loadResult.WindLinear_Plus = Math.Round(loadResult.WindSquare_Plus * mainResult.BeamResult.WindCoefCorrelationPlus * cData.StepVProfile
                 * cData.IntermediateProfileValue, 3);
         }
 
@@ -167,7 +167,7 @@ namespace MelteRio.BL.Calculators
             // With Doubt, WindCoefAero and WindZoneText keep whatever values they already had.
             switch (zone)
             {
-                case WindZone.Norm:
+                case WindZone.Normal:
                     loadResult.WindCoefAero = cData.SettingsCalculation.WindCoefAeroNorm;
                     loadResult.WindZoneText = "Рядовая";
                     break;
@@ -181,7 +181,7 @@ namespace MelteRio.BL.Calculators
                     break;
             }
             // The positive coefficient is always set, including in Doubt mode.
-            loadResult.WindCoefAeroPlus = cData.SettingsCalculation.WindCoefAeroPositive;
+            loadResult.WindCoefAero_Plus = cData.SettingsCalculation.WindCoefAeroPositive;
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace MelteRio.BL.Calculators
         {
             switch (zone)
             {
-                case WindZone.Norm:
+                case WindZone.Normal:
                     topResult.WindCoefAero = cData.SettingsCalculation.WindCoefAeroNorm;
                     topResult.WindZoneText = "Рядовая";
                     break;
@@ -211,23 +211,23 @@ namespace MelteRio.BL.Calculators
         void CalculateWindLinearTop()
         {
             topResult.WindLinear = Math.Round(
-                cData.WindDistrictValue *
+                cData.WindData.DistrictValue *
                 cData.WindHighCoef *
                 (1.0 + cData.WindPulseCoef) *
                 topResult.WindCoefAero *
                 topResult.WindCoefCorrelation *
                 1.4 *
                 cData.StepTopWind * cData.TopIntermediateWindValue *
-                cData.ResponsibilityValue, 3);
+                cData.ResponsibilityData.Value, 3);
             topResult.WindLinearPlus = Math.Round(
-                cData.WindDistrictValue *
+                cData.WindData.DistrictValue *
                 cData.WindHighCoef *
                 (1.0 + cData.WindPulseCoef) *
                 topResult.WindCoefAeroPlus *
                 topResult.WindCoefCorrelationPlus *
                 1.4 *
                 cData.StepTopWind * cData.TopIntermediateWindValue *
-                cData.ResponsibilityValue, 3);
+                cData.ResponsibilityData.Value, 3);
         }
 
         #region Constants

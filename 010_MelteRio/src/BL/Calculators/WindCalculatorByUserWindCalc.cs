@@ -8,7 +8,7 @@ namespace MelteRio.BL.Calculators
         /// <summary>
         /// The zone is ignored because the pressure comes from the user.
         /// </summary>
-        public override void Calculate(MainResult mainResult, WindZone zone = WindZone.Norm)
+        public override void Calculate(MainResult mainResult, WindZone zone = WindZone.Normal)
         {
             FillFields(mainResult);
             CalculateWindLinearByUser();

@@ -16,9 +16,9 @@ namespace MelteRio.BL.Reporters
         {
             if (bracketDB.VType == VTypeBracket.G)
                 return new G_BracketReporter();
-            if (bracketDB.HType == HTypeBracket.T)
+            if (bracketDB.HType == HTypeBracket.T_Form)
                 return new T_BracketReporter();
-            if (bracketDB.HType == HTypeBracket.TT)
+            if (bracketDB.HType == HTypeBracket.TT_Form)
                 return new TT_BracketReporter();
             return new StandartBracketReporter();
 
@@ -102,10 +102,10 @@ namespace MelteRio.BL.Reporters
             if (brDB.W_washer > 0)
                 PrintHeelByWasher(isIce);
 
-            if (brDB.HType == HTypeBracket.TT)
+            if (brDB.HType == HTypeBracket.TT_Form)
                 PrintTT_Mid(isIce);
 
-            if (!isFrame && !cData.IgnoreBracketDeflect)
+            if (!isFrame && !cData.SettingsCalculation.IgnoreBracketDeflect)
                 PrintDeflect(isIce);
         }
 
@@ -225,7 +225,7 @@ namespace MelteRio.BL.Reporters
             foreach (int i in positions)
             {
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 // Positions that neither carry weight nor sit on an H profile have no console
                 // moment, and the report says so explicitly.
                 if (beamResult.IsWeightBrackets[i] || beamResult.IsHProfile[i])
@@ -249,7 +249,7 @@ namespace MelteRio.BL.Reporters
                     isOne = false;
             foreach (int i in positions)
             {
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 var equation = "Mx" + pos + " = Nz" + brSuffix + pos + " " + x + " ey - Ny" + brSuffix + pos + " " + x + " lz =";
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
                 var subEquation = string.Format("{0} {1} {2} - {3} {4} {5} = {6}",
@@ -272,7 +272,7 @@ namespace MelteRio.BL.Reporters
                 var isSmaller = res.StressConsoleWithWind <= brDB.R;
                 var stressEquation = string.Format("({0})/({1}) {2} 1000", res.MomentXConsoleWithWind, brDB.Wx, x);
                 var message = string.Format("σ{0} = {1} = {2} {3} {4} {5} 1, МПа",
-                    isOneStress ? "" : beamDB.PosBracketForReport(i), stressEquation, res.StressConsoleWithWind,
+                    isOneStress ? "" : beamDB.BracketPos(i), stressEquation, res.StressConsoleWithWind,
                     isSmaller ? '≤' : '>', brDB.R, x);
                 WordService.AddSummary(wordDoc, message, isSmaller, true);
                 // Exact equality with the stored maximum is used to place the bookmark, so it can
@@ -312,7 +312,7 @@ namespace MelteRio.BL.Reporters
                 var isSmaller = res.StressConsole <= brDB.R;
                 var equation = string.Empty;
 
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 // For frames the stress is purely axial: both forces over the area, times 10 to
                 // get MPa from kN per cm².
                 if (isFrame)
@@ -403,7 +403,7 @@ namespace MelteRio.BL.Reporters
                 var force = isFrame ? string.Format("({0} + {1})", res.WeightForce, res.WindForce) : string.Format("{0}", res.WindForce);
                 // With several shelves the force is shared equally, e.g. 3 shelves print "/ 3".
                 var shelfPart = areManyShelf ? string.Format(" / {0}", brDB.ShelfCount) : "";
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1}{2} {3} {4} = {5} кН{6}м",
                     pos, force, shelfPart, x, brDB.DistHatAnkerToShelf, res.MomentHeelByAnker, x), false);
                 if (isOne)
@@ -432,9 +432,9 @@ namespace MelteRio.BL.Reporters
             {
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
                 var force = isFrame ? string.Format("({0} + {1})", res.WeightForce, res.WindForce) : string.Format("{0}", res.WindForce);
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1} {2} {3} / 8 = {4} кН{5}м",
-                    pos, force, x, brDB.DistHatAnkerToHatAnker, res.MomentHeelByAnker, x), false);
+                    pos, force, x, brDB.DistHatAnkerToHatAnker_Calc, res.MomentHeelByAnker, x), false);
                 if (isOne)
                     break;
             }
@@ -460,9 +460,9 @@ namespace MelteRio.BL.Reporters
             {
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
                 var force = isFrame ? string.Format("({0} + {1})", res.WeightForce, res.WindForce) : string.Format("{0}", res.WindForce);
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1}/{2} {3} {4} {5} (1 - {6}/{7}) = {8} кН{9}м",
-                    pos, force, brDB.ShelfCount, x, brDB.DistHatAnkerToShelf, x, brDB.DistHatAnkerToShelf, brDB.DistHatAnkerToHatAnker,
+                    pos, force, brDB.ShelfCount, x, brDB.DistHatAnkerToShelf, x, brDB.DistHatAnkerToShelf, brDB.DistHatAnkerToHatAnker_Calc,
                     res.MomentHeelByAnker, x), true);
 
                 if (isOne)
@@ -486,7 +486,7 @@ namespace MelteRio.BL.Reporters
             foreach (int i in positions)
             {
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1} {2} {3} = {4} кН{5}м",
                     pos, res.WeightForce, x, report.Lever, res.MomentHeelByAnker, x), false);
                 if (isOne)
@@ -532,7 +532,7 @@ namespace MelteRio.BL.Reporters
                 // The printed lever is the absolute distance between the anchor hat and the wind
                 // axis, whichever side the wind axis lies on.
                 var distHatAnkerToWind = Math.Abs(brDB.DistHatAnkerToShelf - report.HProfilesDB[i].DistWindToShelf);
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1} {2} {3} {4} {5} {6} {7} = {8} кН{9}м",
                     pos, res.WeightForce, x, report.Lever, sign, res.WindForce, x, distHatAnkerToWind,
                     res.MomentHeelByAnkerWithWind, x), false);
@@ -557,7 +557,7 @@ namespace MelteRio.BL.Reporters
                 var symbol = isSmaller ? '≤' : '>';
 
                 WordService.AddSummary(wordDoc, string.Format("σ{0} = ({1})/({2}) {3} 1000 + ({4})/({5}) = {6} {7} {8} {9} 1, МПа",
-                    isOneStress ? "" : beamDB.PosBracketForReport(i), res.MomentHeelByAnkerWithWind, brDB.W_heel, x,
+                    isOneStress ? "" : beamDB.BracketPos(i), res.MomentHeelByAnkerWithWind, brDB.W_heel, x,
                     res.WeightForce, brDB.A, res.StressHeelByAnkerWithWind, symbol, brDB.R_heel, x), isSmaller, true);
                 if (isOneStress)
                     break;
@@ -605,7 +605,7 @@ namespace MelteRio.BL.Reporters
                 var isSmaller = res.StressHeelByAnker <= db.R_heel;
                 var symbol = isSmaller ? '≤' : '>';
 
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 if (!isG_form)
                 {
                     string momentAgainst;
@@ -667,7 +667,7 @@ namespace MelteRio.BL.Reporters
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
                 var force = isFrame ? string.Format("({0} + {1})", res.WeightForce, res.WindForce) : string.Format("{0}", res.WindForce);
                 var shelfPart = areManyShelf ? string.Format(" / {0}", brDB.ShelfCount) : "";
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1}{2} {3} {4} = {5} кН{6}м",
                     pos, force, shelfPart, x, brDB.DistWasherToShelf, res.MomentHeelByWasher, x), false);
                 if (isOne)
@@ -695,9 +695,9 @@ namespace MelteRio.BL.Reporters
             {
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
                 var force = isFrame ? string.Format("({0} + {1})", res.WeightForce, res.WindForce) : string.Format("{0}", res.WindForce);
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1} {2} {3} / 8 = {4} кН{5}м",
-                    pos, force, x, brDB.DistWasherToWasher, res.MomentHeelByWasher, x), false);
+                    pos, force, x, brDB.DistWasherToWasher_Calc, res.MomentHeelByWasher, x), false);
                 if (isOne)
                     break;
             }
@@ -723,9 +723,9 @@ namespace MelteRio.BL.Reporters
             {
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
                 var force = isFrame ? string.Format("({0} + {1})", res.WeightForce, res.WindForce) : string.Format("{0}", res.WindForce);
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1}/{2} {3} {4} {5} (1 - {6}/{7}) = {8} кН{9}м",
-                    pos, force, brDB.ShelfCount, x, brDB.DistWasherToShelf, x, brDB.DistWasherToShelf, brDB.DistWasherToWasher,
+                    pos, force, brDB.ShelfCount, x, brDB.DistWasherToShelf, x, brDB.DistWasherToShelf, brDB.DistWasherToWasher_Calc,
                     res.MomentHeelByWasher, x), true);
                 if (isOne)
                     break;
@@ -758,7 +758,7 @@ namespace MelteRio.BL.Reporters
                 var sign = report.HProfilesDB[i].DistWindToShelf > 0 ? '-' : '+';
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
                 var distWasherToWind = Math.Abs(brDB.DistWasherToShelf - report.HProfilesDB[i].DistWindToShelf);
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1} {2} {3} {4} {5} {6} {7} = {8} кН{9}м",
                     pos, res.WeightForce, x, report.Lever, sign, res.WindForce, x, distWasherToWind, res.MomentHeelByWasherWithWind, x), false);
                 if (isOne)
@@ -782,7 +782,7 @@ namespace MelteRio.BL.Reporters
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
                 var isSmaller = res.StressHeelByWasher <= brDB.R_heel;
                 var symbol = isSmaller ? '≤' : '>';
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 if (!isG_form)
                     WordService.AddSummary(wordDoc, string.Format("σ{0} = ({1})/({2}) {3} 1000 = {4} {5} {6} {7} 1, МПа",
                         pos, res.MomentHeelByWasher, brDB.W_heel, x, res.StressHeelByWasher, symbol, brDB.R_heel, x), isSmaller, true);
@@ -819,11 +819,11 @@ namespace MelteRio.BL.Reporters
             foreach (int i in positions)
             {
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 // The printed formula is force per shelf times ex1 squared over lx1.
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1}/{2} {3} {4}^2/{5} = {6} кН{7}м",
                     pos, loadResult.WindReactions[i], brDB.ShelfCount, x, brDB.DistHatAnkerToShelf,
-                    brDB.DistHatAnkerToHatAnker, res.MomentMidByAnker, x), true);
+                    brDB.DistHatAnkerToHatAnker_Calc, res.MomentMidByAnker, x), true);
                 if (isOne)
                     break;
             }
@@ -843,7 +843,7 @@ namespace MelteRio.BL.Reporters
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
                 var isSmaller = res.StressMidByAnker <= brDB.R_mid;
                 var symbol = isSmaller ? '≤' : '>';
-                var pos = isOneStress ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOneStress ? "" : beamDB.BracketPos(i);
                 WordService.AddSummary(wordDoc, string.Format("σ{0} = ({1})/({2}) {3} 1000 = {4} {5} {6} {7} 1, МПа",
                     pos, res.MomentMidByAnker, brDB.W_mid, x, res.StressMidByAnker, symbol, brDB.R_mid, x), isSmaller, true);
                 if (res.StressMidByAnker == stressMidMax)
@@ -857,7 +857,7 @@ namespace MelteRio.BL.Reporters
         {
             // The allowed deflection divisor is half the common coefficient, rounded, e.g. 150
             // gives 75 in "ey/75".
-            var coef = Math.Round(cData.DeflectCoef / 2, 0);
+            var coef = Math.Round(cData.SettingsCalculation.DeflectCoef / 2, 0);
             string season = !hasIce ? "" : isIce ? " в зимний период" : " в летний период";
             var caption = Clause(isIce) + " Прогиб кронштейна от вертикальной нагрузки" + season + ":";
             WordService.AddHeading3(wordDoc, caption);
@@ -879,7 +879,7 @@ namespace MelteRio.BL.Reporters
 
             foreach (int i in positions)
             {
-                var pos = isOne ? "" : beamDB.PosBracketForReport(i);
+                var pos = isOne ? "" : beamDB.BracketPos(i);
                 // Positions without weight load have no vertical deflection and are reported as
                 // absent.
                 if (beamResult.IsWeightBrackets[i])
@@ -940,7 +940,7 @@ namespace MelteRio.BL.Reporters
         /// </summary>
         protected bool IsMiddleBracket(int i)
         {
-            return i > 0 && report.BeamDB.PosBracketForReport(i) == "..." && report.BeamDB.PosBracketForReport(i - 1) == "...";
+            return i > 0 && report.BeamDB.BracketPos(i) == "..." && report.BeamDB.BracketPos(i - 1) == "...";
         }
     }
 }

@@ -177,9 +177,9 @@ namespace MelteRio.BL.Reporters
             if (!isIce)
             {
                 if (isVProfile)
-                    WordService.AddFormula(wordDoc, String.Format("f{0} = (Nz {1} l^3 {1} 10)/(48 {1} I{2} {1} E) < (l)/({3}), см", windAx, x, weightAx, cData.DeflectCoef), true);
+                    WordService.AddFormula(wordDoc, String.Format("f{0} = (Nz {1} l^3 {1} 10)/(48 {1} I{2} {1} E) < (l)/({3}), см", windAx, x, weightAx, cData.SettingsCalculation.DeflectCoef), true);
                 else
-                    WordService.AddFormula(wordDoc, String.Format("f{0} = 5/384 {1} (Nzм.п. {1} l^4)/(I{2} {1} E {1} 10) < (l)/({3}), см", windAx, x, weightAx, cData.DeflectCoef), true);
+                    WordService.AddFormula(wordDoc, String.Format("f{0} = 5/384 {1} (Nzм.п. {1} l^4)/(I{2} {1} E {1} 10) < (l)/({3}), см", windAx, x, weightAx, cData.SettingsCalculation.DeflectCoef), true);
             }
 
             foreach (var pos in positions)
@@ -195,9 +195,9 @@ namespace MelteRio.BL.Reporters
             if (!isIce)
             {
                 if (isVProfile)
-                    WordService.AddFormula(wordDoc, String.Format("f{0} = (Ny {1} l³ {1} 10)/(yf {1} yn {1} 48 {1} I{2} {1} E) < (l)/({3}), см", weightAx, x, windAx, cData.DeflectCoef), true);
+                    WordService.AddFormula(wordDoc, String.Format("f{0} = (Ny {1} l³ {1} 10)/(yf {1} yn {1} 48 {1} I{2} {1} E) < (l)/({3}), см", weightAx, x, windAx, cData.SettingsCalculation.DeflectCoef), true);
                 else
-                    WordService.AddFormula(wordDoc, String.Format("f{0} = 5/384 {1} (Nyм.п. {1} l^4)/(yf {1} yn {1} I{2} {1} E {1} 10) < (l)/({3}), см", weightAx, x, windAx, cData.DeflectCoef), true);
+                    WordService.AddFormula(wordDoc, String.Format("f{0} = 5/384 {1} (Nyм.п. {1} l^4)/(yf {1} yn {1} I{2} {1} E {1} 10) < (l)/({3}), см", weightAx, x, windAx, cData.SettingsCalculation.DeflectCoef), true);
             }
 
             foreach (var pos in positions)
@@ -248,7 +248,7 @@ namespace MelteRio.BL.Reporters
             isReduced = hpDB.IsReduced;
             // Exact double equality of the two wind loads decides whether the positive-wind moment
             // block is skipped as a repeat of the negative one.
-            isPlusEqalMinus = report.LoadResult.WindLinear == report.LoadResult.WindLinearPlus;
+            isPlusEqalMinus = report.LoadResult.WindLinear == report.LoadResult.WindLinear_Plus;
 
             summary = report.Summary;
             this.isAlreadyReducedReport = isAlreadyReducedReport;
@@ -258,7 +258,7 @@ namespace MelteRio.BL.Reporters
 
             hasIce = cData.IceValue > 0;
 
-            isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.WithoutVerticalProfile;
+            isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.OnlyHProfiles;
 
             // Report data saved by an older program version, or with no version at all, takes the
             // profile as turned, so the x and y axes swap between weight and wind for the rest of
@@ -291,8 +291,8 @@ namespace MelteRio.BL.Reporters
                 deflects.Add(report.HProfileResults[pos].DeflectWind);
                 if (isReduced)
                 {
-                    stresss.Add(report.HProfileResults[pos].StressPlus);
-                    deflects.Add(report.HProfileResults[pos].DeflectWindPlus);
+                    stresss.Add(report.HProfileResults[pos].Stress_Plus);
+                    deflects.Add(report.HProfileResults[pos].DeflectWind_Plus);
                 }
                 if (hasIce)
                 {
@@ -301,8 +301,8 @@ namespace MelteRio.BL.Reporters
                     deflects.Add(report.HProfileIceResults[pos].DeflectWind);
                     if (isReduced)
                     {
-                        stresss.Add(report.HProfileIceResults[pos].StressPlus);
-                        deflects.Add(report.HProfileIceResults[pos].DeflectWindPlus);
+                        stresss.Add(report.HProfileIceResults[pos].Stress_Plus);
+                        deflects.Add(report.HProfileIceResults[pos].DeflectWind_Plus);
                     }
                 }
             }
@@ -397,7 +397,7 @@ namespace MelteRio.BL.Reporters
         /// <param name="pos">Позиция кронштейна</param>
         private void PrintMomentWeight(int pos, bool isIce, bool isMono)
         {
-            string sPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+            string sPos = isMono ? "" : report.BeamDB.BracketPos(pos);
             if (beamResult.IsWeightBrackets[pos])
             {
                 LoadResult loadResult = isIce ? report.LoadIceResult : report.LoadResult;
@@ -424,8 +424,8 @@ namespace MelteRio.BL.Reporters
             LoadResult loadResult = isIce ? report.LoadIceResult : report.LoadResult;
             HProfileResult hpResult = isIce ? report.HProfileIceResults[pos] : report.HProfileResults[pos];
             double wind = isPlus ? loadResult.WindHProfileReactionsPlus[pos] : loadResult.WindHProfileReactions[pos];
-            double moment = isPlus ? hpResult.MomentWindPlus : hpResult.MomentWind;
-            string sPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+            double moment = isPlus ? hpResult.MomentWind_Plus : hpResult.MomentWind;
+            string sPos = isMono ? "" : report.BeamDB.BracketPos(pos);
 
             if (isVProfile)
                 WordService.AddNormal(wordDoc, String.Format("M{0}{1} = 0.25 {2} Ny{1} {2} l{1} = 0.25 {2} {3} {2} {4} = {5} кН{2}м",
@@ -442,8 +442,8 @@ namespace MelteRio.BL.Reporters
         private void PrintStress(int pos, bool isPlus, bool isIce, bool isMono)
         {
             HProfileResult result = isIce ? report.HProfileIceResults[pos] : report.HProfileResults[pos];
-            double stress = isPlus ? result.StressPlus : result.Stress;
-            double moment = isPlus ? result.MomentWindPlus : result.MomentWind;
+            double stress = isPlus ? result.Stress_Plus : result.Stress;
+            double moment = isPlus ? result.MomentWind_Plus : result.MomentWind;
             // With a reduced section, negative wind compresses the inner part, so it uses the back
             // modulus. Positive wind, or no reduction, uses the outer modulus.
             double w_wind = isReduced && !isPlus ? W_wind_back : W_wind;
@@ -454,7 +454,7 @@ namespace MelteRio.BL.Reporters
             // The weight term appears only for brackets that carry vertical load. Otherwise the
             // stress comes from wind alone.
             string weight = beamResult.IsWeightBrackets[pos] ? String.Format(" ({0})/({1}) {2} 1000 +", result.MomentWeight, W_weight, x) : "";
-            string sPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+            string sPos = isMono ? "" : report.BeamDB.BracketPos(pos);
 
             // Сводка
             WordService.AddSummary(wordDoc, String.Format("σ{0} ={1} ({2})/({3}) {4} 1000 = {5} {6} {7} {4} 1, МПа",
@@ -468,7 +468,7 @@ namespace MelteRio.BL.Reporters
 
         private void PrintDeflectWeight(int pos, bool isIce, bool isMono)
         {
-            string sPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+            string sPos = isMono ? "" : report.BeamDB.BracketPos(pos);
             if (beamResult.IsWeightBrackets[pos])
             {
                 LoadResult loadResult = isIce ? report.LoadIceResult : report.LoadResult;
@@ -481,11 +481,11 @@ namespace MelteRio.BL.Reporters
                 double deflect = result.DeflectWeight; //!!выводим не урезанное значение -  итого, на печать идет урезанное
                 if (isVProfile)
                     WordService.AddSummary(wordDoc, String.Format("f{0}{1} = ({2} {3} {4}^3 {5} 10)/(48 {6} {7} {3} {8}) = {9} {10} ({4})/({11}) = {12} см",
-                        windAx, sPos, loadResult.WeightHProfileReactions[pos], x, result.LenghtSpan * 100, x, x, J_weight, hpDB.E, deflect, symbol, cData.DeflectCoef, result.AllowDeflect), control, true);
+                        windAx, sPos, loadResult.WeightHProfileReactions[pos], x, result.LenghtSpan * 100, x, x, J_weight, hpDB.E, deflect, symbol, cData.SettingsCalculation.DeflectCoef, result.AllowDeflect), control, true);
                 else
                     WordService.AddSummary(wordDoc, String.Format("f{0}{1} = 5/384 {2} ({3} {2} {4}^4)/({5} {2} {6} {2} 10) = {7} {8} ({4})/({9}) = {10} см",
                     windAx, sPos, x, loadResult.WeightHProfileReactions[pos], result.LenghtSpan * 100,
-                    J_weight, hpDB.E, deflect, symbol, cData.DeflectCoef, result.AllowDeflect), control, true);
+                    J_weight, hpDB.E, deflect, symbol, cData.SettingsCalculation.DeflectCoef, result.AllowDeflect), control, true);
 
                 if (deflect == deflectMax)
                     WordService.AddBookMark(wordDoc, String.Format("DeflectHProfile_{0}_{1}", hpDB.Name, schemaNumber));
@@ -503,19 +503,19 @@ namespace MelteRio.BL.Reporters
             // Deflection under negative wind on a reduced section uses the inner moment of
             // inertia, matching the modulus choice in PrintStress.
             double j_wind = isReduced && !isPlus ? J_wind_back : J_wind;
-            double deflect = isPlus ? result.DeflectWindPlus : result.DeflectWind;
+            double deflect = isPlus ? result.DeflectWind_Plus : result.DeflectWind;
             bool control = deflect <= result.AllowDeflect;
             char symbol = control ? '≤' : '>';
-            string sPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+            string sPos = isMono ? "" : report.BeamDB.BracketPos(pos);
 
             // Сводка
             if (isVProfile)
                 WordService.AddSummary(wordDoc, String.Format("f{0}{1} = ({2} {3} {4}^3 {5} 10)/(1.4 {6} {7} {3} 48 {8} {3} {9} {3} {10}) = {11} {12} ({4})/({13}) = {14} см",
-                    weightAx, sPos, wind, x, result.LenghtSpan * 100, x, x, cData.ResponsibilityValue, x, j_wind, hpDB.E, deflect, symbol, cData.DeflectCoef, result.AllowDeflect), control, true);
+                    weightAx, sPos, wind, x, result.LenghtSpan * 100, x, x, cData.ResponsibilityData.Value, x, j_wind, hpDB.E, deflect, symbol, cData.SettingsCalculation.DeflectCoef, result.AllowDeflect), control, true);
             else
                 WordService.AddSummary(wordDoc, String.Format("f{0}{1} = 5/384 {2} ({3} {2} {4}^4)/(1.4 {2} {5} {2} {6} {2} {7} {2} 10) = {8} {9} ({4})/({10}) = {11} см",
                     weightAx, sPos, x, wind, result.LenghtSpan * 100,
-                    cData.ResponsibilityValue, j_wind, hpDB.E, deflect, symbol, cData.DeflectCoef, result.AllowDeflect), control, true);
+                    cData.ResponsibilityData.Value, j_wind, hpDB.E, deflect, symbol, cData.SettingsCalculation.DeflectCoef, result.AllowDeflect), control, true);
 
             if (deflect == deflectMax)
                 WordService.AddBookMark(wordDoc, String.Format("DeflectHProfile_{0}_{1}", hpDB.Name, schemaNumber));
@@ -526,7 +526,7 @@ namespace MelteRio.BL.Reporters
         private void PrintTotalSummary()
         {
             // Passes at exactly 100 percent utilisation.
-            bool isControl = summary.HProfileResultPersent <= 100;
+            bool isControl = summary.HProfile1Percent <= 100;
             string sign = isControl ? "" : "не ";
             WordService.AddTotalSummary(wordDoc, "Вывод: Направляющая " + hpDB.Text + " " + sign + "отвечает требованиям прочности.", isControl);
         }
@@ -536,7 +536,7 @@ namespace MelteRio.BL.Reporters
         {
             // True only for the second and later of consecutive "..." positions, so one
             // placeholder position still prints. Index 0 never counts as a middle bracket.
-            return i > 0 && report.BeamDB.PosBracketForReport(i) == "..." && report.BeamDB.PosBracketForReport(i - 1) == "...";
+            return i > 0 && report.BeamDB.BracketPos(i) == "..." && report.BeamDB.BracketPos(i - 1) == "...";
         }
 
         #region Поля

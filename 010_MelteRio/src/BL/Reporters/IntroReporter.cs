@@ -58,7 +58,7 @@ namespace MelteRio.BL.Reporters
 			// Only the data for the chosen wind mode is listed; any mode not handled here adds no
 			// wind line.
 			if (cData.WindMode == WindMode.Standard || cData.WindMode == WindMode.Additional) {				
-				sb.af($"{++cnt}. Ветровой район: {cData.WindDistrict} - {cData.WindDistrictValue}кН\n");
+				sb.af($"{++cnt}. Ветровой район: {cData.WindDistrict} - {cData.WindData.DistrictValue}кН\n");
 				sb.af($"{++cnt}. Тип местности: {cData.WindLand}\n");
 				if (cData.WindMode == WindMode.Standard) {
 					sb.af($"{++cnt}. Ветровая зона: {report.LoadResult.WindZoneText}\n");
@@ -144,16 +144,16 @@ namespace MelteRio.BL.Reporters
 		string ReportLenghtSpans()
 		{
 			SB buldStr = new SB();
-			if (beamDB.LenghtsSpan[0] > 0)
-				buldStr.a($"a1 = {beamDB.LenghtsSpan[0]}м\n");
-			var lenghtSpans = beamDB.LenghtsSpan.Length;
+			if (beamDB.Spans[0] > 0)
+				buldStr.a($"a1 = {beamDB.Spans[0]}м\n");
+			var lenghtSpans = beamDB.Spans.Length;
 			// Each span is listed only when the first span is not the whole beam length, so a
 			// single-span beam shows only L.
-			if(beamDB.LenghtsSpan[1] != beamDB.LenghtBeam)
+			if(beamDB.Spans[1] != beamDB.LenghtBeam)
 				for (int i = 1; i < lenghtSpans - 1; i++)			
-					buldStr.af($"l{i} = {beamDB.LenghtsSpan[i]}м\n");			
-			if (beamDB.LenghtsSpan[lenghtSpans - 1] > 0)
-				buldStr.af($"a2 = {beamDB.LenghtsSpan[lenghtSpans - 1]}м\n");
+					buldStr.af($"l{i} = {beamDB.Spans[i]}м\n");			
+			if (beamDB.Spans[lenghtSpans - 1] > 0)
+				buldStr.af($"a2 = {beamDB.Spans[lenghtSpans - 1]}м\n");
 			buldStr.af($"L = {beamDB.LenghtBeam}м\n");
 			buldStr.af($"ey = {report.Lever}м");
 			return buldStr.ToString();

@@ -81,13 +81,13 @@ namespace MelteRio.BL.Reporters
             for (int i = 0; i < prof.MomentsWind.Length; i++)
             {
                 // Zero-length spans and middle spans are skipped.
-                if (beamDB.LenghtsSpan[beamDB.PosL(i)] == 0 || IsMiddleSpan(i)) continue;
+                if (beamDB.Spans[beamDB.PosL(i)] == 0 || IsMiddleSpan(i)) continue;
                 double coef = beamDB.MomentWindCoefs[i];
                 double moment = prof.MomentsWind[i];
-                string poL = isOneLinewindStr ? "" : beamDB.PosLForReport(i);
+                string poL = isOneLinewindStr ? "" : beamDB.SpanPos(i);
                 WordService.AddNormal(wordDoc,
                     String.Format("Mx{0} = {1} {2} {3} {4} {5}^2 = {6} кН{7}м", poL, coef, x, linWind, x,
-                        beamDB.LenghtsSpan[beamDB.PosL(i)], moment, x), true);
+                        beamDB.Spans[beamDB.PosL(i)], moment, x), true);
                 // In the single-line case, printing stops after the first moment at index 1 is
                 // printed.
                 if (i == 1 && isOneLinewindStr)
@@ -103,8 +103,8 @@ namespace MelteRio.BL.Reporters
             double maxStress = prof.Stresses.Max();
             for (int i = 0; i < beamDB.MomentWindCoefs.Length; i++)
             {
-                if (beamDB.LenghtsSpan[beamDB.PosL(i)] == 0 || IsMiddleSpan(i)) continue;
-                string poL = isOneLinewindStr ? "" : beamDB.PosLForReport(i);
+                if (beamDB.Spans[beamDB.PosL(i)] == 0 || IsMiddleSpan(i)) continue;
+                string poL = isOneLinewindStr ? "" : beamDB.SpanPos(i);
                 double mom = prof.MomentsWind[i];
                 double wx = vProfilesDB[i].Wx;
                 // The weight force is indexed by span position, unlike the moment and the profile,
@@ -141,19 +141,19 @@ namespace MelteRio.BL.Reporters
             {
                 if (!isIce)
                 {
-                    if (beamDB.LenghtsSpan.Length > 3 || beamDB.InsetCount > 0)
+                    if (beamDB.Spans.Length > 3 || beamDB.InsetCount > 0)
                     {
                         // The moments come from the first limit state and include the 1.4 factor,
                         // so dividing by 1.4 brings them back to normative values.
                         WordService.AddFormula(wordDoc,
-                            String.Format(@"f = 5/384 {0} (wн {1} l^4)/(Ix {2} E {3} 10) - (M1 + M2)/(16 {4} Ix {5} E {6} 1.4) {7} l^2 {8} 10 < (l)/({9}), см", x, x, x, x, x, x, x, x, x, cData.DeflectCoef), true);
+                            String.Format(@"f = 5/384 {0} (wн {1} l^4)/(Ix {2} E {3} 10) - (M1 + M2)/(16 {4} Ix {5} E {6} 1.4) {7} l^2 {8} 10 < (l)/({9}), см", x, x, x, x, x, x, x, x, x, cData.SettingsCalculation.DeflectCoef), true);
                         WordService.AddLegend(wordDoc,
                             "где: l - длина пролета, см" + "\n\tM1,M2 - момент слева и справа от пролета, кН" + x + "см;\n\t1.4 - коэффициент надежности по ветровой нагрузке. Применяется для приведения моментов из расчета по первому предельному состоянию к моментам по второму предельному состоянию.");
                     }
                     else
                     {
                         WordService.AddFormula(wordDoc,
-                            String.Format(@"f = 5/384 {0} (wн {1} l^4)/(Ix {2} E {3} 10) < (l)/({4}), см", x, x, x, x, cData.DeflectCoef),
+                            String.Format(@"f = 5/384 {0} (wн {1} l^4)/(Ix {2} E {3} 10) < (l)/({4}), см", x, x, x, x, cData.SettingsCalculation.DeflectCoef),
                             true);
                         WordService.AddLegend(wordDoc,
                             String.Format("где: l - длина пролета, см", x));
@@ -165,7 +165,7 @@ namespace MelteRio.BL.Reporters
             {
                 if (!isIce)
                 {
-                    WordService.AddFormula(wordDoc, String.Format(@"f = (k {0} wн {1} l^4)/(Ix {2} E {3} 10) < (l)/({4}), см", x, x, x, x, cData.DeflectCoef), true);
+                    WordService.AddFormula(wordDoc, String.Format(@"f = (k {0} wн {1} l^4)/(Ix {2} E {3} 10) < (l)/({4}), см", x, x, x, x, cData.SettingsCalculation.DeflectCoef), true);
                     WordService.AddLegend(wordDoc, "где: k - коэффициент по таблице 4;\n\tl - длина пролета, см");
                 }
                 PrintDeflectOld(false, false, isIce);

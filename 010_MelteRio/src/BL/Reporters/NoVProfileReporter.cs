@@ -20,7 +20,7 @@ namespace MelteRio.BL.Reporters
         private BeamResult beamResult;
         private WindReporter windReporter;
         private bool hasIce;
-        private readonly string x = Settings<SettingsDesign>.Instance.MultiplierMark;
+        private readonly string x = Settings<SettingsReportData>.Instance.MultiplierMark;
 
         public void Print(int schemaNumber, int clause, _Document wordDoc, MainResult report)
         {
@@ -63,13 +63,13 @@ namespace MelteRio.BL.Reporters
             // decimals. For example, 25 × 9.81 / 1000 = 0.245.
             double weight = Math.Round((cData.FacingDB.Weight * 9.81) / 1000, 3);
             WordService.AddFormula(wordDoc, "Рz= Ро " + x + " yf " + x + " yn, кН/м²", false);
-            var nf = $"Рz= {weight} {x} {cData.FacingDB.WeightCoef} {x} {cData.ResponsibilityValue} = {report.LoadResult.WeightSquareForVProfiles[0]} кН/м²";
+            var nf = $"Рz= {weight} {x} {cData.FacingDB.WeightCoef} {x} {cData.ResponsibilityData.Value} = {report.LoadResult.WeightSquareForVProfiles[0]} кН/м²";
             WordService.AddNormal(wordDoc, nf, false);
         }
 
         private bool IsMiddleSpan(int i)
         {
-            return i > 0 && report.BeamDB.PosLForReport(i) == "l..." && report.BeamDB.PosLForReport(i - 1) == "l...";
+            return i > 0 && report.BeamDB.SpanPos(i) == "l..." && report.BeamDB.SpanPos(i - 1) == "l...";
         }
 
         private void PrintIce()
@@ -78,9 +78,9 @@ namespace MelteRio.BL.Reporters
             clause2 = 0;
             WordService.AddHeading3(wordDoc, Clause(true) + " Расчетная нагрузка от гололеда определяется по формуле (3):");
             double ice = cData.IceValue;
-            var iceR = cData.IceAreaCoef == 1 ? "" : $" {cData.IceAreaCoef} {x}";
+            var iceR = cData.IceData.AreaCoef == 1 ? "" : $" {cData.IceData.AreaCoef} {x}";
             WordService.AddFormula(wordDoc, "i =" + iceR + " b " + x + " k " + x + " µ_2 " + x + " p " + x + " g " + x + " yf " + x + " lx " + x + " yn \"/\"  1000, \"кН/м²\"", true);
-            var nf = $"i ={iceR} {cData.IceDistrictValue} {x} {cData.IceHighCoef} {x} 0.6 {x} 0.9 {x} 9.81 {x} {cData.IceCoef} {x} {cData.ResponsibilityValue} / 1000 = {ice} кН/м²";
+            var nf = $"i ={iceR} {cData.IceData.DistrictValue} {x} {cData.IceData.HighCoef} {x} 0.6 {x} 0.9 {x} 9.81 {x} {cData.SettingsCalculation.IceCoef} {x} {cData.ResponsibilityData.Value} / 1000 = {ice} кН/м²";
             WordService.AddNormal(wordDoc, nf, false);
             WordService.AddHeading3(wordDoc, "Суммарная вертикальная нагрузка в зимний период:");
             nf = $"Pz = Pzл  + i  = {report.LoadResult.WeightSquareForVProfiles[0]} + {ice} = {report.LoadIceResult.WeightSquareForVProfiles[0]} кН/м²";

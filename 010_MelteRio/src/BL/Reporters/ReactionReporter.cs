@@ -50,7 +50,7 @@ namespace MelteRio.BL.Reporters
 
         protected void PrintWeightLinear(int pos, bool isIce, bool isMono)
         {
-            string bracketPos = isMono ? "" : beamDB.PosBracketForReport(pos);
+            string bracketPos = isMono ? "" : beamDB.BracketPos(pos);
             string lz = isVProfile ? "Pz м.п." : "Pz";
             string nz = isVProfile ? "Nz" : "Nz м.п.";
             if (beamResult.IsWeightBrackets[pos])
@@ -68,7 +68,7 @@ namespace MelteRio.BL.Reporters
                     // equally.
                     WordService.AddNormal(this.wordDoc, $"{nz}{bracketPos} = {lz} {x} Lz / nк = {lz_} {x} {lzSum} / {report.BracketCount} = {nz_} {measureSimple}", false);
                 }
-                else WordService.AddNormal(this.wordDoc, $"{nz}{bracketPos} = {lz} {x} lz{bracketPos} = {lz_} {x} {beamResult.LenghtsWeightToBracket[pos]} = {nz_} {measureSimple}", false);
+                else WordService.AddNormal(this.wordDoc, $"{nz}{bracketPos} = {lz} {x} lz{bracketPos} = {lz_} {x} {beamResult.LengthsWeightToBracket[pos]} = {nz_} {measureSimple}", false);
             }
             else WordService.AddNormal(this.wordDoc, $"{nz}{bracketPos} - отсутствует", false);
         }
@@ -86,14 +86,14 @@ namespace MelteRio.BL.Reporters
                 {
                     // The intermediate-support formula is printed only for more than three spans
                     // or when insets exist.
-                    if (beamDB.LenghtsSpan.Length > 3 || beamDB.InsetCount > 0)
+                    if (beamDB.Spans.Length > 3 || beamDB.InsetCount > 0)
                     {
                         WordService.AddNormal(this.wordDoc, "Для " + hProfileString + " " + "между пролетами " + isVProfileString + ":", false);
                         WordService.AddFormula(this.wordDoc, "Ny = " + wzz + " " + x + " к " + x + " (l_i + l_(i+1))/2, " + measure, true);
                     }
                     // Checks the consoles at the first and last span; LenghtsSpan must be
                     // non-empty or the index fails.
-                    if (beamDB.Consoles[0] || beamDB.Consoles[beamDB.LenghtsSpan.Length - 1])
+                    if (beamDB.IsConsole(0) || beamDB.IsConsole(beamDB.Spans.Length - 1))
                     { 
                         WordService.AddNormal(this.wordDoc, "Для " + hProfileString + " между пролетом и консолью " + isVProfileString + ":", false);
                         WordService.AddFormula(this.wordDoc, "Ny = " + wzz + " " + x + " (к " + x + " l + a), " + measure, true);
@@ -107,12 +107,12 @@ namespace MelteRio.BL.Reporters
                 }
                 else
                 {
-                    if (beamDB.LenghtsSpan.Length > 3 || beamDB.InsetCount > 0)
+                    if (beamDB.Spans.Length > 3 || beamDB.InsetCount > 0)
                     {
                         WordService.AddNormal(this.wordDoc, "Для " + hProfileString + " " + "между пролетами " + isVProfileString + ":", false);
                         WordService.AddFormula(this.wordDoc, "Ny = " + wzz + " " + x + " (l_i + l_(i+1))/2, " + measure, true);
                     }
-                    if (beamDB.Consoles[0] || beamDB.Consoles[beamDB.LenghtsSpan.Length - 1])
+                    if (beamDB.IsConsole(0) || beamDB.IsConsole(beamDB.Spans.Length - 1))
                     {
                         WordService.AddNormal(this.wordDoc, "Для " + hProfileString + " между пролетом и консолью " + isVProfileString + ":", false);
                         WordService.AddFormula(this.wordDoc, "Ny = " + wzz + " " + x + " (l/2 + a), " + measure, true);
@@ -145,10 +145,10 @@ namespace MelteRio.BL.Reporters
                 if (IsMiddleBracket(pos)) continue;
 
                 string formula = rh.Formula(pos, isEqual);
-                string linearOrSquare = isVProfile ? (isLinear ? $"{loadResult.WindLinear}" : $"{loadResult.WindSquare} {x} {beamResult.LenghtsHProfile[pos]}") : $"{loadResult.WindSquare}";
+                string linearOrSquare = isVProfile ? (isLinear ? $"{loadResult.WindLinear}" : $"{loadResult.WindSquare} {x} {beamResult.LengthsHProfile[pos]}") : $"{loadResult.WindSquare}";
                 string text = rh.Text(pos);
                 var wzz2 = hProfile ? loadResult.WindHProfileReactions[pos] : loadResult.WindReactions[pos];
-                string posBracket = beamDB.PosBracketForReport(pos);
+                string posBracket = beamDB.BracketPos(pos);
 
                 WordService.AddNormal(this.wordDoc, $"Ny{posBracket} = {wzz} {x} {formula} = {linearOrSquare} {x} {text} = {wzz2} {measure}", true);
                 // With equal reactions a single representative line stands for every bracket, so
@@ -181,6 +181,6 @@ namespace MelteRio.BL.Reporters
             return $"{clause}.{preClause}{++clause2}";
         }
 
-        protected bool IsMiddleBracket(int i) => i > 0 && report.BeamDB.PosBracketForReport(i) == "..." && report.BeamDB.PosBracketForReport(i - 1) == "...";
+        protected bool IsMiddleBracket(int i) => i > 0 && report.BeamDB.BracketPos(i) == "..." && report.BeamDB.BracketPos(i - 1) == "...";
     }
 }

@@ -30,7 +30,7 @@ namespace MelteRio.BL.Reporters
         /// the two linear wind loads are exactly the same.
         /// </summary>
         public ReducedHelper(WindReporter windReporter, MainResult report)
-            : this(true, report.LoadResult.WindLinear == report.LoadResult.WindLinearPlus,
+            : this(true, report.LoadResult.WindLinear == report.LoadResult.WindLinear_Plus,
                     windReporter, report) { }
 
         public ReducedHelper(WindReporter windReporter, TopProfileResult report)

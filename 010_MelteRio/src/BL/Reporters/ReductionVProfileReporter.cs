@@ -118,7 +118,7 @@ namespace MelteRio.BL.Reporters
             PrintWind(isIce);
             // Support moments are printed unless the beam has one span with no console at either
             // end. With one span and no consoles there is no support bending to report.
-            if (!helper.IsOneSpan || beamDB.Consoles[0] || beamDB.Consoles[beamDB.Consoles.Length-1])
+            if (!helper.IsOneSpan || beamDB.IsConsole(0) || beamDB.IsConsole(beamDB.Consoles.Length-1))
             {
                 PrintMomentsAndStressOnBracket(isIce);
             }
@@ -258,10 +258,10 @@ namespace MelteRio.BL.Reporters
             }
             var coef = vPCalculator.GetMomentCoef(i, helper.IsOnSpan);
             var loadR = isIce ? report.LoadIceResult : report.LoadResult;
-            var loadLinear = helper.IsPlus ? loadR.WindLinearPlus : loadR.WindLinear;
+            var loadLinear = helper.IsPlus ? loadR.WindLinear_Plus : loadR.WindLinear;
             var momWind = vPCalculator.GetMomentWind(i, helper.IsOnSpan, helper.IsPlus, isIce);
-            string posL = isMono ? "" : beamDB.PosLForReport(i);
-            var nf = string.Format("Mx{0} = {1} {2} {3} {4} {5}^2 = {6} кН{7}м", posL, coef, x, loadLinear, x, beamDB.LenghtsSpan[beamDB.PosL(i)], momWind, x);
+            string posL = isMono ? "" : beamDB.SpanPos(i);
+            var nf = string.Format("Mx{0} = {1} {2} {3} {4} {5}^2 = {6} кН{7}м", posL, coef, x, loadLinear, x, beamDB.Spans[beamDB.PosL(i)], momWind, x);
             WordService.AddNormal(wordDoc, nf, true);
         }
 
@@ -272,7 +272,7 @@ namespace MelteRio.BL.Reporters
                 return;
             }
             VProfileResult resultVP = isIce ? report.VProfileIceResult : report.VProfileResult;
-            var posL = isMono ? "" : beamDB.PosLForReport(i);
+            var posL = isMono ? "" : beamDB.SpanPos(i);
             var momWind = vPCalculator.GetMomentWind(i, helper.IsOnSpan, helper.IsPlus, isIce);
             var vForce = resultVP.WeightForces[beamDB.PosL(i)];
             var wx = vPCalculator.GetWx(i, helper.IsOnSpan, helper.IsPlus);
@@ -297,11 +297,11 @@ namespace MelteRio.BL.Reporters
             // A span is skipped when its length is zero, when span moments are printed for a
             // console, or when it is support index 1 of a single-span beam.
             int indexL = beamDB.PosL(i);
-            if (beamDB.LenghtsSpan[indexL] == 0)
+            if (beamDB.Spans[indexL] == 0)
             {
                 return true;
             }
-            if (helper.IsOnSpan && beamDB.Consoles[indexL])
+            if (helper.IsOnSpan && beamDB.IsConsole(indexL))
             {
                 return true;
             }
@@ -325,14 +325,14 @@ namespace MelteRio.BL.Reporters
             {
                 if (!isIce)
                 {
-                    if (beamDB.LenghtsSpan.Length > 3 || beamDB.InsetCount > 0)
+                    if (beamDB.Spans.Length > 3 || beamDB.InsetCount > 0)
                     {
-                        WordService.AddFormula(wordDoc, $"f = 5/384 {x} (wн {x} l^4)/(Ix {x} E {x} 10) - (M1 + M2)/(16 {x} Ix {x} E {x} 1.4) {x} l^2 {x} 10 < (l)/({cData.DeflectCoef}), см", true);
+                        WordService.AddFormula(wordDoc, $"f = 5/384 {x} (wн {x} l^4)/(Ix {x} E {x} 10) - (M1 + M2)/(16 {x} Ix {x} E {x} 1.4) {x} l^2 {x} 10 < (l)/({cData.SettingsCalculation.DeflectCoef}), см", true);
                         WordService.AddLegend(wordDoc, $"где: M1,M2 - момент слева и справа от пролета, кН{x}см;\n\tl - длина пролета, см");
                     }
                     else
                     {
-                        WordService.AddFormula(wordDoc, $"f = 5/384 {x} (wн {x} l^4)/(Ix {x} E {x} 10) < (l)/({cData.DeflectCoef}), см", true);
+                        WordService.AddFormula(wordDoc, $"f = 5/384 {x} (wн {x} l^4)/(Ix {x} E {x} 10) < (l)/({cData.SettingsCalculation.DeflectCoef}), см", true);
                         WordService.AddLegend(wordDoc, $"где: l - длина пролета, см");
                     }
                 }
@@ -342,7 +342,7 @@ namespace MelteRio.BL.Reporters
             {
                 if (!isIce)
                 { 
-                    WordService.AddFormula(wordDoc, $"f = (k {x} wн {x} l^4)/(Ix {x} E {x} 10) < (l)/({cData.DeflectCoef}), см", true);
+                    WordService.AddFormula(wordDoc, $"f = (k {x} wн {x} l^4)/(Ix {x} E {x} 10) < (l)/({cData.SettingsCalculation.DeflectCoef}), см", true);
                     WordService.AddLegend(wordDoc, $"где: k - коэффициент по таблице 4;\n\tl - длина пролета, см");
                 }
                 PrintDeflectOld(true, false, isIce);

@@ -11,7 +11,7 @@ namespace MelteRio.BL.Reporters
 		/// This is the multiplication sign taken from the design settings and used in every printed
 		/// formula.
 		/// </summary>
-		readonly string x = Settings<SettingsDesign>.Instance.MultiplierMark;
+		readonly string x = Settings<SettingsReportData>.Instance.MultiplierMark;
 
 		private Microsoft.Office.Interop.Word._Document wordDoc;
 		private int clause;
@@ -95,18 +95,18 @@ namespace MelteRio.BL.Reporters
 			// When both weight and wind are needed, a single combined check replaces the separate
 			// vertical and horizontal ones, and the method returns so that neither the separate
 			// shear checks nor the tensile check are printed as well.
-			if (rivetResultTemplate.WeightForceMode == ForceMode.Needed && rivetResultTemplate.WindForceMode == ForceMode.Needed)
+			if (rivetResultTemplate.WeightMode == ForceMode.Needed && rivetResultTemplate.WindMode == ForceMode.Needed)
 			{
 				this.PrintShearZY(isIce, isBrackets);
 				return;
 			}
-			if (rivetResultTemplate.WeightForceMode == ForceMode.Needed)
+			if (rivetResultTemplate.WeightMode == ForceMode.Needed)
 				this.PrintShearZ(isIce, isBrackets);
-			if (rivetResultTemplate.WindForceMode == ForceMode.Needed)
+			if (rivetResultTemplate.WindMode == ForceMode.Needed)
 				this.PrintShearY(isIce, isBrackets);
 			// Tensile is tested separately from the shear branches, so one pass can print both a
 			// vertical shear block and a horizontal tensile block.
-			if (rivetResultTemplate.WindForceMode == ForceMode.Force)
+			if (rivetResultTemplate.WindMode == ForceMode.Force)
 				this.PrintTensileY(isIce, isBrackets);
 		}
 
@@ -128,7 +128,7 @@ namespace MelteRio.BL.Reporters
 			// Here isVProfile means the subsystem has horizontal profiles, so the horizontal
 			// profile joins a vertical profile. Otherwise it joins the facing directly and the
 			// loads are per metre.
-			this.isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.NoHProfiles;
+			this.isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.None;
 		}
 
 		private void PrintSeasoneText(bool isIce)
@@ -184,7 +184,7 @@ namespace MelteRio.BL.Reporters
 
 		private void PrintValueShearZY(int pos, bool isIce, bool isMono)
 		{
-			var bracketPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+			var bracketPos = isMono ? "" : report.BeamDB.BracketPos(pos);
 			var rivRes = isIce ? rivIceRess[pos] : rivRess[pos];
 			var strength = rivRes.ForceShear <= rivetDB.ForceMaxShear;
 			var yz = strength ? '≤' : '>';
@@ -193,7 +193,7 @@ namespace MelteRio.BL.Reporters
 
 		private void PrintValueСrumpleZY(int pos, bool isIce, bool isMono, bool isBrackets)
 		{
-			var bracketPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+			var bracketPos = isMono ? "" : report.BeamDB.BracketPos(pos);
 			var rivRes = isIce ? rivIceRess[pos] : rivRess[pos];
 			// For a horizontal profile joint, crushing is checked on the vertical profile at that
 			// position. For a bracket joint, it is checked on whichever profile type sits at that
@@ -248,7 +248,7 @@ namespace MelteRio.BL.Reporters
 
 		private void PrintValueShearZ(int pos, bool isIce, bool isMono)
 		{
-			var bracketPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+			var bracketPos = isMono ? "" : report.BeamDB.BracketPos(pos);
 
 			// Positions that do not carry weight get a note saying the force is absent instead of
 			// a calculation line.
@@ -266,7 +266,7 @@ namespace MelteRio.BL.Reporters
 
 		private void PrintValueСrumpleZ(int pos, bool isIce, bool isMono, bool isBrackets)
 		{
-			var bracketPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+			var bracketPos = isMono ? "" : report.BeamDB.BracketPos(pos);
 
 			if (report.BeamResult.IsWeightBrackets[pos])
 			{
@@ -274,7 +274,7 @@ namespace MelteRio.BL.Reporters
 				// This differs from the other crushing checks. The vertical profile is used for a
 				// horizontal profile joint only when horizontal profiles exist; otherwise the
 				// profile type at that position decides.
-				var beamDB = !isBrackets && cData.SubSystemDB.HasHProfile != HProfilesMode.NoHProfiles
+				var beamDB = !isBrackets && cData.SubSystemDB.HasHProfile != HProfilesMode.None
 					? report.VProfilesDB[pos]
 					: report.BeamResult.IsHProfile[pos] 
 						? report.HProfilesDB[pos]
@@ -331,7 +331,7 @@ namespace MelteRio.BL.Reporters
 
 		private void PrintValueShearY(int pos, bool isIce, bool isMono)
 		{
-			var bracketPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+			var bracketPos = isMono ? "" : report.BeamDB.BracketPos(pos);
 			var rivRes = isIce ? rivIceRess[pos] : rivRess[pos];
 			var strength = rivRes.ForceShear <= rivetDB.ForceMaxShear;
 			var yz = strength ? '≤' : '>';
@@ -379,7 +379,7 @@ namespace MelteRio.BL.Reporters
 
 		private void PrintValueTensileY(int pos, bool isIce, bool isMono)
 		{
-			var bracketPos = isMono ? "" : report.BeamDB.PosBracketForReport(pos);
+			var bracketPos = isMono ? "" : report.BeamDB.BracketPos(pos);
 			var rivRes = isIce ? rivIceRess[pos] : rivRess[pos];
 			var loadRes = isIce ? report.LoadIceResult : report.LoadResult;
 			var y = this.isVProfile ? $"{rivRes.WindForce}" : $"({loadRes.WindHProfileReactions[pos]} {x} {cData.StepRivetOnHProfile})";
@@ -401,7 +401,7 @@ namespace MelteRio.BL.Reporters
 		/// A bracket is skipped when both it and the one before are reported as "...", so a run of
 		/// those positions prints only its first entry. Index 0 is never skipped.
 		/// </summary>
-		bool IsMiddleBracket(int i) => i > 0 && report.BeamDB.PosBracketForReport(i) == "..." && report.BeamDB.PosBracketForReport(i - 1) == "...";
+		bool IsMiddleBracket(int i) => i > 0 && report.BeamDB.BracketPos(i) == "..." && report.BeamDB.BracketPos(i - 1) == "...";
 
 		#endregion
 	}

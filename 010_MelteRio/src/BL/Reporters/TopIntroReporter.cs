@@ -58,7 +58,7 @@ namespace MelteRio.BL.Reporters
             sb.af(String.Format("{0}. Район строительства: {1}\n", ++i, reportData.DistrictBuilding));
             if (cData.IsWindBySNIP && cData.IsTopWind)
             {
-                sb.af(String.Format("{0}. Ветровой район: {1} - {2}кН\n", ++i, cData.WindDistrict, cData.WindDistrictValue));
+                sb.af(String.Format("{0}. Ветровой район: {1} - {2}кН\n", ++i, cData.WindDistrict, cData.WindData.DistrictValue));
                 sb.af(String.Format("{0}. Тип местности: {1}\n", ++i, cData.WindLand));
                 sb.af(String.Format("{0}. Ветровая зона: {1}\n", ++i, report.WindZoneText));
             }
@@ -113,19 +113,19 @@ namespace MelteRio.BL.Reporters
             // The array holds the left cantilever first, then the spans, then the right
             // cantilever, and needs at least two elements. Cantilevers are printed only when
             // longer than zero.
-            if (beamDB.LenghtsSpan[0] > 0)
-                sb.af(String.Format("a1 = {0}м\n", beamDB.LenghtsSpan[0]));
+            if (beamDB.Spans[0] > 0)
+                sb.af(String.Format("a1 = {0}м\n", beamDB.Spans[0]));
 
-            int count = beamDB.LenghtsSpan.Length;
+            int count = beamDB.Spans.Length;
             // When the first span equals the whole beam length, which means a single span with no
             // left cantilever, the spans are not listed because the L line below already gives
             // that length.
-            if (beamDB.LenghtsSpan[1] != beamDB.LenghtBeam)
+            if (beamDB.Spans[1] != beamDB.LenghtBeam)
                 for (int i = 1; i < count - 1; i++)
-                    sb.af(String.Format("l{0} = {1}м\n", i, beamDB.LenghtsSpan[i]));
+                    sb.af(String.Format("l{0} = {1}м\n", i, beamDB.Spans[i]));
 
-            if (beamDB.LenghtsSpan[count - 1] > 0)
-                sb.af(String.Format("a2 = {0}м\n", beamDB.LenghtsSpan[count - 1]));
+            if (beamDB.Spans[count - 1] > 0)
+                sb.af(String.Format("a2 = {0}м\n", beamDB.Spans[count - 1]));
 
             sb.af(String.Format("L = {0}м\n", beamDB.LenghtBeam));
 

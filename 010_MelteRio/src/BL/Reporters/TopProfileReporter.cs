@@ -17,7 +17,7 @@ namespace MelteRio.BL.Reporters
         private BeamDB beamDB;
         private ProfileDB profileDB;
         private bool hasConsoles, hasWeight, hasIce;
-        private readonly string x = Settings<SettingsDesign>.Instance.MultiplierMark;
+        private readonly string x = Settings<SettingsReportData>.Instance.MultiplierMark;
         private double stressMax, deflectMax;
 
         private bool isTurned;                      //Повернут ли профиль
@@ -59,7 +59,7 @@ namespace MelteRio.BL.Reporters
             profileDB = report.ProfileDB;
             // Only the first flag of Consoles decides whether the console (cantilever) moments and
             // stresses are reported.
-            hasConsoles = beamDB.Consoles[0];
+            hasConsoles = beamDB.IsConsole(0);
             hasWeight = cData.IsTopWeight;
             hasIce = cData.IceValue > 0;
 
@@ -284,11 +284,11 @@ namespace MelteRio.BL.Reporters
                     // Mass per metre is converted to kN/m by multiplying by 9.81 and dividing by
                     // 1000. For example, 5 kg/m gives 0.049 kN/m.
                     var coating = Math.Round(cData.FacingDB.Weight * 9.81 / 1000, 3);
-                    var pLString2 = hasWeight ? $" {coating} {x} {cData.FacingDB.WeightCoef} {x} {cData.StepTopWeight} {x} {cData.ResponsibilityValue} +" : "";
+                    var pLString2 = hasWeight ? $" {coating} {x} {cData.FacingDB.WeightCoef} {x} {cData.StepTopWeight} {x} {cData.ResponsibilityData.Value} +" : "";
                     var weight = Math.Round(profileDB.Weight * 9.81 / 1000, 3);
                     // 1.05 is the load factor for the profile's own weight, as written in this
                     // formula.
-                    WordService.AddNormal(wordDoc, $"Рz м.п. ={pLString2} {weight} {x} 1.05 {x} {cData.ResponsibilityValue} = {r.WeightLinear} кН/м", false);
+                    WordService.AddNormal(wordDoc, $"Рz м.п. ={pLString2} {weight} {x} 1.05 {x} {cData.ResponsibilityData.Value} = {r.WeightLinear} кН/м", false);
                 }
                 else
                 {
@@ -300,9 +300,9 @@ namespace MelteRio.BL.Reporters
                     {
                         WordService.AddHeading4(wordDoc, "Расчетная погонная нагрузка от гололеда:");
                         // An ice area coefficient of exactly 1 is left out of the formula text.
-                        var s = cData.IceAreaCoef == 1d ? "" : $" {cData.IceAreaCoef} {x}";
+                        var s = cData.IceData.AreaCoef == 1d ? "" : $" {cData.IceData.AreaCoef} {x}";
                         WordService.AddFormula(wordDoc, "i м.п. =" + s + " b " + x + " k " + x + " µ_2 " + x + " p " + x + " g " + x + " yf " + x + " lz " + x + " yn \"/\"  1000, \"кН/м\"", true);
-                        WordService.AddNormal(wordDoc, $"i м.п.={s} {cData.IceDistrictValue} {x} {cData.IceHighCoef} {x} 0.6 {x} 0.9 {x} 9.81 {x} {cData.IceCoef} {x} {cData.StepTopWeight} {x} {cData.ResponsibilityValue} / 1000 = {iM} кН/м", false);
+                        WordService.AddNormal(wordDoc, $"i м.п.={s} {cData.IceData.DistrictValue} {x} {cData.IceData.HighCoef} {x} 0.6 {x} 0.9 {x} 9.81 {x} {cData.SettingsCalculation.IceCoef} {x} {cData.StepTopWeight} {x} {cData.ResponsibilityData.Value} / 1000 = {iM} кН/м", false);
                         WordService.AddHeading4(wordDoc, "Суммарная погонная вертикальная нагрузка:");
                         var pLString = hasWeight ? $@" Рzл м.п. + i м.п." : "Рп {x} yf {x} yn";
                         WordService.AddFormula(wordDoc, $"Рz м.п.=" + pLString + ", кН/м", false);
@@ -312,7 +312,7 @@ namespace MelteRio.BL.Reporters
                     var weight = Math.Round(profileDB.Weight * 9.81 / 1000, 3);
                     // Winter load is the summer linear load plus ice when the facing weight is
                     // carried. Otherwise only the profile's own weight is shown.
-                    iMString = hasWeight ? $"{report.WeightLinear} + {iM}" : $"{weight} {x} 1.05 {x} {cData.ResponsibilityValue}";
+                    iMString = hasWeight ? $"{report.WeightLinear} + {iM}" : $"{weight} {x} 1.05 {x} {cData.ResponsibilityData.Value}";
                     WordService.AddNormal(wordDoc, $"Рz м.п. = {iMString} = {r.WeightLinear} кН/м", false);
                 }
             }
@@ -438,9 +438,9 @@ namespace MelteRio.BL.Reporters
                 WordService.AddHeading4(wordDoc, "Нормативная погонная нагрузка от гололеда:");
                 // The normative ice load is the design ice load with the ice factor and the
                 // responsibility factor divided out.
-                var iM = Math.Round(cData.IceValue * cData.StepTopWeight / cData.IceCoef / cData.ResponsibilityValue, 3);
+                var iM = Math.Round(cData.IceValue * cData.StepTopWeight / cData.SettingsCalculation.IceCoef / cData.ResponsibilityData.Value, 3);
                 WordService.AddFormula(wordDoc, "iн м.п. = b " + x + " k " + x + " µ_2 " + x + " p " + x + " g " + x + " lz \"/\"  1000, \"кН/м\"", true);
-                WordService.AddNormal(wordDoc, $"iн м.п.= {cData.IceDistrictValue} {x} {cData.IceHighCoef} {x} 0.6 {x} 0.9 {x} 9.81 {x} {cData.StepTopWeight} / 1000 = {iM} кН/м", false);
+                WordService.AddNormal(wordDoc, $"iн м.п.= {cData.IceData.DistrictValue} {x} {cData.IceData.HighCoef} {x} 0.6 {x} 0.9 {x} 9.81 {x} {cData.StepTopWeight} / 1000 = {iM} кН/м", false);
                 WordService.AddHeading4(wordDoc, "Суммарная нормативная погонная вертикальная нагрузка:");
                 WordService.AddFormula(wordDoc, "Рн м.п.= Рнл м.п. + i м.п., кН/м", false);
                 WordService.AddLegend(wordDoc, $"где: Рнл м.п. - вертикальная нагрузка в летний период, кН/м");
@@ -449,14 +449,14 @@ namespace MelteRio.BL.Reporters
             WordService.AddHeading3(wordDoc, Clause(isIce) + " Расчет прогиба профиля от весовой нагрузки" + SeasoneText(isIce) + ":");
             if (!isIce)
             {
-                WordService.AddFormula(wordDoc, $@"f{windAx} = (k {x} Рн м.п. {x} l^4)/(I{weightAx} {x} E {x} 10) < (l)/({cData.DeflectCoef}) см", true);
+                WordService.AddFormula(wordDoc, $@"f{windAx} = (k {x} Рн м.п. {x} l^4)/(I{weightAx} {x} E {x} 10) < (l)/({cData.SettingsCalculation.DeflectCoef}) см", true);
                 WordService.AddLegend(wordDoc, "где: k - коэффициент по таблице 3;\n\tl - длина пролета, см");
             }
             var resState = r.DeflectSpanWeight <= r.AllowDeflectSpan;
             var resStateS = resState ? '≤' : '>';
             // Span lengths are in metres and are multiplied by 100 so that the deflection comes
             // out in centimetres, matching the allowed span divided by DeflectCoef.
-            WordService.AddSummary(wordDoc, $@"f{windAx} = ({beamDB.DeflectionSpanCoef} {x} {r.WeightLinearDeflect} {x} {r.LenghtSpan * 100}^4)/({J_weight} {x} {profileDB.E} {x} 10) = {r.DeflectSpanWeight} {resStateS} ({r.LenghtSpan * 100})/({cData.DeflectCoef}) = {r.AllowDeflectSpan} см", resState, true);
+            WordService.AddSummary(wordDoc, $@"f{windAx} = ({beamDB.DeflectionSpanCoef} {x} {r.WeightLinearDeflect} {x} {r.LenghtSpan * 100}^4)/({J_weight} {x} {profileDB.E} {x} 10) = {r.DeflectSpanWeight} {resStateS} ({r.LenghtSpan * 100})/({cData.SettingsCalculation.DeflectCoef}) = {r.AllowDeflectSpan} см", resState, true);
             if (r.DeflectSpanWeight == deflectMax)
                 WordService.AddBookMark(wordDoc, $"DeflectTopProfile_{schemaNumber}");
         }
@@ -469,11 +469,11 @@ namespace MelteRio.BL.Reporters
             var q = helper.IsPlus ? r.WindLinearPlus : r.WindLinear;
             var qD = helper.IsPlus ? r.WindLinearDeflectPlus : r.WindLinearDeflect;
             // 1.4 is the wind load factor that is divided out to get the normative pressure.
-            WordService.AddNormal(wordDoc, $"wn м.п. = {q}/(1.4 {x} {cData.ResponsibilityValue}) = {qD} \"кН/м\"", true);
+            WordService.AddNormal(wordDoc, $"wn м.п. = {q}/(1.4 {x} {cData.ResponsibilityData.Value}) = {qD} \"кН/м\"", true);
             WordService.AddHeading3(wordDoc, Clause(isIce) + " Расчет прогиба профиля от ветрового давления" + SeasoneText(isIce) + ":");
             if (!isIce)
             {
-                WordService.AddFormula(wordDoc, $@"f{weightAx} = (k {x} wн м.п. {x} l^4)/(I{windAx} {x} E {x} 10) < (l)/({cData.DeflectCoef}) см", true);
+                WordService.AddFormula(wordDoc, $@"f{weightAx} = (k {x} wн м.п. {x} l^4)/(I{windAx} {x} E {x} 10) < (l)/({cData.SettingsCalculation.DeflectCoef}) см", true);
             }
             var resState = r.DeflectSpanWind <= r.AllowDeflectSpan;
             var resStateS = resState ? '≤' : '>';
@@ -481,7 +481,7 @@ namespace MelteRio.BL.Reporters
             // and the pressure is positive.
             var j = !helper.IsReduced || !helper.IsPlus ? J_wind : J_wind_back;
             var d = helper.IsPlus ? r.DeflectSpanWindPlus : r.DeflectSpanWind;
-            WordService.AddSummary(wordDoc, $@"f{weightAx} = ({beamDB.DeflectionSpanCoef} {x} {qD} {x} {r.LenghtSpan * 100}^4)/({j} {x} {profileDB.E} {x} 10) = {d} {resStateS} ({r.LenghtSpan * 100})/({cData.DeflectCoef}) = {r.AllowDeflectSpan} см", resState, true);
+            WordService.AddSummary(wordDoc, $@"f{weightAx} = ({beamDB.DeflectionSpanCoef} {x} {qD} {x} {r.LenghtSpan * 100}^4)/({j} {x} {profileDB.E} {x} 10) = {d} {resStateS} ({r.LenghtSpan * 100})/({cData.SettingsCalculation.DeflectCoef}) = {r.AllowDeflectSpan} см", resState, true);
             if (d == deflectMax)
                 WordService.AddBookMark(wordDoc, $"DeflectTopProfile_{schemaNumber}");
         }

@@ -279,7 +279,7 @@ namespace MelteRio.BL.Reporters
                     if (result1.Deflects[j] > deflect)
                     {
                         deflect = result1.Deflects[j];
-                        allowDeflect = beamResult.AllowDeflects[report.BeamDB.PosL(j)];
+                        allowDeflect = beamResult.AllowDeflectVProfiles[report.BeamDB.PosL(j)];
                     }
                 }
             }
@@ -358,7 +358,7 @@ namespace MelteRio.BL.Reporters
         bool PrintAndCheckStressHProfile(MainResult report, IEnumerable<HProfileResult> hProfileResults, ProfileDB hProfileDB)
         {
             double maxStress = hProfileResults.Select(p => p.Stress).Max();
-            double maxStressPlus = hProfileResults.Select(p => p.StressPlus).Max();
+            double maxStressPlus = hProfileResults.Select(p => p.Stress_Plus).Max();
             double maxStressAll = Math.Max(maxStress, maxStressPlus);
             bool correct = maxStressAll <= hProfileDB.R;
             var sign = correct ? '≤' : '>';
@@ -371,14 +371,14 @@ namespace MelteRio.BL.Reporters
         {
             int index = 0;
             HProfileResult hProfileResult = hProfileResults[0];
-            double[] deflectForces = { hProfileResult.DeflectWeight, hProfileResult.DeflectWind, hProfileResult.DeflectWindPlus };
+            double[] deflectForces = { hProfileResult.DeflectWeight, hProfileResult.DeflectWind, hProfileResult.DeflectWind_Plus };
             // The worst element is picked by its share of its own allowed deflection, so results
             // with different limits can be compared. For example, 0.8/1.0 beats 1.2/2.0.
             double valUsing = deflectForces.Max() / hProfileResult.AllowDeflect;
             for (int i = 1; i < hProfileResults.Count; i++)
             {
                 hProfileResult = hProfileResults[i];
-                deflectForces = new[] { hProfileResult.DeflectWeight, hProfileResult.DeflectWind, hProfileResult.DeflectWindPlus };
+                deflectForces = new[] { hProfileResult.DeflectWeight, hProfileResult.DeflectWind, hProfileResult.DeflectWind_Plus };
                 if (deflectForces.Max() / hProfileResult.AllowDeflect > valUsing)
                 {
                     valUsing = deflectForces.Max() / hProfileResult.AllowDeflect;
@@ -390,7 +390,7 @@ namespace MelteRio.BL.Reporters
             bool correct = valUsing <= 1;
             var sign = correct ? '≤' : '>';
             hProfileResult = hProfileResults[index];
-            deflectForces = new[] { hProfileResult.DeflectWeight, hProfileResult.DeflectWind, hProfileResult.DeflectWindPlus };
+            deflectForces = new[] { hProfileResult.DeflectWeight, hProfileResult.DeflectWind, hProfileResult.DeflectWind_Plus };
             double deflectForce = deflectForces.Max();
             WordService.SetCheckingValue(table.Cell(RowCount, 6).Range, $"{deflectForce} {sign} {hProfileResult.AllowDeflect}", correct,
                 $"DeflectHProfile_{hProfileDB.Name}_{schemaNumber}", $"Прогиб в горизонтальном профиле {hProfileDB.Text}");

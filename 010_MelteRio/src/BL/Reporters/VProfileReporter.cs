@@ -29,7 +29,7 @@ namespace MelteRio.BL.Reporters
 		protected bool isDeflectNew;
 		protected bool isIntermediaToWeight;
 
-		protected string x = Settings<SettingsDesign>.Instance.MultiplierMark;
+		protected string x = Settings<SettingsReportData>.Instance.MultiplierMark;
 
 		protected VProfileReporter(MainResult report)
 		{
@@ -144,7 +144,7 @@ namespace MelteRio.BL.Reporters
 				$"Рz м.п.= Ро {x} yf {x} lx {x} yn{coefInter} + Рп {x} yf {x} yn, кН/м", false);
 			// The profile term always uses load factor 1.05, shown in the printed substitution.
 			var str = $"Рz м.п.= {facingForce} {x} {cData.FacingDB.WeightCoef} {x} {cData.StepVProfile} " +
-				$"{x} {cData.ResponsibilityValue}{coefInter2} + {profileForce} {x} {1.05} {x} {cData.ResponsibilityValue} " +
+				$"{x} {cData.ResponsibilityData.Value}{coefInter2} + {profileForce} {x} {1.05} {x} {cData.ResponsibilityData.Value} " +
 				$"= {loadResult.WeightLinearForVProfiles[firstPos]} кН/м";
 			WordService.AddNormal(wordDoc, str, false);
 			//продольное усилие
@@ -171,10 +171,10 @@ namespace MelteRio.BL.Reporters
 			for (int j = 0; j < vpResult.WeightForces.Length; j++) {
 				// Zero-length spans and the inner spans of a run marked "l..." are skipped so
 				// repeated middle spans print once.
-				if (vProfilesDB[j] == vprofileDB && beamDB.LenghtsSpan[beamDB.PosL(j)] != 0 && !IsMiddleSpan(j)) {
-					var prefix = hasOne ? "" : beamDB.PosLForReport(j);
+				if (vProfilesDB[j] == vprofileDB && beamDB.Spans[beamDB.PosL(j)] != 0 && !IsMiddleSpan(j)) {
+					var prefix = hasOne ? "" : beamDB.SpanPos(j);
 					var str = $"Nz{prefix} = Рz м.п. {x} lz{prefix} " +
-						$"= {lResult.WeightLinearForVProfiles[j]} {x} {beamResult.LenghtsWeightToProfile[beamDB.PosL(j)]} " +
+						$"= {lResult.WeightLinearForVProfiles[j]} {x} {beamResult.LengthsWeightToProfile[beamDB.PosL(j)]} " +
 						$"= {vpResult.WeightForces[j]} кН";
 					WordService.AddNormal(wordDoc, str, false);
 					// In the uniform case only the first printable span is written.
@@ -186,7 +186,7 @@ namespace MelteRio.BL.Reporters
 		/// A span counts as middle only when it and the one before it are both labelled "l...";
 		/// index 0 never is.
 		/// </summary>
-		protected bool IsMiddleSpan(int i) => i > 0 && beamDB.PosLForReport(i) == "l..." && beamDB.PosLForReport(i - 1) == "l...";
+		protected bool IsMiddleSpan(int i) => i > 0 && beamDB.SpanPos(i) == "l..." && beamDB.SpanPos(i - 1) == "l...";
 
 		void PrintIce()
 		{
@@ -198,12 +198,12 @@ namespace MelteRio.BL.Reporters
 			// Rounded to three decimals to match the value printed at the end of the formula.
 			var iceValueLoad = Math.Round(cData.IceValue * cData.StepVProfile, 3);
 			// The area coefficient is shown only when it differs from 1.
-			var cIceArea = cData.IceAreaCoef == 1 ? "" : $" {cData.IceAreaCoef} {x}";
+			var cIceArea = cData.IceData.AreaCoef == 1 ? "" : $" {cData.IceData.AreaCoef} {x}";
 			WordService.AddFormula(wordDoc,
 				$"i м.п. ={cIceArea} b {x} k {x} µ_2 {x} p {x} g {x} yf {x} lx {x} yn{coefInter} \"/\"  1000, \"кН/м\"", true);
 
-			var str = $"i м.п.={cIceArea} {cData.IceDistrictValue} {x} {cData.IceHighCoef} {x} " +
-				$"0.6 {x} 0.9 {x} 9.81 {x} {cData.IceCoef} {x} {cData.StepVProfile} {x} {cData.ResponsibilityValue}" +
+			var str = $"i м.п.={cIceArea} {cData.IceData.DistrictValue} {x} {cData.IceData.HighCoef} {x} " +
+				$"0.6 {x} 0.9 {x} 9.81 {x} {cData.SettingsCalculation.IceCoef} {x} {cData.StepVProfile} {x} {cData.ResponsibilityData.Value}" +
 				$"{coefInter2} / 1000 = {iceValueLoad} кН/м";
 			WordService.AddNormal(wordDoc, str, false);
 		}
@@ -228,7 +228,7 @@ namespace MelteRio.BL.Reporters
 			// Returns the first index that uses this profile and has a non-zero span length, or -1
 			// when none does; callers index arrays with it directly.
 			for (int i = 0; i < report.VProfilesDB.Length; i++)		
-				if (beamDB.LenghtsSpan[beamDB.PosL(i)] != 0 && report.VProfilesDB[i] == vprofileDB)
+				if (beamDB.Spans[beamDB.PosL(i)] != 0 && report.VProfilesDB[i] == vprofileDB)
 					return i;
 			return -1;
 		}
@@ -246,10 +246,10 @@ namespace MelteRio.BL.Reporters
 			for (int i = 1; i < deflects.Length - 1; i++) {
 				if (IsMiddleSpan(i)) continue;
 				var deflectPrint = deflects[i];
-				var deflectAllowPrint = beamResult.AllowDeflects[beamDB.PosL(i)];
+				var deflectAllowPrint = beamResult.AllowDeflectVProfiles[beamDB.PosL(i)];
 				var vProfileDB = vProfilesDB[i];
-				var lenghPrint = beamDB.LenghtsSpan[beamDB.PosL(i)];
-				var baseForce = isPlus ? lResult.WindLinearDeflectPlus : lResult.WindLinearDeflect;
+				var lenghPrint = beamDB.Spans[beamDB.PosL(i)];
+				var baseForce = isPlus ? lResult.WindLinearDeflect_Plus : lResult.WindLinearDeflect;
 				// On reduced profiles the back-side inertia JxBack is used except for the "plus"
 				// direction.
 				var Jx = !isReduced ? vProfileDB.Jx : isPlus ? vProfileDB.Jx : vProfileDB.JxBack;
@@ -262,12 +262,12 @@ namespace MelteRio.BL.Reporters
 				(prevMoment > 0 ? $"{prevMoment * 100}" : $"{nextMoment * 100}");
 				var momentFormulaStr = prevMoment > 0 || nextMoment > 0 ?
 					$" - ({momenStr})/(16 {x} {Jx} {x} {vProfileDB.E} {x} 1.4) {x} 10 {x} {lenghPrint * 100}^2" : "";
-				var coef = cData.DeflectCoef;
+				var coef = cData.SettingsCalculation.DeflectCoef;
 				// Equal to the limit counts as passing.
 				var isMore = deflectPrint <= deflectAllowPrint;
 				var znak = isMore ? '≤' : '>';
 				WordService
-					.AddSummary(wordDoc, $"f{beamDB.PosLForReport(i)} = 5/384 {x} ({baseForce} {x} {lenghPrint * 100}^4)/({Jx} {x} {vProfileDB.E} {x} 10){momentFormulaStr}" +
+					.AddSummary(wordDoc, $"f{beamDB.SpanPos(i)} = 5/384 {x} ({baseForce} {x} {lenghPrint * 100}^4)/({Jx} {x} {vProfileDB.E} {x} 10){momentFormulaStr}" +
 								$" = {deflectPrint} {znak} ({lenghPrint * 100})/({coef}) = {deflectAllowPrint} см", isMore, true);
 				if (fewDeflects) break;
 			}
@@ -275,7 +275,7 @@ namespace MelteRio.BL.Reporters
 		protected void PrintDeflectOld(bool isReduced, bool isPlus, bool isIce)
 		{
 			const int i = 1;
-			var i2 = beamDB.LenghtsSpan.Length - 2;
+			var i2 = beamDB.Spans.Length - 2;
 
 			var vpResult = (isIce ? report.VProfileIceResult : report.VProfileResult);
 			var lResult = (isIce ? report.LoadIceResult : report.LoadResult);
@@ -295,11 +295,11 @@ namespace MelteRio.BL.Reporters
 				deflectPrint = isPlus ? vpResult.DeflectSpan2Plus : vpResult.DeflectSpan2;
 				deflectAllowPrint = beamResult.AllowDeflectSpan2;
 			}
-			var lenghPrint = beamDB.LenghtsSpan[hasOne];
-			var baseForce = isPlus ? lResult.WindLinearDeflectPlus : lResult.WindLinearDeflect;
+			var lenghPrint = beamDB.Spans[hasOne];
+			var baseForce = isPlus ? lResult.WindLinearDeflect_Plus : lResult.WindLinearDeflect;
 			// This layout always takes the section properties of the first profile.
 			var Jx = !isReduced ? vProfilesDB[0].Jx : isPlus ? vProfilesDB[0].Jx : vProfilesDB[0].JxBack;
-			var coef = cData.DeflectCoef;
+			var coef = cData.SettingsCalculation.DeflectCoef;
 			var isMore = deflectPrint <= deflectAllowPrint;
 			var znak = isMore ? '≤' : '>';
 			WordService.AddSummary(wordDoc,
@@ -314,9 +314,9 @@ namespace MelteRio.BL.Reporters
 					continue;
 				// A profile fails if any of its positions is over 100 % in either stress or
 				// deflection.
-				if (summary.StressVProfilePersents[i] > 100)
+				if (summary.StressVProfilePercents[i] > 100)
 					isOk = false;
-				if (summary.DeflectSpanVProfilePersents[i] > 100)
+				if (summary.DeflectSpanVProfilePercents[i] > 100)
 					isOk = false;
 			}
 			var status = isOk ? "" : "не ";

@@ -27,7 +27,7 @@ namespace MelteRio.BL.Reporters
         /// The multiplication sign comes from the design settings and is used in every printed
         /// formula.
         /// </summary>
-        protected string x = Settings<SettingsDesign>.Instance.MultiplierMark;
+        protected string x = Settings<SettingsReportData>.Instance.MultiplierMark;
         protected _Document wordDoc;
         protected MainResult report;
         protected TopProfileResult topReport;
@@ -72,13 +72,13 @@ namespace MelteRio.BL.Reporters
             // added mode needs a case here and in the overload below.
             switch (report.CommonData.WindMode)
             {
-                case WindMode.BySnip:
+                case WindMode.BySNIP:
                     return new WindBySNIPReporter(wordDoc, report);
                 case WindMode.ByUserWindCalc:
                     return new WindByUserWindCalcReporter(wordDoc, report);
                 case WindMode.ByUserWindDeflect:
                     return new WindByUserWindDeflectReporter(wordDoc, report);
-                case WindMode.ByUserWindCoefAero:
+                case WindMode.ByUserCoefAero:
                     return new WindByUserWindCoefAeroReporter(wordDoc, report);
                 default:
                     throw new ArgumentException("Вариант расчета ветровой нагрузки");
@@ -89,13 +89,13 @@ namespace MelteRio.BL.Reporters
         {
             switch (report.CommonData.WindMode)
             {
-                case WindMode.BySnip:
+                case WindMode.BySNIP:
                     return new WindBySNIPReporter(wordDoc, report);
                 case WindMode.ByUserWindCalc:
                     return new WindByUserWindCalcReporter(wordDoc, report);
                 case WindMode.ByUserWindDeflect:
                     return new WindByUserWindDeflectReporter(wordDoc, report);
-                case WindMode.ByUserWindCoefAero:
+                case WindMode.ByUserCoefAero:
                     return new WindByUserWindCoefAeroReporter(wordDoc, report);
                 default:
                     throw new ArgumentException("Вариант расчета ветровой нагрузки");
@@ -109,7 +109,7 @@ namespace MelteRio.BL.Reporters
             // responsibility factor. For example, 2.8 / (1.4 × 1.0) = 2.0 kN/m.
             if (isPlus)
             {
-                string nf = $"wн = {loadResult.WindLinearPlus}/(1.4 {x} {cData.ResponsibilityValue}) = {loadResult.WindLinearDeflectPlus} \"кН/м\"";
+                string nf = $"wн = {loadResult.WindLinear_Plus}/(1.4 {x} {cData.ResponsibilityData.Value}) = {loadResult.WindLinearDeflect_Plus} \"кН/м\"";
                 WordService.AddNormal(wordDoc, nf, true);
             }
             else
@@ -120,7 +120,7 @@ namespace MelteRio.BL.Reporters
                 {
                     WordService.AddFormula(wordDoc, "wн м.п. = (wр м.п.)/(yf " + x + " yn), \"кН/м\"", true);
                 }
-                string nf = $"wн м.п. = {loadResult.WindLinear}/(1.4 {x} {cData.ResponsibilityValue}) = {loadResult.WindLinearDeflect} \"кН/м\"";
+                string nf = $"wн м.п. = {loadResult.WindLinear}/(1.4 {x} {cData.ResponsibilityData.Value}) = {loadResult.WindLinearDeflect} \"кН/м\"";
                 WordService.AddNormal(wordDoc, nf, true);
             }
         }
@@ -141,7 +141,7 @@ namespace MelteRio.BL.Reporters
         public void PrintTopDeflectFormula(bool isIce)
         {
             WordService.AddFormula(wordDoc, "wн м.п. = (wр м.п.)/(yf " + x + " yn), \"кН/м\"", true);
-            string nf = $"wн м.п. = {topReport.WindLinear}/(1.4 {x} {cData.ResponsibilityValue}) = {topReport.WindLinearDeflect} \"кН/м\"";
+            string nf = $"wн м.п. = {topReport.WindLinear}/(1.4 {x} {cData.ResponsibilityData.Value}) = {topReport.WindLinearDeflect} \"кН/м\"";
             WordService.AddNormal(wordDoc, nf, true);
         }
     }

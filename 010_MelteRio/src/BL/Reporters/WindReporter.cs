@@ -57,24 +57,24 @@ namespace MelteRio.BL.Reporters
             // isPlus switches both the aerodynamic coefficient and the area pressure to the
             // positive-pressure results, keeping the printed inputs and the printed result in
             // step.
-            var coef = isPlus ? load.WindCoefAeroPlus : load.WindCoefAero;
-            var sq = isPlus ? load.WindSquarePlus : load.WindSquare;
+            var coef = isPlus ? load.WindCoefAero_Plus : load.WindCoefAero;
+            var sq = isPlus ? load.WindSquare_Plus : load.WindSquare;
             // The ice share factor is written only in winter and keeps its trailing multiplication
             // sign, so the formula reads "percent x w0 x ...".
-            string mainStr = isIce ? String.Format("{0} {1} ", cData.WindPersentWithIce, x) : "";
+            string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             WordService.AddFormula(wordDoc, "wр = " + mainStr + "w0 " + x + " kz (z) " + x + " (1 + ζ(z)) " + x + " cp " + x + " yf " + x + " yn, кН/м²",
                 false);
             // The 1.4 factor is written as a fixed number in the text; the result sq comes from
             // the load results and is not recomputed here.
             WordService.AddNormal(wordDoc,
-               String.Format("wр = {0}{1} {2} {3} {4} (1 + {5}) {6} {7} {8} 1.4 {9} {10} = {11} кН/м²", mainStr, cData.WindDistrictValue, x,
-                cData.WindHighCoef, x, cData.WindPulseCoef, x, coef, x, x, cData.ResponsibilityValue, sq), false);
+               String.Format("wр = {0}{1} {2} {3} {4} (1 + {5}) {6} {7} {8} 1.4 {9} {10} = {11} кН/м²", mainStr, cData.WindData.DistrictValue, x,
+                cData.WindHighCoef, x, cData.WindPulseCoef, x, coef, x, x, cData.ResponsibilityData.Value, sq), false);
             var corelationCoef = isPlus ? beamResult.WindCoefCorrelationPlus : beamResult.WindCoefCorrelation;
             // The Kнер term and its value show only for intermediate profiles; both strings have
             // to change together so the symbolic and numeric lines stay matched.
             string strKner = cData.IsIntermediateProfile ? (" " + x + " Kнер") : "";
             string strKnerExp = cData.IsIntermediateProfile ? (String.Format(" {0} {1}", x, cData.IntermediateProfileCoef)) : "";
-            double lin = isPlus ? load.WindLinearPlus : load.WindLinear;
+            double lin = isPlus ? load.WindLinear_Plus : load.WindLinear;
             if (isVProfile)
             {
                 WordService.AddHeading3(wordDoc, "Ветровое давление на 1м.п. вертикальной направляющей:");
@@ -96,7 +96,7 @@ namespace MelteRio.BL.Reporters
             double coef1 = topReport.WindCoefCorrelation;
             string strKner = cData.IsTopIntermediaWind ? ("kнер " + x + " ") : "";
             string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopIntermediateWindValue, x) : "";
-            string mainStr = isIce ? String.Format("{0} {1} ", cData.WindPersentWithIce, x) : "";
+            string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             // IceResult is cast to TopProfileResult to reach the positive-pressure linear load, so
             // the ice result has to be of that type.
             double lin = isPlus
@@ -106,9 +106,9 @@ namespace MelteRio.BL.Reporters
             WordService.AddFormula(wordDoc, "wр м.п. = " + mainStr + strKner + "w0 " + x + " kz (z) " + x + " (1 + ζ(z)) " + x +
                                             " cp " + x + " v " + x + " lz " + x + " yf " + x + " yn, кН/м", false);
             WordService.AddNormal(wordDoc,
-               String.Format("wр м.п. = {0}{1}{2} {3} {4} {5} (1 + {6}) {7} {8} {9} {10} {11} {12} {13} 1.4 {14} {15} = {16} кН/м", mainStr, strKnerExp, cData.WindDistrictValue, x,
+               String.Format("wр м.п. = {0}{1}{2} {3} {4} {5} (1 + {6}) {7} {8} {9} {10} {11} {12} {13} 1.4 {14} {15} = {16} кН/м", mainStr, strKnerExp, cData.WindData.DistrictValue, x,
                                                            cData.WindHighCoef, x, cData.WindPulseCoef, x, coef, x, coef1, x,
-                                                           cData.StepTopWind, x, x, cData.ResponsibilityValue, lin), false);
+                                                           cData.StepTopWind, x, x, cData.ResponsibilityData.Value, lin), false);
         }
     }
 
@@ -152,7 +152,7 @@ namespace MelteRio.BL.Reporters
         public override void PrintFormula(bool isPlus, bool isIce, bool isVProfile)
         {
             var load = isIce ? report.LoadIceResult : report.LoadResult;
-            string mainStr = isIce ? String.Format("{0} {1} ", cData.WindPersentWithIce, x) : "";
+            string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             // Turns kg/m² into kN/m² with g = 9.81, rounded to three places; for example 50 kg/m²
             // gives 0.491 kN/m².
             double windCalc = Math.Round(cData.WindSquare * 9.81 / 1000, 3);
@@ -161,7 +161,7 @@ namespace MelteRio.BL.Reporters
             WordService.AddFormula(wordDoc, "wр = " + mainStr + "wр(исх) " + x + " yn, кН/м²",
                 false);
             WordService.AddNormal(wordDoc,
-               String.Format("wр = {0}{1} {2} {3} = {4} кН/м²", mainStr, windCalc, x, cData.ResponsibilityValue, load.WindSquare), false);
+               String.Format("wр = {0}{1} {2} {3} = {4} кН/м²", mainStr, windCalc, x, cData.ResponsibilityData.Value, load.WindSquare), false);
 
             if(isVProfile)
                 PrintLinearNoCorrelation(isIce);
@@ -171,7 +171,7 @@ namespace MelteRio.BL.Reporters
         {
             string strKner = cData.IsTopIntermediaWind ? ("kнер " + x + " ") : "";
             string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopIntermediateWindValue, x) : "";
-            string mainStr = isIce ? String.Format("{0} {1} ", cData.WindPersentWithIce, x) : "";
+            string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             double windCalc = Math.Round(cData.WindSquare * 9.81 / 1000, 3);
             double lin = isIce
                 ? ((TopProfileResult)topReport.IceResult).WindLinear
@@ -182,7 +182,7 @@ namespace MelteRio.BL.Reporters
             WordService.AddNormal(wordDoc,
                String.Format("wр м.п. = {0}{1}{2} {3} {4} {5} {6} = {7} кН/м", mainStr, strKnerExp, windCalc, x,
                                                                                cData.StepTopWind, x,
-                                                                               cData.ResponsibilityValue, lin), false);
+                                                                               cData.ResponsibilityData.Value, lin), false);
         }
     }
 
@@ -222,14 +222,14 @@ namespace MelteRio.BL.Reporters
         public override void PrintFormula(bool isPlus, bool isIce, bool isVProfile)
         {
             var load = isIce ? report.LoadIceResult : report.LoadResult;
-            string mainStr = isIce ? String.Format("{0} {1} ", cData.WindPersentWithIce, x) : "";
+            string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             // The user value is a normative pressure, so the printed chain adds the 1.4 load
             // factor; 30 kg/m² prints as 0.294.
             double windCalc = Math.Round(cData.WindSquareDeflect * 9.81 / 1000, 3);
             WordService.AddFormula(wordDoc, "wр = " + mainStr + "wн " + x + " 1.4 " + x + " yn, кН/м²",
                 false);
             WordService.AddNormal(wordDoc,
-               String.Format("wр = {0}{1} {2} 1.4 {3} {4} = {5} кН/м²", mainStr, windCalc, x, x, cData.ResponsibilityValue, load.WindSquare), false);
+               String.Format("wр = {0}{1} {2} 1.4 {3} {4} = {5} кН/м²", mainStr, windCalc, x, x, cData.ResponsibilityData.Value, load.WindSquare), false);
             if (isVProfile)
                 PrintLinearNoCorrelation(isIce);
         }
@@ -238,7 +238,7 @@ namespace MelteRio.BL.Reporters
         {
             string strKner = cData.IsTopIntermediaWind ? ("kнер " + x + " ") : "";
             string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopIntermediateWindValue, x) : "";
-            string mainStr = isIce ? String.Format("{0} {1} ", cData.WindPersentWithIce, x) : "";
+            string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             double lin = isIce
                ? ((TopProfileResult)topReport.IceResult).WindLinear
                : topReport.WindLinear;
@@ -251,7 +251,7 @@ namespace MelteRio.BL.Reporters
             WordService.AddNormal(wordDoc,
                String.Format("wр м.п. = {0}{1}{2} {3} 1.4 {4} {5} {6} {7} = {8} кН/м", mainStr, strKnerExp, windCalc, x, x,
                                                                                cData.StepTopWind, x,
-                                                                               cData.ResponsibilityValue, lin), false);
+                                                                               cData.ResponsibilityData.Value, lin), false);
         }
     }
 

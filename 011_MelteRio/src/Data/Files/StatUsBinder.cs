@@ -9,8 +9,9 @@ namespace MelteRio.Data.Files
 {
     public class StatUsBinder : SerializationBinder
     {
-        static readonly Assembly commonDataAssembly = AppDomain.CurrentDomain.GetAssemblies().First(a => a.GetName().Name == "Common.Data");
-        static readonly Assembly statUsDataAssembly = AppDomain.CurrentDomain.GetAssemblies().First(a => a.GetName().Name == "StatUs.Data");
+        // Common.Data and StatUs.Data are built into the program's own assembly.
+        static readonly Assembly commonDataAssembly = typeof(ItemDB).Assembly;
+        static readonly Assembly statUsDataAssembly = typeof(StatUsBinder).Assembly;
 
 
         static readonly Dictionary<string, string> map = new Dictionary<string, string>

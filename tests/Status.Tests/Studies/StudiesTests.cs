@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using STATUS;
+using Xunit;
+using Xunit.Abstractions;
+
+namespace Status.Tests.Studies
+{
+    public class StudiesTests
+    {
+        private readonly ITestOutputHelper output;
+        public StudiesTests(ITestOutputHelper output) { this.output = output; }
+
+        [Fact]
+        public void Explore()
+        {
+            Controller.MainForm = new frmMain();
+            try
+            {
+                Controller.MainForm.Show();
+                Controller.New();
+                Model.DataType = DataTypes.ActualLength;
+                double[] a = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 };
+                double[] noise = { 3, -2, 4, -5, 1, 2, -3, 5, -1, -4, 2, -2 };
+                for (int i = 0; i < a.Length; i++)
+                {
+                    var row = Model.DataInspection.NewRow();
+                    row["GUID"] = Guid.NewGuid().ToString();
+                    row["DTLength"] = (float)a[i];
+                    row["Amplitude"] = (float)(40 + 5 * a[i] + noise[i]);
+                    row["Hit"] = a[i] > 4;
+                    row["Filtered"] = false;
+                    Model.DataInspection.Rows.Add(row);
+                }
+                var p = new STATUS.Processors.PAhatvsA();
+                p.ProcessorData.LoadData(Model.DataInspection, Model.DataType);
+                var res = p.DoExecuteCalculation2(40);
+                foreach (var it in res.Iterations.Take(6)) output.WriteLine(string.Join(",", it.Theta) + " d=" + string.Join(",", it.DeltaTheta) + " U=" + string.Join(",", it.U) + " L=" + it.Likelihood);
+            }
+            finally
+            {
+                Controller.MainForm.Dispose();
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.IO;
+using System.Linq;
+using MelteRio.Data;
+using Xunit;
+
+namespace MelteRio.Tests.Data
+{
+    [Collection("Catalogue")]
+    public class DalCatalogueTests
+    {
+        [Fact]
+        public void InitLoadsTheShippedCatalogue()
+        {
+            Dal.Init();
+
+            var storage = Dal.DBStorage;
+            var system = storage.SystemsDB.Single(s => s.Name == "АЛ-Фасад");
+            var subSystem = storage.SubSystemsDB.Single(s => s.SystemId == system.Id);
+            Assert.Equal("Вертикальная", subSystem.Name);
+            Assert.Equal("4,0х8 Al/St", subSystem.RivetFrame.Name);
+            Assert.Equal(2, storage.ProfilesDB.Count(p => p.SubSysIdAsVert.Contains(subSystem.Id)));
+            // Brackets reach the model through the storage filled for it.
+            Assert.Contains(storage.StorageForModel.BracketsDB, b => b.Name == "КР-150" && b.SubSystemsId.Contains(subSystem.Id));
+            Assert.Contains(storage.AnkersDB, a => a.WallText == "Бетон B15" && a.ForceMax == 2.5);
+            Assert.Contains(storage.RivetsDB, r => r.Name == "4,8х10 A2/A2");
+            Assert.Contains(storage.AlloysDB, a => a.Name == "АД31 Т1" && a.E == 70000);
+            Assert.Equal(new[] { 1, 1.25, 1.1 }, Dal.IntermediateDB.Select(t => t.Value));
+
+            // The shipped system database is copied to the local folder Reload reads.
+            Assert.True(File.Exists(Path.Combine(Constants.SystemsDBDirectoryPath, system.Id + new DocumentInfoSystemDB().Ext)));
+        }
+    }
+}
