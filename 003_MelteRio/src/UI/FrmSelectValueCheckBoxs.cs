@@ -28,18 +28,17 @@ namespace MelteRio.Controls
             FormBorderStyle = FormBorderStyle.FixedDialog;
             ShowInTaskbar = false;
             MinimizeBox = MaximizeBox = false;
-            AutoSize = true;
-            AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            var pnValues = new FlowLayoutPanel { Dock = DockStyle.Top, FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(10) };
+            ClientSize = new Size(280, values.Length * 26 + 60);
+            var pnValues = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(10) };
             checkBoxes = values.Select(v => new CheckBox { Text = v.Name, Checked = v.IsSelected, AutoSize = true, Tag = v }).ToArray();
             pnValues.Controls.AddRange(checkBoxes);
-            var pnButtons = new FlowLayoutPanel { Dock = DockStyle.Top, FlowDirection = FlowDirection.RightToLeft, AutoSize = true, Padding = new Padding(6) };
+            var pnButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
             btCancel = new Button { Text = "Отмена", DialogResult = DialogResult.Cancel };
             btOk = new Button { Text = "OK", DialogResult = DialogResult.OK };
             pnButtons.Controls.Add(btCancel);
             pnButtons.Controls.Add(btOk);
-            Controls.Add(pnButtons);
             Controls.Add(pnValues);
+            Controls.Add(pnButtons);
             AcceptButton = btOk;
             CancelButton = btCancel;
             btOk.Click += (s, e) =>

@@ -76,9 +76,9 @@ namespace MelteRio.BL
                 }
             }
 
-            for (int i = 0; i < cd.TopProfilesId.Count; i++)
+            for (int i = 0; i < cd.TopData.TopProfilesId.Count; i++)
             {
-                if (TryConvertProfile(cd.TopProfilesId, i))
+                if (TryConvertProfile(cd.TopData.TopProfilesId, i))
                 {
                     IsConverted = true;
                 }

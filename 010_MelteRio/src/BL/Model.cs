@@ -159,7 +159,7 @@ namespace MelteRio.BL.Model
             RebuildSystem("Ukon");
 
             // Таблицы для компановки отчётов
-            responsibilityDB.AddRange(dal.ResponsibilitiesDB);
+            responsibilityDB.AddRange(Dal.ResponsibilitiesDB);
             intermediateProfileDB.AddRange(dal.IntermediateProfilesDB);
             weightDB.AddRange(dal.WeightsDB);
             allAnkers.AddRange(dal.AnkersDB);
@@ -175,7 +175,7 @@ namespace MelteRio.BL.Model
             {
                 // Floor templates use a single zero console, so only the break layout is
                 // calculated.
-                if (CommonData.SubSystemDB.ConsolesVProfile == ConsoleProfile.TemplateOneFloor)
+                if (CommonData.SubSystemDB.ConsolesVProfile == ConsoleProfile.NoConsole)
                 {
                     return NO_CONSOLES;
                 }
@@ -188,7 +188,7 @@ namespace MelteRio.BL.Model
                 List<double> list = new List<double>();
 
                 // Если типовые этажи
-                if (CommonData.SubSystemDB.ConsolesVProfile != ConsoleProfile.TemplateTwoFloor)
+                if (CommonData.SubSystemDB.ConsolesVProfile != ConsoleProfile.OnlyConsole)
                 {
                     list.Add(0);
                 }
@@ -206,7 +206,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Только разрыв
         /// </summary>
-        private bool OnlyBreak => IsBetweenFloor || CommonData.SubSystemDB.ConsolesVProfile == ConsoleProfile.TemplateOneFloor;
+        private bool OnlyBreak => IsBetweenFloor || CommonData.SubSystemDB.ConsolesVProfile == ConsoleProfile.NoConsole;
 
         /// <summary>
         /// Общие данные для расчёта
@@ -282,11 +282,11 @@ namespace MelteRio.BL.Model
                 // A list with no profiles counts as zero, because Max on an empty sequence would
                 // throw.
                 double max1 = CommonData.IsHProfile1 && hProfiles1Calc.Length > 0
-                    ? hProfiles1Calc.Select(p => p.Lever).Max()
+                    ? hProfiles1Calc.Select(p => p.LeverSize).Max()
                     : 0;
 
                 double max2 = HpState.HP2Visibility && hProfiles2Calc.Length > 0
-                    ? hProfiles2Calc.Select(p => p.Lever).Max()
+                    ? hProfiles2Calc.Select(p => p.LeverSize).Max()
                     : 0;
 
                 return Math.Max(max1, max2);
@@ -493,8 +493,10 @@ namespace MelteRio.BL.Model
 
             ReportData = file.ReportData;
 
-            reports = file.Reports;
-            topReports = file.TopReports;
+            schemaReports.Clear();
+            if (file.Reports != null) schemaReports.AddRange(file.Reports);
+            topSchemaReports.Clear();
+            if (file.TopReports != null) topSchemaReports.AddRange(file.TopReports);
 
             RebuildAnkers(file.AnkersUser);
 
@@ -522,8 +524,8 @@ namespace MelteRio.BL.Model
         /// </summary>
         public void RebuildSystem(string systemId, string subsystemId = null)
         {
-            var currentSystemId = Settings<SettingsGlobal>.Instance.IsOnlyOneSystem
-                ? Settings<SettingsGlobal>.Instance.System
+            var currentSystemId = !string.IsNullOrEmpty(Settings<SettingsGlobal>.Instance.SystemManufacturerManufacturer)
+                ? Settings<SettingsGlobal>.Instance.SystemManufacturer
                 : systemId;
 
             CommonData.SystemDB = dal.GetSystemCalc(currentSystemId);
@@ -611,9 +613,9 @@ namespace MelteRio.BL.Model
         private void RebuildSystemItems()
         {
             // Если был выбран только одна система 
-            if (Settings<SettingsGlobal>.Instance.IsOnlyOneSystem && Settings<SettingsGlobal>.Instance.System != CommonData.SystemDB.Id)
+            if (!string.IsNullOrEmpty(Settings<SettingsGlobal>.Instance.SystemManufacturerManufacturer) && Settings<SettingsGlobal>.Instance.SystemManufacturer != CommonData.SystemDB.Id)
             {
-                RebuildSystem(Settings<SettingsGlobal>.Instance.System);
+                RebuildSystem(Settings<SettingsGlobal>.Instance.SystemManufacturer);
             }
 
             RebuildVProfiles();
@@ -644,7 +646,7 @@ namespace MelteRio.BL.Model
 
             if (CommonData.SubSystemDB.LeverDB != null)
             {
-                if (!CommonData.SubSystemDB.LeverDB.SystemLeverDBIds.Contains(CommonData.SubSystemDB.SystemLeverDB?.Id))
+                if (!CommonData.SubSystemDB.LeverDB.SubSystemsId.Contains(CommonData.SubSystemDB.Id))
                 {
                     CommonData.SubSystemDB.LeverDB = null;
                 }
@@ -763,8 +765,8 @@ namespace MelteRio.BL.Model
 
             TopProfilesView = dal.GetTopProfilesView(CommonData.SubSystemDB.Id, CommonData.NoStandart);
 
-            if (TopProfilesView.Count == 1 && !CommonData.TopProfilesId.Contains(TopProfilesView[0].Id)) CommonData.TopProfilesId.Add(TopProfilesView[0].Id);
-            topProfilesCalc = TopProfilesView.Where(p => CommonData.TopProfilesId.Contains(p.Id)).ToArray();
+            if (TopProfilesView.Count == 1 && !CommonData.TopData.TopProfilesId.Contains(TopProfilesView[0].Id)) CommonData.TopData.TopProfilesId.Add(TopProfilesView[0].Id);
+            topProfilesCalc = TopProfilesView.Where(p => CommonData.TopData.TopProfilesId.Contains(p.Id)).ToArray();
         }
 
         /// <summary>
@@ -797,7 +799,7 @@ namespace MelteRio.BL.Model
                 if (CommonData.IsTopConsole100) topLenghts.Add(0.1);
                 if (CommonData.IsTopConsole200) topLenghts.Add(0.2);
                 if (CommonData.IsTopConsole300) topLenghts.Add(0.3);
-                if (settings.IsConsole400 && CommonData.IsTopConsole400) topLenghts.Add(0.4);
+                if (Settings<SettingsCalculation>.Instance.IsConsole400 && CommonData.IsTopConsole400) topLenghts.Add(0.4);
 
                 int manySpanCount = settings.MaxSpanCount;
 
@@ -832,19 +834,13 @@ namespace MelteRio.BL.Model
             CommonData.SettingsCalculation.EccentricLimit = settings.EccentricLimit;
             CommonData.SettingsCalculation.DeflectCoef = settings.DeflectCoef;
             CommonData.SettingsCalculation.IgnoreBracketDeflect = settings.IgnoreBracketDeflect;
-            CommonData.IgnoreBeamCoef = settings.IgnoreBeamCoef;
-            CommonData.IsEqualWeight = settings.IsEqualWeight;
+            CommonData.IgnoreBeamCoef = Settings<SettingsCalculation>.Instance.IgnoreBeamCoef;
+            CommonData.IsEqualWeight = Settings<SettingsCalculation>.Instance.IsEqualWeight;
 
             // Заклёпки
-            CommonData.RivetSafetyCoef = settings.RivetSafetyCoef;
+            CommonData.RivetSafetyCoef = Settings<SettingsCalculation>.Instance.RivetSafetyCoef;
 
-            var currentNormativ = MelteRio.Data.Normative.GetNormative(settings.Normative);
-
-            // Ветер
-            CommonData.SettingsCalculation.WindPercentWithIce = currentNormativ.WindPersentWithIce;
-
-            // Лёд
-            CommonData.SettingsCalculation.IceCoef = currentNormativ.IceCoef;
+            // Ветер и лёд: WindPercentWithIce и IceCoef уже в настройках расчёта схемы
 
             // Версия программы
             CommonData.Version = Assembly.GetExecutingAssembly().GetName().Version;
@@ -1222,7 +1218,7 @@ namespace MelteRio.BL.Model
             // own first-profile calculation.
             for (int i = 0; i < bracketCount; i++)
             {
-                if (beamDB.PosBracket(i) == Position.Main)//1 позиция пп
+                if (beamDB.PosBracket(i) == 0)//1 позиция пп
                 {
                     // In a multi-span beam that is not between floors, the last first-position
                     // bracket is left to the second-profile stage.
@@ -1288,7 +1284,7 @@ namespace MelteRio.BL.Model
 
             foreach (int i in Enumerable.Range(0, bracketCount))
             {
-                if (beamDB.PosBracket(i) == Position.Main)//1 позиция пп
+                if (beamDB.PosBracket(i) == 0)//1 позиция пп
                 {
                     if (IsBetweenFloor || i != bracketCount - 1)//или не многопролётка или не последний пп в многопролётке
                     {
@@ -1347,7 +1343,7 @@ namespace MelteRio.BL.Model
                 results1 = results1Enumerable.OrderBy(r => r.Decor.Price).ToArray();
             }
 
-            if (CommonData.SortResult == Data.SortResult.Density)
+            if (CommonData.SortResult == Data.SortResult.ProjectEasy)
             {
                 results1 = results1Enumerable.OrderBy(r => r.Decor.BracketDensity).ToArray();
             }
@@ -1609,7 +1605,7 @@ namespace MelteRio.BL.Model
             RebuildSystemItems();
 
             // Только если лицензия активна
-            if (!Settings<SettingsGlobal>.Instance.Activated)
+            if (!Settings<SettingsGlobal>.Instance.IsSuccessLicense && !Settings<SettingsGlobal>.Instance.IsSuccessFree)
             {
                 throw new LicenseException();
             }
@@ -1622,7 +1618,7 @@ namespace MelteRio.BL.Model
 
                 CalculationStatus calculationStatus = task.Result;
 
-                if (calculationStatus != CalculationStatus.Active)
+                if (calculationStatus != CalculationStatus.Ok)
                 {
                     return calculationStatus;
                 }
@@ -1648,7 +1644,7 @@ namespace MelteRio.BL.Model
             int reportsCount = results1.Length;
 
             // Если в первый раз
-            if (CommonData.WindMode == WindMode.Normal)
+            if (CommonData.WindData.HasAngleZone)
             {
                 CalculateAngleZone();
                 CompareResults();
@@ -1679,7 +1675,7 @@ namespace MelteRio.BL.Model
 
             CalculatedCount = calculatedCount;
 
-            return CalculationStatus.Active;
+            return CalculationStatus.Ok;
         }
 
         /// <summary>
@@ -1908,12 +1904,12 @@ namespace MelteRio.BL.Model
             // Был ли норматив вставлен
             bool isAppended = false;
 
-            // Перебираем все нормативы и текст если он есть
-            foreach (MelteRio.Data.Normative current in MelteRio.Data.Normative.GetAllNormatives())
+            // Первый норматив страны расчёта
+            foreach (MelteRio.Data.Normative current in MelteRio.Data.Normative.All)
             {
-                if (current.IsEquals(cData))
+                if (current.Countries.HasFlag(cData.Country))
                 {
-                    WordService.AddToBookMark(wordDoc, "Normative", current.Text);
+                    WordService.AddToBookMark(wordDoc, "Normative", current.Name);
                     isAppended = true;
                     break;
                 }
@@ -1922,7 +1918,7 @@ namespace MelteRio.BL.Model
             // Если ничего не нашли, то вставляем СП 20.13330.2016
             if (!isAppended)
             {
-                WordService.AddToBookMark(wordDoc, "Normative", ((MelteRio.Data.Normative)new SP20_13330_2016()).Text);
+                WordService.AddToBookMark(wordDoc, "Normative", ((MelteRio.Data.Normative)new SP20_13330_2016()).Name);
             }
         }
 

@@ -142,9 +142,9 @@ namespace MelteRio.BL
                         var text = result.Split('\n');
                         var ed = (Edition)Enum.Parse(typeof(Edition), text[0]);
 
-                        if (!settings.Activated || settings.Edition != ed)
+                        if (settings.LicenseStatus != LicenseStatus.Ok || settings.Edition != ed)
                         {
-                            settings.Activated = true;
+                            settings.LicenseStatus = LicenseStatus.Ok;
                             settings.Edition = ed;
                             settings.DemoUsed = true;
 
@@ -156,7 +156,7 @@ namespace MelteRio.BL
                         {
                             settings.ExpireDate = expireDate;
                         }
-                        settings.System = text[2];
+                        settings.SystemManufacturer = text[2];
                     }
                     else
                     {
@@ -165,7 +165,7 @@ namespace MelteRio.BL
                             var error = "Компьютер не найден в системе лицензирования.\n" +
                                 "Добавьте компьютер при помощи меню Сервис -> Активация -> Добавить этот компьютер в систему лицензирования.";
                             OnError(error);
-                            settings.IsNotFoundComputer = true;
+                            settings.LicenseStatus |= LicenseStatus.NotFoundComputer;
 
                             SettingsGlobal.Save();
 
@@ -206,7 +206,7 @@ namespace MelteRio.BL
         {
             try
             {
-                if (!settings.IsComputerRegistered || settings.IsNotFoundComputer || isFinalizeSession)
+                if (string.IsNullOrEmpty(settings.ComputerId) || settings.LicenseStatus.HasFlag(LicenseStatus.NotFoundComputer) || isFinalizeSession)
                 {
                     return;
                 }
@@ -241,13 +241,13 @@ namespace MelteRio.BL
 
         private void OnError(string error, bool showError = true)
         {
-            if (!settings.Activated && isLoaded)
+            if (settings.LicenseStatus != LicenseStatus.Ok && isLoaded)
             {
                 return;
             }
 
             isLoaded = true;
-            settings.Activated = false;
+            settings.LicenseStatus |= LicenseStatus.NoLicense;
             settings.Reload();
 
             if (showError)
@@ -342,14 +342,14 @@ namespace MelteRio.BL
                 innerEx = innerEx.InnerException;
             }
 
-            settings.Activated = false;
+            settings.LicenseStatus |= LicenseStatus.NoLicense;
         }
 
         public void Dispose()
         {
             FinalizeSession();
 
-            Services.StatisticsManager.Instance.Send();
+            MelteRio.Services.StatisticsManager.Instance.Send();
 
             activeTimer.Enabled = false;
             activeTimer?.Stop();

@@ -55,12 +55,15 @@ namespace MelteRio.Data
         public int PosL(int pos) => pos;
 
         /// <summary>
-        /// Кронштейн начинает профиль (первый или на стыке профилей) - Main, иначе Second
+        /// Номер кронштейна в своём профиле: 0 - первый кронштейн профиля (начало балки или стык)
         /// </summary>
-        public Position PosBracket(int pos)
+        public int PosBracket(int pos)
         {
             if (IsEndBeams == null) ReloadEndBeams();
-            return pos == 0 || (pos < BracketCount - 1 && IsEndBeams[pos]) ? Position.Main : Position.Second;
+            int beam = BeamIndexByBracketPos(pos);
+            int first = 0;
+            for (int i = 0; i < beam; i++) first += BracketCounts[i];
+            return pos - first;
         }
     }
 }

@@ -15,6 +15,17 @@ namespace MelteRio.Data
         public double[] WindHProfileReactionsPlus { get; set; }
 
         /// <summary>
+        /// Нагрузка от веса на 1 м² и на 1 м профиля (одна на все пролёты)
+        /// </summary>
+        public double WeightSquare { get; set; }
+        public double WeightLinear { get; set; }
+
+        /// <summary>
+        /// Зона ветра для отчёта ("Рядовая"/"Угловая")
+        /// </summary>
+        public string WindZoneText { get; set; }
+
+        /// <summary>
         /// Массивы реакций на count кронштейнов
         /// </summary>
         public void InitReactions(int count)

@@ -92,7 +92,7 @@ namespace MelteRio.Services
             {
                 // The limit is compared only in Force mode. In other modes, different limits are
                 // still accepted.
-                if (report.CommonData.SettingsCalculation.EccentricMode != item.CommonData.SettingsCalculation.EccentricMode || (report.CommonData.SettingsCalculation.EccentricMode == MelteRio.Settings.EccentricMode.Force && report.CommonData.SettingsCalculation.EccentricLimit != item.CommonData.SettingsCalculation.EccentricLimit))
+                if (report.CommonData.SettingsCalculation.EccentricMode != item.CommonData.SettingsCalculation.EccentricMode || (report.CommonData.SettingsCalculation.EccentricMode == MelteRio.Settings.EccentricMode.Limit && report.CommonData.SettingsCalculation.EccentricLimit != item.CommonData.SettingsCalculation.EccentricLimit))
                 {
                     return "Настройки расчета эксцентрисистета несимметричных кронштейнов в добавляемой схеме и уже содержащихся в отчете различаются.\n\n";
                 }

@@ -94,7 +94,7 @@ namespace MelteRio.Services
 
             // For example, General with the same wall and not all weight gives cases[3, 1], which
             // is weightSame/windSame.
-            int x = mode == HProfilesMode.General
+            int x = mode == HProfilesMode.All
                   ? 3
                   : (int)mode;
 

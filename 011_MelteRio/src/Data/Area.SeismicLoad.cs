@@ -116,6 +116,9 @@ namespace MelteRio.Data
       /// Top consoles, single-beam layouts and ceilings all use the one simple section, whatever
       /// their height. Only the remaining case uses the per-height list.
       /// </summary>
+      /// <summary> A deep copy: a dialog edits it, and cancelling leaves this one unchanged. </summary>
+      public SeismicData Copy() => BinarySerializer.DeepCopy(this);
+
       public List<SeismicSectionValue> GetSections(CommonData cData, bool isTop)
       {
          return isTop || !cData.IsManyBeam || cData.IsCeiling ? GetSimpleSections : AllSections;

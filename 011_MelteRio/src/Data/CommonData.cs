@@ -20,7 +20,7 @@ namespace MelteRio.Data
     /// arrive as null or zero in old files and are repaired in OnDeserializedMethod.
     /// </summary>
     [Serializable]
-    public sealed class CommonData
+    public sealed partial class CommonData
     {
         #region props
         public CalcMode CalcMode { get; set; }
@@ -82,6 +82,8 @@ namespace MelteRio.Data
         public FacingDB FacingDB { get; set; }
         public double FacingElementHeight { get; set; }
         public LeverData LeverData { get; set; }
+        /// <summary> Thickness of the insulation: the distance from the wall to the insulation's face. </summary>
+        public double InsulationLever { get => LeverData.DistWallToInsulation; set => LeverData.DistWallToInsulation = value; }
         public ScenarioFacingDB ScenarioFacingDB { get; set; }
         
         public bool IsDistWeightToVProfile { get; set; }

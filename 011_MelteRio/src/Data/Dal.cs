@@ -14,7 +14,7 @@ namespace MelteRio.Data
     /// the user database; IncognitoStorage holds system databases whose systems are not unlocked in
     /// settings.
     /// </summary>
-    public static class Dal
+    public partial class Dal
     {
         public static DBStorage DBStorage { get; } = new DBStorage(true);
         public static DBStorage IncognitoStorage { get; } = new DBStorage(true);

@@ -4,7 +4,7 @@ using System.Linq;
 namespace MelteRio.Data {
 
     [Serializable]
-    public sealed class BeamResult {
+    public sealed partial class BeamResult {
         public BeamResult(BeamDB beamDB) {
             // Per-bracket arrays use BracketCount and per-span arrays use SpanCountFull; keep
             // these lengths matched when indexing. LengthsWeightToSpans is not allocated here.
@@ -66,7 +66,7 @@ namespace MelteRio.Data {
     }
 
     [Serializable]
-    public sealed class BracketResult: IConsoleResult {
+    public sealed partial class BracketResult: IConsoleResult {
         public double WeightForce { get; set; }
         public double WindForce { get; set; }
         public double FrameForce { get; set; }
@@ -128,7 +128,7 @@ namespace MelteRio.Data {
     /// Результат расчета Z-образных крепежей и горизонтальных профилей
     /// </summary>
     [Serializable]
-    public sealed class HProfileResult {
+    public sealed partial class HProfileResult {
         public double MomentWeight { get; internal set; }
         public double MomentWeight_OnSpan { get; internal set; }
         public double MomentWeight_Next { get; internal set; }
@@ -156,7 +156,7 @@ namespace MelteRio.Data {
     }
 
     [Serializable]
-    public sealed class Summary {
+    public sealed partial class Summary {
         public Summary(Schema schema) {
             int spanCount = schema.BeamDB.SpanCountFull;
             this.StressVProfilePercents = new double[spanCount];

@@ -4,7 +4,7 @@ using System.Linq;
 namespace MelteRio.Data
 {
     [Serializable]
-    public sealed class RivetResult 
+    public sealed partial class RivetResult 
     {
 		public double ForceShear { get; set; }
 		public double ForceTensile { get; set; }

@@ -70,6 +70,12 @@ namespace MelteRio.Data
         public double FramePrice { get; set; }
         /// <summary> Name of the chosen bracket price configuration (BracketPriceDB.Name); null is the factory price. </summary>
         public string BracketPrice { get; set; }
+        /// <summary> The lever (distance to the facing) chosen for this subsystem: the minimal one, a catalogue
+        /// lever of the chosen system lever table, or one typed by hand (metres). </summary>
+        public bool IsMinLever { get; set; }
+        public SystemLeverDB SystemLeverDB { get; set; }
+        public LeverDB LeverDB { get; set; }
+        public double LeverDBByHand { get; set; }
         public bool IsExtenders { get; set; }
 
         public AlloyFrameSetDB AlloyFrameSetDB { get; set; }

@@ -4,7 +4,7 @@ using System.Linq;
 namespace MelteRio.Data
 {
     [Serializable]
-    public sealed class VProfileResult
+    public sealed partial class VProfileResult
     {
 	    /// <summary>
 	    /// Общий изгибающий момент

@@ -75,6 +75,9 @@ namespace MelteRio.Settings
 
         public void Init() { }
 
+        /// <summary> Values are written on the schema diagrams of the report. </summary>
+        public bool IsShowValuesOnDiagram { get; set; }
+
         private void InitDefault()
         {
             // These strings are inserted into labels and reports; an empty string removes the

@@ -1,4 +1,4 @@
-namespace MelteRio.UI.Controls
+namespace MelteRio.Controls
 {
     using System;
     using System.ComponentModel;
@@ -6,8 +6,9 @@ namespace MelteRio.UI.Controls
     using System.Drawing;
     using System.Drawing.Design;
     using System.Windows.Forms;
+    using MelteRio.UI;
     using MelteRio.UI.Properties;
-    using MelteRio.UI.Views;
+    using StatUs.UI.Views;
 
     /// <summary>
     /// Tab strip that owner-draws its tabs and repaints the native scroll arrows. With
@@ -520,22 +521,13 @@ namespace MelteRio.UI.Controls
         {
             var text = form.Text;
             FTabPage page = new FTabPage(form, text);
-            if (form.FileCategory == FileCategory.Calc)
+            if (form.FileCategory == FileCategory.Open)
             {
                 page.ToolTipText = form.FileName;
             }
 
-            if (form.FileCategory == FileCategory.Report)
-            {
-                // Reports open right after the current tab; other documents open just before "new
-                // calculation". This assumes a selected tab exists, since SelectedIndex is -1
-                // otherwise.
-                TabPages.Insert(SelectedIndex + 1, page);
-            }
-            else
-            {
-                TabPages.Insert(TabCount - 1, page);
-            }
+            // Documents open just before "new calculation" (the program has no report documents).
+            TabPages.Insert(TabCount - 1, page);
 
             SelectedTab = page;
         }

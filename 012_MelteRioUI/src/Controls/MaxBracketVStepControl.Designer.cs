@@ -1,4 +1,4 @@
-namespace MelteRio.UI.Controls
+namespace StatUs.UI.Controls
 {
     partial class MaxBracketVStepControl
     {
@@ -19,7 +19,7 @@ namespace MelteRio.UI.Controls
         {
             System.Windows.Forms.DataGridViewCellStyle headerStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle cellStyle = new System.Windows.Forms.DataGridViewCellStyle();
-            this.dgv = new System.Windows.Forms.DataGridView();
+            this.dgv = new StatUs.UI.Controls.Grids.GridMaxVStepResults();
             this.colBracketMark = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colExtenderMark = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colHPMark = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -218,7 +218,7 @@ namespace MelteRio.UI.Controls
 
         #endregion
 
-        private System.Windows.Forms.DataGridView dgv;
+        private StatUs.UI.Controls.Grids.GridMaxVStepResults dgv;
         private System.Windows.Forms.DataGridViewTextBoxColumn colBracketMark;
         private System.Windows.Forms.DataGridViewTextBoxColumn colExtenderMark;
         private System.Windows.Forms.DataGridViewTextBoxColumn colHPMark;

@@ -1,11 +1,12 @@
 using MelteRio.Data;
-using MelteRio.UI.Services;
+using StatUs.UI.Services;
+using MelteRio.UI;
 using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace MelteRio.UI.Controls
+namespace StatUs.UI.Controls
 {
     public partial class MaxBracketVStepControl : UserControl
     {
@@ -16,7 +17,7 @@ namespace MelteRio.UI.Controls
         private readonly bool isDebug;
         private readonly LoadPainter painter = new LoadPainter { Coef = 2 };
         private readonly ContextMenuStrip menu;
-        private readonly Action<Schema[], DataGridView, InReport, EditorEnabled> showSchemaEditor;
+        private readonly Action<System.Collections.Generic.IList<Schema>, int, InReport, EditorEnabled> showSchemaEditor;
 
         private bool isDrag;
         private Point startDragPoint;
@@ -28,7 +29,7 @@ namespace MelteRio.UI.Controls
 
         #region Constructors
 
-        public MaxBracketVStepControl(ContextMenuStrip menu, Action<Schema[], DataGridView, InReport, EditorEnabled> showSchemaEditor)
+        public MaxBracketVStepControl(ContextMenuStrip menu, Action<System.Collections.Generic.IList<Schema>, int, InReport, EditorEnabled> showSchemaEditor)
         {
             InitializeComponent();
 
@@ -45,12 +46,13 @@ namespace MelteRio.UI.Controls
         public void Rebuild(Schema[] schems)
         {
             this.schems = schems;
+            dgv.Schems = schems;
 
             var schem = schems[0];
             var data = schem.CommonData;
 
             colHPMark.Visible = colHp.Visible = data.HasHProfile != HProfilesMode.None;
-            colVpStress.Visible = colVpDeflect.Visible = data.HasHProfile != HProfilesMode.StructureIsTooWeak;
+            colVpStress.Visible = colVpDeflect.Visible = data.HasHProfile != HProfilesMode.OnlyHProfiles;
             colAnkerWind.Visible = schem.AreWindAnkers();
             colExtenderMark.Visible = colExtender.Visible = data.SubSystemDB.IsExtenders;
 
@@ -86,7 +88,7 @@ namespace MelteRio.UI.Controls
                 if (col == colAnkerWind.Index) e.Value = smr.Anker1Wind.Force;
                 if (col == colVpStress.Index) e.Value = smr.StressVProfilePercents.Max();
                 if (col == colVpDeflect.Index) e.Value = smr.DeflectSpanVProfilePercents.Max();
-                if (col == colHp.Index) e.Value = smr.HProfileResultPercent;
+                if (col == colHp.Index) e.Value = smr.AllHProfilePercent;
                 if (col == colBracket.Index) e.Value = smr.Bracket1Percent;
                 if (col == colExtender.Index) e.Value = smr.ExtenderPercent;
                 if (col == colPrice.Index) e.Value = schem.Decor.PriceText;
@@ -132,7 +134,7 @@ namespace MelteRio.UI.Controls
                 }
                 if (col == colHp.Index)
                 {
-                    e.CellStyle.BackColor = painter.GetColorByLoad(smr.HProfileResultPercent, 0, 100, LoadMode.HProfile, true);
+                    e.CellStyle.BackColor = painter.GetColorByLoad(smr.AllHProfilePercent, 0, 100, LoadMode.HProfile, true);
                 }
                 if (col == colBracket.Index)
                 {
@@ -188,7 +190,7 @@ namespace MelteRio.UI.Controls
         {
             if (dgv.CurrentCell == null) return;
 
-            showSchemaEditor(schems, dgv, InReport.No, EditorEnabled.No);
+            showSchemaEditor(schems, dgv.CurrentCell.RowIndex, InReport.No, EditorEnabled.No);
         }
 
         #endregion

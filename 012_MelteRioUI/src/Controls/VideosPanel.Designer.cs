@@ -1,4 +1,4 @@
-namespace MelteRio.UI.Controls
+namespace StatUs.UI.Controls
 {
     partial class VideosPanel
     {

@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelteRio.UI.Controls
+namespace StatUs.UI.Controls
 {
     public partial class VideosPanel : UserControl
     {

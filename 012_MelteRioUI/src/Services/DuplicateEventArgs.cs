@@ -1,7 +1,7 @@
 using System;
 using MelteRio.Data;
 
-namespace MelteRio.UI.Services {
+namespace StatUs.UI.Services {
 	public class DuplicateEventArgs : EventArgs {
 		/// <summary>
 		/// The Schema in a sub-form window that was duplicated.
@@ -26,7 +26,7 @@ namespace MelteRio.UI.Services {
 		/// other than OnTop is treated as under-window.
 		/// </summary>
 		public DuplicateEventArgs(TopSchema topSchema, TopMode topMode) {
-			if (topMode == TopMode.OnTop) {
+			if (topMode == TopMode.Top) {
 				this.TopSchema = topSchema;
 			}
 			else {

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using MelteRio.Data;
+using MelteRio.Data.Files;
+using MelteRio.UI;
 
-namespace MelteRio.UI.Views
+namespace StatUs.UI.Views
 {
     /// <summary>
     /// Editor for a single Schema. The caller reads EditorDialogResult after the editor closes to
@@ -56,28 +58,32 @@ namespace MelteRio.UI.Views
         void Redo(int count);
         bool CanUndo { get; }
         bool CanRedo { get; }
-        IEnumerable<string> UndoItems { get; }
-        IEnumerable<string> RedoItems { get; }
+        string[] UndoItems { get; }
+        string[] RedoItems { get; }
         void AddReport(Schema report);
         void AddTopReport(TopSchema report);
+        void AddUnderWindowReport(TopSchema report);
         void CalculateFromSchema(Schema schema);
         void ReloadSystems();
         void ReloadCalcSettings(MelteRio.Settings.SettingsCalculationData settings);
         void OpenFile(string filePath);
         StatUsFile GetFile();
-        MelteRio.UI.Services.RecentFile GetRecentFile();
+        DBStorage GetDBStorage();
+        void ReloadStorage(DBStorage storage);
+        StatUs.UI.Services.RecentFile GetRecentFile();
         event EventHandler Rebuilded;
         /// <summary>
         /// Raised instead of adding locally when the report is meant for a different open file.
         /// </summary>
         event EventHandler<Schema> AddingReportToOtherFile;
         event EventHandler<TopSchema> AddingTopReportToOtherFile;
+        event EventHandler<TopSchema> AddingUnderWindowReportToOtherFile;
         /// <summary>
         /// Raised when a calculation from a schema should open as a new file rather than into this
         /// one.
         /// </summary>
         event EventHandler<Schema> CalculatingFromSchemaToNewFile;
-        event EventHandler<Services.DuplicateEventArgs> DublicateFormConflictReport;
+        event EventHandler<Services.DuplicateEventArgs> DuplicateFormConflictReport;
 
         void WorkForm_Activated(object sender, EventArgs e);
         /// <summary>
@@ -89,15 +95,5 @@ namespace MelteRio.UI.Views
         void BringToFront();
         void Show();
         void WorkForm_FormClosed();
-    }
-
-    /// <summary>
-    /// Explicit values. Cancel is zero, so a default-initialised result means nothing is saved.
-    /// </summary>
-    public enum EditorDialogResult
-    {
-        Cancel = 0,
-        Save = 1,
-        SaveAs = 2
     }
 }

@@ -5,7 +5,7 @@ using Common.Data.Conditions;
 using Common.Data.Input;
 using Xunit;
 
-namespace MelteRio.Tests.CommonData
+namespace MelteRio.Tests.CommonDataTests
 {
     public class ConditionNodeTests
     {

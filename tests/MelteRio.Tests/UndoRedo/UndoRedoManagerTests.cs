@@ -1,5 +1,6 @@
 using MelteRio.Data;
 using StatUs.UI.UndoRedo;
+using StatUs.UI.UndoRedo.Commands.CommonData;
 using StatUs.UI.UndoRedo.Commands.ReportData;
 using Xunit;
 
@@ -23,6 +24,27 @@ namespace MelteRio.Tests.UndoRedo
             manager.Redo();
             Assert.Equal("Казань 2021", reportData.CityYear);
             Assert.False(manager.CanRedo);
+        }
+
+        [Fact]
+        public void CommonDataEditRaisesOnlyTheEventsOfItsCategories()
+        {
+            var cData = new MelteRio.Data.CommonData { Height = 30 };
+            var manager = new UndoRedoManager();
+            int commonData = 0, reports = 0, schemaEditor = 0, changed = 0;
+            manager.CommonDataChanged += (s, e) => commonData++;
+            manager.ReportsChanged += (s, e) => reports++;
+            manager.SchemaEditorChanged += (s, e) => schemaEditor++;
+            manager.Changed += (s, e) => changed++;
+
+            manager.Execute(new HeightCmd(cData, 45));
+            Assert.Equal(45, cData.Height);
+            manager.Undo();
+            Assert.Equal(30, cData.Height);
+
+            Assert.Equal(2, commonData);
+            Assert.Equal(2, changed);
+            Assert.Equal(0, reports + schemaEditor);
         }
 
         [Fact]

@@ -20,6 +20,8 @@ namespace Status.Tests.Studies
                 Controller.MainForm.Show();
                 Controller.New();
                 Model.DataType = DataTypes.ActualLength;
+                Model.Method = Methods.UT; Model.Threshold = 40; Model.Saturation = 100; Model.Gama = 95;
+                Controller.MainForm.LoadParameters();
                 double[] a = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 };
                 double[] noise = { 3, -2, 4, -5, 1, 2, -3, 5, -1, -4, 2, -2 };
                 for (int i = 0; i < a.Length; i++)
@@ -32,9 +34,13 @@ namespace Status.Tests.Studies
                     row["Filtered"] = false;
                     Model.DataInspection.Rows.Add(row);
                 }
+                Controller.StartChartAhatvsA();
+                output.WriteLine("sat=" + Model.Saturation + " th=" + Model.Threshold + " g=" + Model.Gama + " " + Model.DataType + " " + Model.ConfidenceMethod);
+                output.WriteLine(Controller.MainForm.html.HTML);
                 var p = new STATUS.Processors.PAhatvsA();
                 p.ProcessorData.LoadData(Model.DataInspection, Model.DataType);
                 var res = p.DoExecuteCalculation2(40);
+                output.WriteLine("N=" + res.ModelData.N + " Y=" + string.Join(",", res.ModelData.Y) + " X=" + string.Join(",", res.ModelData.X)+ " YC=" + string.Join(",", res.ModelData.YCensored));
                 foreach (var it in res.Iterations.Take(6)) output.WriteLine(string.Join(",", it.Theta) + " d=" + string.Join(",", it.DeltaTheta) + " U=" + string.Join(",", it.U) + " L=" + it.Likelihood);
             }
             finally

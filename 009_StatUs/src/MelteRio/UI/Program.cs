@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using MelteRio.UI.Views;
+using StatUs.UI.Views;
 using System.Diagnostics;
 using MelteRio.BL.License;
 using Microsoft.VisualBasic.ApplicationServices;

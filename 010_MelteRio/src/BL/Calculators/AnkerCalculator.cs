@@ -40,11 +40,11 @@ namespace MelteRio.BL.Calculators
         {
             // Guy brackets are checked first and take their own variant whatever the eccentric
             // mode.
-            if (bracketDB.VType == VTypeBracket.Guy)
+            if (bracketDB.VType == VTypeBracket.G_hor_Form || bracketDB.VType == VTypeBracket.G_vert_Form)
                 return new G_AnkerCalculator();
 
             // Left brackets take the eccentric calculation, except in Design mode.
-            if (mainResult.CommonData.SettingsCalculation.EccentricMode != EccentricMode.Design && bracketDB.HType == HTypeBracket.L_Form)
+            if (mainResult.CommonData.SettingsCalculation.EccentricMode != EccentricMode.No && bracketDB.HType == HTypeBracket.L_Form)
                 return new L_AnkerCalculator();
 
             return new StandartAnkerCalculator();
@@ -52,7 +52,7 @@ namespace MelteRio.BL.Calculators
 
         // Публичные методы
 
-        public void Calculate (MainResult mainResult, int position, bool checkCorrect, bool isIce)
+        public void Calculate (MainResult mainResult, int position, bool checkCorrect = true, bool isIce = false)
         {
             FillFields (mainResult, position, isIce);
             
@@ -66,7 +66,7 @@ namespace MelteRio.BL.Calculators
                 // count.
                 weightForceY = weightForce * mainRes.Lever / brDB.ArmWeightAnker_Calc / brDB.WeightAnkerCount;
 
-                if (brDB.VType == VTypeBracket.FramewithConsole)
+                if (brDB.VType == VTypeBracket.Frame)
                     momentOverturn = brRes.WindForce * brDB.ArmWind_Z - brRes.MomentXConsole;
             }
 
@@ -118,9 +118,9 @@ namespace MelteRio.BL.Calculators
             // With anchor shift on, a left-right anchor bracket scales the wind share. Example:
             // distances 60 and 40 give (60+40)/40 = 2.5.
             var coef = cData.SettingsCalculation.IsAnkerShift &&
-                       brDB.HType == HTypeBracket.LeftRightAnker &&
-                        brDB.DistAnkerToShelf_min > 0
-                        ? (brDB.DistAnkerToShelf + brDB.DistAnkerToShelf_min) / brDB.DistAnkerToShelf_min
+                       brDB.HType == HTypeBracket.L_Form &&
+                        brDB.DistEdgeToAnker_mid > 0
+                        ? (brDB.DistWindToHatAnker_Calc + brDB.DistEdgeToAnker_mid) / brDB.DistEdgeToAnker_mid
                         : 1;
 
             brRes.AnkerForceY = Math.Round(weightForceY +
@@ -135,7 +135,7 @@ namespace MelteRio.BL.Calculators
             }
 
             // Рассчет силы переворота
-            if (brDB.VType == VTypeBracket.FramewithConsole && momentOverturn > 0)
+            if (brDB.VType == VTypeBracket.Frame && momentOverturn > 0)
             {
                 brRes.AnkerForceYOverturn = Math.Round(
                     (brRes.WindForce * (brDB.ArmWind_Z + brDB.ArmTurnWeightAnker) - brRes.MomentXConsole) / 
@@ -150,27 +150,27 @@ namespace MelteRio.BL.Calculators
             if (isHProfile)
             {
                 brRes.ArmWindX = brDB.ArmWindWithHProfile_X;
-                brRes.ArmAnkerX = brDB.ArmWindAnker_X;
+                brRes.ArmAnkerX = brDB.ArmWindAnker_Calc;
             }
             else if (vpDB.DistWindToShelf > 0)
             {
                 // The wind point lies nearer the shelf than the anchor, so its distance is taken
                 // from the arm; otherwise both are taken from the shelf.
-                if (vpDB.DistWindToShelf < brDB.DistAnkerToShelf)
+                if (vpDB.DistWindToShelf < brDB.DistWindToHatAnker_Calc)
                 {
-                    brRes.ArmWindX = brDB.ArmWind_X - vpDB.DistWindToShelf;
-                    brRes.ArmAnkerX = brDB.ArmWindAnker_X;
+                    brRes.ArmWindX = brDB.ArmWind_Calc - vpDB.DistWindToShelf;
+                    brRes.ArmAnkerX = brDB.ArmWindAnker_Calc;
                 }
                 else
                 {
                     brRes.ArmWindX = vpDB.DistWindToShelf;
-                    brRes.ArmAnkerX = brDB.DistAnkerToShelf;
+                    brRes.ArmAnkerX = brDB.DistWindToHatAnker_Calc;
                 }
             }
             else
             {
-                brRes.ArmWindX = brDB.ArmWind_X;
-                brRes.ArmAnkerX = brDB.ArmWindAnker_X;
+                brRes.ArmWindX = brDB.ArmWind_Calc;
+                brRes.ArmAnkerX = brDB.ArmWindAnker_Calc;
             }
 
             // Ratio of the wind arm to the anchor arm. In Limit mode it is capped at
@@ -190,7 +190,7 @@ namespace MelteRio.BL.Calculators
             }
 
             // Рассчет силы переворота
-            if (brDB.VType == VTypeBracket.FramewithConsole && momentOverturn > 0)
+            if (brDB.VType == VTypeBracket.Frame && momentOverturn > 0)
             {
                 // Adds the extra share the eccentricity brings on top of the plain overturn force.
                 brRes.AnkerForceYOverturn = Math.Round((brRes.WindForce * 

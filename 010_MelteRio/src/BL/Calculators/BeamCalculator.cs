@@ -95,7 +95,7 @@ namespace MelteRio.BL.Calculators
             {
                 // Brackets at the beginning carry weight, except the last bracket when there are
                 // insets; it falls to the subsystem-wide rule.
-                if (beamDB.PosBracket(i) == Position.Main)
+                if (beamDB.PosBracket(i) == 0)
                 {
                     if (!(beamDB.InsetCount > 0 && i == bracketCount - 1))
                     {
@@ -114,7 +114,7 @@ namespace MelteRio.BL.Calculators
         {
             for (int i = 0; i < bracketCount; i++)
             {
-                if (beamDB.PosBracket(i) == Position.Main)
+                if (beamDB.PosBracket(i) == 0)
                 {
                     beamResult.IsHProfile[i] = cData.IsHProfile1;
                     beamResult.LengthsHProfile[i] = cData.StepHBrackets1;

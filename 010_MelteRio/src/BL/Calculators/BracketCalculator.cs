@@ -10,7 +10,7 @@ internal abstract class BracketCalculator
     /// Runs one bracket position through forces, console, heel and deflection in that order; each
     /// check that fails sets CorrectByUserParams to false and returns the partly filled result.
     /// </summary>
-    public BracketResult Calculate(MainResult mainResult, int position, bool checkCorrect, bool isIce,
+    public BracketResult Calculate(MainResult mainResult, int position, bool checkCorrect = true, bool isIce = false,
                                                                         bool isSingleCalculation = false)
     {
         // Creates a fresh result and rebinds every field to this position, so one instance can be
@@ -36,7 +36,7 @@ internal abstract class BracketCalculator
 
         // Type V brackets carry the weight as axial frame force, so no bending deflection is
         // computed for them.
-        if (brDB.VType != VTypeBracket.V && !cData.SettingsCalculation.IgnoreBracketDeflect)
+        if (brDB.VType != VTypeBracket.Frame && !cData.SettingsCalculation.IgnoreBracketDeflect)
         {
             CalculateDeflect();
             CheckDeflect();
@@ -65,7 +65,7 @@ internal abstract class BracketCalculator
     /// </summary>
     public static BracketCalculator Factory(BracketDB bracketDB)
     {
-        if (bracketDB.VType == VTypeBracket.G)
+        if ((bracketDB.VType == VTypeBracket.G_hor_Form || bracketDB.VType == VTypeBracket.G_vert_Form))
             return new G_BracketCalculator();
         if (bracketDB.HType == HTypeBracket.T_Form)
             return new T_BracketCalculator();
@@ -130,7 +130,7 @@ internal abstract class BracketCalculator
         }
         // For type V the weight acts along the bracket, so it is added to the wind force in the
         // axial and heel terms.
-        frameForce = brDB.VType == VTypeBracket.V ? brRes.WeightForce : 0;
+        frameForce = brDB.VType == VTypeBracket.Frame ? brRes.WeightForce : 0;
     }
 
 
@@ -138,7 +138,7 @@ internal abstract class BracketCalculator
     protected void StandartCalculateConsole()
     {
         // Type V keeps MomentXConsole at its default because its weight is not a bending load.
-        if (brDB.VType != VTypeBracket.V)
+        if (brDB.VType != VTypeBracket.Frame)
             brRes.MomentXConsole = Math.Round(brRes.WeightForce * mainResult.Lever, 5);
 
         // Bending stress M/Wx×1000 plus axial stress N/A×10; the factors convert units.
@@ -176,7 +176,7 @@ internal abstract class BracketCalculator
         double Stress_W_heel = Get_W_heel_Washers(brDB, washerDB);
 
         brRes.MomentHeelByAnker = Math.Round((brRes.WindForce + frameForce) /
-            brDB.ShelfCount * brDB.DistHatAnkerToShelf, 5);
+            brDB.ShelfCount * brDB.DistWindToHatAnker_Calc, 5);
         brRes.StressHeelByAnker = Math.Round(brRes.MomentHeelByAnker / Stress_W_heel * 1000, 1);
 
         // Equal section moduli mean no washer adds stiffness, so the washer case is skipped.
@@ -184,7 +184,7 @@ internal abstract class BracketCalculator
             return;
 
         brRes.MomentHeelByWasher = Math.Round((brRes.WindForce + frameForce) /
-            brDB.ShelfCount * brDB.DistWasherToShelf, 5);
+            brDB.ShelfCount * brDB.DistWindToWasher_Calc, 5);
         brRes.StressHeelByWasher = Math.Round(brRes.MomentHeelByWasher / brDB.W_heel * 1000, 1);
     }
 
@@ -194,19 +194,19 @@ internal abstract class BracketCalculator
 
         // Moment reduced by (1 − a/L); for example a = 0.02, L = 0.08 gives a factor of 0.75.
         brRes.MomentHeelByAnker = Math.Round((brRes.WindForce + frameForce) /
-            brDB.ShelfCount * brDB.DistHatAnkerToShelf *
-            (1 - brDB.DistHatAnkerToShelf / brDB.DistHatAnkerToHatAnker_Calc), 5);
+            brDB.ShelfCount * brDB.DistWindToHatAnker_Calc *
+            (1 - brDB.DistWindToHatAnker_Calc / brDB.DistHatAnkerToHatAnker_Calc), 5);
         brRes.StressHeelByAnker = Math.Round(brRes.MomentHeelByAnker / Stress_W_heel * 1000, 1);
 
         brRes.MomentMidByAnker = Math.Round((brRes.WindForce + frameForce) / brDB.ShelfCount *
-            brDB.DistHatAnkerToShelf * brDB.DistHatAnkerToShelf / brDB.DistHatAnkerToHatAnker_Calc, 5);
+            brDB.DistWindToHatAnker_Calc * brDB.DistWindToHatAnker_Calc / brDB.DistHatAnkerToHatAnker_Calc, 5);
         brRes.StressMidByAnker = Math.Round(brRes.MomentMidByAnker / brDB.W_mid * 1000, 1);
 
         if (Stress_W_heel == brDB.W_heel)
             return;
 
         brRes.MomentHeelByWasher = Math.Round((brRes.WindForce + frameForce) / brDB.ShelfCount *
-            brDB.DistWasherToShelf * (1 - brDB.DistWasherToShelf / brDB.DistWasherToWasher_Calc), 5);
+            brDB.DistWindToWasher_Calc * (1 - brDB.DistWindToWasher_Calc / brDB.DistWasherToWasher_Calc), 5);
         brRes.StressHeelByWasher = Math.Round(brRes.MomentHeelByWasher / brDB.W_heel * 1000, 1);
     }
 
@@ -240,7 +240,7 @@ internal abstract class BracketCalculator
         // adds over the full anchor distance.
         if (hProfileDB.DistWindToShelf > 0)
         {
-            double hatToWind = Math.Abs(brDB.DistHatAnkerToShelf - hProfileDB.DistWindToShelf);
+            double hatToWind = Math.Abs(brDB.DistWindToHatAnker_Calc - hProfileDB.DistWindToShelf);
             brRes.MomentHeelByAnkerWithWind = Math.Round(brRes.MomentHeelByAnker - brRes.WindForce * hatToWind, 5);
             brRes.StressHeelByAnkerWithWind = Math.Round(brRes.MomentHeelByAnkerWithWind / W_I_2 * 1000 +
                 brRes.WeightForce / brDB.A * 10, 1);
@@ -248,7 +248,7 @@ internal abstract class BracketCalculator
             if (W_I_2 == brDB.W_heel)
                 return;
 
-            double washerToWind = Math.Abs(brDB.DistWasherToShelf - hProfileDB.DistWindToShelf);
+            double washerToWind = Math.Abs(brDB.DistWindToWasher_Calc - hProfileDB.DistWindToShelf);
             brRes.MomentHeelByWasherWithWind = Math.Round(brRes.MomentHeelByAnker - brRes.WindForce * washerToWind, 5);
             brRes.StressHeelByWasherWithWind = Math.Round(brRes.MomentHeelByWasherWithWind / brDB.W_heel * 1000 +
                 brRes.WeightForce / brDB.A * 10, 1);
@@ -256,7 +256,7 @@ internal abstract class BracketCalculator
         else
         {
             brRes.MomentHeelByAnkerWithWind = Math.Round(brRes.MomentHeelByAnker +
-                brRes.WindForce * brDB.DistHatAnkerToShelf, 5);
+                brRes.WindForce * brDB.DistWindToHatAnker_Calc, 5);
             brRes.StressHeelByAnkerWithWind = Math.Round(brRes.MomentHeelByAnkerWithWind /
                 (brDB.W_heel + W_I_2) * 1000 + brRes.WeightForce / brDB.A * 10, 1);
 
@@ -265,7 +265,7 @@ internal abstract class BracketCalculator
                 return;
 
             brRes.MomentHeelByWasherWithWind = Math.Round(brRes.MomentHeelByAnker +
-                brRes.WindForce * brDB.DistHatAnkerToShelf, 5);
+                brRes.WindForce * brDB.DistWindToHatAnker_Calc, 5);
             brRes.StressHeelByWasherWithWind = Math.Round(brRes.MomentHeelByWasherWithWind / brDB.W_heel * 1000 +
                 brRes.WeightForce / brDB.A * 10, 1);
         }
@@ -289,22 +289,22 @@ internal abstract class BracketCalculator
         if (washerDB is WasherDBNull)
         {
             // A distance of -1 marks that this bracket has no washer.
-            bracketDB.DistWasherToShelf = bracketDB.DistWasherToWasher_Calc = -1;
+            bracketDB.DistWindToWasher_Calc = bracketDB.DistWasherToWasher_Calc = -1;
             return bracketDB.W_heel;
         }
 
         // For example, anchor-to-shelf 0.05 with washer width 0.03 gives 0.05 + 0.009 − 0.015 =
         // 0.044.
-        bracketDB.DistWasherToShelf = Math.Round(bracketDB.DistHatAnkerToShelf + 0.009 - washerDB.Width / 2, 3);
-        bracketDB.DistWasherToWasher_Calc = Math.Round(bracketDB.DistHatAnkerToHatAnker_Calc + 0.009 - washerDB.Width, 3);
+        bracketDB.DistWindToWasher_Calc = Math.Round(bracketDB.DistWindToHatAnker_Calc + 0.009 - bracketDB.WasherWidth / 2, 3);
+        bracketDB.DistWasherToWasher_Calc = Math.Round(bracketDB.DistHatAnkerToHatAnker_Calc + 0.009 - bracketDB.WasherWidth, 3);
 
         // Fixed washers supply their own modulus for each listed bracket id; if the id is not
         // listed, the summed value below is used.
-        if (washerDB.IsFixed_W)
+        if (washerDB.WashersDB_BracketsDB != null)
         {
-            for (int i = 0; i < washerDB.W_heel_IDs.Length; i++)
-                if (washerDB.W_heel_IDs[i] == bracketDB.Id)
-                    return washerDB.W_heel_Values[i];
+            foreach (var washerBracket in washerDB.WashersDB_BracketsDB)
+                if (washerBracket.BracketId == bracketDB.Id)
+                    return washerBracket.Wx;
         }
 
         return bracketDB.W_heel + bracketDB.W_washer * bracketDB.WindAnkerCount;

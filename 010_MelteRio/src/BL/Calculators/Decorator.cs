@@ -109,7 +109,7 @@ public sealed class Decorator
         bool isFirstBracket = true;
         for (int i = 1; i < bracketCount; i++)
         {
-            if (beamDB.PosBracket(i) == Position.Main) break;
+            if (beamDB.PosBracket(i) == 0) break;
 
             // A new group starts when the bracket id changes or the weight or wind role changes.
             if (bracketsDB[i].Id != bracketsDB[i - 1].Id || beamResult.IsWeightBrackets[i] != beamResult.IsWeightBrackets[i - 1])
@@ -163,7 +163,7 @@ public sealed class Decorator
 
         for (int i = 1; i < bracketCount; i++)
         {
-            if (beamDB.PosBracket(i) == Position.Main) break;
+            if (beamDB.PosBracket(i) == 0) break;
 
             // Groups are split by presence of the profile, its name and its length; when no
             // profile is present, name and length are ignored.
@@ -213,7 +213,7 @@ public sealed class Decorator
     private void CalculatePrice()
     {
         // An end without a console counts as an end for the profile price.
-        bool isEnds = beamDB.IsConsole(0) == false || beamDB.IsConsole(beamDB.Consoles.Length - 1) == false;
+        bool isEnds = beamDB.IsConsole(0) == false || beamDB.IsConsole(beamDB.SpanCountFull - 1) == false;
 
         double priceToSpan = 0;
         double pricesToWindAnkers = 0;
@@ -222,7 +222,7 @@ public sealed class Decorator
         if (isVProfile)
             for (int i = 0; i < beamDB.MomentWindCoefs.Length; i++)
             {
-                double price = vProfilesDB[i].PriceCalc(isEnds, beamDB.LenghtBeam);
+                double price = vProfilesDB[i].Price;
                 // Any missing (non-positive) price aborts the calculation and leaves Price at its
                 // previous value.
                 if (price <= 0) return;
@@ -232,36 +232,36 @@ public sealed class Decorator
 
         for (int i = 0; i < bracketCount; i++)
         {
-            double priceToBracket = beamResult.IsWeightBrackets[i] ? bracketsDB[i].PriceWeightCalc :
-                                                                     bracketsDB[i].PriceWindCalc;
+            double priceToBracket = beamResult.IsWeightBrackets[i] ? bracketsDB[i].PriceWeight :
+                                                                     bracketsDB[i].PriceWind;
 
             if (priceToBracket <= 0) return;
 
             if (mainResult.WasherDB != null)
-                priceToBracket += mainResult.WasherDB.PriceCalc * bracketsDB[i].WindAnkerCount;
+                priceToBracket += mainResult.WasherDB.Price * bracketsDB[i].WindAnkerCount;
 
             if (beamResult.IsHProfile[i])
             {
-                if (hProfilesDB[i].PriceCalc(false, 0) <= 0) return;
+                if (hProfilesDB[i].Price <= 0) return;
 
                 // A bracket on a horizontal profile is shared along the profile length, so its
                 // cost is spread per vertical step.
                 pricesToWindAnkers += priceToBracket * cData.StepVProfile / beamResult.LengthsHProfile[i];
-                priceHProfilePerFloor += hProfilesDB[i].PriceCalc(false, 0) * cData.StepVProfile;
+                priceHProfilePerFloor += hProfilesDB[i].Price * cData.StepVProfile;
             }
             else pricesToWindAnkers += priceToBracket;
         }
 
         // A user price on the first bracket disables the system coefficient and forces the rouble
         // suffix.
-        double coef = bracketsDB[0].PriceWeightUser > 0 ? 1 : cData.SystemDB.PriceCoef;
+        double coef = bracketsDB[0].PriceWeight > 0 ? 1 : cData.SystemDB.PriceCoef;
         double squarePerFloor = beamDB.LenghtBeam * Math.Max(beamDB.InsetCount, 1);
         // Cost per square metre: the total divided by StepVProfile × LenghtBeam × max(InsetCount,
         // 1).
         decor.Price = Math.Round((priceToSpan + pricesToWindAnkers + priceHProfilePerFloor) /
                                 (cData.StepVProfile * squarePerFloor) * coef, 0);
 
-        string priceSuffix = bracketsDB[0].PriceWeightUser > 0 ? "руб" : cData.SystemDB.PriceSuffix;
+        string priceSuffix = bracketsDB[0].PriceWeight > 0 ? "руб" : cData.SystemDB.PriceSuffix;
 
         decor.PriceText = $"{decor.Price}{priceSuffix}";
     }
@@ -334,14 +334,14 @@ public sealed class Decorator
 
     private int GetPriceToPosition(int i)
     {
-        double priceToBracket = beamResult.IsWeightBrackets[i] ? bracketsDB[i].PriceWeightCalc :
-                                                                 bracketsDB[i].PriceWindCalc;
+        double priceToBracket = beamResult.IsWeightBrackets[i] ? bracketsDB[i].PriceWeight :
+                                                                 bracketsDB[i].PriceWind;
         if (mainResult.WasherDB != null)
-            priceToBracket += mainResult.WasherDB.PriceCalc * bracketsDB[i].WindAnkerCount;
+            priceToBracket += mainResult.WasherDB.Price * bracketsDB[i].WindAnkerCount;
 
         if (beamResult.IsHProfile[i])
             return (int)(priceToBracket * cData.StepVProfile / beamResult.LengthsHProfile[i] +
-                         hProfilesDB[i].PriceCalc(false, 0) * cData.StepVProfile);
+                         hProfilesDB[i].Price * cData.StepVProfile);
         return (int)priceToBracket;
     }
 }

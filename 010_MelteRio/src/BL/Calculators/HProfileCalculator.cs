@@ -25,7 +25,7 @@ namespace MelteRio.BL.Calculators
         /// Runs the checks in this order: stress, then deflection. With checkCorrect set, it stops
         /// after stress once CorrectByUserParams is false, so the deflections are then left unset.
         /// </summary>
-        public HProfileResult Calculate(MainResult mainResult, int position, bool checkCorrect, bool isIce)
+        public HProfileResult Calculate(MainResult mainResult, int position, bool checkCorrect = true, bool isIce = false)
         {
             this.FillFields(mainResult, checkCorrect, position, isIce);
             this.CalculateMomentWeight();
@@ -47,7 +47,7 @@ namespace MelteRio.BL.Calculators
             this.checkCorrect = checkCorrect;
             this.pos = pos;
             this.isReduced = mainResult.HProfilesDB[pos].IsReduced;
-            this.isVProfile = (cData.SubSystemDB.HasHProfile != HProfilesMode.Horizontal);
+            this.isVProfile = (cData.SubSystemDB.HasHProfile != HProfilesMode.OnlyHProfiles);
             this.isTurned = cData.Version == null || cData.Version < new Version("3.25.0.0");
             this.hpRes = new HProfileResult(mainResult.BeamResult.LengthsHProfile[pos], cData.SettingsCalculation.DeflectCoef);
         }

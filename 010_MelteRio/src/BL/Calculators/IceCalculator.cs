@@ -20,7 +20,7 @@ namespace MelteRio.BL.Calculators {
             cData = mainResult.CommonData;
             LoadResult origRes = mainResult.LoadResult;
             // A fresh ice LoadResult replaces any earlier one on every call.
-            LoadResult iceRes = mainResult.LoadIceResult = new LoadResult(mainResult);
+            LoadResult iceRes = mainResult.LoadIceResult = new LoadResult(mainResult.BeamDB, true, false, mainResult.CommonData);
 
             // Высчитывание величины учёта обледенения
             cData.IceData.DistrictValue = iceDistrictValues[(int)cData.IceDistrict];

@@ -13,7 +13,7 @@ public sealed class ReactionCalculator
     private BeamResult beamResult;
     private bool isVProfile;
 
-    public LoadResult Calculate(MainResult mainResult, bool isIce)
+    public LoadResult Calculate(MainResult mainResult, bool isIce = false)
     {
         // Writes into the existing LoadResult or LoadIceResult of mainResult and returns that same
         // object.

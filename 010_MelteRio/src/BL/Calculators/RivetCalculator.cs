@@ -81,7 +81,7 @@ namespace MelteRio.BL.Calculators {
         public RivetResult CalculateHProfile(MainResult mainResult, int pos, bool isIce, bool isSingleCalculation = false) {
             this.cData = mainResult.CommonData;
             // HProfileMode.Less - горизонтальный профиль является простым, поэтому расчёт тоже простой
-            this.isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.Less;
+            this.isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.OnlyHProfiles;
             if(isVProfile == false && mainResult.RivetFacing == null) {
                 return null;
             }

@@ -122,7 +122,7 @@ namespace MelteRio.BL.Calculators
             ankers = mainResult.Ankers;
             ankersWind = mainResult.AnkersWind;
             // Any mode other than Horizontal counts as a frame with vertical profiles.
-            isVProfile = (cData.SubSystemDB.HasHProfile != HProfilesMode.Horizontal);
+            isVProfile = (cData.SubSystemDB.HasHProfile != HProfilesMode.OnlyHProfiles);
             // Publishes the summary before it is filled; later steps write into this same object.
             mainResult.Summary = summary;
         }
@@ -511,7 +511,7 @@ namespace MelteRio.BL.Calculators
         }
         private bool CheckRivetHProfiles()
         {
-            bool isVProfile = (cData.SubSystemDB.HasHProfile != HProfilesMode.Horizontal);
+            bool isVProfile = (cData.SubSystemDB.HasHProfile != HProfilesMode.OnlyHProfiles);
             // A frame with vertical profiles fixes its horizontal members with frame rivets, and
             // the profile passed in is then the vertical one at the same index.
             var rivetFacing = isVProfile ? mainResult.RivetFrame : mainResult.RivetFacing;

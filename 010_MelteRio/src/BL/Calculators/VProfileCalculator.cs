@@ -79,7 +79,7 @@ namespace MelteRio.BL.Calculators
         private bool IsBreakError()
         {
             // Consoles[0] and Consoles[Length - 1] mark the two ends of the beam.
-            if (beamDB.IsConsole(0) && beamDB.IsConsole(beamDB.Consoles.Length - 1))
+            if (beamDB.IsConsole(0) && beamDB.IsConsole(beamDB.SpanCountFull - 1))
                 return false;
             return vProfilesDB.Any(p => !p.AllowBreak);
         }

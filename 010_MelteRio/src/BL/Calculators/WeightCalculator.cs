@@ -14,7 +14,7 @@ namespace MelteRio.BL.Calculators
         public void Calculate(MainResult mainResult)
         {
             var cData = mainResult.CommonData;
-            var loadResult = mainResult.LoadResult = new LoadResult(mainResult);
+            var loadResult = mainResult.LoadResult = new LoadResult(mainResult.BeamDB, false, false, mainResult.CommonData);
             // kg to kN with g = 9.81, rounded to 3 places; e.g. a facing weight of 20 gives 20 *
             // 9.81 / 1000 = 0.196.
             var weightOfOneSquareMeter =
@@ -23,7 +23,7 @@ namespace MelteRio.BL.Calculators
             {
                 var profileDB = mainResult.VProfilesDB[i];
                 // не суммируем вес профиля горизонтального если установлен вариант "несущ. Ригель" 
-                var weightOfSubsystem = cData.SubSystemDB.HasHProfile == HProfilesMode.NoBearingHProfiles ?
+                var weightOfSubsystem = cData.SubSystemDB.HasHProfile == HProfilesMode.OnlyHProfiles1 ?
                      0 : Math.Round((double)(profileDB.Weight) * 9.81 / 1000, 3);
 
                 // Linear load spreads the facing over one vertical profile step; the subsystem
@@ -44,7 +44,7 @@ namespace MelteRio.BL.Calculators
                 // BracketCount + 1 entries or this throws IndexOutOfRangeException.
                 var profileDB = mainResult.VProfilesDB[i + 1];
                 // не суммируем вес профиля горизонтального если установлен вариант "несущ. Ригель" 
-                var weightOfSubsystem = cData.SubSystemDB.HasHProfile == HProfilesMode.NoBearingHProfiles ?
+                var weightOfSubsystem = cData.SubSystemDB.HasHProfile == HProfilesMode.OnlyHProfiles1 ?
                     0 : Math.Round((double)(profileDB.Weight) * 9.81 / 1000, 3);
 
                 loadResult.WeightLinearForBrackets[i] = Math.Round(weightOfOneSquareMeter * cData.FacingDB.WeightCoef *

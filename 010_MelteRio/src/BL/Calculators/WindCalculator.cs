@@ -25,14 +25,14 @@ namespace MelteRio.BL.Calculators
         {
             switch (windMode)
             {
-                case WindMode.CalculateBySNIP:
+                case WindMode.BySNIP:
                     return new WindCalculatorBySNIP();
                 case WindMode.ByUserWindCalc:
                     return new WindCalculatorByUserWindCalc();
                 case WindMode.ByUserWindDeflect:
                     return new WindCalculatorByUserWindDeflect();
 
-                case WindMode.Eurocode:
+                case WindMode.ByUserCoefAero:
                     return new WindCalculatorBySNIP();
 
                 default:
@@ -95,7 +95,7 @@ namespace MelteRio.BL.Calculators
         protected void CalculateWindLinearTopCalcByUser()
         {
             var twindSquare = Math.Round((cData.WindSquare * 9.81) / 1000, 3);
-            topResult.WindLinear = Math.Round(twindSquare * cData.StepTopWind * cData.TopIntermediateWindValue *
+            topResult.WindLinear = Math.Round(twindSquare * cData.StepTopWind * cData.TopData.IntermediateWindValue *
                 cData.ResponsibilityData.Value, 3);
         }
 
@@ -115,7 +115,7 @@ namespace MelteRio.BL.Calculators
         {
             var twindSquare = Math.Round((cData.WindSquareDeflect * 9.81) / 1000, 3);
             topResult.WindLinearDeflect =
-                Math.Round(twindSquare * cData.StepTopWind * cData.TopIntermediateWindValue, 3);
+                Math.Round(twindSquare * cData.StepTopWind * cData.TopData.IntermediateWindValue, 3);
         }
         #endregion
     }

@@ -3,6 +3,7 @@ namespace MelteRio.BL.Calculators
     using System;
 
     using Data;
+    using Settings;
 
     /// <summary>
     /// Wind load per the tables: district pressure × height coefficient × (1 + pulse coefficient) ×
@@ -159,29 +160,26 @@ namespace MelteRio.BL.Calculators
 
         void SetCoefAero(WindZone zone)
         {
-            if (cData.WindMode == WindMode.Eurocode)
+            if (cData.WindMode == WindMode.ByUserCoefAero)
             {
                 loadResult.WindCoefAero = cData.WindCoefAero;
                 return;
             }
-            // With Doubt, WindCoefAero and WindZoneText keep whatever values they already had.
             switch (zone)
             {
                 case WindZone.Normal:
-                    loadResult.WindCoefAero = cData.SettingsCalculation.WindCoefAeroNorm;
+                    loadResult.WindCoefAero = Settings<SettingsCalculation>.Instance.WindCoefAeroNorm;
                     loadResult.WindZoneText = "Рядовая";
                     break;
 
                 case WindZone.Angle:
-                    loadResult.WindCoefAero = cData.SettingsCalculation.WindCoefAeroAngle;
+                    loadResult.WindCoefAero = Settings<SettingsCalculation>.Instance.WindCoefAeroAngle;
                     loadResult.WindZoneText = "Угловая";
                     break;
 
-                case WindZone.Doubt:
-                    break;
             }
-            // The positive coefficient is always set, including in Doubt mode.
-            loadResult.WindCoefAero_Plus = cData.SettingsCalculation.WindCoefAeroPositive;
+            // The positive coefficient is always set, in either zone.
+            loadResult.WindCoefAero_Plus = Settings<SettingsCalculation>.Instance.WindCoefAeroPositive;
         }
 
         /// <summary>
@@ -193,19 +191,17 @@ namespace MelteRio.BL.Calculators
             switch (zone)
             {
                 case WindZone.Normal:
-                    topResult.WindCoefAero = cData.SettingsCalculation.WindCoefAeroNorm;
+                    topResult.WindCoefAero = Settings<SettingsCalculation>.Instance.WindCoefAeroNorm;
                     topResult.WindZoneText = "Рядовая";
                     break;
 
                 case WindZone.Angle:
-                    topResult.WindCoefAero = cData.SettingsCalculation.WindCoefAeroAngle;
+                    topResult.WindCoefAero = Settings<SettingsCalculation>.Instance.WindCoefAeroAngle;
                     topResult.WindZoneText = "Угловая";
                     break;
 
-                case WindZone.Doubt:
-                    break;
             }
-            topResult.WindCoefAeroPlus = cData.SettingsCalculation.WindCoefAeroPositive;
+            topResult.WindCoefAeroPlus = Settings<SettingsCalculation>.Instance.WindCoefAeroPositive;
         }
 
         void CalculateWindLinearTop()
@@ -217,7 +213,7 @@ namespace MelteRio.BL.Calculators
                 topResult.WindCoefAero *
                 topResult.WindCoefCorrelation *
                 1.4 *
-                cData.StepTopWind * cData.TopIntermediateWindValue *
+                cData.StepTopWind * cData.TopData.IntermediateWindValue *
                 cData.ResponsibilityData.Value, 3);
             topResult.WindLinearPlus = Math.Round(
                 cData.WindData.DistrictValue *
@@ -226,7 +222,7 @@ namespace MelteRio.BL.Calculators
                 topResult.WindCoefAeroPlus *
                 topResult.WindCoefCorrelationPlus *
                 1.4 *
-                cData.StepTopWind * cData.TopIntermediateWindValue *
+                cData.StepTopWind * cData.TopData.IntermediateWindValue *
                 cData.ResponsibilityData.Value, 3);
         }
 

@@ -14,7 +14,7 @@ namespace MelteRio.BL.Reporters
         /// </summary>
         public static BracketReporter Factory(BracketDB bracketDB)
         {
-            if (bracketDB.VType == VTypeBracket.G)
+            if (bracketDB.VType == VTypeBracket.G_hor_Form || bracketDB.VType == VTypeBracket.G_vert_Form)
                 return new G_BracketReporter();
             if (bracketDB.HType == HTypeBracket.T_Form)
                 return new T_BracketReporter();
@@ -38,7 +38,7 @@ namespace MelteRio.BL.Reporters
         private bool hasWeight, isFrame, isG_form, isG_form_and_L_profile, hasSymmetricHProfile, hasImg, hasIce;
         private double stressConsoleMax, stressHeelMax, stressMidMax, deflectMax;
         private bool isFixed_W_wihtWashers;
-        private readonly string x = Settings.Settings<Settings.SettingsDesign>.Instance.MultiplierMark;
+        private readonly string x = Settings.Settings<Settings.SettingsReportData>.Instance.MultiplierMark;
 
         protected BracketReporter() { }
         /// <summary>
@@ -125,7 +125,7 @@ namespace MelteRio.BL.Reporters
             // text taken from BracketsDB.
             brDB = report.BracketsDB.First(b => b.Text == bracketText);
             washerDB = report.WasherDB;
-            isFixed_W_wihtWashers = washerDB != null && washerDB.IsFixed_W;
+            isFixed_W_wihtWashers = washerDB != null && washerDB.WashersDB_BracketsDB != null && washerDB.WashersDB_BracketsDB.Any(w => w.BracketId == brDB.Id);
 
             var results = new List<BracketResult>();
 
@@ -154,7 +154,7 @@ namespace MelteRio.BL.Reporters
             // bracket type.
             positions.ForEach(p => { if (beamResult.IsWeightBrackets[p]) hasWeight = true; });
             isFrame = brDB.VType == VTypeBracket.Frame;
-            isG_form = brDB.VType == VTypeBracket.G;
+            isG_form = (brDB.VType == VTypeBracket.G_hor_Form || brDB.VType == VTypeBracket.G_vert_Form);
             if (isG_form)
             {
                 // A G bracket can set both flags when its positions mix profiles with and without
@@ -405,7 +405,7 @@ namespace MelteRio.BL.Reporters
                 var shelfPart = areManyShelf ? string.Format(" / {0}", brDB.ShelfCount) : "";
                 var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1}{2} {3} {4} = {5} кН{6}м",
-                    pos, force, shelfPart, x, brDB.DistHatAnkerToShelf, res.MomentHeelByAnker, x), false);
+                    pos, force, shelfPart, x, brDB.DistWindToHatAnker_Calc, res.MomentHeelByAnker, x), false);
                 if (isOne)
                     break;
             }
@@ -462,7 +462,7 @@ namespace MelteRio.BL.Reporters
                 var force = isFrame ? string.Format("({0} + {1})", res.WeightForce, res.WindForce) : string.Format("{0}", res.WindForce);
                 var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1}/{2} {3} {4} {5} (1 - {6}/{7}) = {8} кН{9}м",
-                    pos, force, brDB.ShelfCount, x, brDB.DistHatAnkerToShelf, x, brDB.DistHatAnkerToShelf, brDB.DistHatAnkerToHatAnker_Calc,
+                    pos, force, brDB.ShelfCount, x, brDB.DistWindToHatAnker_Calc, x, brDB.DistWindToHatAnker_Calc, brDB.DistHatAnkerToHatAnker_Calc,
                     res.MomentHeelByAnker, x), true);
 
                 if (isOne)
@@ -531,7 +531,7 @@ namespace MelteRio.BL.Reporters
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
                 // The printed lever is the absolute distance between the anchor hat and the wind
                 // axis, whichever side the wind axis lies on.
-                var distHatAnkerToWind = Math.Abs(brDB.DistHatAnkerToShelf - report.HProfilesDB[i].DistWindToShelf);
+                var distHatAnkerToWind = Math.Abs(brDB.DistWindToHatAnker_Calc - report.HProfilesDB[i].DistWindToShelf);
                 var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1} {2} {3} {4} {5} {6} {7} = {8} кН{9}м",
                     pos, res.WeightForce, x, report.Lever, sign, res.WindForce, x, distHatAnkerToWind,
@@ -669,7 +669,7 @@ namespace MelteRio.BL.Reporters
                 var shelfPart = areManyShelf ? string.Format(" / {0}", brDB.ShelfCount) : "";
                 var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1}{2} {3} {4} = {5} кН{6}м",
-                    pos, force, shelfPart, x, brDB.DistWasherToShelf, res.MomentHeelByWasher, x), false);
+                    pos, force, shelfPart, x, brDB.DistWindToWasher_Calc, res.MomentHeelByWasher, x), false);
                 if (isOne)
                     break;
             }
@@ -725,7 +725,7 @@ namespace MelteRio.BL.Reporters
                 var force = isFrame ? string.Format("({0} + {1})", res.WeightForce, res.WindForce) : string.Format("{0}", res.WindForce);
                 var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1}/{2} {3} {4} {5} (1 - {6}/{7}) = {8} кН{9}м",
-                    pos, force, brDB.ShelfCount, x, brDB.DistWasherToShelf, x, brDB.DistWasherToShelf, brDB.DistWasherToWasher_Calc,
+                    pos, force, brDB.ShelfCount, x, brDB.DistWindToWasher_Calc, x, brDB.DistWindToWasher_Calc, brDB.DistWasherToWasher_Calc,
                     res.MomentHeelByWasher, x), true);
                 if (isOne)
                     break;
@@ -757,7 +757,7 @@ namespace MelteRio.BL.Reporters
             {
                 var sign = report.HProfilesDB[i].DistWindToShelf > 0 ? '-' : '+';
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
-                var distWasherToWind = Math.Abs(brDB.DistWasherToShelf - report.HProfilesDB[i].DistWindToShelf);
+                var distWasherToWind = Math.Abs(brDB.DistWindToWasher_Calc - report.HProfilesDB[i].DistWindToShelf);
                 var pos = isOne ? "" : beamDB.BracketPos(i);
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1} {2} {3} {4} {5} {6} {7} = {8} кН{9}м",
                     pos, res.WeightForce, x, report.Lever, sign, res.WindForce, x, distWasherToWind, res.MomentHeelByWasherWithWind, x), false);
@@ -822,7 +822,7 @@ namespace MelteRio.BL.Reporters
                 var pos = isOne ? "" : beamDB.BracketPos(i);
                 // The printed formula is force per shelf times ex1 squared over lx1.
                 WordService.AddNormal(wordDoc, string.Format("Mz{0} = {1}/{2} {3} {4}^2/{5} = {6} кН{7}м",
-                    pos, loadResult.WindReactions[i], brDB.ShelfCount, x, brDB.DistHatAnkerToShelf,
+                    pos, loadResult.WindReactions[i], brDB.ShelfCount, x, brDB.DistWindToHatAnker_Calc,
                     brDB.DistHatAnkerToHatAnker_Calc, res.MomentMidByAnker, x), true);
                 if (isOne)
                     break;

@@ -68,10 +68,10 @@ namespace MelteRio.BL.Reporters
             }
 
             // Max over bools acts as Any; it throws if no report has any brackets.
-            if (reports.SelectMany(r => r.BracketsDB).Max(b => b.VType == VTypeBracket.Horizontal))
+            if (reports.SelectMany(r => r.BracketsDB).Max(b => b.VType == VTypeBracket.G_hor_Form))
                 comments.Add("[↔] - кронштейн с горизонтально ориентированной плоскостью консоли");
 
-            if (reports.SelectMany(r => r.BracketsDB).Max(b => b.VType == VTypeBracket.Vertical))
+            if (reports.SelectMany(r => r.BracketsDB).Max(b => b.VType == VTypeBracket.G_vert_Form))
                 comments.Add("[↕] - кронштейн с вертикально ориентированной плоскостью консоли");
 
             if (comments.Count == 0)

@@ -544,7 +544,7 @@ namespace MelteRio.BL.Reporters
         /// Read once per reporter. It is the multiplication sign inserted into every formula
         /// string.
         /// </summary>
-        private readonly string x = Settings.Settings<Settings.SettingsDesign>.Instance.MultiplierMark;
+        private readonly string x = Settings.Settings<Settings.SettingsReportData>.Instance.MultiplierMark;
         private _Document wordDoc;
         private int schemaNumber;
         private int clause;

@@ -57,20 +57,20 @@ namespace MelteRio.BL.Reporters
 			sb.af($"{++cnt}. Район строительства: {reportData.DistrictBuilding}\n");
 			// Only the data for the chosen wind mode is listed; any mode not handled here adds no
 			// wind line.
-			if (cData.WindMode == WindMode.Standard || cData.WindMode == WindMode.Additional) {				
+			if (cData.WindMode == WindMode.BySNIP || cData.WindMode == WindMode.ByUserCoefAero) {				
 				sb.af($"{++cnt}. Ветровой район: {cData.WindDistrict} - {cData.WindData.DistrictValue}кН\n");
 				sb.af($"{++cnt}. Тип местности: {cData.WindLand}\n");
-				if (cData.WindMode == WindMode.Standard) {
+				if (cData.WindMode == WindMode.BySNIP) {
 					sb.af($"{++cnt}. Ветровая зона: {report.LoadResult.WindZoneText}\n");
 				}
 				else {
 					sb.af($"{++cnt}. Аэродинамический коэффициент: {cData.WindCoefAero}\n");
 				}
 			}
-			else if (cData.WindMode == WindMode.ByForce) {
+			else if (cData.WindMode == WindMode.ByUserWindCalc) {
 				sb.af($"{++cnt}. Расчетная ветровая нагрузка: {cData.WindSquare} кг/м²\n");
 			}
-			else if (cData.WindMode == WindMode.ByForceNorm) {
+			else if (cData.WindMode == WindMode.ByUserWindDeflect) {
 				sb.af($"{++cnt}. Нормативная ветровая нагрузка: {cData.WindSquareDeflect} кг/м²\n");
 			}
 			sb.af($"{++cnt}. Высота применения: {cData.Height}м\n");
@@ -81,7 +81,7 @@ namespace MelteRio.BL.Reporters
 			var facingForce = Math.Round(cData.FacingDB.Weight * 9.81 / 1000, 3);
 			sb.af($"{++cnt}. Вес облицовки: {cData.FacingDB.Weight}кг/м² ({facingForce} кН/м²)\n");
 			//вывод вертикального профиля
-			if (cData.SubSystemDB.HasHProfile != HProfilesMode.Mode7) {
+			if (cData.SubSystemDB.HasHProfile != HProfilesMode.OnlyHProfiles) {
 				sb.a($"{++cnt}. Вертикальный профиль:");
 				var vProfiles = new HashSet<ProfileDB>(report.VProfilesDB, new ProfileComparer());
 				for (int i = 0; i < vProfiles.Count; i++) {

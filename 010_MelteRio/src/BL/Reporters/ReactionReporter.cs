@@ -9,7 +9,7 @@ namespace MelteRio.BL.Reporters
     {
         protected int clause;
         protected int clause2;
-        protected string x = MelteRio.Settings.Settings<MelteRio.Settings.SettingsDesign>.Instance.MultiplierMark;
+        protected string x = MelteRio.Settings.Settings<MelteRio.Settings.SettingsReportData>.Instance.MultiplierMark;
         protected _Document wordDoc;
         protected MainResult report;
         protected CommonData cData;
@@ -39,7 +39,7 @@ namespace MelteRio.BL.Reporters
             this.hasHProfile = (bool)beamResult.IsHProfile.Max();
             this.hasNoHProfile = !(bool)beamResult.IsHProfile.Min();
             this.hasIce = cData.IceValue > 0;
-            this.isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.Horizontal;
+            this.isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.OnlyHProfiles;
             // Vertical layouts report concentrated reactions in kN, horizontal layouts per running
             // metre.
             this.measureSimple = isVProfile ? "кН" : "кН/м";

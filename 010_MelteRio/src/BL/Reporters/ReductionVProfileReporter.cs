@@ -118,7 +118,7 @@ namespace MelteRio.BL.Reporters
             PrintWind(isIce);
             // Support moments are printed unless the beam has one span with no console at either
             // end. With one span and no consoles there is no support bending to report.
-            if (!helper.IsOneSpan || beamDB.IsConsole(0) || beamDB.IsConsole(beamDB.Consoles.Length-1))
+            if (!helper.IsOneSpan || beamDB.IsConsole(0) || beamDB.IsConsole(beamDB.SpanCountFull-1))
             {
                 PrintMomentsAndStressOnBracket(isIce);
             }

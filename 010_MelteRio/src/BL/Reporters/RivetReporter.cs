@@ -95,18 +95,18 @@ namespace MelteRio.BL.Reporters
 			// When both weight and wind are needed, a single combined check replaces the separate
 			// vertical and horizontal ones, and the method returns so that neither the separate
 			// shear checks nor the tensile check are printed as well.
-			if (rivetResultTemplate.WeightMode == ForceMode.Needed && rivetResultTemplate.WindMode == ForceMode.Needed)
+			if (rivetResultTemplate.WeightMode == ForceMode.Shear && rivetResultTemplate.WindMode == ForceMode.Shear)
 			{
 				this.PrintShearZY(isIce, isBrackets);
 				return;
 			}
-			if (rivetResultTemplate.WeightMode == ForceMode.Needed)
+			if (rivetResultTemplate.WeightMode == ForceMode.Shear)
 				this.PrintShearZ(isIce, isBrackets);
-			if (rivetResultTemplate.WindMode == ForceMode.Needed)
+			if (rivetResultTemplate.WindMode == ForceMode.Shear)
 				this.PrintShearY(isIce, isBrackets);
 			// Tensile is tested separately from the shear branches, so one pass can print both a
 			// vertical shear block and a horizontal tensile block.
-			if (rivetResultTemplate.WindMode == ForceMode.Force)
+			if (rivetResultTemplate.WindMode == ForceMode.Tensile)
 				this.PrintTensileY(isIce, isBrackets);
 		}
 

@@ -56,7 +56,7 @@ namespace MelteRio.BL.Reporters
             // Вывод элементов, при условии, что они используются в расчете
             int i = 0;
             sb.af(String.Format("{0}. Район строительства: {1}\n", ++i, reportData.DistrictBuilding));
-            if (cData.IsWindBySNIP && cData.IsTopWind)
+            if (cData.WindData.Mode == WindMode.BySNIP && cData.IsTopWind)
             {
                 sb.af(String.Format("{0}. Ветровой район: {1} - {2}кН\n", ++i, cData.WindDistrict, cData.WindData.DistrictValue));
                 sb.af(String.Format("{0}. Тип местности: {1}\n", ++i, cData.WindLand));

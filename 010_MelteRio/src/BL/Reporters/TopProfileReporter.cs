@@ -369,8 +369,8 @@ namespace MelteRio.BL.Reporters
             WordService.AddHeading3(wordDoc, Clause(isIce) + " Определяем нормальные напряжения" + helper.OnSpan_OnBracketText + SeasoneText(isIce) + ":");
             if (!isIce && helper.IsFirst)
             {
-                var windPart = cData.IsTopWind ? $" + M{windAx}/W{windAx} {x} 1000" : "";
-                WordService.AddFormula(wordDoc, $@"σ = M{weightAx}/W{weightAx} {x} 1000{windPart} < R {x} yc, МПа", true);
+                var windFormulaPart = cData.IsTopWind ? $" + M{windAx}/W{windAx} {x} 1000" : "";
+                WordService.AddFormula(wordDoc, $@"σ = M{weightAx}/W{weightAx} {x} 1000{windFormulaPart} < R {x} yc, МПа", true);
             }
             var r = isIce ? report.IceResult : report;
             var mW = !helper.IsReduced || !helper.IsOnSpan ? r.MomentWeightSpan : r.MomentWeightSpanOnSpan;

@@ -61,7 +61,7 @@ namespace MelteRio.BL.Reporters
             table.Cell(1, i++).Range.Text = "Элемент";
             // The wind mode is taken from the first report only, including an ignored one. All
             // rows are assumed to share it.
-            string text3 = reports[0].CommonData.WindMode == WindMode.ByWindZones ? "Ветровая зона" : "Ветровая нагрузка";
+            string text3 = reports[0].CommonData.WindMode == WindMode.BySNIP ? "Ветровая зона" : "Ветровая нагрузка";
             string text4 = isInterMediaProfile ? "\n(Кнер)" : "";
             table.Cell(1, i++).Range.Text = text3 + text4;
             table.Cell(1, i++).Range.Text = "Напряжения, МПа";
@@ -80,7 +80,7 @@ namespace MelteRio.BL.Reporters
             PrintInputData(report);
 
             bool rowIsCorrect = true; //Ведём учёт корректности заклёпок по СНИП
-            if (report.CommonData.SubSystemDB.HasHProfile != HProfilesMode.Ignore)
+            if (report.CommonData.SubSystemDB.HasHProfile != HProfilesMode.None)
             {
                 // Profiles with the same text are printed once. The checks then gather the worst
                 // values from every position that has that text.
@@ -198,7 +198,7 @@ namespace MelteRio.BL.Reporters
         void PrintInputData(MainResult report)
         {
             table.Cell(RowCount, 1).Range.Text = $"{report.CommonData.Height}\n({report.CommonData.StepVProfile})";
-            var text1 = reports[0].CommonData.WindMode == WindMode.ByWindZones ? report.LoadResult.WindZoneText : WindReporterService.WindTable(report);
+            var text1 = reports[0].CommonData.WindMode == WindMode.BySNIP ? report.LoadResult.WindZoneText : WindReporterService.WindTable(report);
             string text2 = isInterMediaProfile ? $"\n({report.CommonData.IntermediateProfileCoef})" : "";
             table.Cell(RowCount, 3).Range.Text = text1 + text2;
         }
@@ -314,7 +314,7 @@ namespace MelteRio.BL.Reporters
             bool resultCorrect = true;
             // In modes with vertical profiles, each horizontal profile gets a new row. Otherwise
             // it uses the input-data row.
-            if (report.CommonData.SubSystemDB.HasHProfile != HProfilesMode.Ignore)
+            if (report.CommonData.SubSystemDB.HasHProfile != HProfilesMode.None)
             {
                 table.Rows.Add();
             }

@@ -156,11 +156,11 @@ namespace MelteRio.BL.Reporters
             table.Cell(RowCount, 1).Range.Text = String.Format("{0}\n{1}\n{2}",
                 report.CommonData.Height, stepWeight, stepWind);
 
-            var interInfo = isInterMediaProfile ? string.Format("\n({0})", common.TopIntermediateWindValue) : "";
+            var interInfo = isInterMediaProfile ? string.Format("\n({0})", common.TopData.IntermediateWindValue) : "";
 
             // Again the first report decides: under SNIP only the zone name is printed, otherwise
             // a wind table built for this report.
-            var wind = reports[0].CommonData.IsWindBySNIP ? report.WindZoneText : WindReporterService.WindTable(report);
+            var wind = reports[0].CommonData.WindData.Mode == WindMode.BySNIP ? report.WindZoneText : WindReporterService.WindTable(report);
             table.Cell(RowCount, 3).Range.Text = wind + interInfo;
         }
 

@@ -95,7 +95,7 @@ namespace MelteRio.BL.Reporters
             double coef = topReport.WindCoefAero;
             double coef1 = topReport.WindCoefCorrelation;
             string strKner = cData.IsTopIntermediaWind ? ("kнер " + x + " ") : "";
-            string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopIntermediateWindValue, x) : "";
+            string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopData.IntermediateWindValue, x) : "";
             string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             // IceResult is cast to TopProfileResult to reach the positive-pressure linear load, so
             // the ice result has to be of that type.
@@ -170,7 +170,7 @@ namespace MelteRio.BL.Reporters
         public override void PrintTopFormula(bool isIce, bool isPlus)
         {
             string strKner = cData.IsTopIntermediaWind ? ("kнер " + x + " ") : "";
-            string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopIntermediateWindValue, x) : "";
+            string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopData.IntermediateWindValue, x) : "";
             string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             double windCalc = Math.Round(cData.WindSquare * 9.81 / 1000, 3);
             double lin = isIce
@@ -237,7 +237,7 @@ namespace MelteRio.BL.Reporters
         public override void PrintTopFormula(bool isIce, bool isPlus)
         {
             string strKner = cData.IsTopIntermediaWind ? ("kнер " + x + " ") : "";
-            string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopIntermediateWindValue, x) : "";
+            string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopData.IntermediateWindValue, x) : "";
             string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             double lin = isIce
                ? ((TopProfileResult)topReport.IceResult).WindLinear

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using MelteRio.Settings;
 using MelteRio.Data;
-using MelteRio.UI.Services;
 
 namespace MelteRio.UI.Settings.Export {
 	public class ExportFile {

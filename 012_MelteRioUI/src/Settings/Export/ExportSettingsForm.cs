@@ -1,3 +1,4 @@
+using MelteRio.Controls.PanelPageControl;
 using MelteRio.Data;
 using MelteRio.Services;
 using MelteRio.Settings;
@@ -7,6 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using serializer = MelteRio.Services.XMLSerializer;
 
 namespace MelteRio.UI.Settings.Export
 {
@@ -56,7 +58,7 @@ namespace MelteRio.UI.Settings.Export
         /// each list entry's FilePath or FilePath2 to it.
         /// </summary>
         private IMessageService messageService = new MessageService();
-        private IFileManager fileManager;
+        private FileManager fileManager;
 
         private BaseState state;
         /// <summary>
@@ -64,7 +66,7 @@ namespace MelteRio.UI.Settings.Export
         /// through.
         /// </summary>
         private bool updating;
-        private readonly IDocumentInfo docInfo = new DocumentInfoAllCustomization();
+        private readonly IDocumentInfo docInfo = new DocumentInfoSettings();
 
         /// <summary>
         /// Each list is filled in the same fixed order as its tree's nodes. Node.Index is used as
@@ -306,7 +308,6 @@ namespace MelteRio.UI.Settings.Export
             this.lbExportDescr.Text = this.exports[e.Node.Index].Descr;
         }
 
-        private static readonly MelteRio.Services.Serializer serializer = new XMLSerializer();
         private void BtOpenImportFile_Click(object sender, EventArgs e)
         {
             // A null result leaves the current import choice unchanged. If several files are
@@ -417,7 +418,7 @@ namespace MelteRio.UI.Settings.Export
             this.lbMainTitle = new System.Windows.Forms.Label();
             this.pbTitle = new System.Windows.Forms.PictureBox();
             this.sepTitle = new System.Windows.Forms.Label();
-            this.ppcMain = new MelteRio.UI.Settings.Export.PanelPageControl();
+            this.ppcMain = new PanelPageControl();
             this.pnStart = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
             this.btIsImport = new System.Windows.Forms.RadioButton();

@@ -19,7 +19,7 @@ namespace MelteRio.UI.Settings.Export {
 			get { return true; }
 		}
 		public override void Next() {
-			if(form.ExportOrImport == ExportOrImportType.Export)
+			if(form.ExportOrImport == ExportOrImport.Export)
 				form.ShowExport();
 			else
 				form.ShowImport();

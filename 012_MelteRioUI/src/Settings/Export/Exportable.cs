@@ -4,12 +4,11 @@ using System.Collections.Generic;
 using System.IO;
 using MelteRio.Data;
 using MelteRio.Services; // Сериализация
-using MelteRio.UI.Services;
 using MelteRio.Settings;
-using Serializator = MelteRio.Services.XMLSerializer;
+using serializer = MelteRio.Services.XMLSerializer;
 
 namespace MelteRio.UI.Settings.Export {
-	public class ExpSettings<T> : Exportable where T : Settings<T>, new() {
+	public class ExpSettings<T> : Exportable where T : Settings<T>, ISettings, new() {
 		public ExpSettings() : base() {
 			Settings = Settings<T>.CopyInstance;
 
@@ -163,6 +162,5 @@ namespace MelteRio.UI.Settings.Export {
 		// индекс значка, для экспортируемых/импортируемых настроек
 		public int ImageIndex { get; set; }
 
-		protected static readonly Serializer serializer = new Serializator();
 	}
 }

@@ -5,41 +5,27 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 using MelteRio.BL;
-using MelteRio.BL.Calculations;
-using MelteRio.BL.Commands;
 using MelteRio.BL.Countries;
 using MelteRio.BL.Model;
-using MelteRio.BL.Model.Input;
-using MelteRio.BL.Model.Reporting;
-using MelteRio.BL.Tests;
-using MelteRio.BL.Tests.Optimization.MPC;
-using MelteRio.Bridges;
 using MelteRio.Controls;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
 using MelteRio.Data.Input;
-using MelteRio.Data.Keeping;
 using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
-using MelteRio.Utils;
 
 using MelteRio.UI.Services;
-using MelteRio.UI.Views;
-using MelteRio.UI.Views.Common;
 
-using StatUs.BL.Windmill;
 using StatUs.UI.Controls.Grids.Base;
-using StatUs.UI.Models;
 using StatUs.UI.Services;
-using StatUs.UI.Viewers;
 using StatUs.UI.Views.Settings;
 
 namespace StatUs.UI.Views {
 	/// <summary>
 	/// Окно расчетов
 	/// </summary>
-	public sealed partial class CtrlWork: Form, IWorkForm, IHasModel, MelteRio.UI.IFormHasFile {
+	public sealed partial class WorkForm: Form, IWorkForm, IHasModel, MelteRio.UI.IFormHasFile {
 		bool IWorkForm.TopLevel { get { return this.TopLevel; } 
 			set { this.TopLevel = value;}}
 
@@ -143,12 +129,12 @@ namespace StatUs.UI.Views {
 		[StructLayout(LayoutKind.Auto)]
 		private struct CountryMenuState {
 			public List<Country> availableCountries;
-			public CtrlWork owner;
+			public WorkForm owner;
 		}
 
 		[StructLayout(LayoutKind.Auto)]
 		private struct WindMenuState {
-			public CtrlWork owner;
+			public WorkForm owner;
 			public WindData wind;
 		}
 

@@ -1,4 +1,6 @@
 using System;
+using MelteRio;
+using StatUs.BL.LoadServices;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -7,46 +9,25 @@ using System.Windows.Forms;
 using Common.Data;
 using Common.Data.Conditions;
 using Common.Data.Input;
-using Common.Services;
-using Common.Services.NetworkService;
 using MelteRio.Controls;
 using MelteRio.Controls.FButton;
-using MelteRio.Controls.Shattering;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
 using MelteRio.Data.Files;
 using MelteRio.Data.Input;
-using MelteRio.Data.Setters;
-using MelteRio.Printer.Word;
 using MelteRio.Services;
-using MelteRio.Services.Empty;
-using MelteRio.Services.Software;
-using MelteRio.Services.UI.Help;
 using MelteRio.Settings;
 using MelteRio.UI;
-using MelteRio.UI.Buttons;
-using MelteRio.UI.Forms;
-using StatUs.BL.LoadServices;
-using StatUs.BL.Services;
 using StatUs.Data;
-using StatUs.Data.Input;
 using StatUs.UI.Controls.Grids;
-using StatUs.UI.Editors.FileEditors;
 using StatUs.UI.Properties;
 using StatUs.UI.Services;
-using StatUs.UI.Services.Logs;
-using StatUs.UI.Services.Taskbar;
-using StatUs.UI.Services.Update;
 using StatUs.UI.Services.Warning;
 using StatUs.UI.UndoRedo;
 using StatUs.UI.UndoRedo.Commands;
 using StatUs.UI.UndoRedo.Commands.CommonData;
-using StatUs.UI.Views.Censoring;
-using MelteRio.Data.Auxiliary;
-using MelteRio.Services.Math;
-using MelteRio.UI.Buttons.Calc;
 namespace StatUs.UI.Views {
-	public sealed partial class CtrlWork : Form, IWorkForm, IHasModel, MelteRio.UI.IFormHasFile
+	public sealed partial class WorkForm : Form, IWorkForm, IHasModel, MelteRio.UI.IFormHasFile
 	{
 		/// <summary> Подключение обработчиков выбора оптимальных профилей Оптимизатора </summary>
 		private void LoadOptimizer()
@@ -160,14 +141,9 @@ namespace StatUs.UI.Views {
 		{
 			// Retry only rebuilds the controls from the model; the other handlers switch off the
 			// option the problems panel reports.
-			ctrlModulesProblem.Retry += (s, e) => Rebuild();
-			ctrlModulesProblem.ChangedCountry += (s, country) => ChangeCountry(country);
-			ctrlModulesProblem.NoSeismic += (s, e) => btIsSeismic_Click(SeismicMode.No);
-			ctrlModulesProblem.NoFrame += (s, e) => btFrame_Click(false);
-			ctrlModulesProblem.NoAutoLever += btLeverManual_Click;
-			ctrlModulesProblem.NoNoStandard += (s, e) => btNoStandard_Click(false);
-			ctrlModulesProblem.NoBySNiP += mi100BySnip_Click;
-			ctrlModulesProblem.NoCalcMode += MiCalcStandard_Click;
+			modulesProblemControl.Retry += (s, e) => Rebuild();
+			modulesProblemControl.ChangedCountry += (s, country) => ChangeCountry(country);
+			modulesProblemControl.NoSeismic += (s, e) => btIsSeismic_Click(false);
 		}
 		private void ReloadReportToWordButtons()
 		{
@@ -175,7 +151,7 @@ namespace StatUs.UI.Views {
 			{
 				// Buttons are recreated on every call, so old ones are removed first to avoid
 				// duplicates.
-				this.pnReportToWord.Controls.Clear();
+				this.pnReportMenu.Controls.Clear();
 				var settings = Settings<SettingsReportList>.Instance.List;
 				for(var i = 0; i < settings.Count; i++)
 				{
@@ -202,7 +178,7 @@ namespace StatUs.UI.Views {
 						Tag = set,
 					};
 					bt.Click += btReportToWord_ClickAsync;
-					pnReportToWord.Controls.Add(bt);
+					pnReportMenu.Controls.Add(bt);
 					// With DockStyle.Top each button is brought to front after adding, which keeps
 					// the buttons in list order from top to bottom.
 					bt.BringToFront();
@@ -300,35 +276,35 @@ namespace StatUs.UI.Views {
 		{
 			var mode = cData.IntermediateProfileMode;
 
-			miIntermediaNo.Checked = mode == IntermediateProfileMode.No;
-			miIntermediaAll.Checked = mode == IntermediateProfileMode.All;
-			miIntermediaIndividual.Checked = mode == IntermediateProfileMode.Individual;
+			miIntermediaNo.Checked = mode == IntermediateProfileMode.None;
+			miIntermediaAll.Checked = mode == IntermediateProfileMode.ForAllProfile;
+			miIntermediaIndividual.Checked = mode == IntermediateProfileMode.ForeachProfileIndividual;
 
 			// Intermediate profile controls apply only when the system has vertical profiles;
 			// otherwise all of them are hidden below.
 			this.btIsIntermediateProfile.Visible = cData.HasVProfile;
 			
 			btIsIntermediateProfile.SetImageFromItem();
-			this.SetChecked(btIsIntermediateProfile, mode != IntermediateProfileMode.No);
+			this.SetChecked(btIsIntermediateProfile, mode != IntermediateProfileMode.None);
 			if(cData.HasVProfile)
 			{
-				this.btIntermediate.Visible = mode != IntermediateProfileMode.No;
+				this.btIntermediate.Visible = mode != IntermediateProfileMode.None;
 				// In All mode the button shares its row with the coefficient field, so it spans
 				// one column; otherwise it takes two.
-				pnCommonData.SetColumnSpan(btIntermediate, mode == IntermediateProfileMode.All ? 1 : 2);
+				pnCommonData.SetColumnSpan(btIntermediate, mode == IntermediateProfileMode.ForAllProfile ? 1 : 2);
 
-				this.nudIntermediate.Visible = mode == IntermediateProfileMode.All;
+				this.nudIntermediate.Visible = mode == IntermediateProfileMode.ForAllProfile;
 				// The grids are shown only while their opening button is expanded.
-				this.gridKnerAll.Visible = mode == IntermediateProfileMode.All && btIntermediate.Opened;
-				this.gridKnerIndividual.Visible = mode == IntermediateProfileMode.Individual && btIntermediate.Opened;
+				this.gridKnerAll.Visible = mode == IntermediateProfileMode.ForAllProfile && btIntermediate.Opened;
+				this.gridKnerIndividual.Visible = mode == IntermediateProfileMode.ForeachProfileIndividual && btIntermediate.Opened;
 
-				if(mode == IntermediateProfileMode.All)
+				if(mode == IntermediateProfileMode.ForAllProfile)
 				{
 					gridKnerAll.Reload(Dal.IntermediateDB, (x, pos) => cData.IntermediateProfileId == pos);
 					nudIntermediate.Value = (decimal) cData.IntermediateProfileCoef;
 					btIntermediate.OpeningControls = () => new Control[] {gridKnerAll};
 				}
-				if(mode == IntermediateProfileMode.Individual)
+				if(mode == IntermediateProfileMode.ForeachProfileIndividual)
 				{
 					gridKnerIndividual.Reload(cData.IntermediateProfileCoefs.Select(x => new SelectedValueView {
 						Id = x.Id,
@@ -358,7 +334,7 @@ namespace StatUs.UI.Views {
 		{
 			this.btIsSeismic.Visible = Settings<SettingsGlobal>.Instance.Modules.HasFlag(Modules.Seismic);
 			var seismic = cData.SeismicData;
-			bool isSeismic = seismic.Mode != SeismicMode.No;
+			bool isSeismic = seismic.Mode != SeismicMode.Off;
 			var loadSeismic = SeismicService.Factory(cData);
 
 			this.btSeismic.Visible = isSeismic;
@@ -378,12 +354,10 @@ namespace StatUs.UI.Views {
 					  (cData.HasVProfile && this.cData.IsCeiling == false
 					   && this.Model.VProfilesView.Any(p => p.Hx > 0));
 			btIsDistWeightToVProfile.Visible = is0;
-			lbFacingElementHeight.Visible = nudFacingElementHeight.Visible =
-				lbLeverFacingMassCenter.Visible = nudLeverFacingMassCenter.Visible =
+			lbDistWeightToVProfile.Visible = nudDistWeightToVProfile.Visible =
 					is0 && this.cData.IsDistWeightToVProfile;
 
-			this.nudLeverFacingMassCenter.Value = (decimal)cData.LeverData.DistProfileToFacingMassCenter;
-			this.nudFacingElementHeight.Value = (decimal)cData.FacingElementHeight;
+			this.nudDistWeightToVProfile.Value = (decimal)cData.DistWeightToVProfile;
 
 			this.SetChecked(btIsDistWeightToVProfile, cData.IsDistWeightToVProfile);
 
@@ -391,33 +365,32 @@ namespace StatUs.UI.Views {
 		}
 		private void RebuildIce()
 		{
-			var isIce = CountryModel.CalculationLoads.HasFlag(Load.Ice);
+			var isIce = CountryModel.CalculationLoads.HasFlag(MelteRio.Data.Load.Ice);
 			var ice = this.cData.IceData;
 			this.cbIce.Text = ice.District.ToString();
 
-			btIsIceDetailed.Checked = cData.IceData.Mode != IceMode.No && ice.IsDetailed;
-			btIsIce.Checked = cData.IceData.Mode != IceMode.No && !ice.IsDetailed;
-			btNoIce.Checked = cData.IceData.Mode == IceMode.No;
+			btIsIceDetailed.Checked = cData.IceData.Mode != IceMode.Off && ice.IsDetailed;
+			btIsIce.Checked = cData.IceData.Mode != IceMode.Off && !ice.IsDetailed;
+			btNoIce.Checked = cData.IceData.Mode == IceMode.Off;
 
 			btIce.SetImageFromItem();
 			btIce.Visible = isIce;
 
-			this.cbIce.Visible = this.lbIce.Visible = this.cData.IceData.Mode != IceMode.No && isIce;
-			this.lbIceAreaCoef.Visible = nudIceAreaCoef.Visible = cData.IceData.Mode != IceMode.No && ice.IsDetailed && !(Edition < Levels.Developer) && isIce;
+			this.cbIce.Visible = this.lbIce.Visible = this.cData.IceData.Mode != IceMode.Off && isIce;
+			this.lbIceAreaCoef.Visible = nudIceAreaCoef.Visible = cData.IceData.Mode != IceMode.Off && ice.IsDetailed && !(Edition < Edition.Business) && isIce;
 			nudIceAreaCoef.Value = (decimal)ice.AreaCoef;
 		}
 		private void RebuildFrame()
 		{
-			btFrame.Visible = (Edition >= Levels.Standard) && Model.IsFrameVariable;
+			btFrame.Visible = (Edition >= Edition.Standard) && Model.IsFrameVariable;
 			btFrame.Image = cData.IsFrame ? Resources.FrameDark : Resources.Frame;
 			SetChecked(btFrame, cData.IsFrame);
 		}
 		private void RebuildBracketsSchema()
 		{
 			this.btBracketsSchemaChange.Visible =
-				cData.CalcMode != CalcMode.CalculationOnLeverLength &&
 				cData.SubSystemDB.IsVariableBracketsSchema &&
-				(cData.ConsolesVProfile != ConsoleProfile.Between || cData.IsManyBeam) &&
+				(cData.ConsolesVProfile != ConsoleProfile.BetweenFloor || cData.IsManyBeam) &&
 				this.cData.IsCeiling == false;
 
 			btAllWeightBrackets.Checked = cData.AreAllWeightBrackets;
@@ -429,17 +402,13 @@ namespace StatUs.UI.Views {
 		}
 		private void RebuildConsoles()
 		{
-			this.btConsoleChange.Visible = cData.CalcMode != CalcMode.CalculationOnLeverLength;
+			this.btConsoleChange.Visible = true;
 			var mode = cData.ConsolesVProfile;
-			// Vertical-profile-length mode offers no Any option, so Any is shown as OneProfile
-			// there.
-			if(this.cData.CalcMode == CalcMode.CalculationOnVProfileLength && mode == ConsoleProfile.Any)
-				mode = ConsoleProfile.OneProfile;
-			this.miAnyConsole.Visible = !(this.cData.CalcMode == CalcMode.CalculationOnVProfileLength);
+			this.miAnyConsole.Visible = true;
 
-			this.miBetweenFloor.Checked = mode== ConsoleProfile.Between;
+			this.miBetweenFloor.Checked = mode== ConsoleProfile.BetweenFloor;
 			this.miNoConsole.Checked = mode == ConsoleProfile.NoConsole;
-			this.miOnlyConsole.Checked = mode == ConsoleProfile.OneProfile;
+			this.miOnlyConsole.Checked = mode == ConsoleProfile.OnlyConsole;
 			this.miAnyConsole.Checked = mode == ConsoleProfile.Any;
 
 			// With many beams, Any is shown as NoConsole, whose text then reads as several spans
@@ -466,15 +435,11 @@ namespace StatUs.UI.Views {
 			SetChecked(btIsManyBeam, cData.IsManyBeam);
 			nudBeamCount.Value = cData.BeamCount;
 
-			// The last term is always true once the first holds, since CalcMode cannot equal both
-			// values.
 			this.lbSpanCount.Visible = this.nudSpanCount.Visible = 
-				this.cData.CalcMode == CalcMode.CalculationOnVProfileLength &&
-				mode != ConsoleProfile.Between &&
-				this.cData.CalcMode != CalcMode.CalculationOnLeverLength;
+				mode != ConsoleProfile.BetweenFloor;
 
 			this.sepVPConsole.Visible = this.miAnyConsole.Visible =
-				!cData.IsManyBeam && !(this.cData.CalcMode == CalcMode.CalculationOnVProfileLength);
+				!cData.IsManyBeam;
 
 			// Inset names are reloaded before Text is set, so the current inset can be found in
 			// the list.
@@ -489,8 +454,8 @@ namespace StatUs.UI.Views {
 		private void RebuildWall()
 		{
 			mbtIsSameWallChange.Visible =
-				(cData.IsManyBeam || this.cData.ConsolesVProfile != ConsoleProfile.Between) &&
-				cData.CalcMode != CalcMode.CalculationOnLeverLength && this.cData.IsCeiling == false;
+				(cData.IsManyBeam || this.cData.ConsolesVProfile != ConsoleProfile.BetweenFloor) &&
+				this.cData.IsCeiling == false;
 
 			miSameWall.Checked = cData.IsSameWall;
 			miDifferentWall.Checked = !cData.IsSameWall;
@@ -499,12 +464,12 @@ namespace StatUs.UI.Views {
 		}
 		private void RebuildUserParamBySnip()
 		{
-			// The SNiP percentage controls apply only in Standard and constant-length modes and
+			// The SNiP percentage controls apply only in Standard mode and
 			// need at least the Standard edition.
 			this.lbNoResultBySNiP.Visible = this.lbNoResultBySNiPLink.Visible =
 				this.separatorBySNiP.Visible = this.btUserParamBySNIP.Visible =
-					(cData.CalcMode == CalcMode.Standard || cData.CalcMode == CalcMode.CalculationOnConstantVProfileLength) &&
-					!(Edition < Levels.Standard);
+					cData.CalcMode == CalcMode.Standard &&
+					!(Edition < Edition.Standard);
 
 			btUserParamBySNIP.Text = string.Format("{0}%", cData.UserParamOfSNIP);
 			// Only the listed percentages get a check mark; any other value leaves every menu item
@@ -519,7 +484,7 @@ namespace StatUs.UI.Views {
 		}
 		private void RebuildNoStandard()
 		{
-			btNoStandard.Visible = (Edition >= Levels.Standard) && Model.CanNoStandard;
+			btNoStandard.Visible = (Edition >= Edition.Standard) && Model.CanNoStandard;
 			btNoStandard.Image = cData.NoStandard ? Resources.ExclusiveDark : Resources.Exclusive;
 			SetChecked(btNoStandard, cData.NoStandard);
 		}

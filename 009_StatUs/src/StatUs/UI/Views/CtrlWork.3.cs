@@ -4,48 +4,23 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using MelteRio.BL;
-using MelteRio.BL.Calculate;
 using MelteRio.BL.Countries;
-using MelteRio.BL.Excel;
-using MelteRio.BL.Helps;
-using MelteRio.BL.Search;
 using MelteRio.BL.Services;
-using MelteRio.BL.Update;
 using MelteRio.Controls;
-using MelteRio.Controls.FDataGridView;
-using MelteRio.Controls.FDataGridView.Helps;
-using MelteRio.Controls.FDataGridView.SourceGridTypes;
-using MelteRio.Controls.FImage;
-using MelteRio.Controls.FImage.FImageItems;
-using MelteRio.Controls.FLabel;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
 using MelteRio.Data.Filter;
-using MelteRio.Data.Help;
-using MelteRio.Data.Utils;
-using MelteRio.FileConverter;
 using MelteRio.UI;
-using MelteRio.UI.Adapters;
 using MelteRio.UI.Controls;
-using MelteRio.UI.Controls.Grids;
-using MelteRio.UI.Core;
 using MelteRio.UI.Services;
-using MelteRio.UI.SourceLib;
-using MelteRio.UI.Views.Data_base;
-using MelteRio.Utils;
-using StatUs.Elements.Calculate;
-using StatUs.Elements.Counting.Calculate_theory;
-using StatUs.Elements.Diagrams;
-using StatUs.Elements.FacadeConstruction.Deflection;
 using StatUs.UI.Controls;
 using StatUs.UI.Services;
 using StatUs.UI.Views.Data_base;
-using ProtocolService = StatUs.Elements.Calculate.ProtocolService;
 using WarningService = StatUs.UI.Services.WarningService;
 
 namespace StatUs.UI.Views
 {
-    public sealed partial class CtrlWork : Form, IWorkForm, IHasModel, IFormHasFile
+    public sealed partial class WorkForm : Form, IWorkForm, IHasModel, IFormHasFile
     {
         private void RebuildFilters()
         {
@@ -76,9 +51,10 @@ namespace StatUs.UI.Views
         {
             List<Country> availableCountries = CountryModel.AvailableCountries;
             btCountry.Visible = availableCountries.Count > 1;
-            vc(btRussia, Country.Russia);
-            vc(btKazakhstan, Country.Kazakhstan);
-            vc(btCanada, Country.Canada);
+            var countryState = new CountryMenuState { availableCountries = availableCountries, owner = this };
+            UpdateCountryMenuItem(btRussia, Country.Russia, ref countryState);
+            UpdateCountryMenuItem(btKazakhstan, Country.Kazakhstan, ref countryState);
+            UpdateCountryMenuItem(btCanada, Country.Canada, ref countryState);
             btCountry.SetImageFromItem();
         }
 
@@ -113,11 +89,11 @@ namespace StatUs.UI.Views
             {
                 cbVProfile.Items.Clear();
                 cbVProfile.Items.AddRange(Model.VProfilesView.Select(p => p.Name).ToArray());
-                // No calculated profile gives an empty box; one profile, or rack mode (which takes
-                // only the first), shows its name; several show "Различные" (various).
+                // No calculated profile gives an empty box; one profile shows its name; several show
+                // "Различные" (various).
                 if (!Model.VProfilesCalc.Any())
                     cbVProfile.Text = "";
-                else if (Model.VProfilesCalc.Length == 1 || cData.CalcMode == CalcMode.Rack)
+                else if (Model.VProfilesCalc.Length == 1)
                     cbVProfile.Text = Model.VProfilesCalc[0].Name;
                 else
                     cbVProfile.Text = "Различные";
@@ -138,16 +114,13 @@ namespace StatUs.UI.Views
         {
             // Read once so the menu checks and the enabled rule below all use the same mode.
             HProfilesMode hProfileMode = cData.HasHProfile;
-            btHasHProfile.Visible = cData.SubSystemDB.IsVariableHProfile || hProfileMode != HProfilesMode.No;
-            miNoHProfile.Checked = hProfileMode == HProfilesMode.No;
-            // Turning horizontal profiles off is blocked in HAutoMass mode even for subsystems
-            // that allow a variable horizontal profile.
-            miNoHProfile.Enabled = cData.SubSystemDB.IsVariableHProfile && cData.CalcMode != CalcMode.HAutoMass;
+            btHasHProfile.Visible = cData.SubSystemDB.IsVariableHProfile || hProfileMode != HProfilesMode.None;
+            miNoHProfile.Checked = hProfileMode == HProfilesMode.None;
+            miNoHProfile.Enabled = cData.SubSystemDB.IsVariableHProfile;
             miAllHProfile.Checked = hProfileMode == HProfilesMode.All;
-            miHProfileOnlyBracket1.Checked = hProfileMode == HProfilesMode.Bracket1;
-            miHProfileOnlyBracket2.Checked = hProfileMode == HProfilesMode.Bracket2;
-            miHProfileOnly.Checked = hProfileMode == HProfilesMode.BracketsHF;
-            miHProfileOnly1.Checked = hProfileMode == HProfilesMode.Brackets;
+            miHProfileOnlyBracket1.Checked = hProfileMode == HProfilesMode.HP1;
+            miHProfileOnlyBracket2.Checked = hProfileMode == HProfilesMode.HP2;
+            miHProfileOnly.Checked = hProfileMode == HProfilesMode.OnlyHProfiles;
             foreach (var item in btHasHProfile.DropDownItems)
             {
                 var miVariants = item as ToolStripMenuItem;
@@ -157,10 +130,10 @@ namespace StatUs.UI.Views
                 // user can see it but can't pick another.
                 miVariants.Enabled = miVariants.Checked || cData.SubSystemDB.IsVariableHProfile;
             }
-            // Bracket1 and Bracket2 only variants are hidden for a single beam with two consoles,
-            // in bracket mode, and below the GK2 edition.
-            bool isHenX = !cData.IsManyBeam && cData.ConsolesVProfile == ConsoleProfile.Two;
-            bool canShowMenu = Edition >= Edition.GK2 && cData.CalcMode != CalcMode.Brackets && !isHenX;
+            // Bracket1 and Bracket2 only variants are hidden for a single beam with two consoles
+            // and below the Professional edition.
+            bool isHenX = !cData.IsManyBeam && cData.ConsolesVProfile == ConsoleProfile.OnlyConsole;
+            bool canShowMenu = Edition >= MelteRio.Settings.Edition.Professional && !isHenX;
             miHProfileOnlyBracket2.Visible = miHProfileOnlyBracket1.Visible = canShowMenu;
             btHasHProfile.SetImageFromItem();
             var state = HProfilesStateService.GetState(cData);
@@ -180,9 +153,7 @@ namespace StatUs.UI.Views
             }
             cbHProfileDB1.Visible = state.HP1Visibility && columnSpan == 1;
 
-            // The second horizontal profile row is also hidden in Brackets mode, even when the
-            // state service marks it visible.
-            btHProfile2.Visible = state.HP2Visibility && cData.HasHProfile != HProfilesMode.Brackets;
+            btHProfile2.Visible = state.HP2Visibility;
             // A grid is shown only when its button is both visible and opened, so a hidden button
             // never leaves its grid on screen.
             gridHProfiles2.Visible = btHProfile2.Visible && btHProfile2.Opened;
@@ -208,69 +179,76 @@ namespace StatUs.UI.Views
             // tooltip change with the country.
             miWindBySNiP.Text = ((Normative)CountryModel.LoadNormative).Name;
             miWindBySNiP.ToolTipText = "Стандартный расчет ветровой нагрузки по " + miWindBySNiP.Text;
-            vh(miWindBySNiP, WindMode.Snip);
-            vh(miWindCalc, WindMode.Calc);
-            vh(miWindDeflect, WindMode.Deflect);
-            vh(miWindCalcAndDeflect, WindMode.CalcAndDeflect);
-            vh(miWindCoefAero, WindMode.CoefAero);
-            vh(miWindOff, WindMode.Off);
+            var windState = new WindMenuState { owner = this, wind = wind };
+            UpdateWindModeMenuItem(miWindBySNiP, WindMode.BySNIP, ref windState);
+            UpdateWindModeMenuItem(miWindByUserCalc, WindMode.ByUserWindCalc, ref windState);
+            UpdateWindModeMenuItem(miWindByUserDeflect, WindMode.ByUserWindDeflect, ref windState);
+            UpdateWindModeMenuItem(miWindByUserCoefAero, WindMode.ByUserCoefAero, ref windState);
+            UpdateWindModeMenuItem(miWindOff, WindMode.Off, ref windState);
             mbtWindParam.SetImageFromItem();
             // The plus/minus choice matters only in modes that take user-entered or aerodynamic
             // values, and only if the country offers more than one such mode.
             miWindPlusMinus.Visible = CountryModel.WindPlusMinusModes.Length > 1 &&
-                                      (wind.Mode == WindMode.Calc || wind.Mode == WindMode.CalcAndDeflect ||
-                                       wind.Mode == WindMode.Deflect || wind.Mode == WindMode.CoefAero);
+                                      (wind.Mode == WindMode.ByUserWindCalc || wind.Mode == WindMode.ByUserWindCalcAndDeflect ||
+                                       wind.Mode == WindMode.ByUserWindDeflect || wind.Mode == WindMode.ByUserCoefAero);
             miWindPlusAndMinus.Checked = wind.PlusMinusMode == WindPlusMinusMode.PlusAndMinus;
-            miWindPlusEqualMinus.Checked = wind.PlusMinusMode == WindPlusMinusMode.PlusEuqulMinus;
+            miWindPlusEqualMinus.Checked = wind.PlusMinusMode == WindPlusMinusMode.PlusEqualMinus;
             miWindOnlyMinus.Checked = wind.PlusMinusMode == WindPlusMinusMode.OnlyMinus;
             miWindPlusMinus.SetImageFromItem();
-            CommonDataPanelService.RebuildWind(
-                cData,
-                btWindMain, lbWindMain, lbWindDistrict, cbWindDistrict, lbWindLand, cbWindLand, btHeightMain, lbHeightMain,
-                lbWidthFacade, nudWidthFacade, lbHeight, nudHeight, lbHeightBuilding, nudHeightBuilding,
-                lbWindCoefAero, nudWindCoefAero, lbWindCoefAeroPlus, nudWindCoefAeroPlus,
-                lbWindCalc, nudWindCalc, lbWindCalcPlus, nudWindCalcPlus, lbWindDeflect,
-                nudWindDeflect, lbWindDeflectPlus, nudWindDeflectPlus);
+            // The district and terrain apply to the code-based and aerodynamic-coefficient modes;
+            // the user fields show the minus (and plus) value of the chosen user mode.
+            bool isSnipOrCoefAero = wind.Mode == WindMode.BySNIP || wind.Mode == WindMode.ByUserCoefAero;
+            btWindMain.Visible = lbWindMain.Visible = isSnipOrCoefAero;
+            lbWindLand.Visible = cbWindLand.Visible = lbWindDistrict.Visible = cbWindDistrict.Visible = isSnipOrCoefAero && btWindMain.Opened;
+            lbWindMain.Text = $"{wind.District} {wind.Land}";
+            cbWindDistrict.Text = wind.District.ToString();
+            cbWindLand.Text = wind.Land.ToString();
+            bool isUser = wind.Mode == WindMode.ByUserWindCalc || wind.Mode == WindMode.ByUserWindDeflect || wind.Mode == WindMode.ByUserCoefAero;
+            lbWindByUser.Visible = nudWindByUser.Visible = isUser;
+            lbWindByUserPlus.Visible = nudWindByUserPlus.Visible = isUser && wind.PlusMinusMode == WindPlusMinusMode.PlusAndMinus;
+            if (wind.Mode == WindMode.ByUserWindCalc)
+            {
+                nudWindByUser.Value = (decimal)cData.WindSquare;
+                nudWindByUserPlus.Value = (decimal)cData.WindSquare_Plus;
+            }
+            if (wind.Mode == WindMode.ByUserWindDeflect)
+            {
+                nudWindByUser.Value = (decimal)cData.WindSquareDeflect;
+                nudWindByUserPlus.Value = (decimal)cData.WindSquareDeflect_Plus;
+            }
+            if (wind.Mode == WindMode.ByUserCoefAero)
+            {
+                nudWindByUser.Value = (decimal)cData.WindCoefAero;
+                nudWindByUserPlus.Value = (decimal)cData.WindCoefAero_Plus;
+            }
+            nudHeight.Value = (decimal)cData.Height;
         }
 
         private void RebuildWeight()
         {
             gridFacing.Reload(cData, Model.FacingsView, (i, pos) => FacingDB.Equals(cData.FacingDB, i));
-            gridScenarioFacing.Reload(cData, Model.ScenarioFacingsView, (i, pos) => ScenarioFacingDB.Equals(i, cData));
             // Both values are taken from the selected facing, so the facing grids are reloaded
             // first to keep the numeric fields and the highlighted row in step.
             nudWeight.Value = (decimal)cData.FacingDB.Weight;
             nudWeightCoef.Value = (decimal)cData.FacingDB.WeightCoef;
             lbWeightCoef.Visible = nudWeightCoef.Visible = btWeight.Opened && CountryModel.HasWeightCoef;
-            tcFacing.Visible = btWeight.Opened;
-            // The tab change handler is called by hand so the facing tab contents refresh even
-            // when the selected tab didn't change.
-            tcFacing_SelectedIndexChanged(tcFacing, EventArgs.Empty);
+            pnFacing.Visible = btWeight.Opened;
         }
 
         private void RebuildLever()
         {
-            // LeverMode is forced to Manual before the panel service runs, so the auto check
-            // states below only reflect a mode that the service itself sets; the grids' width
-            // column stays shown unless that happens.
+            // LeverMode is forced to Manual, so the grids' width column stays shown.
             cData.LeverData.LeverMode = LeverMode.Manual;
-            CommonDataPanelService.RebuildLever(cData, lbLever, nudLever, lbLeverInsulation, nudInsulation, lbLeverFacing, nudLeverFacing);
+            nudLever.Value = (decimal)cData.Lever;
             LeverMode leverMode = cData.LeverData.LeverMode;
-            btLeverManual.Checked = leverMode == LeverMode.Manual;
-            btLeverAutoByInsulation.Checked = leverMode == LeverMode.AutoByInsulation;
-            btLeverAutoWidthBracket.Checked = leverMode == LeverMode.AutoByWidthBracket;
-            btLeverChange.SetImageFromItem();
             gridBrackets1.NoShowWidth = gridBrackets2.NoShowWidth = leverMode != LeverMode.Manual;
-            // The lever mode button stays hidden whatever mode was resolved, so the mode can't be
-            // switched from this panel.
-            btLeverChange.Visible = false;
         }
 
         private void RebuildAnkers()
         {
             // The wind anchor toggle appears only when some bracket needs more anchors for wind
             // than for weight, and from the GK2 edition up.
-            btIsAnkerWind.Visible = Edition >= Edition.GK2 && Model.Brackets1View.Any(b => b.WindAnkerCount > b.WeightAnkerCount);
+            btIsAnkerWind.Visible = Edition >= MelteRio.Settings.Edition.Professional && Model.Brackets1View.Any(b => b.WindAnkerCount > b.WeightAnkerCount);
             SetChecked(btIsAnkerWind, cData.IsAnkerWind);
             #region Анкерные кронштейны
 

@@ -2,12 +2,10 @@ namespace StatUs.UI.Views
 {
     using MelteRio;
     using MelteRio.BL.Services;
-    using MelteRio.Constants;
     using MelteRio.Controls;
     using MelteRio.Controls.FButton;
     using MelteRio.Data;
     using MelteRio.Data.Enums;
-    using MelteRio.Recounter;
     using MelteRio.Settings;
     using global::StatUs.UI;
     using global::StatUs.UI.Services;
@@ -16,13 +14,14 @@ namespace StatUs.UI.Views
     using global::StatUs.UI.UndoRedo.Commands.CommonData;
     using global::StatUs.UI.Views.Data_base;
     using SourceGrid2;
+    using Position = SourceGrid2.Position;
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Text;
     using System.Windows.Forms;
 
-    public sealed partial class CtrlWork : Form, IWorkForm, IHasModel, MelteRio.UI.IFormHasFile
+    public sealed partial class WorkForm : Form, IWorkForm, IHasModel, MelteRio.UI.IFormHasFile
     {
         // Обновление грани с длинами вертикальных профилей
         private void RebuildLengthVProfiles()
@@ -31,10 +30,10 @@ namespace StatUs.UI.Views
             StringBuilder perils2 = new StringBuilder();
             // Detail mode shows single numeric inputs instead of the multi-select grids. It
             // applies to editions up to Self, and to the Mini mode in any edition.
-            bool detailMode = Edition <= Editions.Self || cData.CalcMode == CalcMode.Mini;
+            bool detailMode = Edition <= Edition.Standard || cData.CalcMode == CalcMode.Mini;
             // In MaxBracketVStep mode both length panels are hidden. Only their visibility is set
             // then; the lengths themselves are kept.
-            bool isFacMode = cData.CalcMode == CalcMode.MaxBracketVStep;
+            bool isFacMode = cData.CalcMode == CalcMode.MaxVStep;
             btLengthsVProfiles.Visible = !isFacMode;
             btLengthConsoles.Visible = !isFacMode && cData.NeedConsole;
             gridVPLengthConsoles.Visible = !detailMode && !isFacMode && cData.NeedConsole && btLengthConsoles.Opened;
@@ -168,7 +167,7 @@ namespace StatUs.UI.Views
             // The Facad lever mode shows the full bracket name with width. Other modes use the
             // name without width, so brackets that differ only in width merge after Distinct.
             Func<BracketDB, string> calc;
-            if (cData.LeverData.LeverMode == LeverMode.Facad)
+            if (cData.LeverData.LeverMode == LeverMode.AutoWidthBracketByLever)
             {
                 calc = br => br?.FullName;
             }
@@ -176,17 +175,6 @@ namespace StatUs.UI.Views
             {
                 calc = br => br?.NoWidthFullName;
             }
-            // The width picker is only worth showing when there is more than one width to pick
-            // from.
-            bool cbBracketWidthsVisible = cData.LeverData.LeverMode == LeverMode.Facad && Model.BracketWidthsView.Length > 1;
-            cbBracketWidths.Items.Clear();
-            cbBracketWidths.Items.AddRange(Model.BracketWidthsView.Select(width => width.ToString()).ToArray());
-            // No widths gives an empty text, one width gives its value, and several give
-            // "Различные".
-            cbBracketWidths.Text = !cData.BracketWidths.Any() ? "" : cData.BracketWidths.Count != 1 ? "Различные" : cData.BracketWidths[0].ToString();
-            gridBracketWidths.Reload(Model.BracketWidthsView, (width, pos) => cData.BracketWidths.Contains(width));
-            btBracketWidths.Visible = cbBracketWidths.Visible = cbBracketWidthsVisible;
-            gridBracketWidths.Visible = cbBracketWidthsVisible && btBracketWidths.Opened;
 
             cbBracketDB1.Items.Clear();
             cbBracketDB1.Items.AddRange(Model.Brackets1View.Select(calc).Distinct().ToArray());
@@ -202,7 +190,7 @@ namespace StatUs.UI.Views
             cbBracketDB1.Visible = cs == 1;
             gridBrackets1.Reload(Model.Brackets1View,
                 (br, pos) => Model.Brackets1Calc.Contains(br),
-                (br, pos) => (br.NoStandard || br.VType == VTypeBracket.Truss) || (cData.HasHProfile.HasFlag(HProfilesMode.Bracket1)) && br.NoStandartWithHProfile,
+                (br, pos) => (br.NoStandard || br.VType == VTypeBracket.Frame) || (cData.HasHProfile.HasFlag(HProfilesMode.HP1)) && br.NoStandartWithHProfile,
                 cData.Anker1);
             gridBrackets1.Visible = btBracket1.Opened;
             btBracket2.Visible = Model.Bracket2Visible;
@@ -220,7 +208,7 @@ namespace StatUs.UI.Views
                 pnCommonData.SetColumnSpan(btBracket2, cs);
                 gridBrackets2.Reload(Model.Brackets2View,
                     (br, pos) => Model.Brackets2Calc.Contains(br),
-                    (br, pos) => (br.NoStandard || br.VType == VTypeBracket.Truss) || (cData.HasHProfile.HasFlag(HProfilesMode.Bracket2)) && br.NoStandartWithHProfile,
+                    (br, pos) => (br.NoStandard || br.VType == VTypeBracket.Frame) || (cData.HasHProfile.HasFlag(HProfilesMode.HP2)) && br.NoStandartWithHProfile,
                     cData.Anker2);
             }
             cbBracketDB2.Visible = Model.Bracket2Visible && cs == 1;
@@ -228,29 +216,26 @@ namespace StatUs.UI.Views
             // Horizontal profiles on bracket 1 count when set there directly, or when both
             // brackets are the same and profiles sit on bracket 2. MaxBracketHStep computes the
             // step itself, so the step schema is hidden in that mode.
-            bool onBracket = (cData.IsHProfile1 || (cData.IsSameBrackets && cData.IsHProfile2)) && cData.CalcMode != CalcMode.MaxBracketHStep;
-            lbHBracketsSchema1.Visible = btHBracketsSchema1.Visible = onBracket;
-            lbStepHBrackets1.Visible = nudStepHBrackets1.Visible = onBracket && btHBracketsSchema1.Opened;
+            bool onBracket = (cData.IsHProfile1 || (cData.IsSameBrackets && cData.IsHProfile2)) && cData.CalcMode != CalcMode.MaxHStep;
+            pnStepHBrackets1.Visible = lbStepHBrackets1.Visible = tbStepHBrackets1.Visible = onBracket;
             // A span count above 5 is shown as "∞". Six spans and more read as continuous.
             string spanCount1 = cData.HProfiles1SpanCount > 5
                 ? "∞"
                 : cData.HProfiles1SpanCount.ToString();
             // The schema label reads "spans x step", for example "3 x 0.6".
-            lbHBracketsSchema1.Text = string.Format("{0} x {1}", spanCount1, cData.StepHBrackets1);
-            lbHBracketsSchema1.ToolTipText = string.Format("{0} {1} по {2} метра", spanCount1, StringMethods.GetCount(cData.HProfiles1SpanCount, "пролёт"), cData.StepHBrackets1);
+            tbStepHBrackets1.Text = string.Format("{0} x {1}", spanCount1, cData.StepHBrackets1);
+            toolTip.SetToolTip(tbStepHBrackets1, string.Format("{0} {1} по {2} метра", spanCount1, StringMethods.GetCount(cData.HProfiles1SpanCount, "пролёт"), cData.StepHBrackets1));
             nudHProfiles1SpanCount.Value = (decimal)cData.HProfiles1SpanCount;
-            nudStepHBrackets1.Value = (decimal)cData.StepHBrackets1;
 
-            bool onBracket2 = Model.Bracket2Visible && cData.IsHProfile2 && cData.CalcMode != CalcMode.MaxBracketHStep;
-            lbHBracketsSchema2.Visible = btHBracketsSchema2.Visible = onBracket2;
-            lbStepHBrackets2.Visible = nudStepHBrackets2.Visible = onBracket2 && btHBracketsSchema2.Opened;
+            bool onBracket2 = Model.Bracket2Visible && cData.IsHProfile2 && cData.CalcMode != CalcMode.MaxHStep;
+            pnStepHBrackets2.Visible = lbStepHBrackets2.Visible = tbStepHBrackets2.Visible = onBracket2;
             // Outside MaxBracketHStep, the span count is part of the opened schema panel, so it
             // gets an indent. In that mode it is the only input left and stands on its own with no
             // indent.
-            if (cData.CalcMode != CalcMode.MaxBracketHStep)
+            if (cData.CalcMode != CalcMode.MaxHStep)
             {
-                lbHProfile1SpanCount.Visible = nudHProfiles1SpanCount.Visible = onBracket && btHBracketsSchema1.Opened;
-                lbHProfile2SpanCount.Visible = nudHProfiles2SpanCount.Visible = onBracket2 && btHBracketsSchema2.Opened;
+                lbHProfile1SpanCount.Visible = nudHProfiles1SpanCount.Visible = onBracket;
+                lbHProfile2SpanCount.Visible = nudHProfiles2SpanCount.Visible = onBracket2;
                 lbHProfile2SpanCount.Margin = lbHProfile1SpanCount.Margin = new Padding(10, 0, 1, 1);
             }
             else
@@ -264,10 +249,9 @@ namespace StatUs.UI.Views
             string spanCount2 = cData.HProfiles2SpanCount > 5
                 ? "∞"
                 : cData.HProfiles2SpanCount.ToString();
-            lbHBracketsSchema2.Text = string.Format("{0} x {1}", spanCount2, cData.StepHBrackets2);
-            lbHBracketsSchema2.ToolTipText = string.Format("{0} {1} по {2} метра", spanCount2, StringMethods.GetCount(cData.HProfiles2SpanCount, "пролёт"), cData.StepHBrackets2);
+            tbStepHBrackets2.Text = string.Format("{0} x {1}", spanCount2, cData.StepHBrackets2);
+            toolTip.SetToolTip(tbStepHBrackets2, string.Format("{0} {1} по {2} метра", spanCount2, StringMethods.GetCount(cData.HProfiles2SpanCount, "пролёт"), cData.StepHBrackets2));
             nudHProfiles2SpanCount.Value = (decimal)cData.HProfiles2SpanCount;
-            nudStepHBrackets2.Value = (decimal)cData.StepHBrackets2;
         }
 
         // Обновление грани с удлинителями
@@ -281,7 +265,7 @@ namespace StatUs.UI.Views
             dgvExtenders.Visible = isExt && btExtenders.Opened;
             // The profile column is shown only when rows differ in their profile descriptions.
             colProfileExtenders.Visible = Model.ExtendersView.Select(v => v.ProfilesDescription).Distinct().Count() > 1;
-            colProfileExtenders.HeaderText = cData.HasHProfile == HProfilesMode.Extender ? "Гор.профили" : "Верт.профили";
+            colProfileExtenders.HeaderText = cData.HasHProfile == HProfilesMode.OnlyHProfiles ? "Гор.профили" : "Верт.профили";
             // RowCount is set only when it differs. Setting it again would rebuild the rows for
             // nothing.
             if (dgvExtenders.RowCount != Model.ExtendersView.Length)
@@ -309,10 +293,6 @@ namespace StatUs.UI.Views
             // A washer picker with a single choice offers nothing to pick, so it needs more than
             // one washer.
             bool can = Model.WashersView != null && Model.WashersView.Length > 1;
-            btWasherLocation.Visible = can && cData.SubSystemDB.IsVariableWasherLocation && !cData.SubSystemDB.AreAllWeightBrackets;
-            btWasherLocationOnAll.Checked = cData.SubSystemDB.WasherLocation == WasherLocation.UnderAll;
-            btWasherLocationOnlyWeight.Checked = cData.SubSystemDB.WasherLocation == WasherLocation.UnderWeightBracket;
-            btWasherLocation.SetImageFromItem();
             lbWasher.Visible = cbWasher.Visible = can;
             // The visibility flags above are set before this return, so a null washer list still
             // hides the controls.
@@ -342,17 +322,17 @@ namespace StatUs.UI.Views
         // Обновление грани с режимом вычисления
         private void RebuildCalcMode()
         {
-            miCalcStandard.Checked = cData.CalcMode == CalcMode.Standard;
+            miCalcStandart.Checked = cData.CalcMode == CalcMode.Standard;
             miCalcMini.Checked = cData.CalcMode == CalcMode.Mini;
             miCalcOptimizer.Checked = cData.CalcMode == CalcMode.Optimizer;
-            miCalcMaxBracketVStep.Checked = cData.CalcMode == CalcMode.MaxBracketVStep;
+            miCalcMaxBracketVStep.Checked = cData.CalcMode == CalcMode.MaxVStep;
             // The max vertical step mode needs the Premium edition or higher, and all brackets
             // must be weight brackets.
-            miCalcMaxBracketVStep.Visible = (Edition >= Editions.FSStar_Premium) && cData.AreAllWeightBrackets;
-            miCalcMaxBracketHStep.Checked = cData.CalcMode == CalcMode.MaxBracketHStep;
+            miCalcMaxBracketVStep.Visible = (Edition >= Edition.Business) && cData.AreAllWeightBrackets;
+            miCalcMaxBracketHStep.Checked = cData.CalcMode == CalcMode.MaxHStep;
             // The max horizontal step mode needs horizontal profiles in some form (any value other
             // than None).
-            miCalcMaxBracketHStep.Visible = (Edition >= Editions.FSStar_Premium) && cData.HasHProfile != 0;
+            miCalcMaxBracketHStep.Visible = (Edition >= Edition.Business) && cData.HasHProfile != 0;
             bool calcTopProfile = Model.GetTopProfiles().Any();
             miCalcTopProfile.Enabled = calcTopProfile;
             miCalcTopProfile.ToolTipText = calcTopProfile ? "" : "Недоступно. В базе данных выбранного семейства нет ни одного обличовочного профиля";
@@ -423,106 +403,10 @@ namespace StatUs.UI.Views
         {
             try
             {
-                IntermediateProfileMode mode = IntermediateProfileMode.Empty;
+                IntermediateProfileMode mode = IntermediateProfileMode.None;
                 // Picking the current mode returns early, so no empty step goes into undo history.
                 if (cData.IntermediateProfileMode == mode) return;
                 IntermediaProfileModeCmd cmd = new IntermediaProfileModeCmd(cData, mode);
-                undoManager.Execute(cmd);
-            }
-            catch (Exception ex)
-            {
-                Error(ex);
-            }
-        }
-
-        private void miIntermediaAll_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                IntermediateProfileMode mode = IntermediateProfileMode.All;
-                if (cData.IntermediateProfileMode == mode) return;
-                IntermediaProfileModeCmd cmd = new IntermediaProfileModeCmd(cData, mode);
-                undoManager.Execute(cmd);
-            }
-            catch (Exception ex)
-            {
-                Error(ex);
-            }
-        }
-
-        private void miIntermediaIndividual_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                IntermediateProfileMode mode = IntermediateProfileMode.Individual;
-                if (cData.IntermediateProfileMode == mode) return;
-                IntermediaProfileModeCmd cmd = new IntermediaProfileModeCmd(cData, mode);
-                undoManager.Execute(cmd);
-            }
-            catch (Exception ex)
-            {
-                Error(ex);
-            }
-        }
-
-        private void miNoHProfile_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                HProfilesMode mode = HProfilesMode.None;
-                // Same early return: picking the current horizontal profile mode records no
-                // command.
-                if (cData.HasHProfile == mode) return;
-                HasHProfileCmd cmd = new HasHProfileCmd(cData, mode);
-                undoManager.Execute(cmd);
-            }
-            catch (Exception ex)
-            {
-                Error(ex);
-            }
-        }
-
-        private void miAllHProfile_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                HProfilesMode mode = HProfilesMode.Extender;
-                if (cData.HasHProfile == mode) return;
-                HasHProfileCmd cmd = new HasHProfileCmd(cData, mode);
-                undoManager.Execute(cmd);
-                // The span limit warning follows the modes that put horizontal profiles on
-                // extenders or on bracket 1. Bracket 2 shows no warning.
-                Warning.Show<WarningBetweenFloorHorProfileSpanLimit>(this);
-            }
-            catch (Exception ex)
-            {
-                Error(ex);
-            }
-        }
-
-        private void miHProfileOnlyBracket1_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                HProfilesMode mode = HProfilesMode.Bracket1;
-                if (cData.HasHProfile == mode) return;
-                HasHProfileCmd cmd = new HasHProfileCmd(cData, mode);
-                undoManager.Execute(cmd);
-                Warning.Show<WarningBetweenFloorHorProfileSpanLimit>(this);
-            }
-            catch (Exception ex)
-            {
-                Error(ex);
-            }
-        }
-
-        private void miHProfileOnlyBracket2_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                HProfilesMode mode = HProfilesMode.Bracket2;
-                if (cData.HasHProfile == mode) return;
-                HasHProfileCmd cmd = new HasHProfileCmd(cData, mode);
                 undoManager.Execute(cmd);
             }
             catch (Exception ex)

@@ -1,28 +1,16 @@
 using MelteRio.BL.Model;
 using MelteRio.Controls;
 using MelteRio.Controls.FButton;
-using MelteRio.Controls.FCheckBoxOwn;
-using MelteRio.Controls.FCheckBox_Elements;
-using MelteRio.Controls.FDataGridView;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
-using MelteRio.Data.ProfileData;
 using MelteRio.Services;
 using MelteRio.Settings;
-using MelteRio.Settings.Serializer;
-using MelteRio.SettingsBasicItem;
 using MelteRio.UI;
-using Optimizer;
 using SourceGrid2;
-using StatUs.BL.Helpers.TableValidation;
-using StatUs.Database;
-using StatUs.RedisSaver;
-using StatUs.UI.Commands;
 using StatUs.UI.Controls;
 using StatUs.UI.Services;
 using StatUs.UI.UndoRedo;
 using StatUs.UI.UndoRedo.Commands.CommonData;
-using StatUs.UI.UndoRedo.Commands.Extenders;
 using StatUs.UI.UndoRedo.Commands.ReportData;
 using StatUs.UI.UndoRedo.Commands.Reports;
 using StatUs.UI.Views.Data_base;
@@ -37,16 +25,9 @@ using System.Windows.Forms;
 
 namespace StatUs.UI.Views
 {
-    public sealed partial class CtrlWork : Form, IWorkForm, IHasModel, IFormHasFile
+    public sealed partial class WorkForm : Form, IWorkForm, IHasModel, IFormHasFile
     {
         public Model Model { get; }
-        private CommonData cData
-        {
-            get
-            {
-                return Model.CommonData;
-            }
-        }
         private MelteRio.BL.Countries.CountryModel CountryModel
         {
             get
@@ -54,7 +35,6 @@ namespace StatUs.UI.Views
                 return MelteRio.BL.Countries.CountryModel.Factory(cData);
             }
         }
-        private bool updating = true;
         public event EventHandler Rebuilded = (a, b) => { };
         public event EventHandler<Schema[]> AddingReportsToOtherFile = (a, b) => { };
         public event EventHandler<TopSchema> AddingTopReportToOtherFile = (a, b) => { };
@@ -64,7 +44,7 @@ namespace StatUs.UI.Views
         readonly UndoRedoManager undoManager = new UndoRedoManager();
         int savedFilePoint = 0;
         int actionCountAfterAutoSave = 0;
-        public Edition Edition { get; set; } = Settings<SettingsGlobal>.Instance.Edition;
+        public Edition Edition { get => edition; set => edition = value; }
         bool isClosed = false;
         bool isAlreadyFilterWarning = false;
         readonly FrmFilter frmFilterProfiles = new FrmFilter();
@@ -72,7 +52,7 @@ namespace StatUs.UI.Views
         readonly FrmFilter frmFilterExtenders = new FrmFilter();
         private IContainer components = null;
 
-        public CtrlWork(string fileName, FileCategory fileCategory)
+        public WorkForm(string fileName, FileCategory fileCategory)
         {
             try
             {
@@ -93,9 +73,11 @@ namespace StatUs.UI.Views
                 FileName = fileName;
                 // A new file created with defaults shows only its bare name in the title. Every
                 // other category shows the full path.
-                Text = fileCategory == FileCategory.NewWithDefault ? Path.GetFileNameWithoutExtension(fileName) : fileName;
+                Text = fileCategory == FileCategory.New ? Path.GetFileNameWithoutExtension(fileName) : fileName;
                 
                 Model = new Model();
+                model = Model;
+                cData = model.CommonData;
                 reportData = Model.ReportData;
                 Model.ReportProgressChanged += ProgressReportChange;
 
@@ -129,7 +111,7 @@ namespace StatUs.UI.Views
                 // autosave call below and by the undo Changed handler, so this assignment must
                 // stay before them.
                 FileCategory = fileCategory;
-                if (fileCategory == FileCategory.Current)
+                if (fileCategory == FileCategory.New)
                 {
                     LoadVisibleControlState();
 
@@ -138,15 +120,13 @@ namespace StatUs.UI.Views
                     RebuildReportData();
                     RebuildReports();
                 }
-                if (fileCategory == FileCategory.TMP)
+                if (fileCategory == FileCategory.Clone)
                 {
                     // A TMP file is written to autosave immediately, so it exists on disk before
                     // any edit is made.
                     AutoSaveService.Save(GetFile(), FileCategory);
                 }
                 ReloadCalcSettings();
-                btEditProfileInTopReports.Visible = false;
-                btEditProfileInUnderWindowReports.Visible = false;
             }
             catch (Exception exp)
             {
@@ -204,36 +184,36 @@ namespace StatUs.UI.Views
         {
             var global = Settings<SettingsGlobal>.Instance;
 
-            ctrlLicenseProblemView.Rebuild(Calculate);
+            licenseProblemView.Rebuild(Calculate);
 
             // The edition button is shown only when the global edition is FreeEdition, while the
             // checked states below follow this window's Edition property. The two can differ.
-            btEdition.Visible = global.Edition == Edition.FreeEdition;
-            btStandardEdition.Checked = Edition == Edition.StandardEdition;
-            btProfessionalEdition.Checked = Edition == Edition.ProfessionalEdition;
-            btBusinessEdition.Checked = Edition == Edition.MaximumEdition;
+            btEdition.Visible = global.Edition == Edition.Demo;
+            btStandardEdition.Checked = Edition == Edition.Standard;
+            btProfessionalEdition.Checked = Edition == Edition.Professional;
+            btBusinessEdition.Checked = Edition == Edition.Business;
             btEdition.Text = Edition.ToString();
 
             WarningService.ShowConsoleVariability(this, cData);
             WarningService.ShowMxMaxCommon(this);
             foreach (ToolStripMenuItem item in menuSchema.Items)
             {
-                item.Visible = Edition >= Edition.StandardEdition;
+                item.Visible = Edition >= Edition.Standard;
             }
-            pnNoResultOptimizer.Visible = miCalcOptimizer.Visible = separatorSettings.Visible = Edition >= Edition.MaximumEdition;
+            pnNoResultOptimizer.Visible = miCalcOptimizer.Visible = separatorSettings.Visible = Edition >= Edition.Business;
             // The edition variable holds the result of the chained assignment, which is Edition >=
             // ProfessionalEdition. It is reused on the next line so the SNiP controls follow the
             // same rule.
-            var edition = btNoStandard.Visible = pnNoResultNoStandard.Visible = btFrame.Visible = Edition >= Edition.ProfessionalEdition;
+            var edition = btNoStandard.Visible = pnNoResultNoStandart.Visible = btFrame.Visible = Edition >= Edition.Professional;
             pnNoResultBySNiP.Visible = btUserParamBySNIP.Visible = separatorBySNiP.Visible = edition;
-            btIsResponsibility.Visible = Edition >= Edition.ProfessionalEdition || Settings<SettingsCommon>.Instance.IsResponsibilityInStandard;
+            btIsResponsibility.Visible = Edition >= Edition.Professional || Settings<SettingsCommon>.Instance.IsResponsibilityInStandard;
             btCommonDataCollapse.Visible = splitterResultsAndReports.Visible =
-                btIce.Visible = miAnyConsole.Visible = Edition >= Edition.StandardEdition;
-            lbIceAreaCoef.Visible = nudIceAreaCoef.Visible = cData.IceData.Mode != IceMode.None
-                 && cData.IceData.IsDetailed && Edition >= Edition.StandardEdition;
+                btIce.Visible = miAnyConsole.Visible = Edition >= Edition.Standard;
+            lbIceAreaCoef.Visible = nudIceAreaCoef.Visible = cData.IceData.Mode != IceMode.Off
+                 && cData.IceData.IsDetailed && Edition >= Edition.Standard;
             // This visibility uses the global edition, not the window's Edition, unlike the
             // surrounding controls.
-            btMiniEditor.Visible = Settings<SettingsGlobal>.Instance.Edition >= Edition.ProfessionalEdition;
+            btMiniEditor.Visible = Settings<SettingsGlobal>.Instance.Edition >= Edition.Professional;
         }
         void ReloadDesignSettings()
         {
@@ -461,7 +441,6 @@ namespace StatUs.UI.Views
             btHProfile1.Opened = v.HProfiles1Opened;
             btHProfile2.Opened = v.HProfiles2Opened;
             btWindMain.Opened = v.WindOpened;
-            btHeightMain.Opened = v.HeightOpened;
             btWeight.Opened = v.WeightOpened;
             btLengthsVProfiles.Opened = v.LengthsOpened;
             btLengthConsoles.Opened = v.LengthConsolesOpened;
@@ -469,21 +448,11 @@ namespace StatUs.UI.Views
             btAnker1Wind.Opened = v.Anker1WindOpened;
             btAnker2.Opened = v.Anker2Opened;
             btAnker2Wind.Opened = v.Anker2WindOpened;
-            btBracketWidths.Opened = v.BracketWidthsOpened;
             btBracket1.Opened = v.Bracket1Opened;
             btBracket2.Opened = v.Bracket2Opened;
             btExtenders.Opened = v.ExtenderOpened;
             btRivetFrame.Opened = v.RivetFrameOpened;
             btReportShow.Opened = v.ReportOpened;
-            // The saved calculation mode is applied only when it is allowed. Ice is always
-            // accepted, but the simplified modes need MaximumEdition or higher, so a lower edition
-            // keeps the current cData mode.
-            if (v.CalcMode == CalcMode.Ice)
-                cData.CalcMode = CalcMode.Ice;
-            if (v.CalcMode == CalcMode.Simplified && Edition >= Edition.MaximumEdition)
-                cData.CalcMode = CalcMode.Simplified;
-            if (v.CalcMode == CalcMode.SimplifiedIce && Edition >= Edition.MaximumEdition)
-                cData.CalcMode = CalcMode.SimplifiedIce;
         }
         void SetOpeningControls()
         {
@@ -494,16 +463,15 @@ namespace StatUs.UI.Views
             btHProfile1.OpeningControls = () => new Control[] { gridHProfiles1 };
             btHProfile2.OpeningControls = () => new Control[] { gridHProfiles2 };
             btWindMain.OpeningControls = () => new Control[] { lbWindDistrict, cbWindDistrict, lbWindLand, cbWindLand };
-            btHeightMain.OpeningControls = () => new Control[] { lbWidthFacade, nudWidthFacade, lbHeight, nudHeight, lbHeightBuilding, nudHeightBuilding };
             // The weight panel's control list is computed each time it opens, because CountryModel
             // is recreated from cData. The coefficient field appears only for countries that have
             // a weight coefficient.
             btWeight.OpeningControls = () =>
             {
                 return CountryModel.HasWeightCoef ?
-                new Control[] { lbWeightCoef, nudWeightCoef, tcFacing }
+                new Control[] { lbWeightCoef, nudWeightCoef, pnFacing }
                 :
-                new Control[] { tcFacing };
+                new Control[] { pnFacing };
             };
             btAnker1.OpeningControls = () => new Control[] { gridAnkers1 };
             btAnker1Wind.OpeningControls = () => new Control[] { gridAnkers1Wind };
@@ -511,12 +479,7 @@ namespace StatUs.UI.Views
             btAnker2Wind.OpeningControls = () => new Control[] { gridAnkers2Wind };
             btLengthsVProfiles.OpeningControls = () => new Control[] { gridVPLength };
             btLengthConsoles.OpeningControls = () => new Control[] { gridVPLengthConsoles };
-            btBracketWidths.OpeningControls = () => new Control[] { gridBracketWidths };
             btBracket1.OpeningControls = () => new Control[] { gridBrackets1 };
-            btHBracketsSchema1.OpeningControls = () =>
-                new Control[] { lbHProfile1SpanCount, nudHProfiles1SpanCount, lbStepHBrackets1, nudStepHBrackets1 };
-            btHBracketsSchema2.OpeningControls = () =>
-                new Control[] { lbHProfile2SpanCount, nudHProfiles2SpanCount, lbStepHBrackets2, nudStepHBrackets2 };
             btBracket2.OpeningControls = () => new Control[] { gridBrackets2 };
             btExtenders.OpeningControls = () => new Control[] { dgvExtenders };
             btReportShow.OpeningControls = () => new Control[] { ppcReport, splitterResultsAndReports };
@@ -539,7 +502,7 @@ namespace StatUs.UI.Views
             gridTopReports.Selection.SelectionChange += (s, e) => RebuildReportButtons();
             gridUnderWindowReports.Selection.SelectionChange += (s, e) => RebuildReportButtons();
             tcReports.SelectedIndexChanged += (s, e) => RebuildReportButtons();
-            gridReports.DragDropping += (s, report) => AddReports(new[] { report });
+            gridReports.DragDropping += (s, report) => AddReport(report);
             gridTopReports.DragDropping += (s, report) => AddTopReport(report);
             gridUnderWindowReports.DragDropping += (s, report) => AddUnderWindowReport(report);
             dgvMiniResult.CellValueNeeded += dgvService.dgvMiniResult_CellValueNeeded;

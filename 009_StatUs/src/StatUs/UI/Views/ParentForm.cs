@@ -8,10 +8,7 @@ using MelteRio.Controls.FButton;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
 using MelteRio.Data.Files;
-using MelteRio.Data.Requests;
-using MelteRio.Data.Responses;
 using MelteRio.Market;
-using MelteRio.RU;
 using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
@@ -19,7 +16,7 @@ using StatUs.UI.Controls;
 using StatUs.UI.Services;
 using StatUs.UI.Views.Data_base;
 using StatUs.UI.Views.Settings;
-using StatUs.UI.Views.Settings.Export;
+using MelteRio.UI.Settings.Export;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -30,6 +27,10 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using FrmEditMain = StatUs.UI.Views.Data_base.FrmDataBaseEditor;
+using RecentFileControl = StatUs.UI.Controls.CtrlRecentFile;
+using RecentFilesManager = StatUs.UI.Services.RecentFilesService;
+using WorkFormTabPage = MelteRio.Controls.FTabPage;
 
 namespace StatUs.UI.Views
     {
@@ -504,9 +505,9 @@ namespace StatUs.UI.Views
             try
                 {
                 SettingsGlobal settings = Settings<SettingsGlobal>.Instance;
-                // The register item is shown only while NeedToRegist is set. The delete item is
+                // The register item is shown only while NotFoundComputer is set. The delete item is
                 // shown only while a computer id is stored.
-                miRegisterComp.Visible = settings.LicenseStatus.HasFlag(LicenseStatus.NeedToRegist);
+                miRegisterComp.Visible = settings.LicenseStatus.HasFlag(LicenseStatus.NotFoundComputer);
                 miDeleteComp.Visible = !String.IsNullOrEmpty(settings.ComputerId);
                 CheckExpireDate();
                 }
@@ -688,21 +689,21 @@ namespace StatUs.UI.Views
 
             var messages = new Dictionary<LicenseStatus, String>
                 {
-                [LicenseStatus.None] = "",
-                [LicenseStatus.NeedToActivation] = " [Программа не активирована]",
-                [LicenseStatus.NeedToRegist] = " [Компьютер не добавлен в систему лицензирования]",
-                [LicenseStatus.RegistCountExceed] = " [Количество активных пользователей превышает максимально допустимое]",
-                [LicenseStatus.DemoModeExceed] = " [Срок действия лицензии закончился]",
-                [LicenseStatus.LongSessionExceed] = " [Сессия работы в программе была завершена]",
+                [LicenseStatus.Ok] = "",
+                [LicenseStatus.NoLicense] = " [Программа не активирована]",
+                [LicenseStatus.NotFoundComputer] = " [Компьютер не добавлен в систему лицензирования]",
+                [LicenseStatus.ExceededUsersLimit] = " [Количество активных пользователей превышает максимально допустимое]",
+                [LicenseStatus.LicenseExpired] = " [Срок действия лицензии закончился]",
+                [LicenseStatus.SessionFinalized] = " [Сессия работы в программе была завершена]",
                 [LicenseStatus.SessionFinalizedByAdmin] = " [Сессия работы в программе была завершена администратором группы]",
-                [LicenseStatus.SystemCriticalError] = " [В текущей версии обнаружены критические ошибки]"
+                [LicenseStatus.CriticalBug] = " [В текущей версии обнаружены критические ошибки]"
                 };
 
             SettingsGlobal settings = Settings<SettingsGlobal>.Instance;
             LicenseStatus licenseStatus = settings.LicenseStatus;
             // A missing internet connection overrides any license status. LicenseStatus is used as
             // flags (HasFlag, |=), so a combined value is not a dictionary key and falls back to
-            // the server message. For example, NeedToActivation | NeedToRegist shows "[Не удалось
+            // the server message. For example, NoLicense | NotFoundComputer shows "[Не удалось
             // установить соединение с сервером]".
             String licenseMessage = !settings.IsWebConnect
                 ? " [Отсутствует подключение к интернету]"
@@ -775,7 +776,7 @@ namespace StatUs.UI.Views
 
             // Only files opened from disk have a folder. New and cloned forms have no path yet.
             miOpenFolderWithFile.Enabled = isSelectWorkForm // проверяем, что есть открытый файл 
-                                           && SelectedForm.FileCategory == FileCategory.CalcFile; // расчетный
+                                           && SelectedForm.FileCategory == FileCategory.Open; // расчетный
 
             // More than two pages means at least one file tab besides home and "+".
             miCloseAllFile.Enabled = tcWorkForm.TabCount > 2;
@@ -799,7 +800,7 @@ namespace StatUs.UI.Views
 
                 // New and cloned forms count as unsaved even when unchanged, because they have
                 // never been written to disk.
-                if (tabWorkForm != null && (!tabWorkForm.Form.IsFileSaved || tabWorkForm.Form.FileCategory != FileCategory.CalcFile))
+                if (tabWorkForm != null && (!tabWorkForm.Form.IsFileSaved || tabWorkForm.Form.FileCategory != FileCategory.Open))
                     {
                     btSaveAllFiles.Enabled =
                     miSaveAllFiles.Enabled = true;
@@ -1133,9 +1134,9 @@ namespace StatUs.UI.Views
             {
             try
                 {
-                var text = GetTextToNewFile("Расчет", FileCategory.NewFile);
+                var text = GetTextToNewFile("Расчет", FileCategory.New);
 
-                ShowNewForm(text, FileCategory.NewFile);
+                ShowNewForm(text, FileCategory.New);
 
                 RebuildAsync(this, EventArgs.Empty);
                 }
@@ -1239,7 +1240,7 @@ namespace StatUs.UI.Views
                 {
                 // The tab exists before the file is read, so every catch below must close it
                 // again. workForm stays null if creating the tab itself failed.
-                workForm = ShowNewForm(filePath, FileCategory.CalcFile);
+                workForm = ShowNewForm(filePath, FileCategory.Open);
 
                 workForm.OpenFile(filePath);
 
@@ -1872,9 +1873,9 @@ namespace StatUs.UI.Views
                     SettingsGlobal settings = Settings<SettingsGlobal>.CopyInstance;
                     settings.ComputerId = null;
                     settings.RegistrationCode = null;
-                    // Setting NeedToRegist makes the reload below raise Reloaded with a changed
+                    // Setting NotFoundComputer makes the reload below raise Reloaded with a changed
                     // status, so ReloadGlobal shows the register item again.
-                    settings.LicenseStatus |= LicenseStatus.NeedToRegist;
+                    settings.LicenseStatus |= LicenseStatus.NotFoundComputer;
                     Settings<SettingsGlobal>.Instance.Reload(settings);
                     MessageService.Message("Связь компьютера с системой лицензирования и лицензия, присвоенная компьютеру, были успешно удалены.");
                     }
@@ -1925,7 +1926,7 @@ namespace StatUs.UI.Views
                 // Each manufacturer's database lives in SystemsDBDirectoryPath as its id plus the
                 // system database extension.
                 String filePath = Path.Combine(Dal.SystemsDBDirectoryPath, systemManufacturer + new DocumentInfoSystemDB().Ext);
-                var storage = new BinarySerializer().Load<DBStorage>(filePath);
+                var storage = BinarySerializer.Load<DBStorage>(filePath);
 
                 using (var frm = new FrmEditMain("Действующая база данных " + storage.SystemsDB.GetById(Settings<SettingsGlobal>.Instance.SystemManufacturer).Name, storage, Dal.DBStorage))
                     {
@@ -1948,7 +1949,7 @@ namespace StatUs.UI.Views
             {
             try
                 {
-                var storage = new BinarySerializer().Load<DBStorage>(Dal.UserDBFilePath);
+                var storage = BinarySerializer.Load<DBStorage>(Dal.UserDBFilePath);
 
                 using (var frm = new FrmEditMain("Моя база данных для всех расчётов", storage, Dal.DBStorage))
                     {
@@ -1969,8 +1970,8 @@ namespace StatUs.UI.Views
             try
                 {
                 // рабочая копия
-                var storage = new BinarySerializer().DeepCopy(SelectedForm.GetDBStorage());
-                var userDB = new BinarySerializer().Load<DBStorage>(Dal.UserDBFilePath);
+                var storage = BinarySerializer.DeepCopy(SelectedForm.GetDBStorage());
+                var userDB = BinarySerializer.Load<DBStorage>(Dal.UserDBFilePath);
 
                 // The working copy is edited against the global and user databases combined. The
                 // file's own storage changes only on OK.

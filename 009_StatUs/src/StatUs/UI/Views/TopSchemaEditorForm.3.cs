@@ -4,7 +4,7 @@ using MelteRio.BL.Calculators;
 using MelteRio.BL.Rebuilders;
 using MelteRio.Controls;
 using MelteRio.Data;
-using MelteRio.Data.Excel;
+using MelteRio.Data.Export;
 using MelteRio.Data.Files;
 using MelteRio.Data.Repository;
 using MelteRio.Data.Service;

@@ -4,13 +4,9 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using StatUs.BL;
 using StatUs.Data;
-using StatUi.Objects;
-using StatUi.Controls;
 using MelteRio;
 using MelteRio.UI;
-using MelteRio.Calculator;
 using StatUs.FileConverter;
 
 using Common.Data;

@@ -4,18 +4,13 @@ namespace StatUs.UI.Views
     using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
-    using CommonData;
-    using StatUs.BL;
     using StatUs.UI.Properties;
     using StatUs.UI.Views;
-    using Console = CommonData.Console;
     using MelteRio.Controls;
-    using Optimizer;
     using SourceGrid2;
     using MelteRio.UI;
     using Cell = SourceGrid2.Cell;
     using Control = System.Windows.Forms.Control;
-    using ElbeDex;
     using System.Resources;
 
     public sealed partial class WorkForm : System.Windows.Forms.Form, IWorkForm, IFormHasFile

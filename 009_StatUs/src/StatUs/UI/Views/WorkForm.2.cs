@@ -9,16 +9,13 @@ using MelteRio.Data.Files;
 using MelteRio.Data.Input;
 using MelteRio.UI;
 using MelteRio.Services;
-using StatUs.UI.Models;
 using StatUs.UI.Services;
 using StatUs.UI.UndoRedo;
 using StatUs.UI.UndoRedo.Commands.CommonData;
 using SeismicData = MelteRio.Data.SeismicData;
-using Settings = StatUs.UI.Properties.Settings;
-using EnumName = StatUs.Resources.EnumName;
-using MelteRio.Data.Excel;
+using MelteRio.Data.Export;
 using Common.Data.Input;
-using MelteRio.UI.UserControls;
+using serializer = MelteRio.Services.BinarySerializer;
 
 namespace StatUs.UI.Views
 {
@@ -112,7 +109,7 @@ namespace StatUs.UI.Views
                     // Editions below StatUsСonstructor, and Normal calc mode, allow only one
                     // visible profile at a time. The clicked one replaces any other visible one,
                     // whatever the checkbox value.
-                    if (edition < ESEdition.StatUsСonstructor || cData.CalcMode == CalcMode.Normal)
+                    if (edition < Edition.Business || cData.CalcMode == CalcMode.Standard)
                     {
                         n.RemoveAll(sid => model.VProfilesView.Any(i => i.Id == sid));
                         n.Add(id);
@@ -184,7 +181,7 @@ namespace StatUs.UI.Views
             try
             {
                 // The deep copy keeps the editor from changing model.CalcFileStorage directly.
-                DBStorage copyDBStorage = new BinarySerializer().DeepCopy<DBStorage>(model.CalcFileStorage);
+                DBStorage copyDBStorage = BinarySerializer.DeepCopy(model.CalcFileStorage);
 
                 // AllDBStorage is passed as a second storage next to the copy.
                 DBItemsEditor editor = new DBItemsEditor(this, copyDBStorage, model.AllDBStorage);
@@ -498,7 +495,7 @@ namespace StatUs.UI.Views
                 else
                 {
                     string id = gridHProfiles1.SelectedItem.Id;
-                    if (edition < ESEdition.StatUsСonstructor || cData.CalcMode == CalcMode.Normal)
+                    if (edition < Edition.Business || cData.CalcMode == CalcMode.Standard)
                     {
                         li.RemoveAll(sid => model.HProfilesView.Any(i => i.Id == sid));
                         li.Add(id);
@@ -571,7 +568,7 @@ namespace StatUs.UI.Views
                 else
                 {
                     string id = gridHProfiles2.SelectedItem.Id;
-                    if (edition < ESEdition.StatUsСonstructor || cData.CalcMode == CalcMode.Normal)
+                    if (edition < Edition.Business || cData.CalcMode == CalcMode.Standard)
                     {
                         li.RemoveAll(sid => model.HProfilesView.Any(i => i.Id == sid));
                         li.Add(id);
@@ -683,21 +680,21 @@ namespace StatUs.UI.Views
 
                 // Each mode compares against its own stored field, so a value equal to the current
                 // one adds no command.
-                if (cData.WindData.Mode == WindMode.Square)
+                if (cData.WindData.Mode == WindMode.ByUserWindCalc)
                 {
                     if (cData.WindSquare == d)
                         return;
                     cmd = new WindCmd(cData, d);
                 }
 
-                if (cData.WindData.Mode == WindMode.Deflect)
+                if (cData.WindData.Mode == WindMode.ByUserWindDeflect)
                 {
                     if (cData.WindSquareDeflect == d)
                         return;
                     cmd = new WindDeflectCmd(cData, d);
                 }
 
-                if (cData.WindData.Mode == WindMode.Aero)
+                if (cData.WindData.Mode == WindMode.ByUserCoefAero)
                 {
                     if (cData.WindCoefAero == d)
                         return;
@@ -728,19 +725,19 @@ namespace StatUs.UI.Views
 
                 UndoRedo.ICommand cmd = null;
 
-                if (cData.WindData.Mode == WindMode.Square)
+                if (cData.WindData.Mode == WindMode.ByUserWindCalc)
                 {
                     if (cData.WindSquare_Plus == d)
                         return;
                     cmd = new WindPlusCmd(cData, d);
                 }
-                if (cData.WindData.Mode == WindMode.Deflect)
+                if (cData.WindData.Mode == WindMode.ByUserWindDeflect)
                 {
                     if (cData.WindSquareDeflect_Plus == d)
                         return;
                     cmd = new WindDeflectPlusCmd(cData, d);
                 }
-                if (cData.WindData.Mode == WindMode.Aero)
+                if (cData.WindData.Mode == WindMode.ByUserCoefAero)
                 {
                     if (cData.WindCoefAero_Plus == d)
                         return;
@@ -863,13 +860,13 @@ namespace StatUs.UI.Views
                     return;
                 }
                 // The dialog gets a copy, so cancelling leaves cData.SeismicData unchanged.
-                using (FrmSeismic frm = new FrmSeismic(cData.SeismicData.Copy()))
+                using (FrmSeismicSP14_13330_2018 frm = new FrmSeismicSP14_13330_2018(serializer.DeepCopy(cData.SeismicData)))
                 {
                     if (frm.ShowDialog(this) == DialogResult.OK)
                     {
                         SeismicData seismicData = frm.SeismicData;
 
-                        SeismicDataCmd cmd = new SeismicDataCmd(cData, seismicData);
+                        SeismicDataCmd cmd = new SeismicDataCmd(seismicData, cData);
                         undoManager.Execute(cmd);
                     }
                 }
@@ -895,12 +892,12 @@ namespace StatUs.UI.Views
                 if (MathMethods.Is(cData.SeismicData.VertSquareValue, d))
                     return;
                 
-                SeismicData seismicData = cData.SeismicData.Copy();
+                SeismicData seismicData = serializer.DeepCopy(cData.SeismicData);
 
                 // One entered value sets both the vertical and the horizontal load, in kg/m.
                 seismicData.VertSquareValueKgm = seismicData.HorSquareValueKgm = d;
 
-                SeismicDataCmd cmd = new SeismicDataCmd(cData, seismicData);
+                SeismicDataCmd cmd = new SeismicDataCmd(seismicData, cData);
                 undoManager.Execute(cmd);
             }
             catch (Exception ex)

@@ -7,20 +7,19 @@ using MelteRio;
 using MelteRio.BL.Model;
 using MelteRio.BL.Services;
 using MelteRio.Controls;
-using MelteRio.Controls.Grids;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
-using MelteRio.Data.Excel;
+using MelteRio.Data.Export;
 using MelteRio.Data.Files;
 using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
 using SourceGrid2;
-using SourceGrid2.Cells.Controllers;
 using StatUs.UI.Services;
 using StatUs.UI.UndoRedo;
 using StatUs.UI.UndoRedo.Commands.CommonData;
 using StatUs.UI.Controls.Grids;
+using serializer = MelteRio.Services.BinarySerializer;
 
 namespace StatUs.UI.Views
 {
@@ -324,7 +323,7 @@ public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile
 
 					// Below edition Four, outside customized mode, only the first entered length
 					// is kept and the rest are dropped before the range check.
-					if (edition < Edition.Four && cData.CalcMode != CalcMode.Customized && newLengthsList.Count > 1)
+					if (edition < Edition.Business && cData.CalcMode != CalcMode.Customized && newLengthsList.Count > 1)
 					{
 						newLengthsList.RemoveRange(1, newLengthsList.Count - 1);
 					}
@@ -608,7 +607,7 @@ public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile
 				// Below edition Four or in customized mode only one bracket of the current view
 				// may be chosen, so the view's ids are replaced by the clicked one whatever its
 				// check state.
-				if (edition < Edition.Four || cData.CalcMode == CalcMode.Customized)
+				if (edition < Edition.Business || cData.CalcMode == CalcMode.Customized)
 				{
 					idList.RemoveAll(id => model.Brackets1View.Any(i => i.Id == id));
 					idList.Add(idx);
@@ -787,7 +786,7 @@ public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile
 				var bracketDB = gridBrackets2.SelectedItem.Id;
 				// Same selection rules as for the first bracket group: single choice below edition
 				// Four or in customized mode, several otherwise.
-				if (edition < Edition.Four || cData.CalcMode == CalcMode.Customized)
+				if (edition < Edition.Business || cData.CalcMode == CalcMode.Customized)
 				{
 					idList.RemoveAll(id => model.Brackets2View.Any(i => i.Id == id));
 					idList.Add(bracketDB);

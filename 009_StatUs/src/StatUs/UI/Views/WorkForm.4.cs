@@ -2,25 +2,17 @@ using Common.Data.Input;
 using MelteRio;
 using MelteRio.BL;
 using MelteRio.BL.Model;
-using MelteRio.BL.Schema;
 using MelteRio.BL.Services;
 using MelteRio.Controls;
 using MelteRio.Controls.FButton;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
-using MelteRio.Data.Excel;
+using MelteRio.Data.Export;
 using MelteRio.Data.Files;
 using MelteRio.Settings;
 using MelteRio.UI;
-using MelteRio.UI.Common;
-using MelteRio.UI.Views;
-using MelteRio.Utilities.Files;
 using SourceGrid2;
-using StatUs.BL.Data;
-using StatUs.BL.Settings;
 using StatUs.UI.Controls;
-using StatUs.UI.Forms;
-using StatUs.UI.Forms.About;
 using StatUs.UI.Properties;
 using StatUs.UI.Services;
 using StatUs.UI.UndoRedo;
@@ -33,7 +25,7 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using System.Windows.Forms.Integration;
+using serializer = MelteRio.Services.BinarySerializer;
 
 namespace StatUs.UI.Views
 {
@@ -261,7 +253,7 @@ namespace StatUs.UI.Views
                 if (isClosed) return;
                 var calcResult = model.Calculate(cData.CalcMode, edition);
 
-                if (calcResult.CalculationStatus != CalculationStatus.Correct)
+                if (calcResult.CalculationStatus != CalculationStatus.Ok)
                 {
                     ShowCalculationNoData(calcResult.CalculationStatus);
                     lbCalculatedCount.Text = "";
@@ -273,12 +265,12 @@ namespace StatUs.UI.Views
                 }
                 else
                 {
-                    if (cData.CalcMode == CalcMode.Small)
+                    if (cData.CalcMode == CalcMode.Mini)
                     {
                         RebuildMiniResult();
                         ppcAllResultsAndAllError.Visible = true;
                     }
-                    else if (cData.CalcMode == CalcMode.Full || cData.CalcMode == CalcMode.LargeStep)
+                    else if (cData.CalcMode == CalcMode.Standard || cData.CalcMode == CalcMode.Standard)
                     {
                         gridResults1.Reload(cData, model.Results1);
                         gridResults2.Reload(cData, model.Results2);
@@ -289,7 +281,7 @@ namespace StatUs.UI.Views
                     }
                     // Steps and Optimizer are checked separately from the Small and Full branches;
                     // each mode matches just one branch.
-                    if (cData.CalcMode == CalcMode.Steps)
+                    if (cData.CalcMode == CalcMode.MaxVStep)
                         RebuildMaxVStepResults();
                     if (cData.CalcMode == CalcMode.Optimizer)
                         RebuildOptimizer();
@@ -301,7 +293,7 @@ namespace StatUs.UI.Views
                 MessageService.Error("Произошла непредвиденная ошибка.\nСохраните результаты и перезагрузите программу.");
                 ppcAllResultsAndAllError.Visible = false;
             }
-            catch (MelteRio.BL.Web.LicenseException ex)
+            catch (MelteRio.BL.LicenseException ex)
             {
                 licenseProblemView.Rebuild(Calculate);
                 ppcMain.SelectedPanel = pnResultsAndReportsMain;
@@ -329,7 +321,7 @@ namespace StatUs.UI.Views
             var view = HProfilesStateService.GetState(cData);
             if (view.HP1Visibility)
             {
-                options |= OptimizerOptions.HProfile1On;
+                options |= OptimizerOptions.HProfiles1;
                 optimizer.HProfiles1Title = "марки " + HProfilesStateService.Parents[view.HP1Text];
                 optimizer.HProfiles1AxisTitle = view.HP1Text;
                 optimizer.HProfiles1ShortAxisTitle = HProfilesStateService.Shorts[view.HP1Text];
@@ -337,7 +329,7 @@ namespace StatUs.UI.Views
 
             if (view.HP2Visibility)
             {
-                options |= OptimizerOptions.HProfile2On;
+                options |= OptimizerOptions.HProfiles2;
                 optimizer.HProfiles2Title = "марки " + HProfilesStateService.Parents[view.HP2Text];
                 optimizer.HProfiles2AxisTitle = view.HP2Text;
                 optimizer.HProfiles2ShortAxisTitle = HProfilesStateService.Shorts[view.HP2Text];
@@ -353,7 +345,7 @@ namespace StatUs.UI.Views
             // the second when both bracket sets are the same.
             if (cData.IsHProfile1 || cData.IsSameBrackets && cData.IsHProfile2)
             {
-                options |= OptimizerOptions.HStepBrackets1On;
+                options |= OptimizerOptions.StepsHBrackets1;
                 optimizer.StepHBrackets1Title = "шага " + BracketsStateService.Parents[view2.B1Text] + " по горизонтали";
                 optimizer.StepHBrackets1AxisTitle = "Шаг " + BracketsStateService.Parents[view2.B1Text] + ", м";
                 optimizer.StepHBrackets1ShortAxisTitle = BracketsStateService.StepShorts[view2.B1Text];
@@ -361,13 +353,13 @@ namespace StatUs.UI.Views
 
             if (Bracket2Visible)
             {
-                options |= OptimizerOptions.Brackets2On;
+                options |= OptimizerOptions.Brackets2;
                 optimizer.Brackets2Title = "марки " + BracketsStateService.Parents[view2.B2Text];
                 optimizer.Brackets2AxisTitle = view2.B2Text;
                 optimizer.Brackets2ShortAxisTitle = BracketsStateService.Shorts[view2.B2Text];
                 if (cData.IsHProfile2)
                 {
-                    options |= OptimizerOptions.HStepBrackets2On;
+                    options |= OptimizerOptions.StepsHBrackets2;
                     optimizer.StepHBrackets2Title = "шага " + BracketsStateService.Parents[view2.B2Text] + " по горизонтали";
                     optimizer.StepHBrackets2AxisTitle = "Шаг " + BracketsStateService.Parents[view2.B2Text] + ", м";
                     optimizer.StepHBrackets2ShortAxisTitle = BracketsStateService.StepShorts[view2.B2Text];
@@ -397,7 +389,7 @@ namespace StatUs.UI.Views
             dgvMiniResult.Rows[1].Visible = schema.IsWindAnker(pos);
             dgvMiniResult.Rows[2].Visible = dgvMiniResult.Rows[8].Visible = cData.NeedAnker2ResultToMini;
             dgvMiniResult.Rows[3].Visible = cData.NeedAnker2ResultToMini && cData.IsAnkerWind && schema.Summary.Anker2Wind.Force > 0;
-            dgvMiniResult.Rows[4].Visible = dgvMiniResult.Rows[5].Visible = cData.HasHProfile != HProfilesMode.No;
+            dgvMiniResult.Rows[4].Visible = dgvMiniResult.Rows[5].Visible = cData.HasHProfile != HProfilesMode.None;
             // Rows 6 and 11 test the numeric value of HasHProfile, where zero counts as having no
             // H-profile.
             var hasHp = (int)cData.HasHProfile != 0;
@@ -405,7 +397,7 @@ namespace StatUs.UI.Views
             var hasCoin = cData.SubSystemDB.RivetFrame != null;
             dgvMiniResult.Rows[9].Visible = cData.SubSystemDB.IsExtenders;
             dgvMiniResult.Rows[10].Visible = hasCoin;
-            dgvMiniResult.Rows[11].Visible = hasCoin && hasHp && cData.HasHProfile != HProfilesMode.No;
+            dgvMiniResult.Rows[11].Visible = hasCoin && hasHp && cData.HasHProfile != HProfilesMode.None;
             dgvMiniResult.Invalidate();
             dgvMiniResult.SetAutoHeight();
             RepaintMiniSummary();
@@ -510,7 +502,7 @@ namespace StatUs.UI.Views
                     var lbZone2 = new Label { BackColor = Color.FromArgb(75, 214, 89), Dock = DockStyle.Top, Location = new Point(0, 0), Margin = new Padding(0, 0, 1, 1), Size = new Size(200, 23), Text = "Угловая зона", TextAlign = ContentAlignment.MiddleLeft };
                     pnMaxVStepResult.Controls.Add(lbZone2, 1, 0);
                 }
-                if (cData.HasHProfile != HProfilesMode.No)
+                if (cData.HasHProfile != HProfilesMode.None)
                 {
                     // Schemes are grouped by the second vertical profile; groups are ordered by
                     // their cheapest price and schemes by price inside each group.
@@ -651,7 +643,7 @@ namespace StatUs.UI.Views
                         AddReport(editor.Schema);
 
                     if (editor.EditorDialogResult == EditorDialogResult.Save)
-                        if (inReport == InReport.Yes)
+                        if (inReport == InReport.Is)
                         {
                             if (IsErrorReportProgressive()) return;
 

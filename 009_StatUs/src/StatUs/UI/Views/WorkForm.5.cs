@@ -5,10 +5,8 @@ using MelteRio.BL.Services;
 using MelteRio.Controls;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
-using MelteRio.Expand;
 using MelteRio.Settings;
 using MelteRio.UI;
-using StatUs.BL;
 using StatUs.Data;
 using StatUs.UI.Controls.Grids;
 using StatUs.UI.Controls.Grids.Base;
@@ -23,6 +21,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using serializer = MelteRio.Services.BinarySerializer;
 
 namespace StatUs.UI.Views
 {
@@ -44,7 +43,7 @@ namespace StatUs.UI.Views
         /// <returns>true, если продукт активирован</returns>
         private static bool CheckLicense() //проверяет наличие лицензии у программы
         {
-            if (Settings<SettingsGlobal>.Instance.LicenseStatus != LicenseStatus.Activated)
+            if (Settings<SettingsGlobal>.Instance.LicenseStatus != LicenseStatus.Ok)
             {
                 MessageService.Error("Программа не активирована.\nПродолжение невозможно");
                 return false;
@@ -56,7 +55,7 @@ namespace StatUs.UI.Views
         {
             // Schema editing is available only from the Engineering edition upward. Lower editions
             // ignore the menu item without showing a message.
-            if (edition < Data.Edition.Engineering) return;
+            if (edition < Edition.Professional) return;
 
             try
             {
@@ -70,7 +69,7 @@ namespace StatUs.UI.Views
                     // Changes reach the model only through undoable commands or AddReport.
                     Schema schema = serializer.DeepCopy(model.Reports[((GridReports)control).SelectedRowIndex]);
 
-                    using (SchemaEditorForm editorForm = new SchemaEditorForm(model, schema, InReport.Reports))
+                    using (SchemaEditorForm editorForm = new SchemaEditorForm(model, schema, InReport.Is))
                     {
                         editorForm.ShowDialog(this);
 
@@ -101,7 +100,7 @@ namespace StatUs.UI.Views
                     // adds a new report.
                     Schema schema = serializer.DeepCopy(((GridResults)control).SelectedItem);
 
-                    using (SchemaEditorForm editorForm = new SchemaEditorForm(model, schema))
+                    using (SchemaEditorForm editorForm = new SchemaEditorForm(model, schema, InReport.No))
                     {
                         if (editorForm.ShowDialog(this) == DialogResult.OK)
                         {
@@ -115,7 +114,7 @@ namespace StatUs.UI.Views
                 {
                     Schema schema = serializer.DeepCopy(((GridMaxVStepResults)control).SelectedItem);
 
-                    using (SchemaEditorForm editorForm = new SchemaEditorForm(model, schema))
+                    using (SchemaEditorForm editorForm = new SchemaEditorForm(model, schema, InReport.No))
                     {
                         if (editorForm.ShowDialog(this) == DialogResult.OK)
                         {
@@ -140,7 +139,7 @@ namespace StatUs.UI.Views
                 // are stored together in one undoable command.
                 Schema schema = serializer.DeepCopy(model.MiniResult1);
 
-                using (SchemaEditorForm editorForm = new SchemaEditorForm(model, schema, InReport.MiniReport))
+                using (SchemaEditorForm editorForm = new SchemaEditorForm(model, schema, InReport.Mini))
                 {
                     // With an export in progress, an OK from the editor is discarded.
                     if (editorForm.ShowDialog(this) == DialogResult.OK && !IsErrorReportProgressive())
@@ -321,21 +320,21 @@ namespace StatUs.UI.Views
         private void ShowCalculationNoData(CalculationStatus noData)
         {
             lbMaterialsError.Visible = noData.HasFlag(CalculationStatus.NoMaterials);
-            lbVProfileError.Visible = model.VProfilesView.Any() && noData.HasFlag(CalculationStatus.NoVProfile);
-            lbIntermediaProfileError.Visible = noData.HasFlag(CalculationStatus.NoGor);
-            lbResponsibilityError.Visible = noData.HasFlag(CalculationStatus.NoResponsibility);
+            lbVProfileError.Visible = model.VProfilesView.Any() && noData.HasFlag(CalculationStatus.VProfiles);
+            lbIntermediaProfileError.Visible = noData.HasFlag(CalculationStatus.IntermediaProfile);
+            lbResponsibilityError.Visible = noData.HasFlag(CalculationStatus.Responsibility);
             lbSeismicError.Visible = noData.HasFlag(CalculationStatus.NoPavements);
-            lbStepVProfileError.Visible = noData.HasFlag(CalculationStatus.NoStepVProfile);
+            lbStepVProfileError.Visible = noData.HasFlag(CalculationStatus.StepVProfile);
             lbDistWeightToVProfileError.Visible = noData.HasFlag(CalculationStatus.NoDistWeightToVProfile);
             lbHeightError.Visible = noData.HasFlag(CalculationStatus.NoHeight);
             // A single link covers three separate wind-parameter flags.
-            lbWindByUserError.Visible = noData.HasFlag(CalculationStatus.NoWindParams) || noData.HasFlag(CalculationStatus.NoRegionWindParams) || noData.HasFlag(CalculationStatus.NoKWindParams);
-            lbWindByUserPlusError.Visible = noData.HasFlag(CalculationStatus.NoWindByUserPlusParams);
-            lbWeightError.Visible = noData.HasFlag(CalculationStatus.NoWeightBrackets);
-            lbLeverError.Visible = noData.HasFlag(CalculationStatus.NoLever);
-            lbLeverDBError.Visible = noData.HasFlag(CalculationStatus.NoLeverParams);
-            lbLeverDBByHandError.Visible = noData.HasFlag(CalculationStatus.NoLeverByHandParams);
-            lbLengthError.Visible = noData.HasFlag(CalculationStatus.NoVProfileLength);
+            lbWindByUserError.Visible = noData.HasFlag(CalculationStatus.WindCalc) || noData.HasFlag(CalculationStatus.UserParamOfSNIP) || noData.HasFlag(CalculationStatus.CoefAero);
+            lbWindByUserPlusError.Visible = noData.HasFlag(CalculationStatus.WindDeflect);
+            lbWeightError.Visible = noData.HasFlag(CalculationStatus.Weight);
+            lbLeverError.Visible = noData.HasFlag(CalculationStatus.Lever);
+            lbLeverDBError.Visible = noData.HasFlag(CalculationStatus.LeverDB);
+            lbLeverDBByHandError.Visible = noData.HasFlag(CalculationStatus.LeverDBByHand);
+            lbLengthError.Visible = noData.HasFlag(CalculationStatus.LenghtsVProfiles);
             lbSpanCountError.Visible = noData.HasFlag(CalculationStatus.NoSpanCount);
             lbBeamCountError.Visible = noData.HasFlag(CalculationStatus.NoBeamCount);
             lbInsetCalcError.Visible = noData.HasFlag(CalculationStatus.NoInset);
@@ -355,8 +354,8 @@ namespace StatUs.UI.Views
                 lbStepHBrackets2Error.Text = $"Шаг {BracketsStateService.Parents[bvs.B2Text]}, м";
             }
 
-            lbBracket1Error.Visible = model.Brackets1View.Any() && noData.HasFlag(CalculationStatus.NoBracket1);
-            lbBracket2Error.Visible = model.Brackets2View.Any() && noData.HasFlag(CalculationStatus.NoBracket2);
+            lbBracket1Error.Visible = model.Brackets1View.Any() && noData.HasFlag(CalculationStatus.Brackets1);
+            lbBracket2Error.Visible = model.Brackets2View.Any() && noData.HasFlag(CalculationStatus.Brackets2);
             lbLeverExtenderError.Visible = noData.HasFlag(CalculationStatus.NoLeverExtenders);
 
             bool cons = cData.ConsolesVProfile == ConsoleProfile.Exist;
@@ -366,15 +365,15 @@ namespace StatUs.UI.Views
             bool hp2Visible = hvps.HP2Visibility;
             if (hp2Visible) lbHPofile2Error.Text = hvps.HP2Text;
 
-            lbHPofile1Error.Visible = model.HProfilesView.Any() && noData.HasFlag(CalculationStatus.NoHProfile1);
+            lbHPofile1Error.Visible = model.HProfilesView.Any() && noData.HasFlag(CalculationStatus.HProfiles1);
             // The non-short-circuit & still evaluates hp2Visible, so the second profile link stays
             // hidden whenever that profile is hidden.
-            lbHPofile2Error.Visible = model.HProfilesView.Any() && noData.HasFlag(CalculationStatus.NoHProfile2) & hp2Visible;
+            lbHPofile2Error.Visible = model.HProfilesView.Any() && noData.HasFlag(CalculationStatus.HProfiles2) & hp2Visible;
 
-            lbStepHBrackets1Error.Visible = noData.HasFlag(CalculationStatus.NoStepHBrackets1);
-            lbStepHBrackets2Error.Visible = noData.HasFlag(CalculationStatus.NoStepHBrackets2);
+            lbStepHBrackets1Error.Visible = noData.HasFlag(CalculationStatus.StepHBrackets1);
+            lbStepHBrackets2Error.Visible = noData.HasFlag(CalculationStatus.StepHBrackets2);
 
-            lbStepRivetOnHProfileError.Visible = noData.HasFlag(CalculationStatus.NoRivetStepOnHProfile);
+            lbStepRivetOnHProfileError.Visible = noData.HasFlag(CalculationStatus.StepRivetOnHProfile);
             pnVprofileConsoleError.Visible = noData.HasFlag(CalculationStatus.NoVProfileType);
 
             // This warning depends on the wall setting rather than on a status flag. It is shown
@@ -384,7 +383,7 @@ namespace StatUs.UI.Views
 
             // The summary label appears whenever any flag is set, including flags that have no
             // link of their own.
-            lbErrorMain.Visible = noData.HasFields();
+            lbErrorMain.Visible = noData != CalculationStatus.Ok;
 
             // The error panel is selected inside the results area, and the results area is brought
             // to the front of the main switcher.
@@ -504,7 +503,7 @@ namespace StatUs.UI.Views
         {
             // Engineering editions outside Single mode enter lengths in a grid. Every other case
             // uses the single numeric field.
-            if (edition >= Data.Edition.Engineering && cData.CalcMode != CalcMode.Single)
+            if (edition >= Edition.Professional && cData.CalcMode != CalcMode.Single)
             {
                 gridVPLength.Visible = true;
                 gridVPLength.Select();
@@ -612,7 +611,7 @@ namespace StatUs.UI.Views
 
             try
             {
-                if (Settings<SettingsGlobal>.Instance.LicenseStatus != LicenseStatus.Activated)
+                if (Settings<SettingsGlobal>.Instance.LicenseStatus != LicenseStatus.Ok)
                 {
                     MessageService.Error("Программа не активирована.\nПродолжение невозможно.");
                     return;

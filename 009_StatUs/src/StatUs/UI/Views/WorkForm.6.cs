@@ -4,23 +4,15 @@ namespace StatUs.UI.Views
     using System.Linq;
     using System.Windows.Forms;
     using MelteRio.BL.Calculators;
-    using MelteRio.BL.Extensions;
     using MelteRio.BL.Model;
-    using MelteRio.BL.Optimizer;
     using MelteRio.Controls;
     using MelteRio.Data;
-    using MelteRio.Data.Entities.SectionPoints;
-    using MelteRio.Data.Entities.SectionPoints.Square;
     using MelteRio.Data.Enums;
-    using MelteRio.Reports;
     using MelteRio.Services;
     using MelteRio.UI;
+    using serializer = MelteRio.Services.BinarySerializer;
     using Microsoft.Win32;
-    using StatUs.FileConverter.Converters.File.TopConverter;
     using StatUs.UI.Controls.Grids;
-    using StatUs.UI.Controls.SectionPanel;
-    using StatUs.UI.Controls.TopPanel;
-    using StatUs.UI.Data3DProcessing;
     using StatUs.UI.Services;
     using StatUs.UI.UndoRedo;
     using StatUs.UI.UndoRedo.Commands.Reports;
@@ -353,7 +345,7 @@ namespace StatUs.UI.Views
 
         private void gridReports_CellDoubleClick(object sender, System.EventArgs e)
         {
-            ShowSchemaEditor(model.Reports, gridReports.SelectedRowIndex, InReport.StatUs);
+            ShowSchemaEditor(model.Reports, gridReports.SelectedRowIndex, InReport.Is);
         }
 
         private void gridTopReports_CellDoubleClick(object sender, System.EventArgs e)
@@ -371,7 +363,7 @@ namespace StatUs.UI.Views
                 var selectedSchema = gridTopReports.SelectedItem;
                 var test = new MelteRio.BL.Model.Model(model, selectedSchema.CommonData);
                 var vertIsTop = selectedSchema.TopData.IsVertAsTop;
-                using (var topSchemaEditorForm = new TopSchemaEditorForm(test.GetModelTop(TopMode.Report, vertIsTop), selectedSchema))
+                using (var topSchemaEditorForm = new TopSchemaEditorForm(test.GetModelTop(TopMode.Top, vertIsTop), selectedSchema))
                 {
                     topSchemaEditorForm.ShowDialog(this);
                     // Save replaces the report at the selected row, and SaveAs appends a new
@@ -482,7 +474,7 @@ namespace StatUs.UI.Views
         }
 
         /// <summary>
-        /// Same flow as AddReport, but for the top-profile list. TopMode.Report tells the duplicate
+        /// Same flow as AddReport, but for the top-profile list. TopMode.Top tells the duplicate
         /// handler which list the report belongs to.
         /// </summary>
         public void AddTopReport(TopSchema report)
@@ -510,7 +502,7 @@ namespace StatUs.UI.Views
             {
                 if (MessageService.Question(argumentException.Message + " Продолжение невозможно. Создать дубликат файла?") == DialogResult.Yes)
                 {
-                    DuplicateFormConflictReport(this, new DuplicateEventArgs(report, TopMode.Report));
+                    DuplicateFormConflictReport(this, new DuplicateEventArgs(report, TopMode.Top));
                 }
             }
 

@@ -1,21 +1,13 @@
 using MelteRio.BL;
-using MelteRio.BL.Containers;
-using MelteRio.BL.Enums;
 using MelteRio.BL.Model;
-using MelteRio.BL.SettingsCalculating;
-using MelteRio.BL.Visitors;
 using MelteRio.Controls;
 using MelteRio.Controls.FButton;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
-using MelteRio.Data.FHProfiles;
 using MelteRio.Data.Files;
 using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
-using StatUs.BL;
-using StatUs.BL.Containers;
-using StatUs.BL.Model;
 using StatUs.FileConverter;
 using StatUs.UI.Controls;
 using StatUs.UI.Controls.Grids;
@@ -30,7 +22,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MelteRio.BL.Services;
-using MelteRio.UI.Presenter;
+using serializer = MelteRio.Services.BinarySerializer;
 
 namespace StatUs.UI.Views {
     public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile {
@@ -518,7 +510,7 @@ namespace StatUs.UI.Views {
 
             serializer.Save(filePath, file);
 
-            FileCategory = FileCategory.SaveDialog;
+            FileCategory = FileCategory.Open;
             FileName = filePath;
 
             this.Text = Path.GetFileNameWithoutExtension(FileName);
@@ -782,7 +774,7 @@ namespace StatUs.UI.Views {
                 cmiDublicateSchema.Visible = isReport;
                 // Density copy needs the Calculator edition or higher, and a results grid or the
                 // main reports grid.
-                cmiDensityCopy.Visible = edition >= Edition.Calculator && (isToReport || sourceControl is GridReports);
+                cmiDensityCopy.Visible = edition >= Edition.Standard && (isToReport || sourceControl is GridReports);
             }
             catch (Exception ex)
             {
@@ -831,12 +823,12 @@ namespace StatUs.UI.Views {
                 // The mode is unchanged, so the rebuild is skipped. The mode change does not go
                 // through the undo manager, so it cannot be undone and leaves IsFileSaved
                 // unchanged.
-                if (cData.CalcMode == CalcMode.Standart)
+                if (cData.CalcMode == CalcMode.Standard)
                 {
                     return;
                 }
 
-                cData.CalcMode = CalcMode.Standart;
+                cData.CalcMode = CalcMode.Standard;
 
                 Rebuild();
             }
@@ -849,12 +841,12 @@ namespace StatUs.UI.Views {
         {
             try
             {
-                if (cData.CalcMode == CalcMode.OptimizationVStep)
+                if (cData.CalcMode == CalcMode.MaxVStep)
                 {
                     return;
                 }
 
-                cData.CalcMode = CalcMode.OptimizationVStep;
+                cData.CalcMode = CalcMode.MaxVStep;
 
                 Rebuild();
             }
@@ -867,12 +859,12 @@ namespace StatUs.UI.Views {
         {
             try
             {
-                if (cData.CalcMode == CalcMode.OptimizationBracketHStep)
+                if (cData.CalcMode == CalcMode.MaxHStep)
                 {
                     return;
                 }
 
-                cData.CalcMode = CalcMode.OptimizationBracketHStep;
+                cData.CalcMode = CalcMode.MaxHStep;
 
                 Rebuild();
             }
@@ -885,12 +877,12 @@ namespace StatUs.UI.Views {
         {
             try
             {
-                if (cData.CalcMode == CalcMode.MiniResult)
+                if (cData.CalcMode == CalcMode.Mini)
                 {
                     return;
                 }
 
-                cData.CalcMode = CalcMode.MiniResult;
+                cData.CalcMode = CalcMode.Mini;
 
                 Rebuild();
             }
@@ -973,12 +965,12 @@ namespace StatUs.UI.Views {
         {
             try
             {
-                if (cData.CalcMode == CalcMode.Optimization)
+                if (cData.CalcMode == CalcMode.Optimizer)
                 {
                     return;
                 }
 
-                cData.CalcMode = CalcMode.Optimization;
+                cData.CalcMode = CalcMode.Optimizer;
 
                 Rebuild();
             }

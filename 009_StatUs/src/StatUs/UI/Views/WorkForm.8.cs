@@ -5,20 +5,13 @@ using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
 
-using StatUs.BL;
 using Common.Data;
 using MelteRio.UI;
-using MelteRio.Base;
 using MelteRio.Controls;
-using MelteRio.Controls.Grids;
 using StatUs.UI.Controls;
 using StatUs.UI.Controls.Grids;
 using StatUs.UI.Controls.SchemaEditor;
 using StatUs.UI.Properties;
-using StatUs.BL.SchemaEditor;
-using StatUs.UI.Views.MiniForm;
-using StatUs.UI.Views.External;
-using StatUs.UI.ViewsControl;
 
 namespace StatUs.UI.Views
 {
@@ -253,7 +246,7 @@ namespace StatUs.UI.Views
             this.lbCalculatedCount = new System.Windows.Forms.Label();
             this.ppcReport = new MelteRio.Controls.PanelPageControl.PanelPageControl();
             this.pnReport = new System.Windows.Forms.Panel();
-            this.tcReports = new StatUs.UI.Controls.FTabControl();
+            this.tcReports = new MelteRio.Controls.FTabControl();
             this.tpReports = new System.Windows.Forms.TabPage();
             this.gridReports = new StatUs.UI.Controls.Grids.GridReports();
             this.tpTopReports = new System.Windows.Forms.TabPage();
@@ -285,7 +278,7 @@ namespace StatUs.UI.Views
             this.menuCommonDataPanel = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.miExpandAllCData = new System.Windows.Forms.ToolStripMenuItem();
             this.miCollapseAllCData = new System.Windows.Forms.ToolStripMenuItem();
-            this.tcInputData = new StatUs.UI.Controls.FTabControl();
+            this.tcInputData = new MelteRio.Controls.FTabControl();
             this.tPageCommonData = new MelteRio.Controls.FTabPage();
             this.pnCommonData = new System.Windows.Forms.TableLayoutPanel();
             this.nudSeismic = new MelteRio.Controls.FNumericUpDown();
@@ -378,8 +371,8 @@ namespace StatUs.UI.Views
             this.gridAlloySets = new StatUs.UI.Controls.Grids.GridAlloySets();
             this.gridRivets = new StatUs.UI.Controls.Grids.GridRivets();
             this.gridFacing = new StatUs.UI.Controls.Grids.GridFacing();
-            this.gridVPLength = new StatUs.UI.Controls.Grids.GridVPLength();
-            this.gridVPLengthConsoles = new StatUs.UI.Controls.Grids.GridVPLengthConsoles();
+            this.gridVPLength = new StatUs.UI.Controls.Grids.GridLengthsVProfiles();
+            this.gridVPLengthConsoles = new StatUs.UI.Controls.Grids.GridLengthsVProfileConsoles();
             this.pnStepHBrackets1 = new System.Windows.Forms.Panel();
             this.tbStepHBrackets1 = new System.Windows.Forms.TextBox();
             this.tPageSettings = new System.Windows.Forms.TabPage();

@@ -9,9 +9,7 @@ using System.Resources;
 using System.Windows.Forms;
 using MelteRio;
 using System.Security.Cryptography;
-using Optimizer;
 using MelteRio.UI;
-using MelteRio.UI.Views;
 using SourceGrid2;
 
 namespace StatUs.UI.Views{

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System;
 using System.Drawing;
 using System.Collections.Generic;
-using CALBETOR.UI.WinForms.UserControls;
-using StatUs.BL;
 using StatUs.Data;
 using SourceGrid2;
 using MelteRio.UI;

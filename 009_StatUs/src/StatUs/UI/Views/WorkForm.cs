@@ -6,59 +6,20 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using MelteRio.BL.Components;
-using MelteRio.BL.Components.ConnectionJoints;
-using MelteRio.BL.Components.Panels;
-using MelteRio.BL.Components.Profiles;
 using MelteRio.BL.Model;
 using MelteRio.Controls;
 using MelteRio.Controls.PanelPageControl;
 using MelteRio.Data;
-using MelteRio.Data.Console;
 using MelteRio.Data.Enums;
 using MelteRio.Data.Filter;
-using MelteRio.Data.Ice;
-using MelteRio.Data.Output;
-using MelteRio.Extensions;
-using MelteRio.FileConverters;
-using MelteRio.Graphics;
-using MelteRio.Graphics.FSharp;
-using MelteRio.Language;
 using MelteRio.Services;
 using MelteRio.Settings;
-using MelteRio.UI.Controllers;
-using MelteRio.UI.Controllers.Items;
-using MelteRio.UI.Controllers.Model;
-using MelteRio.UI.Controllers.Project;
-using MelteRio.UI.Controllers.Views;
 using StatUs.UI.Views.Data_base;
 using StatUs.UI.Services;
-using FSIcore;
 using Common.Data;
 using Common.Data.Input;
-using StatUs.Db.DTO;
 using StatUs.UI.UndoRedo;
-using StatUs.UI.UndoRedo.Commands.Catalogs.Consoles;
-using StatUs.UI.UndoRedo.Commands.Catalogs.Exceuters;
 using StatUs.UI.UndoRedo.Commands.CommonData;
-using StatUs.UI.UndoRedo.Commands.Model;
-using StatUs.UI.UndoRedo.Commands.Regions;
-using StatUs.UI.UndoRedo.Commands.Suspenders.BackCatches;
-using StatUs.UI.UndoRedo.Commands.Suspenders.Beam;
-using StatUs.UI.UndoRedo.Commands.Suspenders.Bracket;
-using StatUs.UI.UndoRedo.Commands.Suspenders.CableVerticalProfile;
-using StatUs.UI.UndoRedo.Commands.Suspenders.ForwardCatches;
-using StatUs.UI.UndoRedo.Commands.Suspenders.InsertItems;
-using StatUs.UI.UndoRedo.Commands.Suspenders.Layers;
-using StatUs.UI.UndoRedo.Commands.Suspenders.Profiles;
-using StatUs.UI.UndoRedo.Commands.Suspenders.UnderConsole;
-using StatUs.UI.UndoRedo.Commands.Wind.Areas;
-using StatUs.UI.UndoRedo.Commands.Wind.CoefAeroR;
-using StatUs.UI.UndoRedo.Commands.Wind.Deflect;
-using StatUs.UI.UndoRedo.Commands.Wind.WindValueJoints;
-using WeifenLuo.WinFormsUI.Docking;
-using MelteRio.Graphics.FSharp.PrimitiveView;
-using MelteRio.Graphics.PrimitiveView;
 
 namespace StatUs.UI.Views {
 public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile {
@@ -67,14 +28,9 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	private ComboBoxTextAlign cbSubsystem;
 	private PanelPageControl ppcMain;
 	private bool updating = false;
-	private readonly UndoRedoManager undoManager;
-	private Edition edition;
+	private Edition edition = Settings<SettingsGlobal>.Instance.Edition;
 
-	private readonly FrmFilter frmFilterProfiles;
-	private readonly FrmFilter frmFilterBrackets;
-	private readonly FrmFilter frmFilterExtenders;
 
-	public event EventHandler Rebuilded;
 
 	/// <summary>
 	/// The option handlers below all follow one pattern. They return early if the value is already
@@ -83,7 +39,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	/// </summary>
 	private void miIntermediaAll_Click(object sender, EventArgs e) {
 		try {
-			var mode = IntermediateProfileMode.AllSubSystemIntermediaProfileType;
+			var mode = IntermediateProfileMode.ForAllProfile;
 			if (cData.IntermediateProfileMode == mode) {
 				return;
 			}
@@ -95,7 +51,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void miIntermediaIndividual_Click(object sender, EventArgs e) {
 		try {
-			var mode = IntermediateProfileMode.IndividualSubSystemIntermediaProfileType;
+			var mode = IntermediateProfileMode.ForeachProfileIndividual;
 			if (cData.IntermediateProfileMode == mode) {
 				return;
 			}
@@ -108,7 +64,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 
 	private void miNoHProfile_Click(object sender, EventArgs e) {
 		try {
-			var value = HProfilesMode.NoHangingProfile;
+			var value = HProfilesMode.None;
 			if (cData.HasHProfile == value) {
 				return;
 			}
@@ -120,7 +76,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void miAllHProfile_Click(object sender, EventArgs e) {
 		try {
-			var value = HProfilesMode.AllHangingProfiles;
+			var value = HProfilesMode.All;
 			if (cData.HasHProfile == value) {
 				return;
 			}
@@ -132,7 +88,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void miHProfileOnlyBracket1_Click(object sender, EventArgs e) {
 		try {
-			var value = HProfilesMode.Bracket1HangingProfile;
+			var value = HProfilesMode.HP1;
 			if (cData.HasHProfile == value) {
 				return;
 			}
@@ -144,7 +100,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void miHProfileOnlyBracket2_Click(object sender, EventArgs e) {
 		try {
-			var value = HProfilesMode.Bracket2HangingProfile;
+			var value = HProfilesMode.HP2;
 			if (cData.HasHProfile == value) {
 				return;
 			}
@@ -169,7 +125,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 
 	private void miWindBySNiP_Click(object sender, EventArgs e) {
 		try {
-			var value = WindMode.ParamsBySNiP;
+			var value = WindMode.BySNIP;
 			if (cData.WindData.Mode == value) {
 				return;
 			}
@@ -182,7 +138,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void miWindByUserWindCalc_Click(object sender, EventArgs e) {
 		try {
-			var value = WindMode.WindPressureAssignment;
+			var value = WindMode.ByUserWindCalc;
 			if (cData.WindData.Mode == value) {
 				return;
 			}
@@ -195,7 +151,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void miWindByUserDeflect_Click(object sender, EventArgs e) {
 		try {
-			var value = WindMode.WindDeflectionAssignment;
+			var value = WindMode.ByUserWindDeflect;
 			if (cData.WindData.Mode == value) {
 				return;
 			}
@@ -208,7 +164,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void miWindByUserCoefAero_Click(object sender, EventArgs e) {
 		try {
-			var value = WindMode.CAerodynamicAssignment;
+			var value = WindMode.ByUserCoefAero;
 			if (cData.WindData.Mode == value) {
 				return;
 			}
@@ -221,7 +177,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void miWindOff_Click(object sender, EventArgs e) {
 		try {
-			var value = WindMode.None;
+			var value = WindMode.Off;
 			if (cData.WindData.Mode == value) {
 				return;
 			}
@@ -234,7 +190,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 
 	private void miWindPlusAndMinus_Click(object sender, EventArgs e) {
 		try {
-			var mode = WindPlusMinusMode.PlusMinus;
+			var mode = WindPlusMinusMode.PlusAndMinus;
 			if (cData.WindData.PlusMinusMode == mode) {
 				return;
 			}
@@ -311,7 +267,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void btIsSeismic_Click(bool value) {
 		try {
-			var cmd = new IsSeismicCmd(cData, value);
+			var cmd = new IsSeismicCmd(cData, value ? SeismicMode.ByNormative : SeismicMode.Off);
 			undoManager.Execute(cmd);
 		} catch (Exception x) {
 			Error(x);
@@ -475,7 +431,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void miAnyConsole_Click(object sender, EventArgs e) {
 		try {
-			var mode = ConsoleProfile.AnyFigure;
+			var mode = ConsoleProfile.Any;
 			if (cData.ConsolesVProfile == mode) {
 				return;
 			}
@@ -551,11 +507,11 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 		}
 	}
 	/// <summary>
-	/// The 95, 250, 500 and 1000 values are ignored below Edition.Medium; 100 has no such check, so
+	/// The 95, 250, 500 and 1000 values are ignored below Edition.Professional; 100 has no such check, so
 	/// every edition can select it.
 	/// </summary>
 	private void mi95BySnip_Click(object sender, EventArgs e) {
-		if (edition < Edition.Medium) {
+		if (edition < Edition.Professional) {
 			return;
 		}
 		try {
@@ -582,7 +538,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 		}
 	}
 	private void mi250BySnip_Click(object sender, EventArgs e) {
-		if (edition < Edition.Medium) {
+		if (edition < Edition.Professional) {
 			return;
 		}
 		try {
@@ -597,7 +553,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 		}
 	}
 	private void mi500BySnip_Click(object sender, EventArgs e) {
-		if (edition < Edition.Medium) {
+		if (edition < Edition.Professional) {
 			return;
 		}
 		try {
@@ -612,7 +568,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 		}
 	}
 	private void mi1000BySnip_Click(object sender, EventArgs e) {
-		if (edition < Edition.Medium) {
+		if (edition < Edition.Professional) {
 			return;
 		}
 		try {
@@ -698,8 +654,8 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 				// would change the state stored in the undo history.
 				form.Apply += (s, e) => {
 					try {
-						var filtersProperty = new BinarySerializer().DeepCopy(form.FiltersProperty);
-						var filtersValues = new BinarySerializer().DeepCopy(form.FiltersValue);
+						var filtersProperty = BinarySerializer.DeepCopy(form.FiltersProperty);
+						var filtersValues = BinarySerializer.DeepCopy(form.FiltersValue);
 						var cmd = new FiltersEditCmd(typeof(T).Name, cData, filtersProperty, filtersValues);
 
 						// Applying a filter while filtering is off also switches IsFilters on. The

@@ -9,21 +9,21 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
     {
         #region Поля
         
-        private readonly IReport report;
+        private readonly IReport[] reports;
         private readonly bool value;
-        private readonly bool preValue;
+        private readonly bool[] preValues;
         #endregion
 
         #region Конструктор
 
         /// <summary>
-        /// Captures the current flag, so undo restores the prior state rather than the opposite of
-        /// the new value.
+        /// Captures the current flag of each report, so undo restores the prior state rather than
+        /// the opposite of the new value.
         /// </summary>
-        public IgnoreReportCmd(IReport report, bool value)
+        public IgnoreReportCmd(bool value, params IReport[] reports)
         {
-            this.report = report;
-            preValue = report.IgnoreReport;
+            this.reports = reports;
+            preValues = System.Array.ConvertAll(reports, r => r.IgnoreReport);
             this.value = value;
         }
 
@@ -49,12 +49,14 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
         {
             // Writes straight to the report object. Neither the model nor the list position is
             // involved.
-            report.IgnoreReport = value;
+            foreach (var report in reports)
+                report.IgnoreReport = value;
         }
 
         public void UnExecute()
         {
-            report.IgnoreReport = preValue;
+            for (int i = 0; i < reports.Length; i++)
+                reports[i].IgnoreReport = preValues[i];
         }
 
         #endregion

@@ -1,4 +1,3 @@
-using MelteRio.BL.Model;
 using MelteRio.Data;
 
 namespace StatUs.UI.UndoRedo.Commands.Top
@@ -12,16 +11,16 @@ namespace StatUs.UI.UndoRedo.Commands.Top
         readonly int idPrevValue;
 
         /// <summary>
-        /// The coefficient is read from IntermediateDB once, at construction. Redo reapplies that
-        /// captured number even if the table entry changes later.
+        /// The coefficient is read from Dal.IntermediateTopDB (the rows the editors list) once, at
+        /// construction. Redo reapplies that captured number even if the table entry changes later.
         /// </summary>
-        public IntermediateTopWindCmd(ModelTop modelTop, TopData topData, int idValue)
+        public IntermediateTopWindCmd(TopData topData, int idValue)
         {
             this.topData = topData;
             idPrevValue = topData.IntermediateWindId;
             prevValue = topData.IntermediaWindCoef;
             this.idValue = idValue;
-            value = modelTop.IntermediateDB[idValue].Value;
+            value = Dal.IntermediateTopDB[idValue].Value;
         }
 
         /// <summary>

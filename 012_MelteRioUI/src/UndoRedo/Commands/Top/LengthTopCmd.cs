@@ -1,4 +1,3 @@
-using MelteRio.BL.Model;
 using MelteRio.Data;
 using MelteRio.UI.Views;
 

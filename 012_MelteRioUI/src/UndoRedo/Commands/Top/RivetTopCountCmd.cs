@@ -1,4 +1,3 @@
-using MelteRio.BL.Model;
 using MelteRio.Data;
 
 namespace StatUs.UI.UndoRedo.Commands.Top

@@ -2,6 +2,7 @@ using MelteRio.Controls.Grid;
 using MelteRio.Data.Input;
 using SourceGrid2;
 using SourceGrid2.DataModels;
+using SourceGrid2.Cells;
 using StatUs.UI.Controls.Grids.Base;
 using System.Drawing;
 using System.Windows.Forms;

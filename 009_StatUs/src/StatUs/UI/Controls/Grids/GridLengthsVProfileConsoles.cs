@@ -76,7 +76,7 @@ namespace StatUs.UI.Controls.Grids
             public Cell(global::StatUs.UI.Controls.Grids.GridLengthsVProfileConsoles grid)
             {
                 this.grid = grid;
-                Common visual = new Common();
+                SourceGrid2.VisualModels.Common visual = new SourceGrid2.VisualModels.Common();
                 visual.ForeColor = visual.FocusForeColor = visual.SelectionForeColor = Color.Black;
                 visual.Border = visual.FocusBorder = visual.SelectionBorder = new global::SourceGrid2.RectangleBorder(new global::SourceGrid2.Border(Color.Black, 1), new global::SourceGrid2.Border(Color.Black, 1));
                 visual.TextAlignment = ContentAlignment.MiddleCenter;

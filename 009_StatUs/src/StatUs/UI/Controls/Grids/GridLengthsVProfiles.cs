@@ -64,7 +64,7 @@ namespace StatUs.UI.Controls.Grids
         {
             public Cell(global::StatUs.UI.Controls.Grids.GridLengthsVProfiles grid)
             {
-                Common visual = new Common();
+                SourceGrid2.VisualModels.Common visual = new SourceGrid2.VisualModels.Common();
                 visual.ForeColor = visual.FocusForeColor = visual.SelectionForeColor = Color.Black;
                 visual.Border = visual.FocusBorder = visual.SelectionBorder = new global::SourceGrid2.RectangleBorder(new global::SourceGrid2.Border(Color.Black, 1), new global::SourceGrid2.Border(Color.Black, 1));
                 visual.TextAlignment = ContentAlignment.MiddleCenter;
@@ -104,7 +104,7 @@ namespace StatUs.UI.Controls.Grids
         {
             public NoCell(global::StatUs.UI.Controls.Grids.GridLengthsVProfiles grid) : base(grid)
             {
-                Common visual = new Common
+                SourceGrid2.VisualModels.Common visual = new SourceGrid2.VisualModels.Common
                 {
                     Border = new global::SourceGrid2.RectangleBorder(),
                     FocusBorder = new global::SourceGrid2.RectangleBorder(),

@@ -4,6 +4,7 @@ using MelteRio.Data;
 using MelteRio.Controls.Grid;
 using MelteRio.BL.Countries;
 using SourceGrid2;
+using Position = SourceGrid2.Position;
 
 namespace StatUs.UI.Controls.Grids
 {
@@ -51,7 +52,7 @@ namespace StatUs.UI.Controls.Grids
             // AllColumns must already be assigned here, because initialisation and the first
             // reload use that set.
             Init();
-            Reload();
+            Reload(null, null);
         } // GridScenarioFacing
 
         [Browsable(false)]

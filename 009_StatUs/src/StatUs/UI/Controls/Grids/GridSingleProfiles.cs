@@ -2,7 +2,7 @@ using System.Drawing;
 using MelteRio.Data;
 using MelteRio.Controls.Grid;
 using SourceGrid2;
-using Common.Extensions;
+using Position = SourceGrid2.Position;
 using StatUs.UI.Controls.Grids.Base;
 
 namespace StatUs.UI.Controls.Grids
@@ -12,7 +12,7 @@ namespace StatUs.UI.Controls.Grids
     public GridSingleProfiles() : base()
     {
       // The selection checkbox column comes first, then grade name and design resistance R in MPa.
-      FColumns = new[] 
+      AllColumns = new[] 
       { 
         ColIsSelected,
         new FColumn<ProfileDB>("Марка") { TextAlignment = ContentAlignment.MiddleLeft, GetCellValue = i => i.Name },
@@ -20,7 +20,7 @@ namespace StatUs.UI.Controls.Grids
       };
 
       // Columns must be assigned before Init builds the grid.
-      Init(true);
+      Init();
       
       Reload(null, null, null);
     }

@@ -10,10 +10,11 @@ using MelteRio.Controls.Grid;
 using MelteRio.Data;
 using MelteRio.Services;
 using SourceGrid2;
+using Position = SourceGrid2.Position;
 using SourceGrid2.Cells;
 using SourceGrid2.Cells.Virtual;
-using StatUs.BL.LoadServices;
 using StatUs.UI.Controls.Grids.Base;
+using StatUs.BL.LoadServices;
 using StatUs.UI.Services;
 
 namespace StatUs.UI.Controls.Grids
@@ -262,7 +263,7 @@ namespace StatUs.UI.Controls.Grids
                 if (column == ColSystem)
                 {
                     // Если у системы только одна подсистема, то выводится только имя системы.
-                    var count = DBStorage.SubSystemsDB.Count(sub => sub.SystemId == cData.SystemDB.Id);
+                    var count = Dal.DBStorage.SubSystemsDB.Count(sub => sub.SystemId == cData.SystemDB.Id);
                     // When the subsystem name is dropped the result still keeps the trailing
                     // space.
                     var subSystemName = count == 1 ? "" : cData.SubSystemDB.Name;
@@ -296,7 +297,7 @@ namespace StatUs.UI.Controls.Grids
                 if (column == ColIceDistrict)
                 {
                     // The district is shown only when an ice mode is set; "-" marks no ice load.
-                    return cData.IceData.Mode != IceMode.None ? cData.IceData.District.ToString() : "-";
+                    return cData.IceData.Mode != IceMode.Off ? cData.IceData.District.ToString() : "-";
                 }
 
                 if (column == ColWeight && topData.IsWeight)
@@ -436,7 +437,7 @@ namespace StatUs.UI.Controls.Grids
                 var rivet = topData.RivetDB;
                 // Rows with a wind zone get a grey base, so they stand apart in the columns that
                 // have no colouring of their own.
-                var color = s.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                var color = s.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
 
                 if (column == ColProfileName || column == ColSchemaBeam)
                     color = painter.GetColorByCorrect(s);

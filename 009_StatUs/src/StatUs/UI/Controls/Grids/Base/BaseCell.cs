@@ -86,10 +86,10 @@ namespace StatUs.UI.Controls.Grids.Base {
         
         protected void Error(Exception ex) {
             try {
-                // Inside a CtrlWork form the report also gets that form's GetFile; elsewhere it
+                // Inside a WorkForm the report also gets that form's GetFile; elsewhere it
                 // gets null. If reporting fails, a message is shown.
                 var prnt = grid.FindForm();
-                if (prnt is CtrlWork cw)
+                if (prnt is WorkForm cw)
                     BugService.Report(prnt, ex, cw.GetFile);
                 else BugService.Report(prnt, ex, (Action<string>)null);
             } catch (Exception ex2) {

@@ -10,7 +10,6 @@ using SourceGrid2.BehaviorModels;
 using SourceGrid2.Cells;
 using SourceGrid2.Cells.Virtual;
 using SourceGrid2.DataModels;
-using SourceGrid2.Events;
 using SourceGrid2.VisualModels;
 using Border = SourceGrid2.Border;
 
@@ -218,7 +217,7 @@ namespace StatUs.UI.Controls.Grids.Base
             try
             {
                 var form = FindForm();
-                if (form is Views.CtrlWork ctrlWork)
+                if (form is Views.WorkForm ctrlWork)
                 {
                     Services.BugService.Report(form, ex, ctrlWork.GetFile);
                 }

@@ -8,7 +8,6 @@ using SourceGrid2.BehaviorModels;
 using SourceGrid2.Cells;
 using SourceGrid2.Cells.Virtual;
 using SourceGrid2.DataModels;
-using SourceGrid2.Events;
 using SourceGrid2.VisualModels;
 using Border = SourceGrid2.Border;
 

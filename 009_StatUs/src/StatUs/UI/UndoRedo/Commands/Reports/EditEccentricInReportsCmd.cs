@@ -1,7 +1,6 @@
 using StatUs.UI.Views;
 using System.Linq;
 using System.Windows.Forms;
-using MelteRio.BL.Model;
 
 namespace StatUs.UI.UndoRedo.Commands.Reports
 {

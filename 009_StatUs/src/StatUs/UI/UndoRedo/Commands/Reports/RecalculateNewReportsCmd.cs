@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MelteRio.BL.Model;
 using System.Windows.Forms;
 using StatUs.UI.Views;
 using MelteRio.Data;

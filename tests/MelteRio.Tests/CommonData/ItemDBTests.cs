@@ -2,7 +2,7 @@ using MelteRio.Data;
 using MelteRio.Data.Files;
 using Xunit;
 
-namespace MelteRio.Tests.CommonData
+namespace MelteRio.Tests.CommonDataTests
 {
     public class ItemDBTests
     {

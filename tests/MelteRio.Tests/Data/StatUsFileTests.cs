@@ -17,7 +17,7 @@ namespace MelteRio.Tests.Data
         {
             Dal.Init();
             var subSystem = Dal.DBStorage.SubSystemsDB.Single(s => s.Name == "Вертикальная");
-            var cData = new CommonData { SubSystemDB = subSystem, Height = 12.5, StepVProfile = 0.6 };
+            var cData = new MelteRio.Data.CommonData { SubSystemDB = subSystem, Height = 12.5, StepVProfile = 0.6 };
             return new StatUsFile(path, new List<SubSystemDB> { subSystem }, cData, new ReportData { Responsibility = "КС-3" },
                 new List<Schema>(), new List<TopSchema>(), new List<TopSchema>(), null, null, new VisibleControlState(), storage);
         }

@@ -1,0 +1,37 @@
+using MelteRio.BL.Web;
+using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace StatUs.UI.Views
+{
+    /// <summary>
+    /// Help > About: the program's name, version and site.
+    /// </summary>
+    public class AboutProgramForm : Form
+    {
+        public AboutProgramForm()
+        {
+            var version = typeof(AboutProgramForm).Assembly.GetName().Version;
+            var lbInfo = new Label
+            {
+                Dock = DockStyle.Fill,
+                Font = new Font("Segoe UI", 11f),
+                TextAlign = ContentAlignment.MiddleCenter,
+                Text = $"{Application.ProductName}\nВерсия {version.Major}.{version.Minor}.{version.Build}"
+            };
+            var llSite = new LinkLabel { Dock = DockStyle.Bottom, Height = 30, TextAlign = ContentAlignment.MiddleCenter, Text = WebService.UrlHttps };
+            llSite.LinkClicked += (s, e) => Process.Start(WebService.UrlHttps);
+
+            Controls.Add(lbInfo);
+            Controls.Add(llSite);
+            ClientSize = new Size(360, 180);
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = MinimizeBox = false;
+            StartPosition = FormStartPosition.CenterParent;
+            ShowIcon = false;
+            ShowInTaskbar = false;
+            Text = "О программе";
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using MelteRio.Data;
+using System;
+using System.Linq;
+
+namespace MelteRio.BL.Calculators
+{
+    /// <summary>
+    /// Вылет (плечо) кронштейна: расстояние от стены до облицовки за вычетом высоты вертикального
+    /// и горизонтального профилей; без заданного расстояния - вылет из общих данных
+    /// </summary>
+    [Calculator]
+    public sealed class LeverCalculator
+    {
+        /// <summary>
+        /// Наименьший вылет кронштейна при профилях высотой vProfileLever и hProfileLever, м
+        /// </summary>
+        public double GetMinLever(CommonData cData, double vProfileLever, double hProfileLever)
+        {
+            double distWallToFacing = cData.LeverData?.DistWallToFacing ?? 0;
+            if (distWallToFacing <= 0) return cData.Lever;
+
+            return Math.Round(distWallToFacing - vProfileLever - hProfileLever, 3);
+        }
+
+        /// <summary>
+        /// Вылет кронштейнов схемы; от него же считается допустимый прогиб кронштейна
+        /// </summary>
+        public void Calculate(MainResult mainResult)
+        {
+            double vProfileLever = mainResult.VProfilesDB.Where(p => p != null).Select(p => p.LeverSize).DefaultIfEmpty(0).Max();
+            double hProfileLever = mainResult.HProfilesDB.Where(p => p != null).Select(p => p.LeverSize).DefaultIfEmpty(0).Max();
+
+            mainResult.Lever = GetMinLever(mainResult.CommonData, vProfileLever, hProfileLever);
+            mainResult.AllowDeflectBracket = mainResult.Lever;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using MelteRio.BL.Web;
+using MelteRio.Data;
+using System.IO;
+
+namespace MelteRio.BL.License
+{
+    /// <summary>
+    /// Prepares what the program needs before its main window runs, once per running program:
+    /// the local folders, the catalogue (Dal.Init: the shipped system databases, the tables) and
+    /// the licence session, whose answer (WebService.Ping) sets the licence state the windows show.
+    /// </summary>
+    public class AppBuilder
+    {
+        /// <param name="productName">The program (Application.ProductName) whose setup is built.</param>
+        public AppBuilder(string productName)
+        {
+        }
+
+        public void Build()
+        {
+            Directory.CreateDirectory(Constants.LocalAppPath);
+            Directory.CreateDirectory(Constants.TempDirectoryPath);
+
+            Dal.Init();
+
+            WebService.Ping(true, false, false);
+        }
+    }
+}

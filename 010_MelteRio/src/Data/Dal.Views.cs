@@ -1,0 +1,148 @@
+using MelteRio.Data.Service;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+
+namespace MelteRio.Data
+{
+    /// <summary>
+    /// Выборки каталога (Dal.DBStorage) для модели расчёта: системы и подсистемы, элементы
+    /// подсистемы с учётом нестандартных, пролёты балок для перебора вариантов
+    /// </summary>
+    public partial class Dal
+    {
+        private readonly int maxSpanCount;
+
+        /// <summary>
+        /// maxSpanCount - наибольшее кол-во пролётов профиля при переборе балок
+        /// </summary>
+        public Dal(int maxSpanCount)
+        {
+            this.maxSpanCount = maxSpanCount > 0 ? maxSpanCount : 1;
+        }
+
+        private static bool Has(string[] ids, string id) => ids != null && id != null && ids.Contains(id);
+
+        public IEnumerable<TableData> IntermediateProfilesDB => IntermediateDB ?? new TableData[0];
+
+        public IEnumerable<FacingDB> WeightsDB => DBStorage.FacingsDB;
+
+        public IEnumerable<Anker> AnkersDB => DBStorage.AnkersDB;
+
+        public IEnumerable<RivetDB> RivetsDB => DBStorage.RivetsDB;
+
+        public ReadOnlyCollection<SystemDB> SystemsDB => DBStorage.SystemsDB.AsReadOnly();
+
+        public SystemDB GetSystemCalc(string systemId) => DBStorage.SystemsDB.FirstOrDefault(s => s.Id == systemId) ?? DBStorage.SystemsDB.FirstOrDefault();
+
+        public SubSystemDB GetSubSystemCalc(string subSystemId) => DBStorage.SubSystemsDB.FirstOrDefault(s => s.Id == subSystemId);
+
+        public ReadOnlyCollection<SubSystemDB> GetSubSystemsView(string systemId) => DBStorage.SubSystemsDB.Where(s => s.SystemId == systemId).ToList().AsReadOnly();
+
+        /// <summary>
+        /// Подсистемы для сохранения в файл расчёта
+        /// </summary>
+        public ReadOnlyCollection<SubSystemDB> GetSubSystemsToFile() => DBStorage.SubSystemsDB.ToList().AsReadOnly();
+
+        /// <summary>
+        /// Подсистемы из файла расчёта заменяют подсистемы каталога с тем же Id
+        /// </summary>
+        public void ReloadSubSystems(IEnumerable<SubSystemDB> subSystems)
+        {
+            if (subSystems == null) return;
+            foreach (var subSystem in subSystems) ReloadSubSystem(subSystem);
+        }
+
+        public void ReloadSubSystem(SubSystemDB subSystem)
+        {
+            if (subSystem == null) return;
+            int i = DBStorage.SubSystemsDB.FindIndex(s => s.Id == subSystem.Id);
+            if (i >= 0) DBStorage.SubSystemsDB[i] = subSystem;
+            else DBStorage.SubSystemsDB.Add(subSystem);
+        }
+
+        /// <summary>
+        /// Перечитать каталог с диска
+        /// </summary>
+        public void ReloadSystems() => Reload();
+
+        /// <summary>
+        /// Цены элементов подсистемы берутся из каталога при перечитывании; сообщение об ошибке или пустая строка
+        /// </summary>
+        public string ReloadPrice(SubSystemDB subSystemDB)
+        {
+            Reload();
+            return GetSubSystemCalc(subSystemDB?.Id) == null ? $"Подсистема {subSystemDB?.Name} не найдена в базах" : "";
+        }
+
+        public ReadOnlyCollection<ProfileDB> GetVProfilesView(string subSystemId, bool hasHProfile, bool noStandart)
+            => DBStorage.ProfilesDB.Where(p => Has(p.SubSysIdAsVert, subSystemId) && (noStandart || !p.NoStandard)).ToList().AsReadOnly();
+
+        public ReadOnlyCollection<ProfileDB> GetHProfilesView(string subSystemId, bool noStandart)
+            => DBStorage.ProfilesDB.Where(p => Has(p.SubSysIdAsHor, subSystemId) && (noStandart || !p.NoStandard)).ToList().AsReadOnly();
+
+        public ReadOnlyCollection<ProfileDB> GetTopProfilesView(string subSystemId, bool noStandart)
+            => DBStorage.ProfilesDB.Where(p => Has(p.SubSysIdAsTop, subSystemId) && (noStandart || !p.NoStandard)).ToList().AsReadOnly();
+
+        public ReadOnlyCollection<WasherDB> GetWashersView(string subSystemId)
+            => DBStorage.WashersDB.Where(w => Has(w.SubSystemsId, subSystemId)).ToList().AsReadOnly();
+
+        /// <summary>
+        /// Кронштейны подсистемы: нестандартные - если разрешены (или для первой позиции), с
+        /// горизонтальным профилем - допускающие его, рамные - только при каркасе, весовые - несущие вес
+        /// </summary>
+        public ReadOnlyCollection<BracketDB> GetBracketsView(string subSystemId, bool noStandartFirst, bool isHProfile, bool isFrame, bool noStandart, bool isWeight)
+            => DBStorage.BracketsDB.Where(b => Has(b.SubSystemsId, subSystemId)
+                    && (noStandart || noStandartFirst || !b.NoStandard)
+                    && (isHProfile ? b.AllowHProfile : !b.OnlyWithHProfile)
+                    && (isFrame || b.VType != VTypeBracket.Frame)
+                    && (isWeight ? !b.NoWeight : !b.NoWind))
+                .ToList().AsReadOnly();
+
+        public bool HasNoStandart(string subSystemId, bool hasHProfile)
+            => DBStorage.ProfilesDB.Any(p => p.NoStandard && (Has(p.SubSysIdAsVert, subSystemId) || (hasHProfile && Has(p.SubSysIdAsHor, subSystemId))))
+            || DBStorage.BracketsDB.Any(b => b.NoStandard && Has(b.SubSystemsId, subSystemId));
+
+        /// <summary>
+        /// Линии рычагов в каталоге не хранятся: выбор рычага - в данных вылета (CommonData.LeverData)
+        /// </summary>
+        public ReadOnlyCollection<SystemLeverDB> GetSystemLeversView(string subSystemId) => new List<SystemLeverDB>().AsReadOnly();
+
+        public ReadOnlyCollection<LeverDB> GetLeversView(string systemLeverId) => new List<LeverDB>().AsReadOnly();
+
+        /// <summary>
+        /// Все балки перебора: длины профилей × консоли × 1..maxSpanCount пролётов
+        /// </summary>
+        public BeamDB[] GetBeamsCalc(IList<double> consoles, IList<double> lengths, bool isBetweenFloor, InsetProfile insetProfile)
+        {
+            var beams = new List<BeamDB>();
+            foreach (double length in lengths)
+                foreach (double console in consoles)
+                    for (int spanCount = 1; spanCount <= maxSpanCount; spanCount++)
+                    {
+                        if (length - 2 * console <= 0) continue;
+                        var beamDB = new BeamDBGenerator().Gen(spanCount, length, console, 1);
+                        if (beamDB != null) beams.Add(beamDB);
+                    }
+
+            return beams.ToArray();
+        }
+
+        /// <summary>
+        /// Балки облицовочного профиля: пролёт равен шагу, консоли из topLenghts, до manySpanCount пролётов
+        /// </summary>
+        public BeamDB[] GetBeamsTopCalc(IList<double> topLenghts, double step, bool isManySpans, int manySpanCount)
+        {
+            var beams = new List<BeamDB>();
+            int spans = isManySpans ? System.Math.Max(manySpanCount, 1) : 1;
+            foreach (double console in topLenghts)
+                for (int spanCount = 1; spanCount <= spans; spanCount++)
+                {
+                    var beamDB = new BeamDBGenerator().Gen(spanCount, step * spanCount + 2 * console, console, 1);
+                    if (beamDB != null) beams.Add(beamDB);
+                }
+
+            return beams.ToArray();
+        }
+    }
+}
