@@ -1,7 +1,6 @@
 using MelteRio.Data;
 using MelteRio.BL.Calculators;
 using MelteRio.BL.Reporters;
-using MelteRio.Protection;
 using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
@@ -524,7 +523,7 @@ namespace MelteRio.BL.Model
         /// </summary>
         public void RebuildSystem(string systemId, string subsystemId = null)
         {
-            var currentSystemId = !string.IsNullOrEmpty(Settings<SettingsGlobal>.Instance.SystemManufacturerManufacturer)
+            var currentSystemId = !string.IsNullOrEmpty(Settings<SettingsGlobal>.Instance.SystemManufacturer)
                 ? Settings<SettingsGlobal>.Instance.SystemManufacturer
                 : systemId;
 
@@ -613,7 +612,7 @@ namespace MelteRio.BL.Model
         private void RebuildSystemItems()
         {
             // Если был выбран только одна система 
-            if (!string.IsNullOrEmpty(Settings<SettingsGlobal>.Instance.SystemManufacturerManufacturer) && Settings<SettingsGlobal>.Instance.SystemManufacturer != CommonData.SystemDB.Id)
+            if (!string.IsNullOrEmpty(Settings<SettingsGlobal>.Instance.SystemManufacturer) && Settings<SettingsGlobal>.Instance.SystemManufacturer != CommonData.SystemDB.Id)
             {
                 RebuildSystem(Settings<SettingsGlobal>.Instance.SystemManufacturer);
             }

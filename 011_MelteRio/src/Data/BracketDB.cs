@@ -15,7 +15,7 @@ using System.Text;
 namespace MelteRio.Data
 {
     [Serializable]
-    public class BracketDB : ItemDB, IEquatable<BracketDB>, IHasName, IHasText, ISystemItem, IHasSubSystem, IHasMaterial, IConsoleDB, IHasId, ICanNoStandard, IHasAlloy
+    public partial class BracketDB : ItemDB, IEquatable<BracketDB>, IHasName, IHasText, ISystemItem, IHasSubSystem, IHasMaterial, IConsoleDB, IHasId, ICanNoStandard, IHasAlloy
     {
         [Obsolete]
         public double WasherWidth { get; set; }

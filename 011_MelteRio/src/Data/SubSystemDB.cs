@@ -19,7 +19,7 @@ namespace MelteRio.Data
     /// either one changes Id.
     /// </summary>
     [Serializable]
-    public class SubSystemDB : ItemDB, IHasName, ISystemItem
+    public partial class SubSystemDB : ItemDB, IHasName, ISystemItem
     {
         #region props
         public override string[] IdKeys => new[] { SystemId, "_", Name };

@@ -117,7 +117,7 @@ namespace MelteRio.Controls
                 }
 
                 // Returns null if a plain TabPage was added to the collection by some other means.
-                return (SelectedTab as FTabPage).Form;
+                return (SelectedTab as FTabPage)?.Form;
             }
         }
 
@@ -192,8 +192,8 @@ namespace MelteRio.Controls
                 isFileControl = value;
                 // Drag and drop is only enabled for a file control.
                 AllowDrop = isFileControl;
-                // The base pages are created every time the value is set to true, so setting it
-                // twice adds a second home and "new calculation" pair.
+                // The base pages are made when the value is set to true, unless the two are
+                // already there (added by the designer, as ParentForm's).
                 if (isFileControl && !DesignMode)
                 {
                     InitBasePage();
@@ -237,6 +237,13 @@ namespace MelteRio.Controls
 
         private void InitBasePage()
         {
+            if (TabCount == 2)
+            {
+                homePage = TabPages[0];
+                newFilePage = TabPages[1];
+                return;
+            }
+
             homePage = new TabPage();
             newFilePage = new TabPage();
             SuspendLayout();

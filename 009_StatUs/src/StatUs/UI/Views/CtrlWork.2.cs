@@ -1,5 +1,6 @@
 using System;
 using MelteRio;
+using MelteRio.UI.Services;
 using StatUs.BL.LoadServices;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -6,6 +6,7 @@ using MelteRio.Data.Enums;
 using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
+using MelteRio.UI.Services;
 using SourceGrid2;
 using StatUs.UI.Controls;
 using StatUs.UI.Services;
@@ -93,7 +94,7 @@ namespace StatUs.UI.Views
                 
                 Dal.Reloaded += (s, e) => Reload(() => Model.Reload(), Rebuild);
 
-                dgvService = new DgvService(Model, this);
+                dgvService = new DgvService(Model, null, this);
                 gridReports.IsSelected = schema => !schema.IgnoreReport;
                 // LoadUndo must run before any command can be executed through undoManager.
                 // Otherwise Rebuild, RebuildReportData and RebuildReports would not follow undo

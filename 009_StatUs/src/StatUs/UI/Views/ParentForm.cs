@@ -52,7 +52,20 @@ namespace StatUs.UI.Views
         private IWorkForm SelectedForm => tcWorkForm.SelectedForm;
 
         [DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
-        private static extern Boolean LockWindowUpdate(IntPtr hWndLock);
+        private static extern Boolean NativeLockWindowUpdate(IntPtr hWndLock);
+
+        // Without user32 (Mono) the window just paints while it is rebuilt.
+        private static Boolean LockWindowUpdate(IntPtr hWndLock)
+            {
+            try
+                {
+                return NativeLockWindowUpdate(hWndLock);
+                }
+            catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException)
+                {
+                return false;
+                }
+            }
 
         public ParentForm(String[] filePaths)
             {

@@ -109,7 +109,7 @@ namespace StatUs.UI.Views
                     // Editions below StatUsСonstructor, and Normal calc mode, allow only one
                     // visible profile at a time. The clicked one replaces any other visible one,
                     // whatever the checkbox value.
-                    if (edition < Edition.Business || cData.CalcMode == CalcMode.Standard)
+                    if (edition < MelteRio.Settings.Edition.Business || cData.CalcMode == CalcMode.Standard)
                     {
                         n.RemoveAll(sid => model.VProfilesView.Any(i => i.Id == sid));
                         n.Add(id);
@@ -176,7 +176,7 @@ namespace StatUs.UI.Views
         /// change, the copy is discarded and no command is added. The copy becomes current only
         /// through UserDBCmd, so the edit can be undone.
         /// </summary>
-        private void Edit(string name, Action<DBItemsEditor, DBStorage> edit)
+        private void Edit(string name, Action<DataTablesEditor, DBStorage> edit)
         {
             try
             {
@@ -184,7 +184,8 @@ namespace StatUs.UI.Views
                 DBStorage copyDBStorage = BinarySerializer.DeepCopy(model.CalcFileStorage);
 
                 // AllDBStorage is passed as a second storage next to the copy.
-                DBItemsEditor editor = new DBItemsEditor(this, copyDBStorage, model.AllDBStorage);
+                DataTablesEditor editor = new DataTablesEditor();
+                editor.InitWithAllDB(this, copyDBStorage, model.AllDBStorage);
                 if (edit != null)
                     edit(editor, copyDBStorage);
                 if (editor.IsChanged)
@@ -495,7 +496,7 @@ namespace StatUs.UI.Views
                 else
                 {
                     string id = gridHProfiles1.SelectedItem.Id;
-                    if (edition < Edition.Business || cData.CalcMode == CalcMode.Standard)
+                    if (edition < MelteRio.Settings.Edition.Business || cData.CalcMode == CalcMode.Standard)
                     {
                         li.RemoveAll(sid => model.HProfilesView.Any(i => i.Id == sid));
                         li.Add(id);
@@ -568,7 +569,7 @@ namespace StatUs.UI.Views
                 else
                 {
                     string id = gridHProfiles2.SelectedItem.Id;
-                    if (edition < Edition.Business || cData.CalcMode == CalcMode.Standard)
+                    if (edition < MelteRio.Settings.Edition.Business || cData.CalcMode == CalcMode.Standard)
                     {
                         li.RemoveAll(sid => model.HProfilesView.Any(i => i.Id == sid));
                         li.Add(id);

@@ -313,7 +313,7 @@ public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile
 
 			}
 
-			var header = cData.HasHProfile == HProfilesMode.DKKM ? "Высота элемента облицовки, м." : "Длина профиля, м.";
+			var header = cData.HasHProfile == HProfilesMode.OnlyHProfiles1 ? "Высота элемента облицовки, м." : "Длина профиля, м.";
 			using (var editor = new TextEditorDialog(lengthesStr, header + " Перечислите по одной на одну строку."))
 			{
 				if (editor.ShowDialog(this) == DialogResult.OK)
@@ -323,7 +323,7 @@ public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile
 
 					// Below edition Four, outside customized mode, only the first entered length
 					// is kept and the rest are dropped before the range check.
-					if (edition < Edition.Business && cData.CalcMode != CalcMode.Customized && newLengthsList.Count > 1)
+					if (edition < Edition.Business && cData.CalcMode != CalcMode.Optimizer && newLengthsList.Count > 1)
 					{
 						newLengthsList.RemoveRange(1, newLengthsList.Count - 1);
 					}
@@ -519,7 +519,7 @@ public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile
 					lengthsStr += "\n";
 			}
 
-			var header = cData.HasHProfile == HProfilesMode.DKKM ? "Консоли элемента облицовки, м." : "Консоли профиля, м.";
+			var header = cData.HasHProfile == HProfilesMode.OnlyHProfiles1 ? "Консоли элемента облицовки, м." : "Консоли профиля, м.";
 			using (var editor = new TextEditorDialog(lengthsStr, header + " Перечислите по одной на одну строку."))
 			{
 				if (editor.ShowDialog(this) == DialogResult.OK)
@@ -607,7 +607,7 @@ public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile
 				// Below edition Four or in customized mode only one bracket of the current view
 				// may be chosen, so the view's ids are replaced by the clicked one whatever its
 				// check state.
-				if (edition < Edition.Business || cData.CalcMode == CalcMode.Customized)
+				if (edition < MelteRio.Settings.Edition.Business || cData.CalcMode == CalcMode.Optimizer)
 				{
 					idList.RemoveAll(id => model.Brackets1View.Any(i => i.Id == id));
 					idList.Add(idx);
@@ -786,7 +786,7 @@ public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile
 				var bracketDB = gridBrackets2.SelectedItem.Id;
 				// Same selection rules as for the first bracket group: single choice below edition
 				// Four or in customized mode, several otherwise.
-				if (edition < Edition.Business || cData.CalcMode == CalcMode.Customized)
+				if (edition < MelteRio.Settings.Edition.Business || cData.CalcMode == CalcMode.Optimizer)
 				{
 					idList.RemoveAll(id => model.Brackets2View.Any(i => i.Id == id));
 					idList.Add(bracketDB);

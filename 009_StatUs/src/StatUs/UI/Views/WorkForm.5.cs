@@ -358,7 +358,7 @@ namespace StatUs.UI.Views
             lbBracket2Error.Visible = model.Brackets2View.Any() && noData.HasFlag(CalculationStatus.Brackets2);
             lbLeverExtenderError.Visible = noData.HasFlag(CalculationStatus.NoLeverExtenders);
 
-            bool cons = cData.ConsolesVProfile == ConsoleProfile.Exist;
+            bool cons = cData.ConsolesVProfile == ConsoleProfile.OnlyConsole;
             HPV hvps = HProfilesStateService.GetState(cData);
             
             if (hvps.HP1Visibility) lbHPofile1Error.Text = hvps.HP1Text;
@@ -503,7 +503,7 @@ namespace StatUs.UI.Views
         {
             // Engineering editions outside Single mode enter lengths in a grid. Every other case
             // uses the single numeric field.
-            if (edition >= Edition.Professional && cData.CalcMode != CalcMode.Single)
+            if (edition >= Edition.Professional && cData.CalcMode != CalcMode.Mini)
             {
                 gridVPLength.Visible = true;
                 gridVPLength.Select();

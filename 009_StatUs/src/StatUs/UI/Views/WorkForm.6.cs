@@ -155,20 +155,20 @@ namespace StatUs.UI.Views
                     model.UnderWindowReports.Any(r => !r.IgnoreReport);
 
                 // Only the grid on the currently selected tab is passed to
-                // DisableOrigisDopControl.
+                // UpdateReportButtons.
                 if (tcReports.SelectedTab == tpReports)
                 {
-                    this.DisableOrigisDopControl(gridReports);
+                    UpdateReportButtons(gridReports);
                 }
 
                 if (tcReports.SelectedTab == tpTopReports)
                 {
-                    this.DisableOrigisDopControl(gridTopReports);
+                    UpdateReportButtons(gridTopReports);
                 }
 
                 if (tcReports.SelectedTab == tpUnderWindowReports)
                 {
-                    this.DisableOrigisDopControl(gridUnderWindowReports);
+                    UpdateReportButtons(gridUnderWindowReports);
                 }
             }
             catch (Exception e)

@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using MelteRio.Data;
+using MelteRio.Data.Enums;
+using MelteRio.UI.Services;
 using StatUs.UI.Services;
 
 namespace StatUs.UI.Views
@@ -20,6 +22,11 @@ namespace StatUs.UI.Views
         public event EventHandler<Schema> AddingReportToOtherFile = (a, b) => { };
 
         private bool Bracket2Visible => model.Bracket2Visible;
+
+        public CalcMode CalcMode => cData.CalcMode;
+
+        /// <summary> After the system catalogue is reloaded: the model rereads its storage and the form is rebuilt. </summary>
+        public void ReloadSystems() => Reload(() => Model.Reload(), Rebuild);
 
         /// <summary> Columns of the common-data panel a caption button takes: two when its text does not fit one cell. </summary>
         private int ColumnSpan(System.Windows.Forms.Control control) => control.Text.Length > ONE_CELL_CHAR_COUNT ? 2 : 1;

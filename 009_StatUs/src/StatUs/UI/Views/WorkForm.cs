@@ -393,7 +393,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	/// </summary>
 	private void miBetweenFloor_Click(object sender, EventArgs e) {
 		try {
-			var mode = ConsoleProfile.Variability;
+			var mode = ConsoleProfile.BetweenFloor;
 			if (cData.ConsolesVProfile == mode) {
 				return;
 			}
@@ -419,7 +419,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void miOnlyConsole_Click(object sender, EventArgs e) {
 		try {
-			var mode = ConsoleProfile.PiecewiseLinear;
+			var mode = ConsoleProfile.OnlyConsole;
 			if (cData.ConsolesVProfile == mode) {
 				return;
 			}

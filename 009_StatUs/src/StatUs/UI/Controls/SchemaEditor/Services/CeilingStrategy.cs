@@ -4,7 +4,7 @@ namespace StatUs.UI.Controls.SchemaEditor.Services
 {
     public class CeilingStrategy : Strategy
     {
-        public CeilingStrategy(CtrlSchemaEditor editor) : base(editor)
+        public CeilingStrategy(SchemaEditorControl editor) : base(editor)
         {
         }
 

@@ -5,7 +5,7 @@ namespace StatUs.UI.Controls.SchemaEditor.Services
 {
     public class SchemaStrategy : Strategy
     {
-        public SchemaStrategy(CtrlSchemaEditor editor) : base(editor)
+        public SchemaStrategy(SchemaEditorControl editor) : base(editor)
         {
         }
 

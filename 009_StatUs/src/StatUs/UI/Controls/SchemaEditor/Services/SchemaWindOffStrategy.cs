@@ -5,7 +5,7 @@ namespace StatUs.UI.Controls.SchemaEditor.Services
 {
     public class SchemaWindOffStrategy : Strategy
     {
-        public SchemaWindOffStrategy(CtrlSchemaEditor editor) : base(editor)
+        public SchemaWindOffStrategy(SchemaEditorControl editor) : base(editor)
         {
         }
 

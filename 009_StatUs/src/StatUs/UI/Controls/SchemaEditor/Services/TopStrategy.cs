@@ -6,7 +6,7 @@ namespace StatUs.UI.Controls.SchemaEditor.Services
     {
         private readonly TopSchema topSchema;
 
-        public TopStrategy(CtrlSchemaEditor editor, TopSchema topSchema)
+        public TopStrategy(SchemaEditorControl editor, TopSchema topSchema)
             : base(editor)
         {
             this.topSchema = topSchema;
