@@ -171,6 +171,23 @@ namespace ICC.UI.DataGridView
     public class DataGridViewDoubleBuffered : System.Windows.Forms.DataGridView
     {
         public DataGridViewDoubleBuffered() { DoubleBuffered = true; }
+
+        /// <summary>
+        /// In a grid bound to a table, entering the "new row" adds nothing to the table (the program adds rows by
+        /// pasting and importing), and that row can't be typed in. Mono's DataGridView adds rows to the table as soon
+        /// as the new row is entered, without the values the DefaultValuesNeeded handlers give (it never raises that
+        /// event), so the table refuses them; and what is typed in the new row goes to another row.
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (!(DataSource is System.ComponentModel.IListSource || DataSource is BindingSource)) base.OnUserAddedRow(e);
+        }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            if (e.RowIndex == NewRowIndex && (DataSource is System.ComponentModel.IListSource || DataSource is BindingSource)) e.Cancel = true;
+            else base.OnCellBeginEdit(e);
+        }
     }
 }
 

@@ -4,6 +4,7 @@ using System.IO;
 using MelteRio.Market;
 using System.Collections.Generic;
 using MelteRio.Data;
+using MelteRio.Data.Enums;
 using System.Linq;
 using System.Windows.Forms;
 using MelteRio.Settings;
@@ -29,7 +30,7 @@ namespace MelteRio.BL
         public static void LoadApp()
         {
             #region solid
-            settings.Activated = false;
+            settings.LicenseStatus |= LicenseStatus.NoLicense;
             settings.IsWebConnect = true;
             if (!File.Exists(appDir + "\\keys.txt"))
                 return;
@@ -58,7 +59,7 @@ namespace MelteRio.BL
 
                 DateTime dt = DateTime.Parse(client.ResponseHeaders["Date"]);
                 DateTime date = DateTime.Parse(result.Substring(33, 10));
-                settings.FinishDate = date;
+                settings.ExpireDate = date.ToShortDateString();
 
                 TimeSpan ts = date - dt;
                 if (MD5(GetID()) == result.Substring(0, 32))
@@ -76,23 +77,23 @@ namespace MelteRio.BL
 
                 if (ts.Days < 0)
                 {
-                    settings.Activated = false;
+                    settings.LicenseStatus |= LicenseStatus.NoLicense;
                     Settings<SettingsGlobal>.Save();
                     throw new LicenseException("Срок действия лицензии истек");
                 }
 
-                settings.Activated = true;
+                settings.LicenseStatus = LicenseStatus.Ok;
 
                 string edition = result.Substring(32, 1);
 
                 if (edition == "D")
-                    settings.Edition = Edition.STATUS_4D;
+                    settings.Edition = Edition.Demo;
                 else if (edition == "S")
-                    settings.Edition = Edition.STATUS_2D;
+                    settings.Edition = Edition.Standard;
                 else if (edition == "P")
-                    settings.Edition = Edition.STATUS_3D;
+                    settings.Edition = Edition.Professional;
                 else if (edition == "B")
-                    settings.Edition = Edition.STATUS_BUILD;
+                    settings.Edition = Edition.Business;
 
                 settings.DemoUsed = true;
                 Settings<SettingsGlobal>.Save();
@@ -116,7 +117,7 @@ namespace MelteRio.BL
             if (!systemDB.Exists)
                 systemDB.Create();
 
-            DirectoryInfo userDB = new DirectoryInfo(new XMLSerializer().AppDataPath);
+            DirectoryInfo userDB = new DirectoryInfo(Constants.LocalAppPath);
 
             if (!userDB.Exists)
                 userDB.Create();
@@ -163,8 +164,7 @@ namespace MelteRio.BL
             if (!File.Exists(path))
                 return false;
 
-            XMLSerializer serializer = new XMLSerializer();
-            List<ProfileDB> profiles = serializer.Load<List<ProfileDB>>(path);
+            List<ProfileDB> profiles = XMLSerializer.Load<List<ProfileDB>>(path);
 
             if (!profiles.Any(p => (p.SubSysIdAsHor != null && p.SubSysIdAsHor.Length > 0) ||
                                     (p.SubSysIdAsTop != null && p.SubSysIdAsTop.Length > 0)))
@@ -178,7 +178,7 @@ namespace MelteRio.BL
                 if ((p.SubSysIdAsHor != null && p.SubSysIdAsHor.Length > 0) ||
                     (p.SubSysIdAsTop != null && p.SubSysIdAsTop.Length > 0))
                 {
-                    var p2 = Dal.GetCopyType(p);
+                    var p2 = BinarySerializer.DeepCopy(p);
                     p2.SubSysIdAsVert = null;
                     if (p.SubSysIdAsVert != null && p.SubSysIdAsVert.Length >= 0)
                     {
@@ -192,7 +192,7 @@ namespace MelteRio.BL
                     profilesNew.Add(p);
             }
 
-            serializer.Save<List<ProfileDB>>(path, profilesNew);
+            XMLSerializer.Save<List<ProfileDB>>(path, profilesNew);
 
             return true;
         }
@@ -234,14 +234,13 @@ namespace MelteRio.BL
         public static StatUsVideo[] GetVideos()
         {
             StatUsVideo[] videos = null;
-            XMLSerializer serializer = new XMLSerializer();
 
             const string videosUrl = "http://downloads.example/download/StatUsVideos.xml";
 
             try
             {
-                var onlinePath = serializer.AppDataPath + "StatUsVideos.xml";
-                var tempPath = serializer.AppDataPath + "StatUsVideosTemp.xml";
+                var onlinePath = Path.Combine(Constants.LocalAppPath, "StatUsVideos.xml");
+                var tempPath = Path.Combine(Constants.LocalAppPath, "StatUsVideosTemp.xml");
 
                 using (WebClient client = new WebClient())
                     client.DownloadFile(videosUrl, tempPath);
@@ -253,7 +252,7 @@ namespace MelteRio.BL
             }
             finally
             {
-                videos = serializer.LoadFromAppData<StatUsVideo[]>("StatUsVideos");
+                videos = XMLSerializer.LoadFromAppData<StatUsVideo[]>("StatUsVideos");
             }
 
             return videos;
@@ -445,7 +444,16 @@ namespace MelteRio.BL
         {
             ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_OperatingSystem");
 
-            var os = searcher.Get().Cast<ManagementObject>().Select(x => x.GetPropertyValue("Caption")).First();
+            object os;
+            try
+            {
+                os = searcher.Get().Cast<ManagementObject>().Select(x => x.GetPropertyValue("Caption")).First();
+            }
+            catch (NotImplementedException)
+            {
+                // Mono has no WMI: the runtime's own OS description stands in.
+                return Environment.OSVersion.VersionString;
+            }
 
             return os == null ? "Unknown" : os.ToString();
         }

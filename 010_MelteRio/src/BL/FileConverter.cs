@@ -29,12 +29,12 @@ namespace MelteRio.BL
 
             var cd = file.CommonData;
 
-            foreach (var report in file.Reports)
+            foreach (var report in file.Reports.OfType<MainResult>())
             {
                 Convert(report, rivetsDB);
             }
 
-            foreach (var topReport in file.TopReports)
+            foreach (var topReport in file.TopReports.OfType<TopProfileResult>())
             {
                 Convert(topReport);
             }
@@ -119,8 +119,7 @@ namespace MelteRio.BL
                 return;
             }
 
-            var xmlSerializer = new XMLSerializer();
-            var list = xmlSerializer.Load<List<UserSubsystemPrice>>(path);
+            var list = XMLSerializer.Load<List<UserSubsystemPrice>>(path);
 
             var dal = new Dal(5);
             FillDB(dal.SystemsDB);
@@ -158,7 +157,7 @@ namespace MelteRio.BL
                 }
             }
 
-            xmlSerializer.Save(path, list);
+            XMLSerializer.Save(path, list);
         }
 
         private void Convert(MainResult report, ReadOnlyCollection<RivetDB> rivetsDB)
@@ -350,8 +349,6 @@ namespace MelteRio.BL
                 subSystem.MaxLever = newSub.MaxLever;
                 subSystem.IsVariableBracketsSchema = newSub.IsVariableBracketsSchema;
                 subSystem.IsVariableHProfile = newSub.IsVariableHProfile;
-                subSystem.IsVariableTopProfile = newSub.IsVariableTopProfile;
-                subSystem.HasG_Brackets = newSub.HasG_Brackets;
 
                 return true;
             }

@@ -30,13 +30,22 @@ namespace MelteRio.BL.Model
                 throw new LicenseException();
             }
 
+            return CalculateSchemas(calcMode);
+        }
+
+        /// <summary>
+        /// Расчёт за проверкой лицензии
+        /// </summary>
+        internal ResponseCalculateModel CalculateSchemas(CalcMode calcMode)
+        {
             SetNormative();
             var response = new ResponseCalculateModel();
             DBStorage storage = AllDBStorage;
 
             var vProfiles = storage.ProfilesDB.Where(p => CommonData.VProfilesId.Contains(p.Id)).ToArray();
-            var brackets1 = storage.BracketsDB.Where(b => CommonData.Brackets1Id.Contains(b.Id)).ToArray();
-            var brackets2 = CommonData.IsSameBrackets ? brackets1 : storage.BracketsDB.Where(b => CommonData.Brackets2Id.Contains(b.Id)).ToArray();
+            var bracketsDB = Dal.ModelBracketsDB.Concat(CalcFileStorage?.BracketsDB ?? new List<BracketDB>()).ToArray();
+            var brackets1 = bracketsDB.Where(b => CommonData.Brackets1Id.Contains(b.Id)).ToArray();
+            var brackets2 = CommonData.IsSameBrackets ? brackets1 : bracketsDB.Where(b => CommonData.Brackets2Id.Contains(b.Id)).ToArray();
 
             if (vProfiles.Length == 0)
             {
@@ -133,7 +142,7 @@ namespace MelteRio.BL.Model
             var schema = new Schema(CommonData, beamDB, null, beamResult, null, vProfileDB, null, null,
                 CommonData.HProfiles1SpanCount, CommonData.HProfiles2SpanCount, bracketDB1, bracketDB2, null, null, null,
                 CommonData.Anker1, null, CommonData.Anker2 ?? CommonData.Anker1, null);
-            schema.Lever = CommonData.Lever;
+            schema.Lever = new LeverCalculator().GetMinLever(CommonData, vProfileDB.LeverSize, 0);
             return schema;
         }
     }

@@ -108,7 +108,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Кронштейны подсистемы без фильтров пользователя
         /// </summary>
-        public BracketDB[] NoFilterBracketsView => AllDBStorage.BracketsDB.Where(b => Has(b.SubSystemsId, SubSystemId)).ToArray();
+        public BracketDB[] NoFilterBracketsView => Dal.ModelBracketsDB.Concat(CalcFileStorage?.BracketsDB ?? new List<BracketDB>()).Where(b => Has(b.SubSystemsId, SubSystemId)).ToArray();
 
         /// <summary>
         /// Удлинители подсистемы без фильтров пользователя

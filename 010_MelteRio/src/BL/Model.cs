@@ -528,7 +528,7 @@ namespace MelteRio.BL.Model
                 : systemId;
 
             CommonData.SystemDB = dal.GetSystemCalc(currentSystemId);
-            SubSystemsView = dal.GetSubSystemsView(currentSystemId);
+            SubSystemsView = dal.GetSubSystemsView(CommonData.SystemDB.Id);
 
             // The requested subsystem is used if it exists in the system; otherwise the first one
             // is, which throws when the system has none.

@@ -1,4 +1,5 @@
 using MelteRio.Data;
+using MelteRio.Protection;
 using MelteRio.Data.Enums;
 using MelteRio.Services;
 using MelteRio.Settings;

@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 
 namespace MelteRio.Data
@@ -11,42 +12,55 @@ namespace MelteRio.Data
         /// <summary>
         /// Версия программы, выполнившей расчёт
         /// </summary>
+        [field: OptionalField]
         public Version Version { get; set; }
+
+        [field: OptionalField]
 
         public Version MinVersion { get; set; }
 
         /// <summary>
         /// Коэффициент изменения давления ветра по высоте (считает WindCalculatorBySNIP)
         /// </summary>
+        [field: OptionalField]
         public double WindHighCoef { get; set; }
 
         /// <summary>
         /// Коэффициент пульсации давления ветра (считает WindCalculatorBySNIP)
         /// </summary>
+        [field: OptionalField]
         public double WindPulseCoef { get; set; }
 
         /// <summary>
         /// Коэффициент надёжности заклёпок (из настроек расчёта)
         /// </summary>
+        [field: OptionalField]
         public double RivetSafetyCoef { get; set; }
 
         /// <summary>
         /// Вес распределяется между кронштейнами поровну (из настроек расчёта)
         /// </summary>
+        [field: OptionalField]
         public bool IsEqualWeight { get; set; }
 
         /// <summary>
         /// Реакции без коэффициентов балки (из настроек расчёта)
         /// </summary>
+        [field: OptionalField]
         public bool IgnoreBeamCoef { get; set; }
 
         /// <summary>
         /// Консоли облицовочного профиля 0.1..0.4 м и многопролётность
         /// </summary>
+        [field: OptionalField]
         public bool IsTopConsole100 { get; set; }
+        [field: OptionalField]
         public bool IsTopConsole200 { get; set; }
+        [field: OptionalField]
         public bool IsTopConsole300 { get; set; }
+        [field: OptionalField]
         public bool IsTopConsole400 { get; set; }
+        [field: OptionalField]
         public bool IsTopManySpans { get; set; }
 
         /// <summary>

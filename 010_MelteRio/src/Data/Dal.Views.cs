@@ -21,6 +21,13 @@ namespace MelteRio.Data
             this.maxSpanCount = maxSpanCount > 0 ? maxSpanCount : 1;
         }
 
+        /// <summary>
+        /// Кронштейны для модели: с ширинами и вариантами анкеровки (StorageForModel), без него - базовые
+        /// </summary>
+        public static List<BracketDB> ModelBracketsDB => DBStorage.StorageForModel != null && DBStorage.StorageForModel.BracketsDB.Count > 0
+            ? DBStorage.StorageForModel.BracketsDB
+            : DBStorage.BracketsDB;
+
         private static bool Has(string[] ids, string id) => ids != null && id != null && ids.Contains(id);
 
         public IEnumerable<TableData> IntermediateProfilesDB => IntermediateDB ?? new TableData[0];
@@ -92,7 +99,7 @@ namespace MelteRio.Data
         /// горизонтальным профилем - допускающие его, рамные - только при каркасе, весовые - несущие вес
         /// </summary>
         public ReadOnlyCollection<BracketDB> GetBracketsView(string subSystemId, bool noStandartFirst, bool isHProfile, bool isFrame, bool noStandart, bool isWeight)
-            => DBStorage.BracketsDB.Where(b => Has(b.SubSystemsId, subSystemId)
+            => ModelBracketsDB.Where(b => Has(b.SubSystemsId, subSystemId)
                     && (noStandart || noStandartFirst || !b.NoStandard)
                     && (isHProfile ? b.AllowHProfile : !b.OnlyWithHProfile)
                     && (isFrame || b.VType != VTypeBracket.Frame)
@@ -101,7 +108,7 @@ namespace MelteRio.Data
 
         public bool HasNoStandart(string subSystemId, bool hasHProfile)
             => DBStorage.ProfilesDB.Any(p => p.NoStandard && (Has(p.SubSysIdAsVert, subSystemId) || (hasHProfile && Has(p.SubSysIdAsHor, subSystemId))))
-            || DBStorage.BracketsDB.Any(b => b.NoStandard && Has(b.SubSystemsId, subSystemId));
+            || ModelBracketsDB.Any(b => b.NoStandard && Has(b.SubSystemsId, subSystemId));
 
         /// <summary>
         /// Линии рычагов в каталоге не хранятся: выбор рычага - в данных вылета (CommonData.LeverData)

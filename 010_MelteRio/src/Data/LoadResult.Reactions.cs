@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 
 namespace MelteRio.Data
@@ -7,22 +8,31 @@ namespace MelteRio.Data
     /// </summary>
     public sealed partial class LoadResult
     {
+        [field: OptionalField]
         public double[] WeightReactions { get; set; }
+        [field: OptionalField]
         public double[] WindReactions { get; set; }
+        [field: OptionalField]
         public double[] WindReactionsPlus { get; set; }
+        [field: OptionalField]
         public double[] WeightHProfileReactions { get; set; }
+        [field: OptionalField]
         public double[] WindHProfileReactions { get; set; }
+        [field: OptionalField]
         public double[] WindHProfileReactionsPlus { get; set; }
 
         /// <summary>
         /// Нагрузка от веса на 1 м² и на 1 м профиля (одна на все пролёты)
         /// </summary>
+        [field: OptionalField]
         public double WeightSquare { get; set; }
+        [field: OptionalField]
         public double WeightLinear { get; set; }
 
         /// <summary>
         /// Зона ветра для отчёта ("Рядовая"/"Угловая")
         /// </summary>
+        [field: OptionalField]
         public string WindZoneText { get; set; }
 
         /// <summary>

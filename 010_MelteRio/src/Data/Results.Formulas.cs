@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 
 namespace MelteRio.Data
@@ -29,22 +30,48 @@ namespace MelteRio.Data
             DeflectsPlus = new double[count];
         }
 
+        [field: OptionalField]
+
         public bool IsReduced { get; set; }
+        [field: OptionalField]
         public double[] MomentsWind { get; set; }
+        [field: OptionalField]
         public double[] MomentsWindPlus { get; set; }
+        [field: OptionalField]
         public double[] MomentsWindOnSpans { get; set; }
+        [field: OptionalField]
         public double[] MomentsWindOnSpansPlus { get; set; }
+        [field: OptionalField]
         public double[] Stresses { get; set; }
+        [field: OptionalField]
         public double[] StressesPlus { get; set; }
+        [field: OptionalField]
         public double[] StressesOnSpans { get; set; }
+        [field: OptionalField]
         public double[] StressesOnSpansPlus { get; set; }
+        [field: OptionalField]
         public double[] WeightForces { get; set; }
+        [field: OptionalField]
         public double[] Deflects { get; set; }
+        [field: OptionalField]
         public double[] DeflectsPlus { get; set; }
+        [field: OptionalField]
         public double DeflectSpan { get; set; }
+        [field: OptionalField]
         public double DeflectSpanPlus { get; set; }
+        [field: OptionalField]
         public double DeflectSpan2 { get; set; }
+        [field: OptionalField]
         public double DeflectSpan2Plus { get; set; }
+
+        /// <summary>
+        /// Результаты до версии 3.26 хранили вес по пролётам одного профиля: массив расширяется на
+        /// все пролёты балки, затем вес пересчитывается
+        /// </summary>
+        public void To_3_26()
+        {
+            WeightForces = new double[MomentsWind.Length];
+        }
     }
 
     /// <summary>
@@ -62,7 +89,10 @@ namespace MelteRio.Data
             AllowDeflect = deflectCoef > 0 ? Math.Round(lenghtSpan * 100 / deflectCoef, 2) : 0;
         }
 
+        [field: OptionalField]
+
         public double LenghtSpan { get; set; }
+        [field: OptionalField]
         public double AllowDeflect { get; set; }
     }
 
@@ -71,11 +101,17 @@ namespace MelteRio.Data
     /// </summary>
     public sealed partial class BeamResult
     {
+        [field: OptionalField]
         public double AllowDeflectSpan { get; set; }
+        [field: OptionalField]
         public double AllowDeflectSpan2 { get; set; }
+        [field: OptionalField]
         public double AllowDeflectConsole { get; set; }
+        [field: OptionalField]
         public double AllowDeflectConsole2 { get; set; }
+        [field: OptionalField]
         public double WindCoefCorrelation { get; set; }
+        [field: OptionalField]
         public double WindCoefCorrelationPlus { get; set; }
     }
 
@@ -84,9 +120,13 @@ namespace MelteRio.Data
     /// </summary>
     public sealed partial class BracketResult
     {
+        [field: OptionalField]
         public double AnkerWindForceY { get; set; }
+        [field: OptionalField]
         public double ArmAnkerX { get; set; }
+        [field: OptionalField]
         public double ArmWindX { get; set; }
+        [field: OptionalField]
         public double ArmWindZ { get; set; }
     }
 
@@ -95,6 +135,7 @@ namespace MelteRio.Data
     /// </summary>
     public sealed partial class RivetResult
     {
+        [field: OptionalField]
         public int RivetCount { get; set; }
 
         /// <summary>
@@ -121,7 +162,18 @@ namespace MelteRio.Data
             IsCorrectBySNIP = true;
         }
 
+        [field: OptionalField]
+
         public bool CorrectRivetBracketsBySNIP { get; set; }
+
+        /// <summary>
+        /// Проценты вертикального профиля файлов до версии 3.26 (одни на все пролёты)
+        /// </summary>
+        [field: OptionalField]
+        public double StressVProfilePersent { get; set; }
+        [field: OptionalField]
+        public double DeflectSpanVProfilePersent { get; set; }
+        [field: OptionalField]
         public bool CorrectRivetHProfilesBySNIP { get; set; }
     }
 }

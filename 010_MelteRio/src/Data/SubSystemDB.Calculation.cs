@@ -1,3 +1,5 @@
+using System.Runtime.Serialization;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace MelteRio.Data
@@ -16,6 +18,21 @@ namespace MelteRio.Data
         /// Профили связываются вставками, если у подсистемы есть вставка
         /// </summary>
         public InsetProfile InsetProfile => InsetDB == null ? InsetProfile.NoInset : InsetProfile.Any;
+
+        /// <summary>
+        /// Id подсистемы в каталогах прежних версий (для перевода файлов)
+        /// </summary>
+        [field: OptionalField]
+        public string[] OldIDs { get; set; }
+    }
+
+    /// <summary>
+    /// Id профиля в каталогах прежних версий (для перевода файлов)
+    /// </summary>
+    public partial class ProfileDB
+    {
+        [field: OptionalField]
+        public string[] OldIDs { get; set; }
     }
 
     /// <summary>
@@ -31,5 +48,23 @@ namespace MelteRio.Data
             double arm = armWeightAnkerCase == 2 ? ArmWeightAnker2 : armWeightAnkerCase == 3 ? ArmWeightAnker3 : ArmWeightAnker1;
             ArmWeightAnker_Calc = arm > 0 ? arm : ArmWeightAnker1;
         }
+
+        /// <summary>
+        /// Id кронштейна в каталогах прежних версий (для перевода файлов)
+        /// </summary>
+        [field: OptionalField]
+        public string[] OldIDs { get; set; }
+    }
+
+    /// <summary>
+    /// Подсистемы, профили и кронштейны системы в каталоге
+    /// </summary>
+    public partial class SystemDB
+    {
+        public List<SubSystemDB> SubSystemsDB => Dal.DBStorage.SubSystemsDB.Where(s => s.SystemId == Id).ToList();
+
+        public List<ProfileDB> ProfilesDB => Dal.DBStorage.ProfilesDB.Where(p => p.SystemId == Id).ToList();
+
+        public List<BracketDB> BracketsDB => Dal.DBStorage.BracketsDB.Where(b => b.SystemId == Id).ToList();
     }
 }

@@ -18,7 +18,7 @@ using MelteRio.Data;
 namespace MelteRio.Data
 {
 	[Serializable]
-	public class ProfileDB : ItemDB, IEquatable<ProfileDB>, IHasName, IHasText, ISystemItem, IHasMaterial, ICanNoStandard, IHasAlloy
+	public partial class ProfileDB : ItemDB, IEquatable<ProfileDB>, IHasName, IHasText, ISystemItem, IHasMaterial, ICanNoStandard, IHasAlloy
 	{
 		/// <summary>
 		/// Marker text for a profile shown turned about its axis; kept beside IsTurnAsymmetric,

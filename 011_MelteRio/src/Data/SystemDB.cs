@@ -15,7 +15,7 @@ namespace MelteRio.Data
     /// to it through SystemId.
     /// </summary>
     [Serializable]    
-    public class SystemDB : ItemDB, IHasName, ISystemItem
+    public partial class SystemDB : ItemDB, IHasName, ISystemItem
     {
         #region propss
         public override string[] IdKeys => new[] { Name };

@@ -1,4 +1,4 @@
-namespace MelteRio.UI.Controls
+namespace StatUs.UI.Controls
 {
    using MelteRio.BL.Calculators;
    using MelteRio.BL.Model;
@@ -7,10 +7,10 @@ namespace MelteRio.UI.Controls
    using MelteRio.Services;
    using MelteRio.Settings;
    using MelteRio.UI.Services;
-   using MelteRio.UI.UndoRedo;
-   using MelteRio.UI.UndoRedo.Commands;
-   using MelteRio.UI.UndoRedo.Commands.CommonData;
-   using MelteRio.UI.Views;
+   using StatUs.UI.UndoRedo;
+   using StatUs.UI.UndoRedo.Commands;
+   using StatUs.UI.UndoRedo.Commands.CommonData;
+   using StatUs.UI.Views;
    using System;
    using System.Collections.Generic;
    using System.Linq;
@@ -19,7 +19,6 @@ namespace MelteRio.UI.Controls
    public partial class CommonDataPanel : UserControl
    {
       private readonly WarningService warningService = new WarningService();
-      private readonly BinarySerializer serializer = new BinarySerializer();
       /// <summary>
       /// Read once, when the panel is constructed.
       /// </summary>
@@ -509,7 +508,7 @@ namespace MelteRio.UI.Controls
 
                // The schema is deep-copied, and the copy is handed to SchemaEditorCmd, so the
                // instance the editor currently holds is not mutated here.
-               var newSchema = this.serializer.DeepCopy(oldSchema);
+               var newSchema = BinarySerializer.DeepCopy(oldSchema);
                newSchema.IntermediateProfileCoef = value;
                var cmd = new SchemaEditorCmd(this.editor, newSchema);
                this.undoManager.Execute(cmd);
@@ -556,7 +555,7 @@ namespace MelteRio.UI.Controls
                   return;
                }
 
-               Schema newSchema = this.serializer.DeepCopy(oldSchema);
+               Schema newSchema = BinarySerializer.DeepCopy(oldSchema);
                // Row 0 switches the intermediate profile off for this schema instead of storing
                // its coefficient. Every other row copies its Value into the schema.
                if (e.RowIndex == 0)
@@ -880,7 +879,7 @@ namespace MelteRio.UI.Controls
             // A copy of the current facing is edited with Id -1, so the command receives a new
             // object. A facing picked from the catalogue becomes a custom one even when the typed
             // weight equals its own. Example: catalogue row 3 at 40, typing 40 still yields Id -1.
-            FacingDB facingDB = this.serializer.DeepCopy(this.cData.FacingDB);
+            FacingDB facingDB = BinarySerializer.DeepCopy(this.cData.FacingDB);
             facingDB.Weight = (double)this.nudWeight.Value;
             facingDB.Id = -1;
             // The command is skipped only when the facing is already custom and its weight is
@@ -912,7 +911,7 @@ namespace MelteRio.UI.Controls
 
          try
          {
-            FacingDB facingDB = this.serializer.DeepCopy(this.cData.FacingDB);
+            FacingDB facingDB = BinarySerializer.DeepCopy(this.cData.FacingDB);
             facingDB.WeightCoef = (double)this.nudWeightCoef.Value;
             facingDB.Id = -1;
             if (this.cData.FacingDB.Id == -1 && this.cData.FacingDB.WeightCoef == facingDB.WeightCoef)
@@ -945,7 +944,7 @@ namespace MelteRio.UI.Controls
             // The check cell is read before EndEdit, so it shows the state from before the click.
             // An unchecked row is selected with its row index as Id. A checked row is deselected:
             // its data is kept, and its Id becomes -1.
-            FacingDB value = this.serializer.DeepCopy(this.model.FacingsDB[e.RowIndex]);
+            FacingDB value = BinarySerializer.DeepCopy(this.model.FacingsDB[e.RowIndex]);
             if (!(bool)this.dgvWeight[0, e.RowIndex].Value)
             {
                value.Id = e.RowIndex;

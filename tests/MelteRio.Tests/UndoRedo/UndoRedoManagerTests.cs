@@ -48,22 +48,24 @@ namespace MelteRio.Tests.UndoRedo
         }
 
         [Fact]
-        public void UndoOfSeveralStepsGoesLatestFirstAndANewEditDropsTheRedoSteps()
+        public void CommandsOfOneExecuteAreOneStepAndANewEditDropsTheRedoSteps()
         {
             var reportData = new ReportData { Company = "А", CityYear = "Б" };
             var manager = new UndoRedoManager();
-            manager.Execute(new CompanyCmd(reportData, "В"));
-            manager.Execute(new CityYearCmd(reportData, "Г"));
-            Assert.Equal(2, manager.UndoCount);
+            manager.Execute(new CompanyCmd(reportData, "В"), new CityYearCmd(reportData, "Г"));
+            manager.Execute(new CityYearCmd(reportData, "Д"));
             Assert.Equal(new[] { "Город и год выполнения", "Название организации" }, manager.UndoItems);
 
             manager.Undo(2);
             Assert.Equal(("А", "Б"), (reportData.Company, reportData.CityYear));
             Assert.Equal(new[] { "Название организации", "Город и год выполнения" }, manager.RedoItems);
 
-            manager.Execute(new CityYearCmd(reportData, "Д"));
+            manager.Redo();
+            Assert.Equal(("В", "Г"), (reportData.Company, reportData.CityYear));
+
+            manager.Execute(new CityYearCmd(reportData, "Е"));
             Assert.False(manager.CanRedo);
-            Assert.Equal(1, manager.UndoCount);
+            Assert.Equal(2, manager.UndoCount);
         }
     }
 }

@@ -170,9 +170,9 @@ namespace MelteRio.BL.Calculators
             brRes.WindForce = Math.Max(Math.Abs(reaction.Hor), Math.Abs(reaction.Hor_Plus));
 
             brRes.MomentXConsole1 = Math.Round(brRes.WeightForce * schema.Lever, 5);
-            brRes.StressConsole1 = brDB.Wx > 0 && brDB.A > 0
-                ? Math.Round(brRes.MomentXConsole1 / brDB.Wx * 1000 + brRes.WindForce / brDB.A * 10, 1)
-                : 0;
+            // A section value missing in the base leaves its term out
+            brRes.StressConsole1 = Math.Round((brDB.Wx > 0 ? brRes.MomentXConsole1 / brDB.Wx * 1000 : 0)
+                + (brDB.A > 0 ? brRes.WindForce / brDB.A * 10 : 0), 1);
 
             // Плечо анкера берётся расчётное, а без него - первое плечо кронштейна
             double arm = brDB.ArmWeightAnker_Calc > 0 ? brDB.ArmWeightAnker_Calc : brDB.ArmWeightAnker1;

@@ -1,4 +1,4 @@
-using MelteRio.UI.Views;
+using StatUs.UI.Views;
 
 namespace StatUs.UI.UndoRedo.Commands
 {

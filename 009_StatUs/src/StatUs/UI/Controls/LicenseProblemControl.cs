@@ -60,7 +60,7 @@ namespace StatUs.UI.Controls
                 btNotFoundComputer.Visible = status.HasFlag(LicenseStatus.NotFoundComputer);
 
                 lbLicenseExpired.Visible =
-                btLicenseExpired.Visible = status.HasFlag(LicenseStatus.LicenceExpired);
+                btLicenseExpired.Visible = status.HasFlag(LicenseStatus.LicenseExpired);
 
 
                 lbUsers.Visible =
@@ -73,7 +73,7 @@ namespace StatUs.UI.Controls
 
                 lbCriticalBug.Visible =
                 lbCriticalBugText.Visible =
-                btCriticalBug.Visible = status.HasFlag(LicenseStatus.CriticalBugFound);
+                btCriticalBug.Visible = status.HasFlag(LicenseStatus.CriticalBug);
                 lbCriticalBugText.Text = WebService.Messages.FirstOrDefault(m => m.Category == Category.CriticalBug)?.Message;
 
                 lbSessionFinalizedByAdmin.Visible = status.HasFlag(LicenseStatus.SessionFinalizedByAdmin);

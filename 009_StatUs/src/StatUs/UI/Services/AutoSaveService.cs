@@ -31,7 +31,7 @@ namespace StatUs.UI.Services
         {
             var fileName = Path.GetFileNameWithoutExtension(file.FileName);
             var dirName = fileName;
-            if (category == FileCategory.Duplicate)
+            if (category == FileCategory.Clone)
             {
                 // Duplicates get their own folder, so their copies do not push out the main file's
                 // copies.

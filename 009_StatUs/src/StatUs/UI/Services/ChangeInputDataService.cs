@@ -126,7 +126,7 @@ namespace StatUs.UI.Services
         {
             if (owner is IWorkForm workForm)
             {
-                var rep = workForm.Model.IsReporting;
+                var rep = ((IHasModel)workForm).Model.IsReporting;
                 if (rep)
                 {
                     MessageService.Error("Операция невозможна!\n Дождитесь окончания выполнения отчета.");
@@ -205,7 +205,7 @@ namespace StatUs.UI.Services
         {
             // Seeds the editor from the first scheme with wind enabled so a mixed selection
             // doesn't open on "none".
-            var cDatae = cDatas.FirstOrDefault(d => d.WindData.Mode != MelteRio.Data.WindMode.None) ?? cDatas[0];
+            var cDatae = cDatas.FirstOrDefault(d => d.WindData.Mode != MelteRio.Data.WindMode.Off) ?? cDatas[0];
             using (var frm = new Views.FrmWind(cDatae))
             {
                 if (frm.ShowDialog(owner) == DialogResult.OK)
@@ -220,18 +220,19 @@ namespace StatUs.UI.Services
             // Zone only matters for schemes with angle zones; otherwise the click does nothing.
             if (!cDatas.Any(cData => cData.WindData.HasAngleZone))
                 return;
-            // Europe is preselected only if every scheme is already Europe; any mix shows Asia.
-            var isEurope = cDatas.All(cData => cData.WindData.Zone == MelteRio.Data.WindZone.Europe);
+            // The corner zone is preselected only if every scheme is already in it; any mix shows the
+            // ordinary zone.
+            var isEurope = cDatas.All(cData => cData.WindData.Zone == MelteRio.Data.WindZone.Angle);
             var values = new[]
             {
                 new MelteRio.Controls.FrmSelectValueCheckBoxs.ViewModel
                 {
-                    Name =EnumService.DisplayName(MelteRio.Data.WindZone.Asia),
+                    Name =EnumService.DisplayName(MelteRio.Data.WindZone.Normal),
                     IsSelected = !(isEurope),
                 },
                 new MelteRio.Controls.FrmSelectValueCheckBoxs.ViewModel
                 {
-                    Name = EnumService.DisplayName(MelteRio.Data.WindZone.Europe),
+                    Name = EnumService.DisplayName(MelteRio.Data.WindZone.Angle),
                     IsSelected = isEurope,
                 }
             };
@@ -243,7 +244,7 @@ namespace StatUs.UI.Services
                     // Maps the chosen label back to its enum through the same display names used
                     // to build the list.
                     var selected = frm.Values.First(v => v.IsSelected);
-                    var zone = new[] { MelteRio.Data.WindZone.Asia, MelteRio.Data.WindZone.Europe }
+                    var zone = new[] { MelteRio.Data.WindZone.Normal, MelteRio.Data.WindZone.Angle }
                         .First(z => EnumService.DisplayName(z) == selected.Name);
                     var cmd = new UndoRedo.Commands.CommonData.WindZoneCmd(zone, cDatas);
                     undoManager.Execute(cmd);
@@ -252,7 +253,7 @@ namespace StatUs.UI.Services
         }
         public void ChangeIce(CommonData[] cDatas)
         {
-            var cDatae = cDatas.FirstOrDefault(d => d.IceData.Mode != MelteRio.Data.IceMode.None) ?? cDatas[0];
+            var cDatae = cDatas.FirstOrDefault(d => d.IceData.Mode != MelteRio.Data.IceMode.Off) ?? cDatas[0];
             using (var frm = new Views.FrmIce(cDatae))
             {
                 if (frm.ShowDialog(owner) == DialogResult.OK)
@@ -268,7 +269,7 @@ namespace StatUs.UI.Services
         /// </summary>
         public void ChangeSeismic(CommonData[] cDatas)
         {
-            var cDatae = cDatas.FirstOrDefault(d => d.SeismicData.Mode != MelteRio.Data.SeismicMode.None) ?? cDatas[0];
+            var cDatae = cDatas.FirstOrDefault(d => d.SeismicData.Mode != MelteRio.Data.SeismicMode.Off) ?? cDatas[0];
             using (var frm = new Views.FrmSeismic(cDatae))
             {
                 if (frm.ShowDialog(owner) == DialogResult.OK)
@@ -304,7 +305,7 @@ namespace StatUs.UI.Services
             var settingsViewModels = MelteRio.Settings.Settings<MelteRio.Settings.SettingsCalculationList>.Instance.List.Select(s => new SettingsCalculationViewModel(s)).ToList();
             if (workForm != null)
             {
-                var cData = workForm.Model.CommonData;
+                var cData = ((IHasModel)workForm).Model.CommonData;
                 // If the file's settings match no saved entry, a copy is listed first under a file
                 // label; the copy keeps renaming from touching the model.
                 var cSetting = MelteRio.Settings.Settings<MelteRio.Settings.SettingsCalculationList>.Instance.List.Any(s => MelteRio.Settings.SettingsCalculationList.AreEqualsSettings(s, cData.SettingsCalculation));
@@ -350,7 +351,7 @@ namespace StatUs.UI.Services
             }
             if (workForm != null)
             {
-                var cData = workForm.Model.CommonData;
+                var cData = ((IHasModel)workForm).Model.CommonData;
                 btSettings.DropDownItems.Add(new FToolStripSeparator
                 {
                     BackColor = SystemColors.ControlDarkDark,

@@ -10,7 +10,7 @@ namespace StatUs.UI.Services
     {
         public static bool CheckLicense()
         {
-            if (Settings<SettingsGlobal>.Instance.LicenseStatus != LicenseStatus.Allow)
+            if (!Settings<SettingsGlobal>.Instance.IsSuccessLicense)
             {
                 MelteRio.UI.MessageService.Error("Программа не активирована.\nПродолжение невозможно");
                 return false;

@@ -162,9 +162,9 @@ namespace StatUs.UI.Services
         /// Example: max 200, value 180 gives 90%, so it warns if WarningPercent is 90 or lower.
         /// Values above max never warn; they fall through to the limit handling.
         /// </summary>
-        public Color GetColorByLoad(double value, double min, double max, LoadMode mode, bool checking)
+        public Color GetColorByLoad(double value, double min, double max, LoadMode mode = LoadMode.Force, bool checking = false)
 		{
-			if (settings.ResultsColorsVariant == SettingsColors.ResultsColors.SecondLight && settings.IsWarning && checking && value / max * 100 >= settings.WarningPercent && value <= max)
+			if (settings.ResultsColorsVariant == SettingsColors.ResultsColors.Many && settings.IsWarning && checking && value / max * 100 >= settings.WarningPercent && value <= max)
 			{
 				return WarningColor;
 			}

@@ -20,7 +20,7 @@ namespace StatUs.UI.Services
 
             foreach (var file in paths)
             {
-                var newDbStorage = new BinarySerializer().Load<DBStorage>(file);
+                var newDbStorage = BinarySerializer.Load<DBStorage>(file);
 
                 newDbStorage.IsChangedByUser = true;
 
@@ -36,9 +36,9 @@ namespace StatUs.UI.Services
                     }
                 }
 
-                var path = Path.Combine(Consts.SystemsDBDirectoryPath, newDbStorage.SystemsDB[0].Id + new DocumentInfoSystemDB().Ext);
+                var path = Path.Combine(Constants.SystemsDBDirectoryPath, newDbStorage.SystemsDB[0].Id + new DocumentInfoSystemDB().Ext);
 
-                new BinarySerializer().Save(path, newDbStorage);
+                BinarySerializer.Save(path, newDbStorage);
             }
 
             Dal.Reload();

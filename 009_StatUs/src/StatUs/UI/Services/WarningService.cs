@@ -6,7 +6,6 @@ using System.Linq;
 using MelteRio;
 using MelteRio.BL;
 using MelteRio.BL.Countries;
-using MelteRio.BL.Countries.Canada;
 using MelteRio.BL.Model;
 using MelteRio.BL.Services;
 using MelteRio.BL.Web;
@@ -15,7 +14,6 @@ using MelteRio.Data.Files;
 using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
-using MelteRio.UI.Forms;
 using StatUs.UI.Views.Settings;
 using IWin32Window = System.Windows.Forms.IWin32Window;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
@@ -36,7 +34,7 @@ namespace StatUs.UI.Services {
         /// This opens the settings dialog at the page of the given warning, so that each message
         /// can link to the switch that hides it.
         /// </summary>
-        private static readonly Action<string> settingShow = name => new FrmSettings($"Предупреждения\\{name}").ShowDialog();
+        private static readonly Action<string> settingShow = name => new SettingsForm($"Предупреждения\\{name}").ShowDialog();
         private static bool isFirstExpireDate = true;
         /// <summary>
         /// Проверить сообщения через которые остается менее ExpireDateRemind
@@ -52,7 +50,7 @@ namespace StatUs.UI.Services {
             if (settings.NoExpireDate)
                 return;
 
-            if (Settings<SettingsGlobal>.Instance.EditionMode == EditionMode.Demo)
+            if (Settings<SettingsGlobal>.Instance.Edition == Edition.Demo)
                 return;
 
             // An expiry string that DateTime.TryParse cannot read disables the reminder silently.
@@ -177,7 +175,7 @@ namespace StatUs.UI.Services {
                 () => settingShow(nameof(settings.NoFileConvertedOnSave)))) {
                 // Declining leaves the file unconverted. The return value tells the caller not to
                 // save.
-                if (frm.ShowDialog(owner) != DialogResult.Yes)
+                if (frm.ShowDialog(owner as IWin32Window) != DialogResult.Yes)
                     return false;
                 if (frm.IsNoShowMore) {
                     settings.NoFileConvertedOnSave = true;
@@ -229,7 +227,7 @@ namespace StatUs.UI.Services {
                 return true;
             // Access is denied when the file's system id appears in IncognitoStorage.SystemsDB.
             // This check cannot be switched off in the settings.
-            if (IncognitoStorage.SystemsDB.Any(sys => Equals(sys.Id, system.Id))) {
+            if (Dal.IncognitoStorage.SystemsDB.Any(sys => Equals(sys.Id, system.Id))) {
                 // The login hint is appended only when a login is stored.
                 var login = Settings<SettingsGlobal>.Instance.Login.NoEmpty()
                     ? $", указав в качестве вашего логина '{Settings<SettingsGlobal>.Instance.Login}'"
@@ -296,6 +294,44 @@ namespace StatUs.UI.Services {
         }
 
         /// <summary>
+        /// Предупреждение о вылете кронштейна после его изменения. Для семейств с наименьшим вылетом
+        /// (IsMinLever) судит вылет, получаемый из расстояния до облицовки за вычетом профилей.
+        /// </summary>
+        public static void ShowLever(IWin32Window owner, Model model)
+        {
+            var cData = model.CommonData;
+
+            if (settings.NoBigLever)
+                return;
+
+            // With a fixed lever, a lever equal to MaxLever is still accepted.
+            if (!cData.SubSystemDB.IsMinLever && cData.Lever <= cData.SubSystemDB.MaxLever)
+                return;
+
+            if (cData.SubSystemDB.IsMinLever)
+            {
+                // Without lever data the minimum lever cannot be computed, so no warning is given.
+                if (cData.SubSystemDB.LeverDB == null)
+                    return;
+
+                // With no vertical profiles the profile height falls back to 0.
+                var maxHeight = model.VProfilesCalc.Count == 0 ? 0 : model.VProfilesCalc.Max(p => p.LeverSize);
+                var minLever = new MelteRio.BL.Calculators.LeverCalculator().GetMinLever(cData, maxHeight, model.HProfilesLever);
+                if (minLever <= cData.SubSystemDB.MaxLever)
+                    return;
+            }
+
+            var messageText = $"При вылете более {cData.SubSystemDB.MaxLever} м для данного семейства рекомендуется установка металлокаркаса.";
+            using (var frm = new MessageForm(messageText, () => settingShow(nameof(settings.NoBigLever)))) {
+                frm.ShowDialog(owner);
+                if (frm.IsNoShowMore) {
+                    settings.NoBigLever = true;
+                    Settings<SettingsWarning>.Save();
+                }
+            }
+        }
+
+        /// <summary>
         /// Предупреждения многопролетная балка.
         /// </summary>
         public static void ShowManyBeam(IWin32Window owner, CommonData cData)
@@ -326,9 +362,9 @@ namespace StatUs.UI.Services {
         {
             if (settings.NoConsoleVariability)
                 return;
-            // The warning concerns schemes without consoles, so it is skipped when the console
-            // profile is Without.
-            if (cData.ConsolesVProfile == ConsoleProfile.Without)
+            // The warning concerns schemes without consoles (profiles joined on one bracket), so
+            // it is skipped when the profiles have consoles only.
+            if (cData.ConsolesVProfile == ConsoleProfile.OnlyConsole)
                 return;
 
             var messageText = "Ввиду того, что с течением времени возможно внесение изменений в конструктивные решения со стороны " +
@@ -477,6 +513,29 @@ namespace StatUs.UI.Services {
                 // At most one message is shown, for the first mismatching report, even when
                 // several differ.
                 return;
+            }
+        }
+
+        /// <summary>
+        /// Сообщение, что в демо-версии отчет выводится только в pdf
+        /// </summary>
+        public static void ShowReportDemo(IWin32Window owner)
+        {
+            // The switch for this message is kept with the message settings.
+            var messages = Settings<SettingsMessages>.Instance;
+            if (messages.NoDemoReport)
+                return;
+            if (Settings<SettingsGlobal>.Instance.Edition != Edition.Demo)
+                return;
+            var message = "В демо версии отчет доступен только в формате pdf.\n" +
+                          "Файлы сохраняются в папке " + Environment.GetFolderPath(Environment.SpecialFolder.Personal) + ".\n\n" +
+                          "В остальных версиях отчет выводится в формате Microsoft Word.";
+            using (var frm = new MessageForm(message, () => settingShow(nameof(messages.NoDemoReport)))) {
+                frm.ShowDialog(owner);
+                if (frm.IsNoShowMore) {
+                    messages.NoDemoReport = true;
+                    Settings<SettingsMessages>.Save();
+                }
             }
         }
 
@@ -1192,7 +1251,7 @@ namespace StatUs.UI.Services {
                 return true;
             if (cData.SubSystemDB.AreAllWeightBrackets)
                 return true;
-            if (CountryModel.Factory(cData) is CanadaModel)
+            if (CountryModel.Factory(cData).Country == MelteRio.Data.Enums.Country.Canada)
                 return true;
             if (cData.IsCeiling)
                 return true;
@@ -1234,7 +1293,7 @@ namespace StatUs.UI.Services {
             // "not needed".
             if (settings.NoIsIce)
                 return DialogResult.No;
-            if (cData.IceData.Mode != IceMode.Default)
+            if (cData.IceData.Mode != IceMode.Off)
                 return DialogResult.No;
 
             // This applies only above 100, in the units the caller passes. Exactly 100 is not
@@ -1355,8 +1414,8 @@ namespace StatUs.UI.Services {
         {
             if (settings.NoSeismicResponsibility)
                 return;
-            // A Default seismic mode means no seismic analysis, so both seismic notes stay silent.
-            if (cData.SeismicData.Mode == SeismicMode.Default)
+            // An Off seismic mode means no seismic analysis, so both seismic notes stay silent.
+            if (cData.SeismicData.Mode == SeismicMode.Off)
                 return;
             if (!cData.ResponsibilityData.IsResponsibility)
                 return;
@@ -1379,7 +1438,7 @@ namespace StatUs.UI.Services {
         {
             if (settings.NoSeismicAnker)
                 return;
-            if (cData.SeismicData.Mode == SeismicMode.Default)
+            if (cData.SeismicData.Mode == SeismicMode.Off)
                 return;
 
             // The second anchor is considered only when the brackets differ. Null anchors are
@@ -1414,12 +1473,12 @@ namespace StatUs.UI.Services {
             if (settings.NoBetweenFloorHorProfileSpanLimit)
                 return;
 
-            if (cData.ConsolesVProfile != ConsoleProfile.OneAndTwo)
+            if (cData.ConsolesVProfile != ConsoleProfile.BetweenFloor)
                 return;
             
             // The message applies only to under-window or between-floor horizontal profiles with
             // consoles on both ends.
-            if (cData.HasHProfile != HProfilesMode.UnderWindow && cData.HasHProfile != HProfilesMode.BetweenFloor)
+            if (cData.HasHProfile != HProfilesMode.HP2 && cData.HasHProfile != HProfilesMode.HP1)
                 return;
 
             // A horizontal bracket step of exactly 0.3 is accepted. For example, 0.35 triggers the

@@ -7,6 +7,7 @@ using MelteRio.Data;
 using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
+using StatUs.UI.Services;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -40,7 +41,6 @@ namespace StatUs.UI.Views
         bool isSuccess;
         readonly bool isFirst;
         readonly bool isAuto;
-        readonly BinarySerializer serializer = new BinarySerializer();
 
         /// <summary>
         /// Constructor for a caught exception. Known errors are checked before Init, so a matched
@@ -138,7 +138,7 @@ namespace StatUs.UI.Views
         bool CheckError(Exception ex)
         {
             // Reloaded on every call.
-            errors = new XMLSerializer().LoadFromAppData<StatUsError[]>("Errors");
+            errors = XMLSerializer.LoadFromAppData<StatUsError[]>("Errors") ?? new StatUsError[0];
             if (errors.FirstOrDefault(e => e.HResult == ex.HResult && e.ExceptionType == ex.GetType().ToString() && ex.StackTrace != null && e.CodeRow != null && ex.StackTrace.Contains(e.CodeRow) && e.HasHelp) != null)
             {
                 lbHelpDescr.Text = "Проблема имеет решение, описанное в справке.\n" +
@@ -260,7 +260,7 @@ namespace StatUs.UI.Views
                         File.Delete(filePath);
                     // The calculation is saved again into docPath under the calculation-file
                     // extension.
-                    serializer.Save(filePath, file);
+                    BinarySerializer.Save(filePath, file);
                 }
 
                 File.WriteAllText(logPath,log);

@@ -12,6 +12,7 @@ using MelteRio.BL.Services;
 using MelteRio.BL.Web;
 using MelteRio.Controls;
 using MelteRio.Data;
+using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
 using StatUs.UI.Services;
@@ -143,7 +144,8 @@ namespace StatUs.UI.Views
             if (exception == null)
                 return false;
 
-            errors = XMLSerializer.LoadFromAppData<ApplicationError[]>("ApplicationErrors");
+            // Nothing may have written the list yet: then no error is known.
+            errors = XMLSerializer.LoadFromAppData<ApplicationError[]>("ApplicationErrors") ?? new ApplicationError[0];
             error = errors.FirstOrDefault(e =>
             {
                 // HResult and full type name must both match. A SolvedVersion makes the entry

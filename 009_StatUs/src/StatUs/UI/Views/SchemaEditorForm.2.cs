@@ -7,6 +7,7 @@ using MelteRio.Controls;
 using MelteRio.Data;
 using MelteRio.Settings;
 using StatUs.UI.Services;
+using MelteRio.UI.Services;
 using StatUs.UI.Controls.SchemaEditor;
 using static StatUs.UI.Services.LoadMode;
 

@@ -9,7 +9,6 @@ using MelteRio.Controls.FButton;
 using MelteRio.Data;
 using MelteRio.Services;
 using MelteRio.Settings;
-using MelteRio.UI.Views;
 using StatUs.UI.Services;
 using static System.Math;
 
@@ -17,8 +16,6 @@ namespace StatUs.UI.Views
 {
     public partial class SchemaEditorForm : Form, ISchemaEditor
     {
-        private static readonly Color greyColor;
-
         #region Листинг
         /// <summary>
         /// Rebuilds the anchor grid after the schema changes: one row per bracket, the choice lists

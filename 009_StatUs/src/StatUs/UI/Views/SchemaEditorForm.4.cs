@@ -1,17 +1,11 @@
 using MelteRio;
 using MelteRio.BL.Reporters;
-using MelteRio.BL.Reporters.BracketReporters;
-using MelteRio.BL.Reporters.ConsoleReporters;
-using MelteRio.BL.Reporters.RivetReporters;
 using MelteRio.BL.Rebuilders;
 using MelteRio.BL.Services;
-using MelteRio.BL.Services.WarningServices;
 using MelteRio.Data;
 using MelteRio.Services;
 using MelteRio.UI;
-using MelteRio.UI.Menus;
 using MelteRio.UI.Services;
-using MelteRio.UI.Views;
 using StatUs.UI.Services;
 using StatUs.UI.UndoRedo.Commands;
 using System;
@@ -21,7 +15,6 @@ using System.Windows.Forms;
 using static MelteRio.BL.Services.CheckingServices.CheckingStressServices;
 using static StatUs.UI.Services.SaveCalculationService;
 using StatUs.UI.UndoRedo;
-using MelteRio.BL.Helpers;
 
 namespace StatUs.UI.Views
 {
@@ -536,7 +529,7 @@ namespace StatUs.UI.Views
 
                 // The schema is deep-copied so the change lives in a new object and undo can
                 // return to the current one.
-                var newSchema = new BinarySerializer().DeepCopy(Schema);
+                var newSchema = BinarySerializer.DeepCopy(Schema);
                 newSchema.CommonData.SettingsCalculation.NeedFormula = true;
                 newSchema.CommonData.SettingsCalculation.NeedFem = true;
                 // Switching method invalidates earlier optimization, so it is requested again
@@ -557,7 +550,7 @@ namespace StatUs.UI.Views
                 // Formula-only mode is already active, so no undo step is added.
                 if (IsFem == IsNo<Fem>.No) return;
 
-                var newSchema = new BinarySerializer().DeepCopy(Schema);
+                var newSchema = BinarySerializer.DeepCopy(Schema);
                 newSchema.CommonData.SettingsCalculation.NeedFormula = true;
                 newSchema.CommonData.SettingsCalculation.NeedFem = false;
                 needOptimize = true;
@@ -576,7 +569,7 @@ namespace StatUs.UI.Views
                 // FEM-only mode is already active, so no undo step is added.
                 if (IsFem == IsNo<Fem>.Is) return;
 
-                var newSchema = new BinarySerializer().DeepCopy(Schema);
+                var newSchema = BinarySerializer.DeepCopy(Schema);
                 newSchema.CommonData.SettingsCalculation.NeedFormula = false;
                 newSchema.CommonData.SettingsCalculation.NeedFem = true;
                 needOptimize = true;
@@ -597,7 +590,7 @@ namespace StatUs.UI.Views
                 // The zone is already Zone1; returning avoids an undo step that changes nothing.
                 if (Schema.WindZone == WindZone.Zone1) return;
 
-                var newSchema = new BinarySerializer().DeepCopy(Schema);
+                var newSchema = BinarySerializer.DeepCopy(Schema);
                 newSchema.CommonData.WindData.Zone = WindZone.Zone1;
                 needOptimize = true;
                 UndoManager.Execute(new SchemaEditorCmd(this, newSchema, -1));
@@ -613,7 +606,7 @@ namespace StatUs.UI.Views
             // The zone is already Zone2; returning avoids an undo step that changes nothing.
             if (Schema.WindZone == WindZone.Zone2) return;
 
-            var newSchema = new BinarySerializer().DeepCopy(Schema);
+            var newSchema = BinarySerializer.DeepCopy(Schema);
             newSchema.CommonData.WindData.Zone = WindZone.Zone2;
             needOptimize = true;
             UndoManager.Execute(new SchemaEditorCmd(this, newSchema, -1));

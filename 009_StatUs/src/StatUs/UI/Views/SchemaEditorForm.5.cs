@@ -38,7 +38,7 @@ namespace StatUs.UI.Views
             if (rebuilding) return;
             try
             {
-                var newResult = new BinarySerializer().DeepCopy(Schema);
+                var newResult = BinarySerializer.DeepCopy(Schema);
                 for (int i = 0; i < newResult.VProfilesDB.Length; i++)
                     newResult.VProfilesDB[i] = vProfiles[cbVProfile.SelectedIndex];
                 // The optimizer is reloaded before the new schema is committed, so its old results
@@ -99,7 +99,7 @@ namespace StatUs.UI.Views
                     if (!(bool)dgvVProfile.CurrentCell.Tag) return;
 
                     var pos = e.RowIndex;
-                    var newResult = new BinarySerializer().DeepCopy(Schema);
+                    var newResult = BinarySerializer.DeepCopy(Schema);
                     var prof = vProfiles.First(p => p.Name == e.Value.ToString());
 
                     // The profile is assigned to the whole run of spans between beam ends. The run
@@ -153,7 +153,7 @@ namespace StatUs.UI.Views
                 // horizontal profile. Changing one profile name for another keeps the current
                 // optimization.
                 needOptimize = false;
-                var result = new BinarySerializer().DeepCopy(Schema);
+                var result = BinarySerializer.DeepCopy(Schema);
                 for (var i = 0; i < Schema.BracketCount; i++)
                 {
                     var prevHp = result.BeamResult.IsHProfile[i];
@@ -176,7 +176,7 @@ namespace StatUs.UI.Views
             try
             {
                 var pos = e.RowIndex;
-                var result = new BinarySerializer().DeepCopy(Schema);
+                var result = BinarySerializer.DeepCopy(Schema);
                 var hProfileResult = result.BeamResult;
 
                 // Each column branch below sets needOptimize again. Rivet type and rivet count
@@ -292,7 +292,7 @@ namespace StatUs.UI.Views
             if (rebuilding) return;
             try
             {
-                var result = new BinarySerializer().DeepCopy(Schema);
+                var result = BinarySerializer.DeepCopy(Schema);
                 for (var i = 0; i < Schema.BracketCount; i++)
                     if (!TryChangeBracket(i, cbBrackets.Text, result)) return;
                 // A position of -1 is passed to SchemaEditorCmd for bracket changes that affect
@@ -313,7 +313,7 @@ namespace StatUs.UI.Views
             {
                 if (((DataGridView)sender).Columns[e.ColumnIndex] != colBrackets)
                     return;
-                var result = new BinarySerializer().DeepCopy(Schema);
+                var result = BinarySerializer.DeepCopy(Schema);
                 if (!TryChangeBracket(e.RowIndex, e.Value.ToString(), result)) return;
                 const int pos = -1;
                 needOptimize = false;
@@ -380,7 +380,7 @@ namespace StatUs.UI.Views
                     // Toggling the weight flag can make the current bracket invalid for its new
                     // role, so the same bracket is checked again against the toggled state before
                     // recalculating.
-                    var result = new BinarySerializer().DeepCopy(Schema);
+                    var result = BinarySerializer.DeepCopy(Schema);
                     result.BeamResult.IsWeightBrackets[pos] = !result.BeamResult.IsWeightBrackets[pos];
                     var brName = result.BracketsDB[pos].FullName;
                     if (!TryChangeBracket(pos, brName, result)) return;
@@ -404,7 +404,7 @@ namespace StatUs.UI.Views
             try
             {
                 var pos = e.RowIndex;
-                var newResult = new BinarySerializer().DeepCopy(Schema);
+                var newResult = BinarySerializer.DeepCopy(Schema);
                 var newPos = -1;
 
                 var col = ((DataGridView)sender).Columns[e.ColumnIndex];

@@ -222,7 +222,7 @@ namespace StatUs.UI.Views
         /// </summary>
         private void MoveWeightBracket(int from, int to)
         {
-            var tempS = new BinarySerializer().DeepCopy(Schema);
+            var tempS = BinarySerializer.DeepCopy(Schema);
             var column = dgvBrackets.CurrentCell.ColumnIndex;
 
             tempS.BeamResult.IsHProfile[to] = Schema.BeamResult.IsHProfile[from];

@@ -3,21 +3,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using CommonLib.Functions;
-using CommonTypes;
-using FSLib.Extension.DataGridViewEdit;
 using MelteRio.Controls;
-using StatUs.Core.ResultUsingReport;
 using StatUs.Data;
-using StatUs.Data.ManagerReports.HtmlParts;
-using StatUs.Data.ReportData;
 using StatUs.UI.Controls;
 using StatUs.UI.Controls.SchemaEditor;
-using StatUs.UI.Presenters;
 using StatUs.UI.Properties;
-using StatUs.UI.Presenters.Base;
 using MelteRio.Properties;
-using Optimizer;
 
 namespace StatUs.UI.Views
 {

@@ -1,4 +1,3 @@
-using StatUs.BL.Schemas;
 using StatUs.UI.Controls.SchemaEditor;
 using System;
 using System.Threading.Tasks;

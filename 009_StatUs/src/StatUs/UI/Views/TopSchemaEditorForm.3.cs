@@ -6,15 +6,12 @@ using MelteRio.Controls;
 using MelteRio.Data;
 using MelteRio.Data.Export;
 using MelteRio.Data.Files;
-using MelteRio.Data.Repository;
 using MelteRio.Data.Service;
 using MelteRio.Properties;
 using MelteRio.Services;
 using MelteRio.UI;
 using Microsoft.CSharp.RuntimeBinder;
-using Optimize.Tools;
 using SourceGrid2;
-using StatUs.Data.FileManager;
 using StatUs.UI.Services;
 using StatUs.UI.UndoRedo;
 using StatUs.UI.UndoRedo.Commands;
@@ -25,6 +22,7 @@ using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
+using serializer = MelteRio.Services.BinarySerializer;
 
 namespace StatUs.UI.Views
 {
@@ -616,7 +614,7 @@ namespace StatUs.UI.Views
             {
                 // The user storage is edited on a copy; it is saved and recorded as a command only
                 // when the editor reports changes.
-                var newUserDBStorage = new BinarySerializer().DeepCopy(model.CalcFileStorage);
+                var newUserDBStorage = BinarySerializer.DeepCopy(model.CalcFileStorage);
                 var editor = new DBItemsEditor(this, newUserDBStorage, model.AllDBStorage);
                 editor.Edit<RivetDB, RivetExcel>();
                 if (editor.IsChanged)

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using MelteRio.BL.Model;
 using MelteRio.Controls;
-using MelteRio.Core;
 using MelteRio.Data;
 using MelteRio.UI;
 using StatUs.UI.Controls.SchemaEditor;

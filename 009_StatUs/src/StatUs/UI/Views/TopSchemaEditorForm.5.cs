@@ -1,18 +1,10 @@
 using System.Linq;
 using System.Windows.Forms;
-using StatUs.BL.App.Edit;
 using MelteRio.Data;
-using StatUs.BL.Report;
 using System.Drawing;
-using Common.Extension;
 using Common.Data.Input;
-using Common.Extension.IO;
-using Common.Extension.Exceptions;
-using MelteRio.BL.Data;
-using Common.Extension.Localization;
 using MelteRio.BL.Model;
 using StatUs.UI.Views;
-using StatUs.BL.Report.HierarchyView;
 
 namespace StatUs.UI.Views
 {

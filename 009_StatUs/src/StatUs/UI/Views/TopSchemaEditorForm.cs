@@ -1,12 +1,9 @@
-using StatUs.UI.Controls.PropertiesView;
 using MelteRio.Controls;
 using MelteRio.Controls.FTabControl;
 using StatUs.UI.Properties;
 using StatUs.UI.Services;
+using MelteRio.UI.Services;
 using StatUs.UI.UndoRedo;
-using SourceGrid;
-using SourceGrid.Cells;
-using SourceGrid.Cells.Editors;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,15 +13,11 @@ using System.Windows.Forms;
 using MelteRio.BL.Calculators;
 using MelteRio.BL.Countries;
 using MelteRio.BL.Model;
-using MelteRio.BL.PDF;
 using MelteRio.BL.Services;
 using MelteRio.Data;
-using MelteRio.Services.Controls;
-using MelteRio.Services.DataGrid;
 using MelteRio.Settings;
 using StatUs.UI.Controls.SchemaEditor;
 using MelteRio.Services;
-using MelteRio.Controls.FFontDropDown;
 using MelteRio.Controls.PanelPageControl;
 
 namespace StatUs.UI.Views
@@ -37,7 +30,6 @@ namespace StatUs.UI.Views
         MelteRio.BL.Countries.CountryModel countryModel;
         readonly InReport inReport;
         readonly TopMode topMode;
-        readonly BinarySerializer serializer = new BinarySerializer();
         readonly UndoRedoManager undoManager = new UndoRedoManager();
         DgvService dgvService;
         readonly LoadPainter painter = new LoadPainter();
@@ -45,7 +37,6 @@ namespace StatUs.UI.Views
         bool updating;
         readonly string defaultSeparator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
-        System.ComponentModel.IContainer components;
         FlowLayoutPanel pnOkCancel;
         ListView lvInput;
         ColumnHeader colName;
@@ -292,7 +283,7 @@ namespace StatUs.UI.Views
                 // settings.
                 btSeismic.Visible = Settings<SettingsGlobal>.Instance.Modules.HasFlag(Modules.SeismicModule);
 
-                dgvService = new DgvService(this, model);
+                dgvService = new DgvService(model, ModelTop);
 
                 // These grids pull each cell value through CellValueNeeded, so the handlers can be
                 // attached only after dgvService exists. Without them the rows stay empty.

@@ -1,5 +1,5 @@
 using MelteRio.Data;
-using MelteRio.UI.Views;
+using StatUs.UI.Views;
 
 namespace StatUs.UI.UndoRedo.Commands.Top
 {

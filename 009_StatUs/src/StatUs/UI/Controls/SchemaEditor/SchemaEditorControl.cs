@@ -46,7 +46,7 @@ namespace StatUs.UI.Controls.SchemaEditor
         public int ChangingBracketPos { get; set; } = -1;
         /// <summary> Controls and menu item that keep the focus while the mouse is over the picture. </summary>
         public Control[] NoFocusedControls { get; set; }
-        public ToolStripItem NoFocusedMenuItem { get; set; }
+        public ToolStripMenuItem[] NoFocusedMenuItem { get; set; }
 
         public event EventHandler AddingConsole1;
         public event EventHandler AddingConsole2;

@@ -67,7 +67,7 @@ namespace StatUs.UI.Services.Warning
 
         protected void SettingShow()
         {
-            using (var form = new FrmSettings("Предупреждения\\" + SettingsWarningName))
+            using (var form = new SettingsForm("Предупреждения\\" + SettingsWarningName))
             {
                 form.ShowDialog(owner);
             }

@@ -27,9 +27,9 @@ namespace StatUs.UI.Services.Warning
             if (schema == null) return false;
             var commonData = source.GetValue<CommonData>();
 
-            // Only the BetweenFloor and OneWallOneFloor horizontal profile modes are concerned.
-            if (commonData.HasHProfile != HProfilesMode.BetweenFloor &&
-                commonData.HasHProfile != HProfilesMode.OneWallOneFloor)
+            // Only horizontal profiles on the floors (HP1) and on floors and walls (All) are concerned.
+            if (commonData.HasHProfile != HProfilesMode.HP1 &&
+                commonData.HasHProfile != HProfilesMode.All)
             {
                 return false;
             }

@@ -30,8 +30,8 @@ namespace StatUs.UI.Services.Warning
             Init(source);
             if (!isFirstExpireDate) return true;
             if (settings.NoExpireDate) return true;
-            // Viewer edition is exempt.
-            if (Settings<SettingsGlobal>.Instance.EditionMode == EditionModeType.Viewer) return true;
+            // A program with no edition (a viewer) is exempt.
+            if (Settings<SettingsGlobal>.Instance.Edition == Edition.None) return true;
             DateTime expireDate;
             // An unparsable expiry date is silently ignored.
             if (!DateTime.TryParse(Settings<SettingsGlobal>.Instance.ExpireDate, out expireDate)) return true;

@@ -1,6 +1,5 @@
 using MelteRio.Data;
 using System.Windows.Forms;
-using Common.Data.Extension;
 using Common.Data.Conditions;
 
 namespace StatUs.UI.Services.Warning

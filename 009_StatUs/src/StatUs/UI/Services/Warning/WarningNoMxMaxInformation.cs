@@ -37,8 +37,8 @@ namespace StatUs.UI.Services.Warning
         }
 
         /// <summary>
-        /// Returns distinct names of weight brackets that lack a positive MxMax. Brackets of type
-        /// CantileverWithColonNoVTypeMx are excluded. The list is empty when there is no Schema.
+        /// Returns distinct names of weight brackets that lack a positive MxMax. The list is empty
+        /// when there is no Schema.
         /// </summary>
         private List<string> GetBrackets(Source source)
         {
@@ -51,7 +51,6 @@ namespace StatUs.UI.Services.Warning
                 // load.
                 if (!schema.IsWeightBrackets(i)) continue;
                 if (schema.BracketsDatas[i].MxMax > 0) continue;
-                if (schema.BracketsDB[i].VType == VTypeBracket.CantileverWithColonNoVTypeMx) continue;
                 var name = schema.BracketsDB[i].FullName; 
                 // Duplicate names from repeated database entries are listed once.
                 if (!result.Contains(name))

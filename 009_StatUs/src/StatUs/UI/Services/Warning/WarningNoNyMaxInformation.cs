@@ -38,14 +38,14 @@ namespace StatUs.UI.Services.Warning
 
         /// <summary>
         /// Returns distinct bracket names in bracket order. The list is empty when there is no
-        /// Schema or wind mode is None.
+        /// Schema or wind mode is Off.
         /// </summary>
         private List<string> GetBrackets(Source source)
         {
             var result = new List<string>();
             var schema = source.GetValue<ISchema>() as Schema;
             if (schema == null) return result;
-            if (schema.CommonData.WindData.Mode == WindMode.None) return result;
+            if (schema.CommonData.WindData.Mode == WindMode.Off) return result;
             for (int i = 0; i < schema.BracketCount; ++i)
             {
                 // A positive NyMax means an allowed wind load is known, so the bracket is not

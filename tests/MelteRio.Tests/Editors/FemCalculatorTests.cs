@@ -1,0 +1,58 @@
+using System.Drawing;
+using System.Linq;
+using MelteRio.BL.Calculators;
+using MelteRio.Tests.BL;
+using StatUs.UI.Controls.SchemaEditor;
+using Xunit;
+
+namespace MelteRio.Tests.Editors
+{
+    public class FemCalculatorTests
+    {
+        /// <summary>
+        /// Profile 0.5 | 1 | 1 | 0.5 m on three brackets under wind q = 0.6 kN/m (the test schema): consoles give
+        /// -q·a²/2 = -0.075 kN·m at the outer brackets; the three-moment equation gives -q·l²/16 = -0.0375 kN·m
+        /// at the middle one; the reactions carry the whole 3 m (1.8 kN); supports do not move.
+        /// </summary>
+        [Fact]
+        public void ContinuousBeamOnBrackets()
+        {
+            var schema = SchemaCalculatorTests.NewSchema(1.0);
+            schema.VProfilesDB[0].E = 70000;
+            schema.VProfilesDB[0].Jx = 10;
+
+            new FemCalculator().Calculate(schema);
+
+            var graphs = schema.FemGraphs;
+            var atSupports = graphs.Where(g => g.Fixed1).ToArray();
+            Assert.Equal(3, atSupports.Length);
+            Assert.Equal(-0.075, atSupports[0].Moment1, 4);
+            Assert.Equal(-0.0375, atSupports[1].Moment1, 4);
+            Assert.Equal(-0.075, atSupports[2].Moment1, 4);
+            Assert.All(atSupports, g => Assert.Equal(0, g.Deflect1, 6));
+            Assert.Equal(1.8, atSupports.Sum(g => g.R1), 4);
+            Assert.Equal(3.0, graphs.Last().End, 5);
+        }
+
+        /// <summary>
+        /// The report picture of a calculated schema (WorkForm's export draws one per schema): the beam and its
+        /// moment and deflection diagrams are drawn.
+        /// </summary>
+        [Fact]
+        public void ReportPictureDrawsTheDiagrams()
+        {
+            var schema = SchemaCalculatorTests.NewSchema(1.0);
+            new FemCalculator().Calculate(schema);
+
+            using (var editor = new SchemaEditorControl { Size = new Size(400, 300) })
+            using (var bitmap = editor.GetBitmap(schema))
+            {
+                int drawn = 0;
+                for (int x = 0; x < bitmap.Width; x += 2)
+                    for (int y = 0; y < bitmap.Height; y += 2)
+                        if (bitmap.GetPixel(x, y).ToArgb() != Color.White.ToArgb()) drawn++;
+                Assert.True(drawn > 100);
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using LicenseServer;
+using MelteRio.BL.License;
+using MelteRio.BL.Web;
+using MelteRio.Controls;
+using MelteRio.Data.Enums;
+using MelteRio.Settings;
+using StatUs.UI.Views;
+using Xunit;
+
+namespace MelteRio.Tests.Start
+{
+    public class StartTests
+    {
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        [Fact]
+        public void MainWindowShowsNotActivatedAndFileNewOpensAWorkWindow()
+        {
+            using (new RefusingLicenseServer())
+            {
+                // As Program.Main: the setup, then the main window.
+                new AppBuilder(Application.ProductName).Build();
+                using (var form = new ParentForm(new string[0]))
+                {
+                    form.Show();
+                    Application.DoEvents();
+
+                    Assert.Contains("[Программа не активирована]", form.Text);
+                    Assert.True(Field<Control>(form, "licenseProblemControl").Visible);
+
+                    var tabs = Field<FTabControl>(form, "tcWorkForm");
+                    Assert.Equal(2, tabs.TabCount);
+
+                    Field<ToolStripMenuItem>(form, "miNewFile").PerformClick();
+                    Application.DoEvents();
+
+                    Assert.Equal(3, tabs.TabCount);
+                    Assert.IsType<WorkForm>(tabs.SelectedForm);
+                    Assert.Equal(MelteRio.UI.FileCategory.New, tabs.SelectedForm.FileCategory);
+                }
+            }
+        }
+    }
+}

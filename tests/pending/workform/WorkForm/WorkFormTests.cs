@@ -1,0 +1,65 @@
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using MelteRio.Controls;
+using MelteRio.Data;
+using MelteRio.UI;
+using StatUs.UI.Controls.Grids;
+using StatUs.UI.Views;
+using Xunit;
+
+namespace MelteRio.Tests.WorkForm
+{
+    /// <summary>
+    /// The work window as the parent window uses it: a new window, an input typed into the common-data panel,
+    /// the calculated variants in the result grid, and the file saved and opened again.
+    /// </summary>
+    public class WorkFormTests
+    {
+        public WorkFormTests()
+        {
+            Dal.Init();
+        }
+
+        private static T Field<T>(StatUs.UI.Views.WorkForm form, string name) =>
+            (T)typeof(StatUs.UI.Views.WorkForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        [Fact]
+        public void SavedFileOpensWithTheSameCommonData()
+        {
+            var path = Path.Combine(Path.GetTempPath(), "workform-roundtrip.stus");
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 1", FileCategory.New))
+            {
+                form.CreateControl();
+                Field<FNumericUpDown>(form, "nudHeight").Value = 42;
+                Assert.False(form.IsFileSaved);
+                Assert.True(form.TrySaveFile(path));
+                Assert.True(form.IsFileSaved);
+            }
+            using (var opened = new StatUs.UI.Views.WorkForm(path, FileCategory.Open))
+            {
+                opened.CreateControl();
+                opened.OpenFile(path);
+                Assert.Equal(42, opened.GetFile().CommonData.Height);
+                Assert.Equal(42m, Field<FNumericUpDown>(opened, "nudHeight").Value);
+            }
+        }
+
+        [Fact]
+        public void HigherBuildingLoadsTheVariantsMore()
+        {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 2", FileCategory.New))
+            {
+                form.CreateControl();
+                var nudHeight = Field<FNumericUpDown>(form, "nudHeight");
+                var grid = Field<GridResults>(form, "gridResults1");
+                nudHeight.Value = 10;
+                Assert.NotEmpty(grid.Source);
+                var low = grid.Source.Min(s => s.Summary.AllPercent);
+                nudHeight.Value = 100;
+                var high = grid.Source.Min(s => s.Summary.AllPercent);
+                Assert.True(high > low);
+            }
+        }
+    }
+}
