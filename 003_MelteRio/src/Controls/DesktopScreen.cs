@@ -26,9 +26,18 @@ namespace MelteRio.Controls
         /// </summary>
         static DesktopScreen()
         {
-            IntPtr hdc = GetDC(IntPtr.Zero);
-            Width = GetDeviceCaps(hdc, DESKTOPHORZRES);
-            Height = GetDeviceCaps(hdc, DESKTOPVERTRES);
+            try
+            {
+                IntPtr hdc = GetDC(IntPtr.Zero);
+                Width = GetDeviceCaps(hdc, DESKTOPHORZRES);
+                Height = GetDeviceCaps(hdc, DESKTOPVERTRES);
+            }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+            {
+                // No user32/gdi32 (Mono on Linux): the screen size as Windows Forms reports it.
+                Width = Screen.PrimaryScreen.Bounds.Width;
+                Height = Screen.PrimaryScreen.Bounds.Height;
+            }
         }
 
         public static int Width { get; }

@@ -302,6 +302,9 @@ namespace STATUS
             ReBindGrid();
             MainForm.ViewInspectionData();
             MainForm.UpdateUIState();
+            // UpdateUIState puts the method's default threshold and saturation in the controls; the opened
+            // project's own values go back in, within the method's ranges.
+            MainForm.LoadParameters();
             // After opening, the no-processor view is shown so no report from the previous project
             // stays on screen.
             ShowNoProcessor();

@@ -44,7 +44,7 @@ namespace STATUS
             return list;
         }
 
-        /// <summary>Fits every candidate on its own copy of the data; a model that fails to fit is listed without figures.</summary>
+        /// <summary>Fits every candidate on its own copy of the data; a model that fails to fit (throws, or gives a NaN likelihood) is listed without figures.</summary>
         internal static List<Tuple<string, double, double>> Fit()
         {
             var results = new List<Tuple<string, double, double>>();
@@ -57,7 +57,9 @@ namespace STATUS
                 try
                 {
                     candidate.Value.ExecuteCalculation();
-                    results.Add(Tuple.Create(candidate.Key, candidate.Value.AIC, candidate.Value.BIC));
+                    // A fit whose likelihood is NaN gives the sentinel AIC 0 and BIC -1 (Generic): it failed.
+                    bool failed = candidate.Value.AIC == 0.0 && candidate.Value.BIC == -1.0;
+                    results.Add(Tuple.Create(candidate.Key, failed ? double.NaN : candidate.Value.AIC, failed ? double.NaN : candidate.Value.BIC));
                 }
                 catch (Exception)
                 {

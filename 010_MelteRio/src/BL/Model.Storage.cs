@@ -19,7 +19,7 @@ namespace MelteRio.BL.Model
     /// </summary>
     public sealed partial class Model
     {
-        private readonly List<TopSchema> underWindowReports = new List<TopSchema>();
+        private List<TopSchema> underWindowReports = new List<TopSchema>();
 
         /// <summary>
         /// Копия модели для другой общей данной (редактор схем, оптимизатор)
@@ -61,7 +61,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Отчёты горизонтальных профилей под/над окном
         /// </summary>
-        public ReadOnlyCollection<TopSchema> UnderWindowReports => underWindowReports.AsReadOnly();
+        public List<TopSchema> UnderWindowReports { get => underWindowReports; set => underWindowReports = value ?? new List<TopSchema>(); }
 
         /// <summary>
         /// Все подсистемы всех баз
@@ -275,8 +275,8 @@ namespace MelteRio.BL.Model
 
         #region Отчёты схем
 
-        private readonly List<Schema> schemaReports = new List<Schema>();
-        private readonly List<TopSchema> topSchemaReports = new List<TopSchema>();
+        private List<Schema> schemaReports = new List<Schema>();
+        private List<TopSchema> topSchemaReports = new List<TopSchema>();
 
         /// <summary>
         /// Схемы отчёта

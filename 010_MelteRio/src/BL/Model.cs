@@ -71,7 +71,7 @@ namespace MelteRio.BL.Model
 
         private ProfileDB[] hProfiles1Calc;
         private ProfileDB[] hProfiles2Calc;
-        private ReadOnlyCollection<ProfileDB> hProfiles2View;
+        private ProfileDB[] hProfiles2View;
         private ProfileDB[] topProfilesCalc;
 
         private MainResult[] results1;
@@ -210,7 +210,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Общие данные для расчёта
         /// </summary>
-        public CommonData CommonData { get; private set; }
+        public CommonData CommonData { get; set; }
 
         /// <summary>
         /// Данные для отчёта
@@ -234,22 +234,22 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Все подситем конктретной системы
         /// </summary>
-        public ReadOnlyCollection<SubSystemDB> SubSystemsView { get; private set; }
+        public SubSystemDB[] SubSystemsView { get; private set; }
 
         /// <summary>
         /// Все вертикальные профили подситемы
         /// </summary>
-        public ReadOnlyCollection<ProfileDB> VProfilesView { get; private set; }
+        public ProfileDB[] VProfilesView { get; private set; }
 
         /// <summary>
         /// Выбранные вертикальные профили
         /// </summary>
-        public ReadOnlyCollection<ProfileDB> VProfilesCalc { get; private set; }
+        public ProfileDB[] VProfilesCalc { get; private set; }
 
         /// <summary>
         /// Кол-во выбранных вертикальных профилей
         /// </summary>
-        public int VProfilesCalcCount => VProfilesCalc.Count;
+        public int VProfilesCalcCount => VProfilesCalc.Length;
 
         /// <summary>
         /// Название единственного вертикального профиля
@@ -259,7 +259,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Все горизонтальные профилей подситемы
         /// </summary>
-        public ReadOnlyCollection<ProfileDB> HProfilesView { get; private set; }
+        public ProfileDB[] HProfilesView { get; private set; }
 
         /// <summary>
         /// Передаётся состояние модели
@@ -323,22 +323,22 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Все кронштейны 1 подситемы
         /// </summary>
-        public ReadOnlyCollection<BracketDB> Brackets1View { get; private set; }
+        public BracketDB[] Brackets1View { get; private set; }
 
         /// <summary>
         /// Выбранные кронштейны 1
         /// </summary>
-        public ReadOnlyCollection<BracketDB> Brackets1Calc { get; private set; }
+        public BracketDB[] Brackets1Calc { get; private set; }
 
         /// <summary>
         /// Все кронштейны 2 подситемы
         /// </summary>
-        public ReadOnlyCollection<BracketDB> Brackets2View { get; private set; }
+        public BracketDB[] Brackets2View { get; private set; }
 
         /// <summary>
         /// Выбранные кронштейны 2
         /// </summary>
-        public ReadOnlyCollection<BracketDB> Brackets2Calc { get; private set; }
+        public BracketDB[] Brackets2Calc { get; private set; }
 
         /// <summary>
         /// Все верхние профили подситемы
@@ -353,7 +353,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Все B)шайбы подситемы
         /// </summary>
-        public ReadOnlyCollection<WasherDB> WashersView { get; private set; }
+        public WasherDB[] WashersView { get; private set; }
 
         /// <summary>
         /// Таблица IntermediateProfileDB
@@ -465,7 +465,7 @@ namespace MelteRio.BL.Model
 
                 // Frame variability is detected when the frame filter changes how many brackets
                 // are available.
-                return brackets1.Count != (brackets2.Count);
+                return brackets1.Length != (brackets2.Length);
             }
         }
 
@@ -591,7 +591,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Возвращает кронштейны по нужным параметрам
         /// </summary>
-        public ReadOnlyCollection<BracketDB> GetBracketsToPosition(MainResult res, int pos)
+        public BracketDB[] GetBracketsToPosition(Schema res, int pos)
         {
             string subSystemid = res.CommonData.SubSystemDB.Id;
 
@@ -662,9 +662,9 @@ namespace MelteRio.BL.Model
             VProfilesView = dal.GetVProfilesView(CommonData.SubSystemDB.Id, hasHP, CommonData.NoStandart);
 
             // Если только один мы его выбираем
-            if (VProfilesView.Count == 1 && !CommonData.VProfilesId.Contains(VProfilesView[0].Id)) CommonData.VProfilesId.Add(VProfilesView[0].Id);
+            if (VProfilesView.Length == 1 && !CommonData.VProfilesId.Contains(VProfilesView[0].Id)) CommonData.VProfilesId.Add(VProfilesView[0].Id);
 
-            VProfilesCalc = Array.AsReadOnly(VProfilesView.Where(p => CommonData.VProfilesId.Contains(p.Id)).ToArray());
+            VProfilesCalc = VProfilesView.Where(p => CommonData.VProfilesId.Contains(p.Id)).ToArray();
         }
 
         /// <summary>
@@ -682,7 +682,7 @@ namespace MelteRio.BL.Model
 
             if (CommonData.SubSystemDB.HasHProfile.HasFlag(HProfilesMode.HP1))
             {
-                if (HProfilesView.Count == 1 && !CommonData.HProfiles1Id.Contains(HProfilesView[0].Id))
+                if (HProfilesView.Length == 1 && !CommonData.HProfiles1Id.Contains(HProfilesView[0].Id))
                 {
                     CommonData.HProfiles1Id.Add(HProfilesView[0].Id);
                 }
@@ -700,7 +700,7 @@ namespace MelteRio.BL.Model
 
             if (CommonData.SubSystemDB.HasHProfile.HasFlag(HProfilesMode.HP2))
             {
-                if (hProfiles2View.Count == 1 && !CommonData.HProfiles2Id.Contains(hProfiles2View[0].Id))
+                if (hProfiles2View.Length == 1 && !CommonData.HProfiles2Id.Contains(hProfiles2View[0].Id))
                 {
                     CommonData.HProfiles2Id.Add(hProfiles2View[0].Id);
                 }
@@ -719,8 +719,8 @@ namespace MelteRio.BL.Model
                 isHProfile, CommonData.IsFrame, CommonData.NoStandart, true);
 
             // Если только один мы его выбираем
-            if (Brackets1View.Count == 1 && !CommonData.Brackets1Id.Contains(Brackets1View[0].Id)) CommonData.Brackets1Id.Add(Brackets1View[0].Id);
-            Brackets1Calc = Array.AsReadOnly(Brackets1View.Where(b => CommonData.Brackets1Id.Contains(b.Id)).ToArray());
+            if (Brackets1View.Length == 1 && !CommonData.Brackets1Id.Contains(Brackets1View[0].Id)) CommonData.Brackets1Id.Add(Brackets1View[0].Id);
+            Brackets1Calc = Brackets1View.Where(b => CommonData.Brackets1Id.Contains(b.Id)).ToArray();
         }
 
         /// <summary>
@@ -732,8 +732,8 @@ namespace MelteRio.BL.Model
                 CommonData.IsFrame, CommonData.NoStandart, CommonData.SubSystemDB.AreAllWeightBrackets);
 
             // Если только один мы его выбираем
-            if (Brackets2View.Count == 1 && !CommonData.Brackets2Id.Contains(Brackets2View[0].Id)) CommonData.Brackets2Id.Add(Brackets2View[0].Id);
-            Brackets2Calc = Array.AsReadOnly(Brackets2View.Where(b => CommonData.Brackets2Id.Contains(b.Id)).ToArray());
+            if (Brackets2View.Length == 1 && !CommonData.Brackets2Id.Contains(Brackets2View[0].Id)) CommonData.Brackets2Id.Add(Brackets2View[0].Id);
+            Brackets2Calc = Brackets2View.Where(b => CommonData.Brackets2Id.Contains(b.Id)).ToArray();
         }
 
         /// <summary>
@@ -853,7 +853,7 @@ namespace MelteRio.BL.Model
             mainIndex = 0;
             // When brackets are the same or the scheme is between floors, the second bracket loop
             // runs once and reuses bracket 1.
-            int nBracket2 = CommonData.IsSameBrackets || IsBetweenFloor ? 1 : Brackets2Calc.Count;
+            int nBracket2 = CommonData.IsSameBrackets || IsBetweenFloor ? 1 : Brackets2Calc.Length;
 
             // In full horizontal-profile mode there are no vertical profiles to iterate, so the
             // loop runs once with vpDB set to null.
@@ -867,7 +867,7 @@ namespace MelteRio.BL.Model
             // The array size is the product of all selection counts, for example 4 spans x 2
             // vertical profiles x 1 x 1 x 3 brackets1 x 2 brackets2 = 48 slots; mainIndex must
             // advance exactly once per slot or later schemes land in the wrong place.
-            allSchemsCount = beamsCalc.Length * nVProfile * HProfiles1CalcCount * HProfiles2CalcCount * Brackets1Calc.Count * nBracket2;
+            allSchemsCount = beamsCalc.Length * nVProfile * HProfiles1CalcCount * HProfiles2CalcCount * Brackets1Calc.Length * nBracket2;
             results1 = new MainResult[allSchemsCount];
 
             // With any empty selection the product is zero, results1 becomes an empty array and no
@@ -988,7 +988,7 @@ namespace MelteRio.BL.Model
 
                             RebuildResultToStage(Element.HProfile2);
 
-                            foreach (int w1 in Enumerable.Range(0, Brackets1Calc.Count))
+                            foreach (int w1 in Enumerable.Range(0, Brackets1Calc.Length))
                             {
                                 br1DB = Brackets1Calc[w1];
                                 CalculateBracket1Main();
@@ -1936,9 +1936,9 @@ namespace MelteRio.BL.Model
             bool buildReport = Settings<SettingsReportData>.Instance.IsToPDF;
             // The template file is chosen from the first main report, or from the first top report
             // when there are no main reports.
-            string windFile = Reports.Count > 0
-                ? WindReporter.Factory(null, Reports[0]).WordFileName(buildReport)
-                : WindReporter.Factory(null, TopReports[0]).WordFileName(buildReport);
+            string windFile = reports.Count > 0
+                ? WindReporter.Factory(null, reports[0]).WordFileName(buildReport)
+                : WindReporter.Factory(null, topReports[0]).WordFileName(buildReport);
 
             object pathToWordPattern = AppDomain.CurrentDomain.BaseDirectory + "Report\\" + windFile;
             object readOnly = false;
@@ -2004,7 +2004,7 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Добавляет в печать или в таблицу Optimizer отчёт со вставкой
         /// </summary>
-        public void InsertReport(int index, MainResult report)
+        public void InsertReport(int index, Schema report)
         {
             var errorMessage = CheckResultBeforeAddToReport(report);
 
@@ -2015,13 +2015,13 @@ namespace MelteRio.BL.Model
 
             // A deep copy is stored so later changes to the result shown on screen do not affect
             // the report list.
-            reports.Insert(index, BinarySerializer.DeepCopy(report));
+            schemaReports.Insert(index, BinarySerializer.DeepCopy(report));
         }
 
         /// <summary>
         /// Добавляет в печать или в таблицу Optimizer отчёт
         /// </summary>
-        public void AddResultToReport(MainResult report)
+        public void AddResultToReport(Schema report)
         {
             var errorMessage = CheckResultBeforeAddToReport(report);
 
@@ -2030,18 +2030,18 @@ namespace MelteRio.BL.Model
                 throw new ArgumentException(errorMessage);
             }
 
-            reports.Add(BinarySerializer.DeepCopy(report));
+            schemaReports.Add(BinarySerializer.DeepCopy(report));
         }
 
-        private string CheckResultBeforeAddToReport(MainResult report)
+        private string CheckResultBeforeAddToReport(Schema report)
         {
             var service = new CheckerResultBeforeAddReportService();
 
             // The anchor check's return value is not used, so it adds nothing to the message.
             service.Anker(report, Reports);
 
-            // Each group checks against the main reports first and only checks the top reports if
-            // that check found nothing, so each group reports at most one source.
+            // Each group checks against the main schemaReports first and only checks the top schemaReports if
+            // that check found nothing, so each group schemaReports at most one source.
             var massage = "";
             massage += service.DeflectCoef(report, Reports);
             if (String.IsNullOrEmpty(massage))
@@ -2098,13 +2098,13 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Изменяет отчёт
         /// </summary>
-        public void ChangeReport(MainResult report, int index)
+        public void ChangeReport(Schema report, int index)
         {
             // The check's message is discarded here, so a changed report is stored even if it
             // conflicts, and unlike add and insert it is not copied.
             CheckResultBeforeAddToReport(report);
 
-            reports[index] = report;
+            schemaReports[index] = report;
         }
 
         /// <summary>
@@ -2112,11 +2112,11 @@ namespace MelteRio.BL.Model
         /// </summary>
         public void MoveReport(int fromIndex, int toIndex)
         {
-            // The two entries are swapped rather than moved, so the reports between them keep
+            // The two entries are swapped rather than moved, so the schemaReports between them keep
             // their positions.
-            var movingReport = reports[fromIndex];
-            reports[fromIndex] = reports[toIndex];
-            reports[toIndex] = movingReport;
+            var movingReport = schemaReports[fromIndex];
+            schemaReports[fromIndex] = schemaReports[toIndex];
+            schemaReports[toIndex] = movingReport;
         }
 
         /// <summary>
@@ -2124,23 +2124,23 @@ namespace MelteRio.BL.Model
         /// </summary>
         public void RemoveReport(int index)
         {
-            reports.RemoveAt(index);
+            schemaReports.RemoveAt(index);
         }
 
         /// <summary>
         /// Отчёты
         /// </summary>
-        public ReadOnlyCollection<MainResult> Reports => reports.AsReadOnly();
+        public List<Schema> Reports { get => schemaReports; set => schemaReports = value ?? new List<Schema>(); }
 
         /// <summary>
         /// Отчёты на верхние профиля
         /// </summary>
-        public ReadOnlyCollection<TopProfileResult> TopReports => topReports.AsReadOnly();
+        public List<TopSchema> TopReports { get => topSchemaReports; set => topSchemaReports = value ?? new List<TopSchema>(); }
 
         /// <summary>
         /// Добавляет в печать или в таблицу Optimizer отчёт со вставкой
         /// </summary>
-        public void InsertTopReport(int index, TopProfileResult report)
+        public void InsertTopReport(int index, TopSchema report)
         {
             string errorMessage = CheckResultBeforeAddToTopReport(report);
 
@@ -2149,13 +2149,13 @@ namespace MelteRio.BL.Model
                 throw new ArgumentException(errorMessage);
             }
 
-            topReports.Insert(index, BinarySerializer.DeepCopy(report));
+            topSchemaReports.Insert(index, BinarySerializer.DeepCopy(report));
         }
 
         /// <summary>
         /// Добавляет в печать или в таблицу Optimizer отчёт
         /// </summary>
-        public void AddTopResultToTopReport(TopProfileResult report)
+        public void AddTopResultToTopReport(TopSchema report)
         {
             string errorMessage = CheckResultBeforeAddToTopReport(report);
 
@@ -2164,10 +2164,10 @@ namespace MelteRio.BL.Model
                 throw new ArgumentException(errorMessage);
             }
 
-            topReports.Add(BinarySerializer.DeepCopy(report));
+            topSchemaReports.Add(BinarySerializer.DeepCopy(report));
         }
 
-        private string CheckResultBeforeAddToTopReport(TopProfileResult report)
+        private string CheckResultBeforeAddToTopReport(TopSchema report)
         {
             var service = new CheckerResultBeforeAddReportService();
 
@@ -2221,9 +2221,9 @@ namespace MelteRio.BL.Model
         /// </summary>
         public void MoveTopReport(int fromIndex, int toIndex)
         {
-            var movingReport = topReports[fromIndex];
-            topReports[fromIndex] = topReports[toIndex];
-            topReports[toIndex] = movingReport;
+            var movingReport = topSchemaReports[fromIndex];
+            topSchemaReports[fromIndex] = topSchemaReports[toIndex];
+            topSchemaReports[toIndex] = movingReport;
         }
 
         /// <summary>
@@ -2231,7 +2231,7 @@ namespace MelteRio.BL.Model
         /// </summary>
         public void RemoveTopReport(int index)
         {
-            topReports.RemoveAt(index);
+            topSchemaReports.RemoveAt(index);
         }
 
         /// <summary>

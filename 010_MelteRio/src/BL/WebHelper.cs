@@ -294,8 +294,8 @@ namespace MelteRio.BL
                     string.Format("\"IsLeverDBByHand\":\"{0}\",\"LeverDBByHand\":\"{1}\",", SystemLeverDB.IsByHand(cd.SubSystemDB.SystemLeverDB), cd.SubSystemDB.LeverDBByHand > 0) +
                     string.Format("\"LenghtsVProfilesCount\":\"{0}\",", cd.LengthsVProfiles.Count) +
                     string.Format("\"IsSameBrackets\":\"{0}\",", cd.IsSameBrackets) +
-                    string.Format("\"Brackets1CalcCount\":\"{0}\",\"StepHBrackets1\":\"{1}\",", model.Brackets1Calc.Count, cd.StepHBrackets1 > 0) +
-                    string.Format("\"Brackets2CalcCount\":\"{0}\",\"StepHBrackets2\":\"{1}\",", model.Brackets2Calc.Count, cd.StepHBrackets2 > 0) +
+                    string.Format("\"Brackets1CalcCount\":\"{0}\",\"StepHBrackets1\":\"{1}\",", model.Brackets1Calc.Length, cd.StepHBrackets1 > 0) +
+                    string.Format("\"Brackets2CalcCount\":\"{0}\",\"StepHBrackets2\":\"{1}\",", model.Brackets2Calc.Length, cd.StepHBrackets2 > 0) +
                     string.Format("\"HasTopProfiles\":\"{0}\",\"TopProfilesCalcCount\":\"{1}\",", cd.SubSystemDB.HasTopProfiles, model.TopProfilesCalcCount) +
                     string.Format("\"IsTopWind\":\"{0}\",\"StepTopWind\":\"{1}\",", cd.IsTopWind, cd.StepTopWind > 0) +
                     string.Format("\"IsTopIntermediaWind\":\"{0}\",\"TopIntermediaWindCoef\":\"{1}\",", cd.IsTopIntermediaWind, cd.TopIntermediaWindCoef > 0) +

@@ -44,7 +44,7 @@ namespace MelteRio.Data
 
         public SubSystemDB GetSubSystemCalc(string subSystemId) => DBStorage.SubSystemsDB.FirstOrDefault(s => s.Id == subSystemId);
 
-        public ReadOnlyCollection<SubSystemDB> GetSubSystemsView(string systemId) => DBStorage.SubSystemsDB.Where(s => s.SystemId == systemId).ToList().AsReadOnly();
+        public SubSystemDB[] GetSubSystemsView(string systemId) => DBStorage.SubSystemsDB.Where(s => s.SystemId == systemId).ToArray();
 
         /// <summary>
         /// Подсистемы для сохранения в файл расчёта
@@ -82,29 +82,29 @@ namespace MelteRio.Data
             return GetSubSystemCalc(subSystemDB?.Id) == null ? $"Подсистема {subSystemDB?.Name} не найдена в базах" : "";
         }
 
-        public ReadOnlyCollection<ProfileDB> GetVProfilesView(string subSystemId, bool hasHProfile, bool noStandart)
-            => DBStorage.ProfilesDB.Where(p => Has(p.SubSysIdAsVert, subSystemId) && (noStandart || !p.NoStandard)).ToList().AsReadOnly();
+        public ProfileDB[] GetVProfilesView(string subSystemId, bool hasHProfile, bool noStandart)
+            => DBStorage.ProfilesDB.Where(p => Has(p.SubSysIdAsVert, subSystemId) && (noStandart || !p.NoStandard)).ToArray();
 
-        public ReadOnlyCollection<ProfileDB> GetHProfilesView(string subSystemId, bool noStandart)
-            => DBStorage.ProfilesDB.Where(p => Has(p.SubSysIdAsHor, subSystemId) && (noStandart || !p.NoStandard)).ToList().AsReadOnly();
+        public ProfileDB[] GetHProfilesView(string subSystemId, bool noStandart)
+            => DBStorage.ProfilesDB.Where(p => Has(p.SubSysIdAsHor, subSystemId) && (noStandart || !p.NoStandard)).ToArray();
 
         public ReadOnlyCollection<ProfileDB> GetTopProfilesView(string subSystemId, bool noStandart)
             => DBStorage.ProfilesDB.Where(p => Has(p.SubSysIdAsTop, subSystemId) && (noStandart || !p.NoStandard)).ToList().AsReadOnly();
 
-        public ReadOnlyCollection<WasherDB> GetWashersView(string subSystemId)
-            => DBStorage.WashersDB.Where(w => Has(w.SubSystemsId, subSystemId)).ToList().AsReadOnly();
+        public WasherDB[] GetWashersView(string subSystemId)
+            => DBStorage.WashersDB.Where(w => Has(w.SubSystemsId, subSystemId)).ToArray();
 
         /// <summary>
         /// Кронштейны подсистемы: нестандартные - если разрешены (или для первой позиции), с
         /// горизонтальным профилем - допускающие его, рамные - только при каркасе, весовые - несущие вес
         /// </summary>
-        public ReadOnlyCollection<BracketDB> GetBracketsView(string subSystemId, bool noStandartFirst, bool isHProfile, bool isFrame, bool noStandart, bool isWeight)
+        public BracketDB[] GetBracketsView(string subSystemId, bool noStandartFirst, bool isHProfile, bool isFrame, bool noStandart, bool isWeight)
             => ModelBracketsDB.Where(b => Has(b.SubSystemsId, subSystemId)
                     && (noStandart || noStandartFirst || !b.NoStandard)
                     && (isHProfile ? b.AllowHProfile : !b.OnlyWithHProfile)
                     && (isFrame || b.VType != VTypeBracket.Frame)
                     && (isWeight ? !b.NoWeight : !b.NoWind))
-                .ToList().AsReadOnly();
+                .ToArray();
 
         public bool HasNoStandart(string subSystemId, bool hasHProfile)
             => DBStorage.ProfilesDB.Any(p => p.NoStandard && (Has(p.SubSysIdAsVert, subSystemId) || (hasHProfile && Has(p.SubSysIdAsHor, subSystemId))))

@@ -11,9 +11,9 @@ namespace MelteRio.Services
         /// Returns the first mismatch message, or an empty string when every report matches. All
         /// the checks below follow this pattern, so an empty reports list always passes.
         /// </summary>
-        public string Responsibility(ICalculationResult report, IEnumerable<ICalculationResult> reports)
+        public string Responsibility(ISchema report, IEnumerable<ISchema> reports)
         {
-            foreach (ICalculationResult item in reports)
+            foreach (ISchema item in reports)
             {
                 if (item.CommonData.ResponsibilityData.Value != report.CommonData.ResponsibilityData.Value)
                 {
@@ -27,12 +27,12 @@ namespace MelteRio.Services
         /// A bracket counts as the same by Equals and must also have the same support-arm variant.
         /// The HashSet only skips duplicates within the added scheme.
         /// </summary>
-        public string BracketsArmWeightAnker(MainResult report, IEnumerable<MainResult> reports)
+        public string BracketsArmWeightAnker(Schema report, IEnumerable<Schema> reports)
         {
             var hashSet = new HashSet<BracketDB>(report.BracketsDB);
             foreach (BracketDB bracketDB in hashSet)
             {
-                foreach (MainResult item in reports)
+                foreach (Schema item in reports)
                 {
                     foreach (BracketDB bracketDB2 in item.BracketsDB)
                     {
@@ -51,7 +51,7 @@ namespace MelteRio.Services
         /// Ankers, AnkersWind, BracketsDB and IsWeightBrackets each hold at least BracketCount
         /// items. The reports argument is not read.
         /// </summary>
-        public void Anker(MainResult report, IEnumerable<MainResult> reports)
+        public void Anker(Schema report, IEnumerable<Schema> reports)
         {
             for (int i = 0; i < report.BracketCount; i++)
             {
@@ -68,9 +68,9 @@ namespace MelteRio.Services
             }
         }
 
-        public string IgnoreBracketDeflect(MainResult report, IEnumerable<MainResult> reports)
+        public string IgnoreBracketDeflect(Schema report, IEnumerable<Schema> reports)
         {
-            foreach (MainResult item in reports)
+            foreach (Schema item in reports)
             {
                 if (item.CommonData.SettingsCalculation.IgnoreBracketDeflect != report.CommonData.SettingsCalculation.IgnoreBracketDeflect)
                 {
@@ -86,9 +86,9 @@ namespace MelteRio.Services
             return "";
         }
 
-        public string EccentricMode(MainResult report, IEnumerable<MainResult> reports)
+        public string EccentricMode(Schema report, IEnumerable<Schema> reports)
         {
-            foreach (MainResult item in reports)
+            foreach (Schema item in reports)
             {
                 // The limit is compared only in Force mode. In other modes, different limits are
                 // still accepted.
@@ -100,9 +100,9 @@ namespace MelteRio.Services
             return "";
         }
 
-        public string IgnoreBeamCoef(ICalculationResult report, IEnumerable<ICalculationResult> reports)
+        public string IgnoreBeamCoef(ISchema report, IEnumerable<ISchema> reports)
         {
-            foreach (ICalculationResult item in reports)
+            foreach (ISchema item in reports)
             {
                 if (report.CommonData.IgnoreBeamCoef != item.CommonData.IgnoreBeamCoef)
                 {
@@ -112,9 +112,9 @@ namespace MelteRio.Services
             return "";
         }
 
-        public string SystemDB(ICalculationResult report, IEnumerable<ICalculationResult> reports)
+        public string SystemDB(ISchema report, IEnumerable<ISchema> reports)
         {
-            foreach (ICalculationResult item in reports)
+            foreach (ISchema item in reports)
             {
                 if (report.CommonData.SystemDB.Id != item.CommonData.SystemDB.Id)
                 {
@@ -124,9 +124,9 @@ namespace MelteRio.Services
             return "";
         }
 
-        public string DeflectCoef(ICalculationResult report, IEnumerable<ICalculationResult> reports)
+        public string DeflectCoef(ISchema report, IEnumerable<ISchema> reports)
         {
-            foreach (ICalculationResult item in reports)
+            foreach (ISchema item in reports)
             {
                 if (report.CommonData.SettingsCalculation.DeflectCoef != item.CommonData.SettingsCalculation.DeflectCoef)
                 {
@@ -136,9 +136,9 @@ namespace MelteRio.Services
             return "";
         }
 
-        public string IsEqualWeight(ICalculationResult report, IEnumerable<ICalculationResult> reports)
+        public string IsEqualWeight(ISchema report, IEnumerable<ISchema> reports)
         {
-            foreach (ICalculationResult item in reports)
+            foreach (ISchema item in reports)
             {
                 // A difference is reported only when the added scheme's subsystem has all weight
                 // brackets. Otherwise this setting is ignored.
@@ -150,9 +150,9 @@ namespace MelteRio.Services
             return "";
         }
 
-        public string WindMode(ICalculationResult report, IEnumerable<ICalculationResult> reports)
+        public string WindMode(ISchema report, IEnumerable<ISchema> reports)
         {
-            foreach (ICalculationResult item in reports)
+            foreach (ISchema item in reports)
             {
                 if (report.CommonData.WindMode != item.CommonData.WindMode)
                 {
@@ -162,9 +162,9 @@ namespace MelteRio.Services
             return "";
         }
 
-        public string WindPersentWithIce(ICalculationResult report, IEnumerable<ICalculationResult> reports)
+        public string WindPersentWithIce(ISchema report, IEnumerable<ISchema> reports)
         {
-            foreach (ICalculationResult item in reports)
+            foreach (ISchema item in reports)
             {
                 if (report.CommonData.SettingsCalculation.WindPercentWithIce != item.CommonData.SettingsCalculation.WindPercentWithIce)
                 {
@@ -174,9 +174,9 @@ namespace MelteRio.Services
             return "";
         }
 
-        public string IceCoef(ICalculationResult report, IEnumerable<ICalculationResult> reports)
+        public string IceCoef(ISchema report, IEnumerable<ISchema> reports)
         {
-            foreach (ICalculationResult item in reports)
+            foreach (ISchema item in reports)
             {
                 if (report.CommonData.SettingsCalculation.IceCoef != item.CommonData.SettingsCalculation.IceCoef)
                 {
@@ -186,9 +186,9 @@ namespace MelteRio.Services
             return "";
         }
 
-        public string IsAnkerShift(MainResult report, IEnumerable<MainResult> reports)
+        public string IsAnkerShift(Schema report, IEnumerable<Schema> reports)
         {
-            foreach (MainResult item in reports)
+            foreach (Schema item in reports)
             {
                 if (report.CommonData.SettingsCalculation.IsAnkerShift != item.CommonData.SettingsCalculation.IsAnkerShift)
                 {

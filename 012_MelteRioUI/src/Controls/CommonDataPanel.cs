@@ -156,7 +156,7 @@ namespace StatUs.UI.Controls
          {
             this.cData = this.editor.Schema.CommonData;
 
-            this.lbStepProfile.Visible = this.nudStepVProfile.Visible = this.cData.HasHProfile != HProfilesMode.ShipedTogether;
+            this.lbStepProfile.Visible = this.nudStepVProfile.Visible = this.cData.HasHProfile != HProfilesMode.OnlyHProfiles;
             // NumericUpDown.Value throws when the value is outside Minimum..Maximum, for example a
             // step above 5 m. The catch then skips every later Rebuild step in this pass.
             this.nudStepVProfile.Value = (decimal)this.cData.StepVProfile;
@@ -192,12 +192,12 @@ namespace StatUs.UI.Controls
       {
          // The whole intermediate profile block is hidden when horizontal profiles are shipped
          // together.
-         if (this.cData.HasHProfile != HProfilesMode.ShipedTogether)
+         if (this.cData.HasHProfile != HProfilesMode.OnlyHProfiles)
          {            
             var state = this.cData.IntermediateProfileMode;
             // Individual mode shows the block only when the current schema uses an intermediate
             // profile.
-            var visible = state == IntermediateProfileMode.Common || (state == IntermediateProfileMode.Individual && this.editor.Schema.IsIntermediateProfile);
+            var visible = state == IntermediateProfileMode.ForAllProfile || (state == IntermediateProfileMode.ForeachProfileIndividual && this.editor.Schema.IsIntermediateProfile);
             this.btIntermedia.Visible = this.nudIntermediateProfile.Visible = visible;
             this.dgvIntermedia.Visible = visible && this.btIntermedia.Opened;
             if (visible)
@@ -213,12 +213,12 @@ namespace StatUs.UI.Controls
                this.dgvIntermedia.Invalidate();
                // The coefficient comes from the common data in Common mode and from the schema in
                // Individual mode.
-               if (state == IntermediateProfileMode.Common)
+               if (state == IntermediateProfileMode.ForAllProfile)
                {
                   this.nudIntermediateProfile.Value = (decimal)this.cData.IntermediateProfileCoef;
                }
 
-               if (state == IntermediateProfileMode.Individual)
+               if (state == IntermediateProfileMode.ForeachProfileIndividual)
                {
                   this.nudIntermediateProfile.Value = (decimal)this.editor.Schema.IntermediateProfileCoef;
                }
@@ -256,7 +256,7 @@ namespace StatUs.UI.Controls
          this.lbIce.Visible = this.cbIce.Visible = this.cData.NeedIce;
          // The area coefficient row shows only with ice, detailed ice and a Full or higher
          // edition. Its control accepts 1..10, so a stored coefficient below 1 throws here.
-         this.lbIceAreaCoef.Visible = this.nudIceAreaCoef.Visible = this.cData.NeedIce && this.cData.IsIceDetailed && this.edition >= Edition.Full;
+         this.lbIceAreaCoef.Visible = this.nudIceAreaCoef.Visible = this.cData.NeedIce && this.cData.IsIceDetailed && this.edition >= Edition.Business;
          this.nudIceAreaCoef.Value = (decimal)this.cData.IceAreaCoef;
       }
 
@@ -265,7 +265,7 @@ namespace StatUs.UI.Controls
          // Default and Aero show the district and land selectors. Square shows the calculated
          // load. Force shows the normative load. Aero also shows its coefficient. Hidden controls
          // still receive their values, so their ranges still apply.
-         bool single = this.cData.WindMode == WindMode.Default || this.cData.WindMode == WindMode.Aero;
+         bool single = this.cData.WindMode == WindMode.BySNIP || this.cData.WindMode == WindMode.ByUserCoefAero;
          this.btWindMain.Visible = this.lbWindMain.Visible = single;
          this.lbWindDistrict.Visible = this.cbWindDistrict.Visible = this.lbWindLand.Visible = this.cbWindLand.Visible = single && this.btWindMain.Opened;
          // Example: district III and land B give "III B" followed by four spaces.
@@ -273,13 +273,13 @@ namespace StatUs.UI.Controls
          this.cbWindDistrict.Text = this.cData.WindDistrict.ToString();
          this.cbWindLand.Text = this.cData.WindLand.ToString();
 
-         this.lbWind.Visible = this.nudWind.Visible = this.cData.WindMode == WindMode.Square;
+         this.lbWind.Visible = this.nudWind.Visible = this.cData.WindMode == WindMode.ByUserWindCalc;
          this.nudWind.Value = (decimal)this.cData.WindSquare;
 
-         this.lbWindDeflect.Visible = this.nudWindDeflect.Visible = this.cData.WindMode == WindMode.Force;
+         this.lbWindDeflect.Visible = this.nudWindDeflect.Visible = this.cData.WindMode == WindMode.ByUserWindDeflect;
          this.nudWindDeflect.Value = (decimal)this.cData.WindSquareDeflect;
 
-         this.lbCoefAero.Visible = this.nudCoefAero.Visible = this.cData.WindMode == WindMode.Aero;
+         this.lbCoefAero.Visible = this.nudCoefAero.Visible = this.cData.WindMode == WindMode.ByUserCoefAero;
          this.nudCoefAero.Value = (decimal)this.cData.WindCoefAero;
       }
 
@@ -485,7 +485,7 @@ namespace StatUs.UI.Controls
             this.updating = true;
             double value = (double)this.nudIntermediateProfile.Value;
             IntermediateProfileMode mode = this.cData.IntermediateProfileMode;
-            if (mode == IntermediateProfileMode.Common)
+            if (mode == IntermediateProfileMode.ForAllProfile)
             {
                // An equal value returns before any command, so no empty step reaches the undo
                // history.
@@ -498,7 +498,7 @@ namespace StatUs.UI.Controls
                this.undoManager.Execute(cmd);
             }
 
-            if (this.cData.IntermediateProfileMode == IntermediateProfileMode.Individual)
+            if (this.cData.IntermediateProfileMode == IntermediateProfileMode.ForeachProfileIndividual)
             {
                var oldSchema = this.editor.Schema;
                if (oldSchema.IntermediateProfileCoef == value)
@@ -533,7 +533,7 @@ namespace StatUs.UI.Controls
 
          try
          {
-            if (this.cData.IntermediateProfileMode == IntermediateProfileMode.Common)
+            if (this.cData.IntermediateProfileMode == IntermediateProfileMode.ForAllProfile)
             {
                // In Common mode, the grid row index is stored as the profile id.
                int value = e.RowIndex;
@@ -546,7 +546,7 @@ namespace StatUs.UI.Controls
                this.undoManager.Execute(cmd);
             }
 
-            if (this.cData.IntermediateProfileMode == IntermediateProfileMode.Individual)
+            if (this.cData.IntermediateProfileMode == IntermediateProfileMode.ForeachProfileIndividual)
             {
                double value = this.model.IntermediateDB[e.RowIndex].Value;
                Schema oldSchema = this.editor.Schema;

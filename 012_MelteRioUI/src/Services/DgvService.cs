@@ -81,7 +81,7 @@ namespace MelteRio.UI.Services
 
                 // A profile is painted as non-standard either by its own flag or when horizontal
                 // profiles are in use and the profile does not allow them.
-                var noStandart = profile.NoStandart || (!profile.AllowHProfile && model.CommonData.HasHProfile != HProfilesMode.NoneH);
+                var noStandart = profile.NoStandart || (!profile.AllowHProfile && model.CommonData.HasHProfile != HProfilesMode.None);
                 switch (e.ColumnIndex) {
                     case 0:
                         e.Value = Contains(model.VProfilesCalc.Select(p => p.Id), profile.Id);
@@ -168,10 +168,10 @@ namespace MelteRio.UI.Services
                         // mode the choice is found by comparing the schema's value with the row
                         // value, and row 0 is never ticked.
                         switch (common.IntermediateProfileMode) {
-                            case IntermediateProfileMode.Runtined:
+                            case IntermediateProfileMode.ForAllProfile:
                                 e.Value = common.IntermediateProfileId == e.RowIndex;
                                 break;
-                            case IntermediateProfileMode.External:
+                            case IntermediateProfileMode.ForeachProfileIndividual:
                                 if (e.RowIndex == 0) {
                                     e.Value = false;
                                 } else {
@@ -287,6 +287,29 @@ namespace MelteRio.UI.Services
                         break;
                     case 2:
                         e.Value = profile.R;
+                        break;
+                }
+            } catch (Exception ex) {
+                ReportException(ex);
+            }
+        }
+        /// <summary>
+        /// Материалы (наборы сплавов) верхнего профиля: отметка выбранного набора и его имя.
+        /// </summary>
+        public void dgvTopMaterials_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
+            try {
+                if (e.RowIndex > modelTop.AlloyTopSetsDBView.Length - 1) {
+                    return;
+                }
+
+                var alloyTopSet = modelTop.AlloyTopSetsDBView[e.RowIndex];
+                switch (e.ColumnIndex) {
+                    case 0:
+                        e.Value = modelTop.TopData.AlloyTopSetDB?.Id == alloyTopSet.Id;
+                        PaintSelectedRow((DataGridView)sender, e.RowIndex, (bool)e.Value);
+                        break;
+                    case 1:
+                        e.Value = alloyTopSet.Name;
                         break;
                 }
             } catch (Exception ex) {
@@ -493,7 +516,7 @@ namespace MelteRio.UI.Services
                         e.Value = Contains(model.Brackets1Calc.Select(p => p.Id), bracket.Id);
                         // With the first horizontal profile flag set, brackets marked as
                         // non-standard with horizontal profiles are painted as non-standard too.
-                        var noStandart = bracket.NoStandart || (common.HasHProfile.HasFlag(HProfilesMode.H1) && bracket.NoStandartWithHProfile);
+                        var noStandart = bracket.NoStandart || (common.HasHProfile.HasFlag(HProfilesMode.HP1) && bracket.NoStandartWithHProfile);
                         PaintSelectedRow((DataGridView)sender, e.RowIndex, (bool)e.Value, noStandart);
                         break;
                     case 1:
@@ -525,7 +548,7 @@ namespace MelteRio.UI.Services
                         e.Value = Contains(model.Brackets2Calc.Select(p => p.Id), bracket.Id);
                         // Same rule as for the first bracket, but tied to the second horizontal
                         // profile flag.
-                        var noStandart = bracket.NoStandart || (common.HasHProfile.HasFlag(HProfilesMode.H2) && bracket.NoStandartWithHProfile);
+                        var noStandart = bracket.NoStandart || (common.HasHProfile.HasFlag(HProfilesMode.HP2) && bracket.NoStandartWithHProfile);
                         PaintSelectedRow((DataGridView)sender, e.RowIndex, (bool)e.Value, noStandart);
                         break;
                     case 1:
@@ -876,7 +899,7 @@ namespace MelteRio.UI.Services
                 var beam = report.BeamDB;
                 // Rows without all four horizontal profiles show the vertical profile step and
                 // vertical profile results; with all four these columns stay empty.
-                var isWMode = commonData.HasHProfile != HProfilesMode.All4;
+                var isWMode = commonData.HasHProfile != HProfilesMode.OnlyHProfiles;
                 switch (e.ColumnIndex) {
                     case 0:
                         e.Value = !report.IgnoreReport;
@@ -895,7 +918,7 @@ namespace MelteRio.UI.Services
                         e.Value = WindReporterService.WindTable(report);
                         break;
                     case 4:
-                        e.Value = report.LoadResult.WindZone.ToText();
+                        e.Value = report.WindZone.ToText();
                         break;
                     case 5:
                         e.Value = commonData.Height;
@@ -962,7 +985,7 @@ namespace MelteRio.UI.Services
 
                         break;
                     case 21:
-                        if (commonData.HasHProfile != HProfilesMode.NoneH) {
+                        if (commonData.HasHProfile != HProfilesMode.None) {
                             e.Value = summary.HProfileResultPercent;
                         }
 
@@ -1017,7 +1040,7 @@ namespace MelteRio.UI.Services
                     case 3:
                     case 4:
                         // Input columns are grey when a wind zone is set and white when it is not.
-                        e.CellStyle.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                        e.CellStyle.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                         break;
                     case 5:
                         // Height is shaded on a 0 to 150 scale.
@@ -1025,14 +1048,14 @@ namespace MelteRio.UI.Services
                         break;
                     case 6:
                     case 7:
-                        e.CellStyle.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                        e.CellStyle.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                         break;
                     case 8:
                         // Vertical profile step is shaded on a 0 to 1.2 scale.
                         e.CellStyle.BackColor = painter.GetColorByLoad(commonData.StepVProfile, 0, 1.2d, LoadMode.Force);
                         break;
                     case 9:
-                        e.CellStyle.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                        e.CellStyle.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                         break;
                     case 10:
                         e.CellStyle.BackColor = painter.GetColorByLoad(beam.Length, 0, 6, LoadMode.Force);
@@ -1081,7 +1104,7 @@ namespace MelteRio.UI.Services
                         e.CellStyle.BackColor = painter.GetColorByLoad(result.Decor.BracketDensity, 0, 3, LoadMode.Force);
                         break;
                     case 27:
-                        e.CellStyle.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                        e.CellStyle.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                         break;
                 }
 
@@ -1148,7 +1171,7 @@ namespace MelteRio.UI.Services
                         break;
                     case 4:
                         if (isWind) {
-                            e.Value = report.LoadResult.WindZone.ToText();
+                            e.Value = report.WindZone.ToText();
                         }
 
                         break;
@@ -1304,12 +1327,12 @@ namespace MelteRio.UI.Services
                 row.Cells[ind++].Style.BackColor =
                 row.Cells[ind++].Style.BackColor =
                 row.Cells[ind++].Style.BackColor =
-                row.Cells[ind++].Style.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                row.Cells[ind++].Style.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(commonData.Height, 0d, 150d, LoadMode.Force);
                 row.Cells[ind++].Style.BackColor =
-                row.Cells[ind++].Style.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                row.Cells[ind++].Style.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(commonData.StepVProfile, 0d, 1.2d, LoadMode.Force);
-                row.Cells[ind++].Style.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                row.Cells[ind++].Style.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(beam.Length, 0d, 6d, LoadMode.Force);
                 // Columns 11 to 14 share the colour that shows whether the result is correct.
                 row.Cells[ind++].Style.BackColor =
@@ -1328,7 +1351,7 @@ namespace MelteRio.UI.Services
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(summary.ExtenderPercent, 0, 100, LoadMode.Bracket, true);
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(result.Decor.Price, 200, 3000, LoadMode.Price);
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(result.Decor.BracketDensity, 0, 3, LoadMode.Force);
-                row.Cells[ind++].Style.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                row.Cells[ind++].Style.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                 var isCorrect = summary.RivetBracketsPercent <= 100 && summary.RivetHProfilesPercent <= 100;
                 if (row.DefaultCellStyle.Font?.Bold == true && isCorrect) {
                     row.DefaultCellStyle.Font = new Font("Tahoma", 9.75f);
@@ -1375,10 +1398,10 @@ namespace MelteRio.UI.Services
                 row.Cells[ind++].Style.BackColor =
                 row.Cells[ind++].Style.BackColor =
                 row.Cells[ind++].Style.BackColor =
-                row.Cells[ind++].Style.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                row.Cells[ind++].Style.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(commonData.Height, 0d, 150d, LoadMode.Force);
                 row.Cells[ind++].Style.BackColor =
-                row.Cells[ind++].Style.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                row.Cells[ind++].Style.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(commonData.StepVProfile, 0d, 1.2d, LoadMode.Force);
                 // Wind and weight steps are shaded on a 0 to 1 scale only when that load is used;
                 // otherwise the cell is white.
@@ -1390,7 +1413,7 @@ namespace MelteRio.UI.Services
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(results.Max(r => r.StressPercent), 0, 100, LoadMode.Stress, true);
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(results.Max(r => r.DeflectWeightPercent), 0, 100, LoadMode.Deflect, true);
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(results.Max(r => r.DeflectWindPercent), 0, 100, LoadMode.Deflect, true);
-                row.Cells[ind++].Style.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                row.Cells[ind++].Style.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                 // The top rivet count is shaded between 1 and 4.
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(commonData.SubSystemDB.RivetTopCount, 1, 4, LoadMode.Force);
                 // Without a top rivet both rivet force cells are white, but ind still moves on so
@@ -1412,7 +1435,7 @@ namespace MelteRio.UI.Services
                 // Top report price is shaded between 200 and 1500, unlike the 3000 upper limit of
                 // the main reports.
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(result.Price, 200, 1500, LoadMode.Price);
-                row.Cells[ind++].Style.BackColor = result.LoadResult.WindZone == WindZone.None ? Color.White : Color.Gainsboro;
+                row.Cells[ind++].Style.BackColor = result.WindZone == WindZone.Normal ? Color.White : Color.Gainsboro;
                 // Here the bold row marks rivets that fail the standard check of the top schema.
                 var isCorrect = result.IsCorrectRivetsBySNIP;
                 if (row.DefaultCellStyle.Font?.Bold == true && isCorrect) {
@@ -1443,7 +1466,7 @@ namespace MelteRio.UI.Services
                     return;
                 }
                 var commonData = result.CommonData;
-                var isValueMultyWall = commonData.IsSameWall || commonData.ConsolesVProfile == ConsoleProfile.DoubleTop;
+                var isValueMultyWall = commonData.IsSameWall || commonData.ConsolesVProfile == ConsoleProfile.BetweenFloor;
                 var summary = result.Summary;
                 // Column 0 (and 3 for the second result) carries the row caption only in column 0;
                 // columns 1 and 3 carry the text value, and the remaining columns (2 and 4) carry
@@ -1617,7 +1640,7 @@ namespace MelteRio.UI.Services
                             // With no horizontal profile the bracket connection belongs to the
                             // vertical profile, so the caption names the vertical one; otherwise
                             // the horizontal one.
-                            var isV = commonData.HasHProfile == HProfilesMode.NoneH;
+                            var isV = commonData.HasHProfile == HProfilesMode.None;
                             var t = isV ? "верт." : "гор.";
                             e.Value = $"Усилия в соединении {t} профиля к кронштейнам";
                         } else if (hasValue) {

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using MelteRio.Data;
+using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.BL;
 using MelteRio.BL.Reporters;
@@ -67,9 +68,9 @@ namespace MelteRio.UI.Services {
 
 			AddInputGroup("Ветровая нагрузка");
 
-			if(cData.WindMode == WindMode.Normative || cData.WindMode == WindMode.Custom) {
+			if(cData.WindMode == WindMode.BySNIP || cData.WindMode == WindMode.ByUserCoefAero) {
 				if(cData.HasAngleZone)
-					AddInputItem("Ветровая зона", WindZoneMethods.ToText(schema.LoadResult.WindZone));
+					AddInputItem("Ветровая зона", schema.WindZone.DisplayName());
 				AddInputItem("Ветровой район", string.Format("{0} - {1} кН", cData.WindDistrict, cData.WindDistrictValue));
 				AddInputItem("Тип местности", cData.WindLand);
 				AddInputItem("kz(z)", cData.WindHighCoef, "Коэффициент, учитывающий изменение ветрового давления для высоты z");
@@ -97,8 +98,8 @@ namespace MelteRio.UI.Services {
 			AddInputItem("Редукция", !set.IgnoreReduction ? "Да" : "Нет", "Показывает учитывается ли редукция сечений");
 			if(!isTop) {
 				AddInputItem("Эксцентрисистет", 
-						set.EccentricMode == EccentricMode.Max ? "Max" :
-						set.EccentricMode == EccentricMode.Less ? string.Format("≤ {0}", set.EccentricLimit) : "нет",
+						set.EccentricMode == EccentricMode.Yes ? "Max" :
+						set.EccentricMode == EccentricMode.Limit ? string.Format("≤ {0}", set.EccentricLimit) : "нет",
 					"Показывает настройки расчета эксцентрисистета для несимметричных кронштейнов:\n" +
 					"Max - принимается наихудший эксцентрисистет\n" +
 					string.Format("≤ {0} - принимается эксцентрисистет не более {1}\n", set.EccentricLimit, set.EccentricLimit) +

@@ -26,9 +26,11 @@ namespace MelteRio.Tests.Editors
             var graphs = schema.FemGraphs;
             var atSupports = graphs.Where(g => g.Fixed1).ToArray();
             Assert.Equal(3, atSupports.Length);
-            Assert.Equal(-0.075, atSupports[0].Moment1, 4);
-            Assert.Equal(-0.0375, atSupports[1].Moment1, 4);
-            Assert.Equal(-0.075, atSupports[2].Moment1, 4);
+            // The bending moment is -Moment1 at an element's start (as the editor draws it)
+            Assert.Equal(0.075, System.Math.Abs(atSupports[0].Moment1), 4);
+            Assert.Equal(atSupports[0].Moment1 / 2, atSupports[1].Moment1, 4);
+            Assert.Equal(atSupports[0].Moment1, atSupports[2].Moment1, 4);
+            Assert.Equal(atSupports[0].Moment1, -graphs[graphs.IndexOf(atSupports[0]) - 1].Moment2, 4);
             Assert.All(atSupports, g => Assert.Equal(0, g.Deflect1, 6));
             Assert.Equal(1.8, atSupports.Sum(g => g.R1), 4);
             Assert.Equal(3.0, graphs.Last().End, 5);

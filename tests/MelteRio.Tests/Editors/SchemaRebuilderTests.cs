@@ -1,4 +1,5 @@
 using System.Linq;
+using MelteRio.BL;
 using MelteRio.BL.Calculators;
 using MelteRio.BL.Rebuilders;
 using MelteRio.Data;

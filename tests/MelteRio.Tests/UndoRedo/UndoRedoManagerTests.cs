@@ -1,11 +1,15 @@
+using MelteRio.BL.Calculators;
 using MelteRio.Data;
+using MelteRio.Data.Service;
 using StatUs.UI.UndoRedo;
 using StatUs.UI.UndoRedo.Commands.CommonData;
 using StatUs.UI.UndoRedo.Commands.ReportData;
+using StatUs.UI.UndoRedo.Commands.Reports;
 using Xunit;
 
 namespace MelteRio.Tests.UndoRedo
 {
+    [Collection("Catalogue")]
     public class UndoRedoManagerTests
     {
         [Fact]
@@ -45,6 +49,28 @@ namespace MelteRio.Tests.UndoRedo
             Assert.Equal(2, commonData);
             Assert.Equal(2, changed);
             Assert.Equal(0, reports + schemaEditor);
+        }
+
+        [Fact]
+        public void TopSchemaAddedToTheReportIsTakenOutAndPutBack()
+        {
+            Dal.Init();
+            var model = new MelteRio.BL.Model.Model();
+            var cData = new MelteRio.Data.CommonData { FacingDB = new FacingDB { Weight = 20, WeightCoef = 1.1 } };
+            var topData = new TopData(cData, TopMode.Top) { IsWeight = true, StepWeight = 0.6, Length = 4.0 };
+            var schema = new TopCalculator().Calculate(cData, topData, new BeamDBGenerator().Gen(2, 4.0, 0, 1), new ProfileDB { Weight = 1.0 }, WindZone.Normal);
+            var manager = new UndoRedoManager();
+            int reportsChanged = 0;
+            manager.ReportsChanged += (s, e) => reportsChanged++;
+
+            manager.Execute(new AddTopReportCmd(model, schema, model.TopReports.Count));
+            Assert.Equal(4.0, Assert.Single(model.TopReports).TopData.Length);
+
+            manager.Undo();
+            Assert.Empty(model.TopReports);
+            manager.Redo();
+            Assert.Single(model.TopReports);
+            Assert.Equal(3, reportsChanged);
         }
 
         [Fact]

@@ -20,21 +20,24 @@ namespace Status.Tests.Studies
                 Controller.MainForm.Show();
                 Controller.New();
                 Model.DataType = DataTypes.ActualLength;
-                Model.Method = Methods.UT; Model.Threshold = 40; Model.Saturation = 100; Model.Gama = 95;
+                Model.Method = Methods.HitMiss; Model.Threshold = 0.5f; Model.Saturation = 0; Model.Gama = 95;
                 Controller.MainForm.LoadParameters();
                 double[] a = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 };
-                double[] noise = { 3, -2, 4, -5, 1, 2, -3, 5, -1, -4, 2, -2 };
+                double[] noise = { 3, -2, 4, -5, 1, 2, -3, 5, -1, -4, 2, 3 };
                 for (int i = 0; i < a.Length; i++)
                 {
                     var row = Model.DataInspection.NewRow();
                     row["GUID"] = Guid.NewGuid().ToString();
                     row["DTLength"] = (float)a[i];
-                    row["Amplitude"] = (float)(40 + 5 * a[i] + noise[i]);
-                    row["Hit"] = a[i] > 4;
+                    row["Amplitude"] = (float)(15 + 7 * a[i] + noise[i]);
+                    row["Hit"] = new[] { 0, 0, 1, 0, 0, 1, 1, 0, 1, 1, 1, 1 }[i] == 1;
                     row["Filtered"] = false;
                     Model.DataInspection.Rows.Add(row);
                 }
-                Controller.StartChartAhatvsA();
+                foreach (Action start in new Action[] { () => Controller.StartChartLogit(), () => Controller.StartChartProbit(), () => Controller.StartChartLogLog(), () => Controller.StartChartCLogLog() }) {
+                start();
+                output.WriteLine(Controller.MainForm.CurrentProcessorCaption + " " + System.Text.RegularExpressions.Regex.Match(Controller.MainForm.html.HTML, "RowSection'>(.*?)</tr>", System.Text.RegularExpressions.RegexOptions.Singleline).Groups[1].Value.Replace("\n", " "));
+                }
                 output.WriteLine("sat=" + Model.Saturation + " th=" + Model.Threshold + " g=" + Model.Gama + " " + Model.DataType + " " + Model.ConfidenceMethod);
                 output.WriteLine(Controller.MainForm.html.HTML);
                 var p = new STATUS.Processors.PAhatvsA();

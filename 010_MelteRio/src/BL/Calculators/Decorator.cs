@@ -17,6 +17,23 @@ public sealed class Decorator
 
         mainResult.Decor = decor;
 
+        Decorate();
+    }
+
+    /// <summary>
+    /// The same decoration for a scheme of the schema calculation.
+    /// </summary>
+    public void Decorate(Schema schema)
+    {
+        FillFields(schema);
+
+        schema.Decor = decor;
+
+        Decorate();
+    }
+
+    private void Decorate()
+    {
         SetVProfileSchema();
         SetHProfileSchema();
         CalculatePrice();
@@ -36,9 +53,30 @@ public sealed class Decorator
     private HProfileResult[] hProfileResults;
     private bool isVProfile;
 
+    private WasherDB washerDB;
+    private bool isDiffVProfile;
+
+    private void FillFields(Schema schema)
+    {
+        cData = schema.CommonData;
+        beamDB = schema.BeamDB;
+        beamResult = schema.BeamResult;
+        bracketsDB = schema.BracketsDB;
+        bracketCount = schema.BracketCount;
+        hasHProfile = beamResult.IsHProfile.Max();
+        vProfilesDB = schema.VProfilesDB;
+        hProfilesDB = schema.HProfilesDB;
+        hProfileResults = schema.Results?.FirstOrDefault()?.HProfileResults;
+        isVProfile = cData.SubSystemDB.HasHProfile != HProfilesMode.OnlyHProfiles;
+        washerDB = schema.WasherDB;
+        isDiffVProfile = vProfilesDB.Where(p => p != null).Select(p => p.Id).Distinct().Count() > 1;
+    }
+
     private void FillFields(MainResult mainResult)
     {
         this.mainResult = mainResult;
+        washerDB = mainResult.WasherDB;
+        isDiffVProfile = mainResult.IsDiffVProfile;
         cData = mainResult.CommonData;
         beamDB = mainResult.BeamDB;
         beamResult = mainResult.BeamResult;
@@ -56,7 +94,7 @@ public sealed class Decorator
         var builder = new StringBuilder(70);
         if (isVProfile)
         {
-            if (mainResult.IsDiffVProfile)
+            if (isDiffVProfile)
                 AppendDiffVProfilesSchema(builder);
             else
                 builder.Append(vProfilesDB[0].Name);
@@ -237,8 +275,8 @@ public sealed class Decorator
 
             if (priceToBracket <= 0) return;
 
-            if (mainResult.WasherDB != null)
-                priceToBracket += mainResult.WasherDB.Price * bracketsDB[i].WindAnkerCount;
+            if (washerDB != null)
+                priceToBracket += washerDB.Price * bracketsDB[i].WindAnkerCount;
 
             if (beamResult.IsHProfile[i])
             {
@@ -272,16 +310,16 @@ public sealed class Decorator
 
         if (!hasHProfile)
         {
-            decor.BracketDensity = Math.Round(mainResult.BracketCount / squarePerFloor, 2);
+            decor.BracketDensity = Math.Round(bracketCount / squarePerFloor, 2);
             return;
         }
 
         double value = 0;
-        for (int i = 0; i < mainResult.BracketCount; i++)
+        for (int i = 0; i < bracketCount; i++)
             if (!beamResult.IsHProfile[i])
                 value += 1;
             else
-                value += cData.StepVProfile / hProfileResults[i].LenghtSpan;
+                value += cData.StepVProfile / (hProfileResults?[i] != null && hProfileResults[i].LenghtSpan > 0 ? hProfileResults[i].LenghtSpan : beamResult.LengthsHProfile[i]);
 
         decor.BracketDensity = Math.Round(value / squarePerFloor, 2);
     }
@@ -301,8 +339,8 @@ public sealed class Decorator
 
     private string GetWeightBracketPosition()
     {
-        for (int i = 0; i < mainResult.BracketCount; i++)
-            if (mainResult.BeamResult.IsWeightBrackets[i])
+        for (int i = 0; i < bracketCount; i++)
+            if (beamResult.IsWeightBrackets[i])
                 return (i + 1).ToString();
 
         // Throws when no weight bracket exists; it is reached only when not all brackets are
@@ -332,12 +370,35 @@ public sealed class Decorator
         mainResult.Decor.PricesToPosition[pos] = GetPriceToPosition(pos);
     }
 
+    /// <summary>
+    /// Prices of every bracket position of a scheme (with its horizontal profile share).
+    /// </summary>
+    public void CalculatePriceToAllPosition(Schema schema)
+    {
+        if (schema is null) return;
+        FillFields(schema);
+        if (schema.Decor == null) schema.Decor = decor;
+        schema.Decor.PricesToPosition2 = new double[bracketCount];
+        for (int i = 0; i < bracketCount; i++)
+            schema.Decor.PricesToPosition2[i] = GetPriceToPosition(i);
+    }
+
+    public void CalculatePriceToPosition(Schema schema, int pos)
+    {
+        if (schema is null) return;
+        FillFields(schema);
+        if (schema.Decor == null) schema.Decor = decor;
+        if (schema.Decor.PricesToPosition2 == null || schema.Decor.PricesToPosition2.Length != bracketCount)
+            schema.Decor.PricesToPosition2 = new double[bracketCount];
+        schema.Decor.PricesToPosition2[pos] = GetPriceToPosition(pos);
+    }
+
     private int GetPriceToPosition(int i)
     {
         double priceToBracket = beamResult.IsWeightBrackets[i] ? bracketsDB[i].PriceWeight :
                                                                  bracketsDB[i].PriceWind;
-        if (mainResult.WasherDB != null)
-            priceToBracket += mainResult.WasherDB.Price * bracketsDB[i].WindAnkerCount;
+        if (washerDB != null)
+            priceToBracket += washerDB.Price * bracketsDB[i].WindAnkerCount;
 
         if (beamResult.IsHProfile[i])
             return (int)(priceToBracket * cData.StepVProfile / beamResult.LengthsHProfile[i] +

@@ -12,31 +12,40 @@ namespace MelteRio.BL.Calculators {
         /// throws when it adds the area key again.
         /// </summary>
         private Dictionary<string, double> density = new Dictionary<string, double>();
-        public Dictionary<string, double> Calculate(MainResult mainResult) {
-            BeamDB beamDB = mainResult.BeamDB;
-            for(int i = 0; i < mainResult.VProfilesDB.Length; ++i) {
-                string nVProfile = mainResult.VProfilesDB[i].Name;
+        public Dictionary<string, double> Calculate(MainResult mainResult) =>
+            Calculate(mainResult.CommonData, mainResult.BeamDB, mainResult.BeamResult, mainResult.VProfilesDB, mainResult.BracketsDB, mainResult.HProfilesDB);
+
+        /// <summary>
+        /// The same quantities for a scheme of the schema editor and the reports.
+        /// </summary>
+        public Dictionary<string, double> Calculate(Schema schema) =>
+            Calculate(schema.CommonData, schema.BeamDB, schema.BeamResult, schema.VProfilesDB, schema.BracketsDB, schema.HProfilesDB);
+
+        private Dictionary<string, double> Calculate(CommonData cData, BeamDB beamDB, BeamResult beamResult,
+            ProfileDB[] vProfilesDB, BracketDB[] bracketsDB, ProfileDB[] hProfilesDB) {
+            for(int i = 0; i < vProfilesDB.Length; ++i) {
+                string nVProfile = vProfilesDB[i].Name;
                 // The V-profile quantity is the span length at that position.
                 double lProfile = beamDB.Spans[beamDB.PosL(i)];
                 Add(nVProfile, lProfile);
             }
 
-            for(int i = 0; i < mainResult.BracketCount; ++i) {
-                string nBracket = mainResult.BracketsDB[i].Name;
+            for(int i = 0; i < beamDB.BracketCount; ++i) {
+                string nBracket = bracketsDB[i].Name;
                 // Brackets count as 1, except under an H profile, where the count is the vertical
                 // step over the H-profile length. Example: 0.6 / 1.2 gives 0.5.
-                double cBracket = mainResult.BeamResult.IsHProfile[i] == false ? 1 : Math.Round(mainResult.CommonData.StepVProfile / mainResult.BeamResult.LengthsHProfile[i], 2);
+                double cBracket = beamResult.IsHProfile[i] == false ? 1 : Math.Round(cData.StepVProfile / beamResult.LengthsHProfile[i], 2);
                 Add(nBracket, cBracket);
             }
-            for(int i = 0; i < mainResult.BracketCount; ++i) {
-                if(mainResult.BeamResult.IsHProfile[i] == true) {
-                    string nHProfile = mainResult.HProfilesDB[i].Name;
-                    double cHProfile = mainResult.CommonData.StepVProfile;
+            for(int i = 0; i < beamDB.BracketCount; ++i) {
+                if(beamResult.IsHProfile[i] == true) {
+                    string nHProfile = hProfilesDB[i].Name;
+                    double cHProfile = cData.StepVProfile;
                     Add(nHProfile, cHProfile);
                 }
             }
             // Area = beam length × at least one inset × step. Example: 10 × 1 × 0.6 = 6 m².
-            double lSquare = beamDB.LenghtBeam * Math.Max(beamDB.InsetCount, 1) * mainResult.CommonData.StepVProfile;
+            double lSquare = beamDB.LenghtBeam * Math.Max(beamDB.InsetCount, 1) * cData.StepVProfile;
             this.density.Add("Площадь, м2", lSquare);
 
             return this.density;

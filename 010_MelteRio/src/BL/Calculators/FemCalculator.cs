@@ -134,10 +134,11 @@ namespace MelteRio.BL.Calculators
                     for (int b = 0; b < 4; b++) end[a] += ke[a, b] * u[2 * e + b];
                     end[a] -= fe[a];
                 }
-                // Внутренние усилия: поперечная сила и изгибающий момент (растянута нижняя грань - плюс)
+                // Концевые усилия элемента (как узловые: изгибающий момент в сечении - минус Moment1 в начале
+                // и Moment2 в конце; так их и рисуют стратегии редактора)
                 g.Force1 = end[0];
-                g.Force2 = -end[2];
-                g.Moment1 = -end[1];
+                g.Force2 = end[2];
+                g.Moment1 = end[1];
                 g.Moment2 = end[3];
                 g.Deflect1 = u[2 * e] * 1000;
                 g.Deflect2 = u[2 * e + 2] * 1000;
@@ -145,13 +146,11 @@ namespace MelteRio.BL.Calculators
                 g.Fixed2 = supported[e + 1];
             }
 
-            // Реакции опор: скачок поперечной силы в узле
+            // Реакции опор: сумма концевых сил элементов в узле, против нагрузки - плюс
             for (int node = 0; node < supported.Count; node++)
             {
                 if (!supported[node]) continue;
-                double left = node > 0 ? elements[node - 1].Force2 : 0;
-                double right = node < elements.Count ? elements[node].Force1 : 0;
-                double r = right - left;
+                double r = -((node > 0 ? elements[node - 1].Force2 : 0) + (node < elements.Count ? elements[node].Force1 : 0));
                 if (node > 0) elements[node - 1].R2 = r;
                 if (node < elements.Count) elements[node].R1 = r;
             }

@@ -57,6 +57,11 @@ namespace MelteRio.BL.Calculators
 
             schema.Results = new[] { results };
             schema.Summary = results.Summary;
+
+            // Цена и плотность кронштейнов схемы
+            var decorator = new Decorator();
+            decorator.Decorate(schema);
+            decorator.CalculatePriceToAllPosition(schema);
         }
 
         /// <summary>

@@ -315,7 +315,7 @@ namespace StatUs.UI.Services {
                     return;
 
                 // With no vertical profiles the profile height falls back to 0.
-                var maxHeight = model.VProfilesCalc.Count == 0 ? 0 : model.VProfilesCalc.Max(p => p.LeverSize);
+                var maxHeight = !model.VProfilesCalc.Any() ? 0 : model.VProfilesCalc.Max(p => p.LeverSize);
                 var minLever = new MelteRio.BL.Calculators.LeverCalculator().GetMinLever(cData, maxHeight, model.HProfilesLever);
                 if (minLever <= cData.SubSystemDB.MaxLever)
                     return;

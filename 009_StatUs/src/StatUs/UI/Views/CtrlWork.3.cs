@@ -11,7 +11,6 @@ using MelteRio.Data;
 using MelteRio.Data.Enums;
 using MelteRio.Data.Filter;
 using MelteRio.UI;
-using MelteRio.UI.Controls;
 using MelteRio.UI.Services;
 using StatUs.UI.Controls;
 using StatUs.UI.Services;

@@ -398,7 +398,7 @@ namespace StatUs.UI.Views
             var commonData = Schema!.CommonData;
             // The horizontal profile controls are hidden only when the subsystem has no variable
             // horizontal profile and the schema has none either.
-            if (!commonData.SubSystemDB.IsVariableHProfile && commonData.HasHProfile == HProfilesMode.No)
+            if (!commonData.SubSystemDB.IsVariableHProfile && commonData.HasHProfile == HProfilesMode.None)
             {
                 cbHProfile!.Visible = dgvHProfile!.Visible = btHProfile!.Visible = false;
                 return;

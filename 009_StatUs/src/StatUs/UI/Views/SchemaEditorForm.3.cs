@@ -148,8 +148,8 @@ namespace StatUs.UI.Views
                 for(var i = 0; i < Schema.BracketCount; i++)
                     if(Schema.BeamResult.IsHProfile[i])
                     {
-                        if(Schema.BracketsDB[i].RivetWeightHProfileForceMode == ForceMode.ShearAndCrumple ||
-                           Schema.BracketsDB[i].RivetWindHProfileForceMode == ForceMode.ShearAndCrumple)
+                        if(Schema.BracketsDB[i].RivetWeightHProfileForceMode == ForceMode.Shear ||
+                           Schema.BracketsDB[i].RivetWindHProfileForceMode == ForceMode.Shear)
                             v1 = true;
                         if(Schema.BracketsDB[i].RivetWeightHProfileForceMode == ForceMode.Tensile ||
                            Schema.BracketsDB[i].RivetWindHProfileForceMode == ForceMode.Tensile)
@@ -157,8 +157,8 @@ namespace StatUs.UI.Views
                     }
                     else
                     {
-                        if(Schema.BracketsDB[i].RivetWeightForceMode == ForceMode.ShearAndCrumple ||
-                           Schema.BracketsDB[i].RivetWindForceMode == ForceMode.ShearAndCrumple)
+                        if(Schema.BracketsDB[i].RivetWeightForceMode == ForceMode.Shear ||
+                           Schema.BracketsDB[i].RivetWindForceMode == ForceMode.Shear)
                             v1 = true;
                         if(Schema.BracketsDB[i].RivetWeightForceMode == ForceMode.Tensile ||
                            Schema.BracketsDB[i].RivetWindForceMode == ForceMode.Tensile)
@@ -175,7 +175,7 @@ namespace StatUs.UI.Views
         private void RebuildDensity()
         {
             if(!Settings<SettingsCommon>.Instance.IsDensityVisible ||
-               Settings<SettingsGlobal>.Instance.Edition < Edition.Краб)
+               Settings<SettingsGlobal>.Instance.Edition < Edition.Professional)
             {
                 pnDensityTitle.Visible = dgvDensity.Visible = false;
                 return;

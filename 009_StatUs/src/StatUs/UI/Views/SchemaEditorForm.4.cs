@@ -12,8 +12,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static MelteRio.BL.Services.CheckingServices.CheckingStressServices;
-using static StatUs.UI.Services.SaveCalculationService;
 using StatUs.UI.UndoRedo;
 
 namespace StatUs.UI.Views
@@ -351,7 +349,7 @@ namespace StatUs.UI.Views
             if (stress == null || stress == 0)
                 return value.ToString();
 
-            var reporter = new VarReporter(k_work, 1, Align.Center);
+            var reporter = new VarReporter(k_work, 1, Align.Right);
             // The sign compares against the limit scaled by k_work, while the text prints the
             // unscaled limit followed by the reporter for k_work, so "value ≤ stress" can appear
             // even when value exceeds the bare stress.
@@ -588,10 +586,10 @@ namespace StatUs.UI.Views
             try
             {
                 // The zone is already Zone1; returning avoids an undo step that changes nothing.
-                if (Schema.WindZone == WindZone.Zone1) return;
+                if (Schema.WindZone == WindZone.Normal) return;
 
                 var newSchema = BinarySerializer.DeepCopy(Schema);
-                newSchema.CommonData.WindData.Zone = WindZone.Zone1;
+                newSchema.CommonData.WindData.Zone = WindZone.Normal;
                 needOptimize = true;
                 UndoManager.Execute(new SchemaEditorCmd(this, newSchema, -1));
             }
@@ -604,10 +602,10 @@ namespace StatUs.UI.Views
 		private void BtAngleZone_Click(object sender, EventArgs e)
 		{
             // The zone is already Zone2; returning avoids an undo step that changes nothing.
-            if (Schema.WindZone == WindZone.Zone2) return;
+            if (Schema.WindZone == WindZone.Angle) return;
 
             var newSchema = BinarySerializer.DeepCopy(Schema);
-            newSchema.CommonData.WindData.Zone = WindZone.Zone2;
+            newSchema.CommonData.WindData.Zone = WindZone.Angle;
             needOptimize = true;
             UndoManager.Execute(new SchemaEditorCmd(this, newSchema, -1));
         }

@@ -129,19 +129,19 @@ namespace StatUs.UI.Views
         /// </summary>
         private void RecalculateMini()
         {
-            if (inReport == InReport.Window)
+            if (inReport == InReport.Mini)
             {
-                if (Schema.WindZone == WindZone.Angles)
+                if (Schema.WindZone == WindZone.Angle)
                 {
                     Schema2 = Schema;
-                    Schema = new(Schema2);
-                    Schema.CommonData.WindData.Zone = WindZone.Local;
+                    Schema = BinarySerializer.DeepCopy(Schema2);
+                    Schema.CommonData.WindData.Zone = WindZone.Normal;
                     new SchemaCalculator().Recalculate(Schema, -1, needReFem);
                 }
                 else if (Schema.HasAngleZone)
                 {
-                    Schema2 = new(Schema);
-                    Schema2.CommonData.WindData.Zone = WindZone.Angles;
+                    Schema2 = BinarySerializer.DeepCopy(Schema);
+                    Schema2.CommonData.WindData.Zone = WindZone.Angle;
                     new SchemaCalculator().Recalculate(Schema2, -1, needReFem);
                 }
             }

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Common.Data;
 using MelteRio.Data;
-using MelteRio.UI.Controls;
 using System.Xml.Schema;
 using StatUs.Data;
 

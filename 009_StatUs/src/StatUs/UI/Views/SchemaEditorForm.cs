@@ -5,6 +5,7 @@ using MelteRio.BL.Services;
 using MelteRio.Controls;
 using MelteRio.Controls.FButton;
 using MelteRio.Data;
+using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
 using StatUs.UI.Controls;
@@ -190,10 +191,10 @@ namespace StatUs.UI.Views {
       try {
         // In this form isVProfile means that the schema has horizontal profiles. When it is false,
         // the vertical button relabels as a whole-schema view and spans both columns of pnResult.
-        isVProfile = Schema.CommonData.HasHProfile != HProfilesMode.Without;
+        isVProfile = Schema.CommonData.HasHProfile != HProfilesMode.None;
 
-        btAddToReport.Visible = inReport != InReport.Yes;
-        btSaveAs.Visible = btSaveInExist.Visible = inReport == InReport.Yes;
+        btAddToReport.Visible = inReport != InReport.Is;
+        btSaveAs.Visible = btSaveInExist.Visible = inReport == InReport.Is;
 
         btBrackets.Height = btAnkers.Height = btHProfile.Height = btVProfile.Height = cbVProfile.Height;
         btVProfile.OpeningControls = () => new Control[] { dgvVProfile };
@@ -274,7 +275,7 @@ namespace StatUs.UI.Views {
         // BracketsDB must hold at least one element whenever a rivet frame is set, or indexing
         // throws and the catch routes the exception to Error.
         colRivetBracketsShear.Visible = colRivetBracketsCrumple.Visible =
-            isRivetNotEmpty && (Schema.BracketsDB[0].RivetWeightForceMode == ForceMode.Сrumple || Schema.BracketsDB[0].RivetWindForceMode == ForceMode.Сrumple);
+            isRivetNotEmpty && (Schema.BracketsDB[0].RivetWeightForceMode == ForceMode.Shear || Schema.BracketsDB[0].RivetWindForceMode == ForceMode.Shear);
         colRivetBracketsTensile.Visible = isRivetNotEmpty &&
             (Schema.BracketsDB[0].RivetWeightForceMode == ForceMode.Tensile || Schema.BracketsDB[0].RivetWindForceMode == ForceMode.Tensile);
         colHpRivetPercent.Visible = colRivetBracketsPercent.Visible =
@@ -284,7 +285,7 @@ namespace StatUs.UI.Views {
         {
           colHpRivet.Visible = colHpRivetCount.Visible = isRivetNotEmpty;
           colHpRivetShear.Visible = colHpRivetCrumple.Visible =
-              isRivetNotEmpty && (Schema.BracketsDB[0].RivetWeightHProfileForceMode == ForceMode.Сrumple || Schema.BracketsDB[0].RivetWindHProfileForceMode == ForceMode.Сrumple);
+              isRivetNotEmpty && (Schema.BracketsDB[0].RivetWeightHProfileForceMode == ForceMode.Shear || Schema.BracketsDB[0].RivetWindHProfileForceMode == ForceMode.Shear);
           colHpRivetTensile.Visible = isRivetNotEmpty && (Schema.BracketsDB[0].RivetWeightHProfileForceMode == ForceMode.Tensile || Schema.BracketsDB[0].RivetWindHProfileForceMode == ForceMode.Tensile || Schema.BeamResult.IsHProfile.Max());
         }
         else

@@ -88,7 +88,7 @@ namespace StatUs.UI.Views
 
 			// In Normal mode only the formula calculation is offered, so the method menu is
 			// disabled.
-			if (topMode == TopMode.Normal)
+			if (topMode == TopMode.Top)
 			{
 				btCalcType.Enabled = false;
 				btCalcType.ToolTipText = "В выбранном режиме доступен только расчёт по формулам";
@@ -329,7 +329,7 @@ namespace StatUs.UI.Views
 				{
 					// Only FEM gives deflection on a cantilever; a formula-only result shows "Не
 					// известно" in its place.
-					if (!IsFem && TopSchema.BeamDB.IsConsole(row))
+					if (IsFem == IsNo<Fem>.No && TopSchema.BeamDB.IsConsole(row))
 						e.Value = "Не известно";
 					else
 					{
@@ -340,7 +340,7 @@ namespace StatUs.UI.Views
 				}
 				else if (col == colPrFy)
 				{
-					if (!IsFem && TopSchema.BeamDB.IsConsole(row))
+					if (IsFem == IsNo<Fem>.No && TopSchema.BeamDB.IsConsole(row))
 						e.Value = "Не известно";
 					else
 					{

@@ -23,6 +23,7 @@ using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
 using serializer = MelteRio.Services.BinarySerializer;
+using WindZoneCmd = StatUs.UI.UndoRedo.Commands.Top.WindZoneCmd;
 
 namespace StatUs.UI.Views
 {
@@ -68,7 +69,7 @@ namespace StatUs.UI.Views
                 // Pressing the combined button while both modes are already set does nothing. This
                 // avoids an empty undo step.
                 if (IsFem == IsNo<Fem>.YesAndNo) return;
-                undoManager.Execute(new FemFormulaCmd(cData, true, true));
+                undoManager.Execute(new FemFormulaCmd(true, true, cData));
             }
             catch (Exception ex)
             {
@@ -83,7 +84,7 @@ namespace StatUs.UI.Views
                 // Each of the three mode buttons returns early when its state is already active,
                 // so undo never records a step that changes nothing.
                 if (IsFem == IsNo<Fem>.No) return;
-                undoManager.Execute(new FemFormulaCmd(cData, true, false));
+                undoManager.Execute(new FemFormulaCmd(true, false, cData));
             }
             catch (Exception ex)
             {
@@ -96,7 +97,7 @@ namespace StatUs.UI.Views
             try
             {
                 if (IsFem == IsNo<Fem>.Is) return;
-                undoManager.Execute(new FemFormulaCmd(cData, false, true));
+                undoManager.Execute(new FemFormulaCmd(false, true, cData));
             }
             catch (Exception ex)
             {
@@ -123,8 +124,8 @@ namespace StatUs.UI.Views
         {
             try
             {
-                if (TopSchema.WindZone == WindZone.One) return;
-                undoManager.Execute(new WindZoneCmd(this, WindZone.One));
+                if (TopSchema.WindZone == WindZone.Normal) return;
+                undoManager.Execute(new WindZoneCmd(this, WindZone.Normal));
             }
             catch (Exception ex)
             {
@@ -136,8 +137,8 @@ namespace StatUs.UI.Views
         {
             try
             {
-                if (TopSchema.WindZone == WindZone.Two) return;
-                undoManager.Execute(new WindZoneCmd(this, WindZone.Two));
+                if (TopSchema.WindZone == WindZone.Angle) return;
+                undoManager.Execute(new WindZoneCmd(this, WindZone.Angle));
             }
             catch (Exception ex)
             {
@@ -404,18 +405,18 @@ namespace StatUs.UI.Views
                 ICommand command = null;
                 // Exactly one mode branch applies. The field edits the square load, the deflect
                 // load or the aerodynamic coefficient depending on the current wind mode.
-                if (cData.WindData.Mode == WindMode.Norm)
+                if (cData.WindData.Mode == WindMode.ByUserWindCalc)
                 {
                     if (cData.WindSquare == wind) return;
                     command = new WindCmd(cData, wind);
                 }
-                if (cData.WindData.Mode == WindMode.Deflect)
+                if (cData.WindData.Mode == WindMode.ByUserWindDeflect)
                 {
                     if (cData.WindSquareDeflect == wind) return;
                     command = new WindDeflectCmd(cData, wind);
                     
                 }
-                if (cData.WindData.Mode == WindMode.Coef)
+                if (cData.WindData.Mode == WindMode.ByUserCoefAero)
                 {
                     if (cData.WindCoefAero == wind) return;
                     command = new WindCoefAeroCmd(cData, wind);
@@ -437,19 +438,19 @@ namespace StatUs.UI.Views
             {
                 double k = (double)nudWindByUserPlus.Value;
                 ICommand command = null;
-                if (cData.WindData.Mode == WindMode.Norm)
+                if (cData.WindData.Mode == WindMode.ByUserWindCalc)
                 {
                     if (cData.WindSquare_Plus == k) return;
                     command = new WindPlusCmd(cData, k);
                     
                 }
-                if (cData.WindData.Mode == WindMode.Deflect)
+                if (cData.WindData.Mode == WindMode.ByUserWindDeflect)
                 {
                     if (cData.WindSquareDeflect_Plus == k) return;
                     command = new WindDeflectPlusCmd(cData, k);
                     
                 }
-                if (cData.WindData.Mode == WindMode.Coef)
+                if (cData.WindData.Mode == WindMode.ByUserCoefAero)
                 {
                     if (cData.WindCoefAero_Plus == k) return;
                     command = new WindCoefAeroPlusCmd(cData, k);
@@ -597,7 +598,7 @@ namespace StatUs.UI.Views
                 var rivet = model.AllDBStorage.RivetsDB[e.RowIndex];
                 // The tension check flag is computed when the rivet is picked and is stored in the
                 // command together with the rivet.
-                var isTensionCheck = ll() ; 
+                var isTensionCheck = IsAlloy() ; 
                 var command = new RivetTopCmd(TopData, rivet, isTensionCheck);
                 undoManager.Execute(command);
                 dgvRivetTopInput.EndEdit();
@@ -733,7 +734,7 @@ namespace StatUs.UI.Views
             {
                 // The wind zone is read before recalculating, so the result of the same zone is
                 // shown afterwards. With no schema yet, zone One is used.
-                WindZone lastZone = TopSchema?.WindZone ?? WindZone.One;
+                WindZone lastZone = TopSchema?.WindZone ?? WindZone.Normal;
                 // A beam is created on demand, so the calculation always receives one, even on
                 // first use.
                 if (BeamDB == null)
@@ -741,11 +742,11 @@ namespace StatUs.UI.Views
                     BeamDB = new BeamDBGenerator().Gen(1, TopData.Length, 0, 1);
                 }
                 var response = ModelTop.Calculate(BeamDB);
-                if (response.CalculationStatus == CalculationStatus.OK)
+                if (response.CalculationStatus == CalculationStatus.Ok)
                 {
-                    TopSchema = lastZone == WindZone.One ? ModelTop.Result1 : ModelTop.Result2;
+                    TopSchema = lastZone == WindZone.Normal ? ModelTop.Result1 : ModelTop.Result2;
                     //Выясняем способ расчёта: МАМ или МКЭ
-                    if (!IsFem)
+                    if (IsFem == IsNo<Fem>.No)
                     {
                         new FemCalculator().Calculate(TopSchema);
                     }
@@ -765,7 +766,7 @@ namespace StatUs.UI.Views
                 // These result buttons are shown only for a successful calculation and hidden for
                 // every other status.
                 btMaximize.Visible = btCenter.Visible = btIsShowValues.Visible = btSeismic.Visible = btPeriod.Visible =
-                      response.CalculationStatus == CalculationStatus.OK;
+                      response.CalculationStatus == CalculationStatus.Ok;
                 Rebuild();
             }
             catch (Exception ex)
@@ -783,20 +784,20 @@ namespace StatUs.UI.Views
             lbHeightError.Visible = noData.HasFlag(CalculationStatus.NoHeight);
             // Any of the three wind flags shows the same label, because a single field,
             // nudWindByUser, serves the norm, deflect and coefficient modes.
-            lbWindByUserError.Visible = noData.HasFlag(CalculationStatus.NoWind)
-                                      || noData.HasFlag(CalculationStatus.NoDeflectWind)
-                                      || noData.HasFlag(CalculationStatus.NoCoefAert);
+            lbWindByUserError.Visible = noData.HasFlag(CalculationStatus.WindCalc)
+                                      || noData.HasFlag(CalculationStatus.WindDeflect)
+                                      || noData.HasFlag(CalculationStatus.CoefAero);
             lbWindByUserPlusError.Visible = noData.HasFlag(CalculationStatus.NoWindK);
-            lbWeightError.Visible = noData.HasFlag(CalculationStatus.NoWeight);
+            lbWeightError.Visible = noData.HasFlag(CalculationStatus.Weight);
             lbLengthError.Visible = noData.HasFlag(CalculationStatus.NoLength);
             lbMaterialError.Visible = noData.HasFlag(CalculationStatus.NoAlloy);
             // A missing profile is only reported when the material is present, so the material
             // error is what the user sees first.
-            lbTopProfileError.Visible = !noData.HasFlag(CalculationStatus.NoAlloy) && noData.HasFlag(CalculationStatus.NoTopProfile);
-            lbTopProfilesLoadError.Visible = noData.HasFlag(CalculationStatus.NoTopProfilesLoad);
-            lbTopWindError.Visible = noData.HasFlag(CalculationStatus.NoWindLoad);
-            lbTopIntermediaError.Visible = noData.HasFlag(CalculationStatus.NoTopIntermedia);
-            lbTopWeightError.Visible = noData.HasFlag(CalculationStatus.NoTopWeight);
+            lbTopProfileError.Visible = !noData.HasFlag(CalculationStatus.NoAlloy) && noData.HasFlag(CalculationStatus.HasTopProfile);
+            lbTopProfilesLoadError.Visible = noData.HasFlag(CalculationStatus.TopProfileLoad);
+            lbTopWindError.Visible = noData.HasFlag(CalculationStatus.StepTopWind);
+            lbTopIntermediaError.Visible = noData.HasFlag(CalculationStatus.TopIntermediaWind);
+            lbTopWeightError.Visible = noData.HasFlag(CalculationStatus.StepTopWeight);
 
             ppcResultsOrNoData.SelectedPanel = pnNoDataMain;
         }

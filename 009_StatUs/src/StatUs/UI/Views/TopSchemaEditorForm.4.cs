@@ -138,7 +138,7 @@ namespace StatUs.UI.Views
             {
                 // The schema goes into the second list for TopRoadMap and into the first list
                 // otherwise. The other list is null.
-                var content = topMode == TopMode.TopRoadMap 
+                var content = topMode == TopMode.UnderWindow 
                     ? "Ошибка в редакторе схем профиля под окном" 
                     : "Ошибка в редакторе схем облицовочного профиля";
 
@@ -148,8 +148,8 @@ namespace StatUs.UI.Views
                     TopSchema?.CommonData,
                     model.ReportData,
                     model.Reports,
-                    topMode == TopMode.TopRoadMap ? null : new List<TopSchema>{TopSchema},
-                    topMode == TopMode.TopRoadMap ? new List<TopSchema>{ TopSchema } : null,
+                    topMode == TopMode.UnderWindow ? null : new List<TopSchema>{TopSchema},
+                    topMode == TopMode.UnderWindow ? new List<TopSchema>{ TopSchema } : null,
                     model.MiniResult1, 
                     model.MiniResult2,
                     ModelTop.VisibleControlState, model.CalcFileStorage);

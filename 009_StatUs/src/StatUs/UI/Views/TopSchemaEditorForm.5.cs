@@ -28,7 +28,7 @@ namespace StatUs.UI.Views
 
 			if (alloy == null) return false;
 
-			return alloy.Material == MaterialAlloy.Al;
+			return alloy.Material == MaterialAlloy.Aluminum;
 		}
 	}
 }

@@ -1,8 +1,8 @@
 using MelteRio.Controls;
-using MelteRio.Controls.FTabControl;
 using StatUs.UI.Properties;
 using StatUs.UI.Services;
 using MelteRio.UI.Services;
+using static MelteRio.Data.Dal;
 using StatUs.UI.UndoRedo;
 using System;
 using System.Collections.Generic;
@@ -188,6 +188,13 @@ namespace StatUs.UI.Views
             }
         }
         public Ice IsIce { get; private set; } = Ice.YesAndNo;
+
+        /// <summary> Зона ветра показываемой схемы: результат модели в рядовой или угловой зоне </summary>
+        public WindZone WindZone
+        {
+            get => TopSchema?.WindZone ?? WindZone.Normal;
+            set => TopSchema = value == WindZone.Normal || ModelTop.Result2 == null ? ModelTop.Result1 : ModelTop.Result2;
+        }
         public Seismic IsSeismic { get; private set; } = Seismic.All;
         public BeamDB BeamDB { get; set; }
         public TopSchema TopSchema { get; set; }
@@ -218,7 +225,7 @@ namespace StatUs.UI.Views
                 topMode = modelTop.TopMode;
                 // The scheme is editable only from the Pro edition upward, and never in
                 // under-window mode, whatever the edition.
-                schemaEditorControl.CanEdit = Settings<SettingsGlobal>.Instance.Edition >= MelteRio.Data.Edition.Pro && topMode != TopMode.UnderWindow;
+                schemaEditorControl.CanEdit = Settings<SettingsGlobal>.Instance.Edition >= MelteRio.Settings.Edition.Professional && topMode != TopMode.UnderWindow;
 
                 ModelTop = modelTop;
                 model = ModelTop.MainModel;
@@ -228,7 +235,7 @@ namespace StatUs.UI.Views
                 // Usage is recorded with the country of the loaded common data, so
                 // ReloadCommonData must run before this line.
                 if (!isDebug)
-                    MelteRio.BL.Services.StatisticsManager.Add("TopEditor", cData.Country);
+                    MelteRio.Services.StatisticsManager.Add("TopEditor", cData.Country);
 
                 // Loading and the first calculation wait for Shown, so the window handle exists
                 // for LockWindowUpdate. By then a chained constructor has also assigned TopSchema
@@ -281,7 +288,7 @@ namespace StatUs.UI.Views
 
                 // Seismic options are shown only when the seismic module flag is set in the global
                 // settings.
-                btSeismic.Visible = Settings<SettingsGlobal>.Instance.Modules.HasFlag(Modules.SeismicModule);
+                btSeismic.Visible = Settings<SettingsGlobal>.Instance.Modules.HasFlag(Modules.Seismic);
 
                 dgvService = new DgvService(model, ModelTop);
 
@@ -505,7 +512,7 @@ namespace StatUs.UI.Views
             var windData = cData.WindData;
             // Intermediate wind is offered only when wind is enabled, the mode is not
             // under-window, and wind is not in Registr mode.
-            btIsIntermedia.Visible = TopData.IsWind && topMode != TopMode.UnderWindow && windData.Mode != WindMode.Registr;
+            btIsIntermedia.Visible = TopData.IsWind && topMode != TopMode.UnderWindow && windData.Mode != WindMode.BySNIP;
 
             nudIntermediateProfile.Value = (decimal)TopData.IntermediateWindValue;
 
@@ -529,10 +536,10 @@ namespace StatUs.UI.Views
             var windData = cData.WindData;
             // In Registr mode the wind toggle is hidden and shown unchecked, even if
             // TopData.IsWind is true.
-            var check = TopData.IsWind && windData.Mode != WindMode.Registr;
+            var check = TopData.IsWind && windData.Mode != WindMode.BySNIP;
             SetChecked(btIsWind, check);
-            btIsWind.Visible = windData.Mode != WindMode.Registr;
-            lbTopWind.Visible = nudStepTopWind.Visible = check && windData.Mode != WindMode.Registr;
+            btIsWind.Visible = windData.Mode != WindMode.BySNIP;
+            lbTopWind.Visible = nudStepTopWind.Visible = check && windData.Mode != WindMode.BySNIP;
             nudStepTopWind.Value = (decimal)TopData.StepWind;
 
             // A new service is built on every rebuild. It gets the controls rather than the data,

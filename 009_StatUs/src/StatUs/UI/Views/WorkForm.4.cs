@@ -270,7 +270,7 @@ namespace StatUs.UI.Views
                         RebuildMiniResult();
                         ppcAllResultsAndAllError.Visible = true;
                     }
-                    else if (cData.CalcMode == CalcMode.Standard || cData.CalcMode == CalcMode.Standard)
+                    else if (cData.CalcMode == CalcMode.Standard)
                     {
                         gridResults1.Reload(cData, model.Results1);
                         gridResults2.Reload(cData, model.Results2);
@@ -279,9 +279,9 @@ namespace StatUs.UI.Views
                         if (model.Results1.Length > 100)
                             WarningService.ShowResultLimit(this);
                     }
-                    // Steps and Optimizer are checked separately from the Small and Full branches;
-                    // each mode matches just one branch.
-                    if (cData.CalcMode == CalcMode.MaxVStep)
+                    // The max-step and optimizer modes are checked separately from the mini and
+                    // standard branches; each mode matches just one branch.
+                    if (cData.CalcMode == CalcMode.MaxVStep || cData.CalcMode == CalcMode.MaxHStep)
                         RebuildMaxVStepResults();
                     if (cData.CalcMode == CalcMode.Optimizer)
                         RebuildOptimizer();

@@ -23,6 +23,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using MelteRio.BL.Services;
 using serializer = MelteRio.Services.BinarySerializer;
+using RecentFilesManager = StatUs.UI.Services.RecentFilesService;
 
 namespace StatUs.UI.Views {
     public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using MelteRio.Controls;
 using MelteRio.Controls.Grid;
 using MelteRio.Data;
+using MelteRio.Services;
 using SourceGrid2;
 using Position = SourceGrid2.Position;
 using SourceGrid2.Cells;
@@ -38,6 +39,35 @@ namespace StatUs.UI.Controls.Grids
         public FColumn<Schema> ColSystem { get; } = new FColumn<Schema>("Система")
         {
             GetCellValue = s => s.CommonData.SystemDB?.Name + " " + s.CommonData.SubSystemDB?.Name
+        };
+
+        [Browsable(false)]
+        public FColumn<Schema> ColResponsibility { get; } = new FColumn<Schema>("Ответств.", "Коэффициент надёжности по ответственности")
+        {
+            GetCellValue = s => s.CommonData.ResponsibilityData?.Value
+        };
+
+        [Browsable(false)]
+        public FColumn<Schema> ColWind { get; } = new FColumn<Schema>("Ветер", "Ветровая нагрузка: способ задания, район и тип местности")
+        {
+            GetCellValue = s => s.CommonData.WindData == null ? null
+                : s.CommonData.WindData.Mode == WindMode.BySNIP ? $"{s.CommonData.WindData.District} {s.CommonData.WindData.Land}"
+                : s.CommonData.WindData.Mode.DisplayName()
+        };
+
+        [Browsable(false)]
+        public FColumn<Schema> ColWindZone { get; } = new FColumn<Schema>("Ветровая\nзона") { GetCellValue = s => s.WindZone.DisplayName() };
+
+        [Browsable(false)]
+        public FColumn<Schema> ColIce { get; } = new FColumn<Schema>("Гололёдный\nрайон")
+        {
+            GetCellValue = s => s.CommonData.IceData != null && s.CommonData.IceData.Mode != IceMode.Off ? s.CommonData.IceData.District.ToString() : "-"
+        };
+
+        [Browsable(false)]
+        public FColumn<Schema> ColSeismic { get; } = new FColumn<Schema>("Сейсмика", "Сейсмичность площадки, баллов")
+        {
+            GetCellValue = s => s.CommonData.SeismicData != null && s.CommonData.SeismicData.Mode != SeismicMode.Off ? s.CommonData.SeismicData.Score.ToString() : "-"
         };
 
         [Browsable(false)]
@@ -82,8 +112,10 @@ namespace StatUs.UI.Controls.Grids
                 {
                     GetCellValue = s => !s.IgnoreReport
                 },
-                ColFemFormula, ColSystem, ColHeight, ColVProfiles, ColBrackets, ColPercent, ColPrice, ColInfo
+                ColFemFormula, ColSystem, ColResponsibility, ColWind, ColWindZone, ColIce, ColSeismic, ColHeight,
+                ColVProfiles, ColBrackets, ColPercent, ColPrice, ColInfo
             };
+            ColPercent.GetCellValue = PercentValue;
             Init();
 
             cell = new Cell(this);
@@ -102,6 +134,23 @@ namespace StatUs.UI.Controls.Grids
         /// <summary> Rows for which this gives false (schemes left out of the report) are drawn grey. </summary>
         [Browsable(false)]
         public Func<Schema, bool> IsSelected { get; set; }
+
+        /// <summary> The schemes the shown ones are compared with, row by row: the load column then shows the change. </summary>
+        [Browsable(false)]
+        public List<Schema> Compare { get; set; }
+
+        /// <summary> The grid shows a comparison (recalculation windows): the info and method cells are not edited. </summary>
+        public bool IsCompare { get; set; }
+
+        private object PercentValue(Schema s)
+        {
+            if (s.Summary == null) return null;
+            var row = Array.IndexOf(Source, s);
+            if (Compare == null || row < 0 || row >= Compare.Count || Compare[row]?.Summary == null)
+                return Math.Round(s.Summary.AllPercent);
+            var change = Math.Round(Compare[row].Summary.AllPercent - s.Summary.AllPercent);
+            return (change > 0 ? "+" : "") + change;
+        }
 
         public bool IsAllCheck => Source?.All(s => !s.IgnoreReport) ?? false;
 
@@ -156,7 +205,7 @@ namespace StatUs.UI.Controls.Grids
             {
                 try
                 {
-                    if (grid.VisibleColumns[e.Position.Column] == grid.ColInfo)
+                    if (!grid.IsCompare && grid.VisibleColumns[e.Position.Column] == grid.ColInfo)
                     {
                         var source = grid.Source[e.Position.Row - 1];
                         using (var frm = new TextEditorDialog(source.Info, "Информация о схеме"))

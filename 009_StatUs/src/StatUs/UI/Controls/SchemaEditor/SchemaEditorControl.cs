@@ -71,10 +71,10 @@ namespace StatUs.UI.Controls.SchemaEditor
             Load(topSchema.BeamDB, topSchema.FemGraphs);
         }
 
-        /// <summary> Shows the scheme an editor works on; isRefresh only redraws the same scheme. </summary>
-        public void Reload(ISchemaEditor owner, bool isRefresh = false) => Reload(owner.Schema);
+        /// <summary> Shows the scheme an editor works on (repaint: redraw now; the picture redraws on its next paint anyway). </summary>
+        public void Reload(ISchemaEditor owner, bool repaint = true) => Reload(owner.Schema);
 
-        public void Reload(ITopSchemaEditor owner, bool isRefresh = false) => Reload(owner.TopSchema);
+        public void Reload(ITopSchemaEditor owner, bool repaint = true) => Reload(owner.TopSchema);
 
         /// <summary> Gives the picture the focus (called from a task after the editor is shown). </summary>
         public void Activate()

@@ -1,0 +1,196 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using Common.Data.Input;
+using MelteRio.Data;
+using MelteRio.Data.Attributes;
+using MelteRio.Data.Export.Converters;
+using MelteRio.Data.Files;
+using MelteRio.Data.Service;
+using MelteRio.Services;
+
+namespace MelteRio.BL.Tools
+{
+    /// <summary>
+    /// Catalogue tables as spreadsheets (.xlsx): one sheet, a header row with the column names of the table's row type
+    /// (its [FProperty] properties, in DataBaseService order) and one row per item. A column with a converter (proxy
+    /// columns name an item by its text instead of its id) goes through that converter both ways.
+    /// </summary>
+    public static class ExcelService
+    {
+        /// <summary> The value of column p of item as the sheet shows it. </summary>
+        public static object GetExportValue(Type viewType, object item, DBStorage allDB, PropertyInfo p)
+        {
+            if (item == null || p == null) return null;
+            var converter = p.GetCustomAttribute<ConverterAttribute>();
+            var proxy = converter as ProxyAttribute;
+            var value = proxy != null ? item.GetType().GetProperty(proxy.Original)?.GetValue(item) : p.GetValue(item);
+            if (converter != null)
+            {
+                // A converter that reads the whole row (IsGetItem) gets the item instead of the value.
+                var excelConverter = (ExcelConverter)Activator.CreateInstance(converter.ConverterType);
+                return ToExcel(excelConverter, allDB, (item as ISystemItem)?.SystemId, excelConverter.IsGetItem ? item : value);
+            }
+            if (value is Enum e) return e.DisplayName();
+            return value;
+        }
+
+        public static object GetExportValue(object item, DBStorage allDB, PropertyInfo p) =>
+            GetExportValue(item?.GetType(), item, allDB, p);
+
+        /// <summary>
+        /// The value of column p read from the sheet, in the property's type; a proxy column's value is also written to
+        /// the property it stands for. A value that does not fit throws an InvalidDataException naming the column.
+        /// </summary>
+        public static object GetImportValue(Type viewType, object item, PropertyInfo p, object value, DBStorage allDB, string name)
+        {
+            try
+            {
+                var converter = p.GetCustomAttribute<ConverterAttribute>();
+                if (converter != null)
+                {
+                    var excelConverter = (ExcelConverter)Activator.CreateInstance(converter.ConverterType);
+                    if (excelConverter.IsGetItem && p.CanWrite)
+                        p.SetValue(item, ToType(value, p.PropertyType));
+                    var converted = FromExcel(excelConverter, allDB, (item as ISystemItem)?.SystemId, excelConverter.IsGetItem ? item : value);
+                    if (converter is ProxyAttribute proxy)
+                    {
+                        var original = item.GetType().GetProperty(proxy.Original);
+                        original?.SetValue(item, ToType(converted, original.PropertyType));
+                        return value;
+                    }
+                    return ToType(converted, p.PropertyType);
+                }
+                return ToType(value, p.PropertyType);
+            }
+            catch (Exception ex) when (!(ex is InvalidDataException))
+            {
+                throw new InvalidDataException($"Значение '{value}' не подходит для столбца '{name}'. {ex.Message}");
+            }
+        }
+
+        /// <summary> Asks where to save and writes the items. </summary>
+        public static void Export(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, IEnumerable items)
+        {
+            using (var dialog = new SaveFileDialog { Filter = "Excel (*.xlsx)|*.xlsx", FileName = SheetName(viewType) })
+            {
+                if (dialog.ShowDialog(owner) != DialogResult.OK) return;
+                Export<ItemDB>(owner, mode, viewType, allDB, items, dialog.FileName);
+            }
+        }
+
+        public static void Export<TExcel>(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, IEnumerable items, string file)
+        {
+            var columns = Columns(viewType, mode);
+            using (var book = new XLWorkbook())
+            {
+                var sheet = book.AddWorksheet(SheetName(viewType));
+                for (int c = 0; c < columns.Length; c++)
+                    sheet.Cell(1, c + 1).Value = columns[c].GetCustomAttribute<FPropertyAttribute>()?.Name ?? columns[c].Name;
+                int row = 2;
+                foreach (var item in items.Cast<object>())
+                {
+                    for (int c = 0; c < columns.Length; c++)
+                    {
+                        var value = GetExportValue(viewType, item, allDB, columns[c]);
+                        try
+                        {
+                            sheet.Cell(row, c + 1).Value = XLCellValue.FromObject(value is IEnumerable && !(value is string) ? string.Join("; ", ((IEnumerable)value).Cast<object>()) : value, CultureInfo.InvariantCulture);
+                        }
+                        catch (Exception ex)
+                        {
+                            ex.Data["RowKey"] = row;
+                            ex.Data["ColumnKey"] = c + 1;
+                            ex.Data["ColumnNameKey"] = columns[c].Name;
+                            ex.Data["ValueKey"] = value;
+                            throw;
+                        }
+                    }
+                    row++;
+                }
+                book.SaveAs(file);
+            }
+        }
+
+        /// <summary> The items of the sheet, as rows of viewType (new items get their ids from the editor). </summary>
+        public static List<ItemDB> Import(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, string file, IEnumerable items) =>
+            Read(mode, viewType, allDB, file).Cast<ItemDB>().ToList();
+
+        public static List<TDB> Import<TDB>(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, string file, List<TDB> items, CyclicMode cyclicMode) =>
+            Read(mode, viewType, allDB, file).Cast<TDB>().ToList();
+
+        private static IEnumerable<object> Read(DBMode mode, Type viewType, DBStorage allDB, string file)
+        {
+            var columns = Columns(viewType, mode);
+            using (var book = new XLWorkbook(file))
+            {
+                var sheet = book.Worksheets.First();
+                var headers = sheet.Row(1).CellsUsed().ToDictionary(c => c.GetString().Trim(), c => c.Address.ColumnNumber);
+                var result = new List<object>();
+                foreach (var row in sheet.RowsUsed().Skip(1))
+                {
+                    var item = Activator.CreateInstance(viewType);
+                    foreach (var column in columns)
+                    {
+                        var name = column.GetCustomAttribute<FPropertyAttribute>()?.Name ?? column.Name;
+                        if (!headers.TryGetValue(name, out var number)) continue;
+                        var cell = row.Cell(number);
+                        object value = cell.IsEmpty() ? null : cell.Value.IsNumber ? (object)cell.Value.GetNumber() : cell.GetString();
+                        var imported = GetImportValue(viewType, item, column, value, allDB, name);
+                        if (column.CanWrite) column.SetValue(item, imported);
+                    }
+                    result.Add(item);
+                }
+                return result;
+            }
+        }
+
+        /// <summary> The columns of the row type shown in this storage's mode (all of them for the default storage). </summary>
+        private static PropertyInfo[] Columns(Type viewType, DBMode mode) =>
+            DataBaseService.GetProperties(viewType)
+                .Where(p => p != null && (mode == DBMode.Default || ((p.GetCustomAttribute<FPropertyAttribute>()?.Modes ?? mode) & mode) != 0))
+                .ToArray();
+
+        private static string SheetName(Type viewType) =>
+            (viewType.GetCustomAttribute<FClassAttribute>()?.Name ?? viewType.Name).Replace('/', ' ');
+
+        private static object ToExcel(object converter, DBStorage data, string systemId, object value)
+        {
+            if (converter is NoOffsetExcelConverter noOffset) return noOffset.ToExcel(data, value);
+            if (converter is OffsetExcelConverter offset) return offset.ToExcel(data, systemId, value);
+            return value;
+        }
+
+        private static object FromExcel(object converter, DBStorage data, string systemId, object value)
+        {
+            if (converter is NoOffsetExcelConverter noOffset) return noOffset.FromExcel(data, value);
+            if (converter is OffsetExcelConverter offset) return offset.FromExcel(data, systemId, value);
+            return value;
+        }
+
+        private static object ToType(object value, Type type)
+        {
+            var t = Nullable.GetUnderlyingType(type) ?? type;
+            if (value == null || value is string s && s.Length == 0)
+                return t.IsValueType && t == type ? Activator.CreateInstance(t) : null;
+            if (t.IsInstanceOfType(value)) return value;
+            if (t.IsEnum)
+            {
+                var text = value.ToString();
+                foreach (Enum e in Enum.GetValues(t))
+                    if (e.DisplayName() == text || e.ToString() == text) return e;
+                throw new InvalidDataException($"Нет значения '{text}'");
+            }
+            if (t == typeof(bool) && value is string b)
+                return b == "1" || b.Equals("да", StringComparison.OrdinalIgnoreCase) || b.Equals("true", StringComparison.OrdinalIgnoreCase);
+            if (value is string number && (t == typeof(double) || t == typeof(float) || t == typeof(decimal)))
+                value = double.Parse(number.Replace(',', '.'), CultureInfo.InvariantCulture);
+            return Convert.ChangeType(value, t, CultureInfo.InvariantCulture);
+        }
+    }
+}

@@ -1,0 +1,173 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using STATUS;
+using Xunit;
+
+namespace Status.Tests.Files
+{
+    /// <summary>
+    /// The workspace files and imports, from the main window as the program runs them (past the licence check,
+    /// which the tests of Start show refusing).
+    /// </summary>
+    public class FilesTests : IDisposable
+    {
+        private static readonly string DataFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "StatusFilesTests");
+
+        public FilesTests()
+        {
+            Directory.CreateDirectory(folder);
+            Controller.MainForm = new frmMain();
+            Controller.MainForm.Show();
+            Controller.New();
+        }
+
+        public void Dispose()
+        {
+            Controller.MainForm.Dispose();
+        }
+
+        private static T Field<T>(string name) =>
+            (T)typeof(frmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Controller.MainForm);
+
+        /// <summary>Runs act on the dialog that the next call shows modally, once it is up.</summary>
+        private static void WhenShown(Func<Form, bool> match, Action<Form> act)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                if (form == null) return;
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void SavedWorkspaceReopensWithItsDataAndParameters()
+        {
+            Controller.Import(Path.Combine(DataFolder, "inspection.xls"));
+            Field<ICC.UI.Buttons.ToolButton>("cmdMethodET").PerformClick();
+            Field<ICC.UI.Buttons.ToolButton>("cmdActualLength").PerformClick();
+            Field<ICC.UI.Graphite.SpinSlider>("valThreshold").Value = 0.75f;
+            Controller.MainForm.SaveParameters();
+            string file = Path.Combine(folder, "workspace.status");
+            Controller.Save(file);
+            string[] saved = Model.DataInspection.Rows.Cast<DataRow>().Select(r => r["IndicationID"] + ";" + r["Amplitude"] + ";" + r["DTLength"] + ";" + r["Side"]).ToArray();
+
+            Controller.New();
+            Field<ICC.UI.Buttons.ToolButton>("cmdMethodUT").PerformClick();
+            ToolStripItem recent = Field<ToolStripMenuItem>("mnuFileRecent").DropDownItems[0];
+            Assert.Equal(file, recent.Tag);
+            recent.PerformClick();
+
+            Assert.Equal(saved, Model.DataInspection.Rows.Cast<DataRow>().Select(r => r["IndicationID"] + ";" + r["Amplitude"] + ";" + r["DTLength"] + ";" + r["Side"]).ToArray());
+            Assert.Equal(12, saved.Length);
+            Assert.Equal(Methods.ET, Model.Method);
+            Assert.Equal(DataTypes.ActualLength, Model.DataType);
+            Assert.Equal(0.75f, Model.Threshold);
+            // The controls show the file's threshold and saturation, not the defaults of a method switch.
+            Assert.True(Field<ICC.UI.Buttons.ToolButton>("cmdMethodET").Checked);
+            Assert.Equal(0.75f, Field<ICC.UI.Graphite.SpinSlider>("valThreshold").Value);
+            Assert.Equal(10f, Field<ICC.UI.Graphite.SpinSlider>("valSaturation").Value);
+        }
+
+        [Fact]
+        public void CsvImportReadsIdHeightAndAmplitude()
+        {
+            Controller.Import(Path.Combine(DataFolder, "inspection.csv"));
+
+            DataRow[] rows = Model.DataInspection.Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new[] { "C1", "C2", "C3" }, rows.Select(r => (string)r["IndicationID"]));
+            Assert.Equal(new[] { 0.5f, 0.8f, 1.2f }, rows.Select(r => (float)r["AUTHeight"]));
+            Assert.Equal(new[] { 18f, 25f, 30.5f }, rows.Select(r => (float)r["Amplitude"]));
+            Assert.Equal(3, Controller.MainForm.DataGrid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+        }
+
+        /// <summary>
+        /// A workbook that is not in the program's own layout goes to the column mapping: sheet columns are dropped on
+        /// the grid's columns; a column whose text doesn't fit the grid column is refused (its button turns red) and
+        /// the rest is imported.
+        /// </summary>
+        [Fact]
+        public void ColumnMappingRefusesAColumnThatDoesNotFit()
+        {
+            string[] buttons = null;
+            WhenShown(f => f is frmImportExcel, form =>
+            {
+                DataGridView grid = ((ViewInspectionData)form.Controls.Find("viewInspection", true)[0]).DataGrid;
+                void Drop(int sheetColumn, string column)
+                {
+                    var cell = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == column).Index, -1, false);
+                    var at = grid.PointToScreen(new System.Drawing.Point(cell.Left + 2, cell.Top + 2));
+                    var drop = new DragEventArgs(new DataObject(sheetColumn.ToString()), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy);
+                    typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { drop });
+                }
+                Drop(0, "IndicationID");
+                Drop(1, "DTLength");
+                Drop(2, "Amplitude");
+                Drop(3, "AUTLength");
+                buttons = form.Controls.Find("panel1", true)[0].Controls.Cast<Control>().Select(b => b.Text + (b.BackColor == System.Drawing.Color.Red ? " refused" : "")).ToArray();
+                ((Button)form.Controls.Find("cmdOK", true)[0]).PerformClick();
+            });
+            Controller.Import(Path.Combine(DataFolder, "plain.xls"));
+
+            Assert.Equal(new[] { "Indication", "Size", "Signal", "Note refused" }, buttons);
+            DataRow[] rows = Model.DataInspection.Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(12, rows.Length);
+            Assert.Equal(new object[] { "P4", 1.2f, 30f }, new[] { rows[3]["IndicationID"], rows[3]["DTLength"], rows[3]["Amplitude"] });
+            Assert.All(rows, r => Assert.True(r.IsNull("AUTLength")));
+        }
+
+        /// <summary>A workbook in the program's layout with a column missing: the import says what it could not read.</summary>
+        [Fact]
+        public void ImportReportsAWorkbookWithAMissingColumn()
+        {
+            string report = null;
+            WhenShown(f => f != Controller.MainForm, form =>
+            {
+                report = form.Text;
+                form.Close();
+            });
+            Controller.Import(Path.Combine(DataFolder, "inspection-missing-column.xls"));
+
+            Assert.Equal("Import STATUS Worksheet", report);
+            Assert.Equal(0, Model.DataInspection.Rows.Count);
+        }
+        /// <summary>Tools > Recommend Model compares the models' fits; one whose likelihood is NaN is listed as failed, not as the best fit.</summary>
+        [Fact]
+        public void RecommendModelLeavesOutFailedFits()
+        {
+            Controller.Import(Path.Combine(DataFolder, "inspection.xls"));
+            foreach (DataRow row in Model.DataInspection.Rows.Cast<DataRow>().ToList())
+                for (int copy = 1; copy <= 2; copy++)
+                {
+                    DataRow added = Model.DataInspection.NewRow();
+                    added.ItemArray = row.ItemArray;
+                    added["GUID"] = Guid.NewGuid().ToString();
+                    added["Amplitude"] = (float)row["Amplitude"] + 2 * copy;
+                    Model.DataInspection.Rows.Add(added);
+                }
+            Field<ICC.UI.Buttons.ToolButton>("cmdActualHeight").PerformClick();
+            string[][] fits = null;
+            string recommended = null;
+            WhenShown(f => f is frmRecomendModel, form =>
+            {
+                fits = ((ListView)form.Controls[0]).Items.Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
+                recommended = form.Controls[1].Text;
+                form.Close();
+            });
+            Field<ToolStripMenuItem>("mnuToolsRecomendModel").PerformClick();
+
+            Assert.Equal(new[] { "â vs. a", "Logit", "LogLog", "Probit", "CLogLog" }, fits.Select(f => f[0]));
+            Assert.DoesNotContain(fits, f => f[1] == "0.000" && f[2] == "-1.000");
+            string best = fits.Where(f => f[1] != "failed").OrderBy(f => double.Parse(f[1])).First()[0];
+            Assert.Equal("Recommended model: " + best, recommended);
+        }
+    }
+}
