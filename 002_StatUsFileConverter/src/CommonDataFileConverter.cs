@@ -32,13 +32,13 @@ namespace StatUs.FileConverter
                 District = cData.WindDistrict,
                 Land = cData.WindLand,
                 Mode = cData.WindMode,
-                Zone = WindZone.No
+                Zone = WindZone.Normal
             };
 
             if (cData.IceData == null) cData.IceData = new IceData(cData) { District = cData.IceDistrict };
             if (cData.SeismicData == null) cData.SeismicData = new SeismicData();
 
-            if (cData.Country == Country.NotSelect) cData.Country = Country.Russia;
+            if (cData.Country == default(Country)) cData.Country = Country.Russia;
             if (cData.LeverData == null)
             {
                 cData.LeverData = new LeverData
@@ -59,34 +59,6 @@ namespace StatUs.FileConverter
                 cData.Anker2?.SetIdIfEmpty();
                 cData.Anker2Wind?.SetIdIfEmpty();
             }
-            // Assumes ExtenderSelects is not null, though IdFileConverter checks for null.
-            foreach (var sel in cData.ExtenderSelects)
-            {
-                // если тип крепления уже задан, то не трогаем, в противном случае преобразуем из глухарей
-                if (sel.FixationProfile == FixationProfile.NotSelected)
-                {
-                    // Any other heel type leaves the fixation type as NotSelected.
-                    switch (sel.HeelType)
-                    {
-                        case ExtenderHeelType.Rivet:
-                            {
-                                sel.FixationProfile = FixationProfile.Rivets;
-                                break;
-                            }
-                        case ExtenderHeelType.DoubleHeel:
-                            {
-                                sel.FixationProfile = FixationProfile.Screws;
-                                break;
-                            }
-                        case ExtenderHeelType.SemiroundHeel:
-                            {
-                                sel.FixationProfile = FixationProfile.Heels;
-                                break;
-                            }
-                    }
-                }
-            }
-
             // Ids are remapped using the file's version from before this method raises it.
             IdFileConverter.Convert(cData, curVersion);
 
@@ -108,7 +80,7 @@ namespace StatUs.FileConverter
                 var sData = cData.SeismicData;
                 if (cData.NeedSeismic)
                 {
-                    sData.Mode = SeismicMode.Normal;
+                    sData.Mode = SeismicMode.ByNormative;
                 }
                 sData.InputVertValue = cData.SeismicVertValue;
                 sData.InputHorValue = cData.SeismicHorValue;
@@ -125,7 +97,7 @@ namespace StatUs.FileConverter
                 windData.InputWindNorm_Plus = cData.WindSquareDeflect_Plus;
                 
                 var iceData = cData.IceData;
-                iceData.Mode = cData.NeedIce ? IceMode.Normal : IceMode.NotCalculate;
+                iceData.Mode = cData.NeedIce ? IceMode.ByNormative : IceMode.Off;
             }
 
 

@@ -136,7 +136,7 @@ namespace StatUs.FileConverter
                 {
                     // Brackets are replaced with the current database records; if a record is
                     // missing, conversion stops with an exception.
-                    var bracket = DBStorage.BracketsDB.GetById(schema.BracketsDB[i].Id);
+                    var bracket = Dal.DBStorage.BracketsDB.GetById(schema.BracketsDB[i].Id);
                     schema.BracketsDB[i] = bracket ?? throw new Exception(
                                                string.Format("Не удалось пересчитать схему {0}.\n", schema) +
                                                "Не найден кронштейн " + schema.BracketsDB[i].FullName + " системы " +

@@ -58,12 +58,12 @@ namespace StatUs.FileConverter
 
                 if (subsystem.AlloyFrameSetDB == null)
                 {
-                    subsystem.AlloyFrameSetDB = DBStorage.AlloyFrameSetsDB.GetById(oldSystem.NewAlloyFrameSetId);
+                    subsystem.AlloyFrameSetDB = Dal.DBStorage.AlloyFrameSetsDB.GetById(oldSystem.NewAlloyFrameSetId);
                 }
             }
 
             // если в файле нет данных заклёпок, они берутся из внутренней базы
-            var innerSubsystem = DBStorage.SubSystemsDB.GetById(subsystem.Id);
+            var innerSubsystem = Dal.DBStorage.SubSystemsDB.GetById(subsystem.Id);
             // Subsystems not in the internal database keep the rivets they already have.
             if (innerSubsystem == null) return;
 

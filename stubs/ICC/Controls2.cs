@@ -188,6 +188,27 @@ namespace ICC.UI.DataGridView
             if (e.RowIndex == NewRowIndex && (DataSource is System.ComponentModel.IListSource || DataSource is BindingSource)) e.Cancel = true;
             else base.OnCellBeginEdit(e);
         }
+
+        System.ComponentModel.IBindingList boundList;
+
+        /// <summary>
+        /// A value written to the table under the cell being edited (a paste) shows in its edit box, unless something
+        /// was typed there: Mono's DataGridView writes the edit box back when the cell is left, typed in or not.
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            if (boundList != null) boundList.ListChanged -= BoundListChanged;
+            boundList = DataSource as System.ComponentModel.IBindingList ?? (DataSource as System.ComponentModel.IListSource)?.GetList() as System.ComponentModel.IBindingList;
+            if (boundList != null) boundList.ListChanged += BoundListChanged;
+        }
+
+        void BoundListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged && IsCurrentCellInEditMode && !IsCurrentCellDirty
+                && CurrentCell.RowIndex == e.NewIndex)
+                RefreshEdit();
+        }
     }
 }
 

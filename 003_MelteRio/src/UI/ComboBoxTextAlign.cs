@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace MelteRio.Controls
 {
     /// <summary>
-    /// Combo box that draws its texts centred. The closed box face is filled with FrontColor, the list
+    /// Combo box that draws its texts aligned by TextAlign (centred by default). The closed box face is filled with FrontColor, the list
     /// items with BackColor (the selected one with the system highlight).
     /// </summary>
     public class ComboBoxTextAlign : ComboBox
@@ -15,6 +15,21 @@ namespace MelteRio.Controls
         public ComboBoxTextAlign()
         {
             DrawMode = DrawMode.OwnerDrawFixed;
+        }
+
+        private ContentAlignment textAlign = ContentAlignment.MiddleCenter;
+
+        /// <summary> Where the texts are drawn: left, centre or right of the box. </summary>
+        [Category("Appearance")]
+        [DefaultValue(ContentAlignment.MiddleCenter)]
+        public ContentAlignment TextAlign
+        {
+            get { return textAlign; }
+            set
+            {
+                textAlign = value;
+                Invalidate();
+            }
         }
 
         [Category("Appearance")]
@@ -38,8 +53,17 @@ namespace MelteRio.Controls
                 e.Graphics.FillRectangle(brush, e.Bounds);
             if (e.Index >= 0)
                 TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), Font, e.Bounds, fore,
-                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                    Horizontal(TextAlign) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
             base.OnDrawItem(e);
+        }
+
+        private static TextFormatFlags Horizontal(ContentAlignment align)
+        {
+            if ((align & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0)
+                return TextFormatFlags.Left;
+            if ((align & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0)
+                return TextFormatFlags.Right;
+            return TextFormatFlags.HorizontalCenter;
         }
     }
 }

@@ -217,7 +217,7 @@ namespace MelteRio.Controls.FButton
         }
 
         [Browsable(false)]
-        public Control[] OpeningControls { get; set; }
+        public Func<Control[]> OpeningControls { get; set; }
 
         [Browsable(false)]
         public bool IsProgressive
@@ -770,7 +770,7 @@ namespace MelteRio.Controls.FButton
                 if (this.OpenOnClick)
                     this.Opened = !this.Opened;
                 if (this.OpeningControls != null)
-                    foreach (var c in OpeningControls)
+                    foreach (var c in OpeningControls() ?? new Control[0])
                         c.Visible = this.Opened;
                 Invalidate();
             }

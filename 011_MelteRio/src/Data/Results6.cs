@@ -156,7 +156,7 @@ namespace MelteRio.Data {
     }
 
     [Serializable]
-    public partial class TopSchema: ISchema {
+    public partial class TopSchema: ISchema, IReport {
         public TopSchema(CommonData cData, TopData topData, BeamDB beamDB, Coefs formulaCoefs, FemStore femStore, ProfileDB profileDB) {
             this.CommonData = cData;
             this.topData = topData;

@@ -16,7 +16,7 @@ namespace MelteRio.Data
     /// bracket position, and the vertical profile array is sized by SpanCountFull.
     /// </summary>
     [Serializable]
-	public sealed class Schema : ISchema
+	public sealed class Schema : ISchema, IReport
     {
 		public Schema(
 			CommonData	 cData,

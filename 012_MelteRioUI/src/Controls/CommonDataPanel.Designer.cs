@@ -1,3 +1,6 @@
+using MelteRio.Controls;
+using FButton = MelteRio.Controls.FButton.FButton;
+
 namespace StatUs.UI.Controls
 {
    partial class CommonDataPanel
@@ -241,7 +244,7 @@ namespace StatUs.UI.Controls
          this.lbBeamCount.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbBeamCount.Image = null;
          this.lbBeamCount.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbBeamCount.InnerButtonVisible = false;
+         this.lbBeamCount.EditButtonVisible = false;
          this.lbBeamCount.IsButton = false;
          this.lbBeamCount.IsProgressive = false;
          this.lbBeamCount.Location = new System.Drawing.Point(0, 1178);
@@ -296,7 +299,7 @@ namespace StatUs.UI.Controls
          this.lbIceAreaCoef.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbIceAreaCoef.Image = null;
          this.lbIceAreaCoef.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbIceAreaCoef.InnerButtonVisible = false;
+         this.lbIceAreaCoef.EditButtonVisible = false;
          this.lbIceAreaCoef.IsButton = false;
          this.lbIceAreaCoef.IsProgressive = false;
          this.lbIceAreaCoef.Location = new System.Drawing.Point(0, 670);
@@ -408,7 +411,7 @@ namespace StatUs.UI.Controls
          this.lbIce.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbIce.Image = null;
          this.lbIce.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbIce.InnerButtonVisible = false;
+         this.lbIce.EditButtonVisible = false;
          this.lbIce.IsButton = false;
          this.lbIce.IsProgressive = false;
          this.lbIce.Location = new System.Drawing.Point(0, 645);
@@ -452,7 +455,7 @@ namespace StatUs.UI.Controls
          this.lbCoefAero.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbCoefAero.Image = null;
          this.lbCoefAero.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbCoefAero.InnerButtonVisible = false;
+         this.lbCoefAero.EditButtonVisible = false;
          this.lbCoefAero.IsButton = false;
          this.lbCoefAero.IsProgressive = false;
          this.lbCoefAero.Location = new System.Drawing.Point(0, 593);
@@ -497,7 +500,7 @@ namespace StatUs.UI.Controls
          this.lbWindDeflect.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbWindDeflect.Image = null;
          this.lbWindDeflect.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbWindDeflect.InnerButtonVisible = false;
+         this.lbWindDeflect.EditButtonVisible = false;
          this.lbWindDeflect.IsButton = false;
          this.lbWindDeflect.IsProgressive = false;
          this.lbWindDeflect.Location = new System.Drawing.Point(0, 567);
@@ -542,7 +545,7 @@ namespace StatUs.UI.Controls
          this.lbWind.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbWind.Image = null;
          this.lbWind.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbWind.InnerButtonVisible = false;
+         this.lbWind.EditButtonVisible = false;
          this.lbWind.IsButton = false;
          this.lbWind.IsProgressive = false;
          this.lbWind.Location = new System.Drawing.Point(0, 541);
@@ -581,7 +584,7 @@ namespace StatUs.UI.Controls
          this.lbWasher.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbWasher.Image = null;
          this.lbWasher.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
-         this.lbWasher.InnerButtonVisible = false;
+         this.lbWasher.EditButtonVisible = false;
          this.lbWasher.IsButton = false;
          this.lbWasher.IsProgressive = false;
          this.lbWasher.Location = new System.Drawing.Point(0, 1204);
@@ -629,7 +632,7 @@ namespace StatUs.UI.Controls
          this.lbWeightCoef.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbWeightCoef.Image = null;
          this.lbWeightCoef.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbWeightCoef.InnerButtonVisible = false;
+         this.lbWeightCoef.EditButtonVisible = false;
          this.lbWeightCoef.IsButton = false;
          this.lbWeightCoef.IsProgressive = false;
          this.lbWeightCoef.Location = new System.Drawing.Point(0, 722);
@@ -703,7 +706,7 @@ namespace StatUs.UI.Controls
          this.lbLever.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbLever.Image = null;
          this.lbLever.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbLever.InnerButtonVisible = false;
+         this.lbLever.EditButtonVisible = false;
          this.lbLever.IsButton = false;
          this.lbLever.IsProgressive = false;
          this.lbLever.Location = new System.Drawing.Point(0, 1075);
@@ -867,7 +870,7 @@ namespace StatUs.UI.Controls
          this.lbHeight.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbHeight.Image = null;
          this.lbHeight.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbHeight.InnerButtonVisible = false;
+         this.lbHeight.EditButtonVisible = false;
          this.lbHeight.IsButton = false;
          this.lbHeight.IsProgressive = false;
          this.lbHeight.Location = new System.Drawing.Point(0, 619);
@@ -890,7 +893,7 @@ namespace StatUs.UI.Controls
          this.lbWindLand.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbWindLand.Image = null;
          this.lbWindLand.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
-         this.lbWindLand.InnerButtonVisible = false;
+         this.lbWindLand.EditButtonVisible = false;
          this.lbWindLand.IsButton = false;
          this.lbWindLand.IsProgressive = false;
          this.lbWindLand.Location = new System.Drawing.Point(12, 516);
@@ -937,7 +940,7 @@ namespace StatUs.UI.Controls
          this.lbWindDistrict.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbWindDistrict.Image = null;
          this.lbWindDistrict.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
-         this.lbWindDistrict.InnerButtonVisible = false;
+         this.lbWindDistrict.EditButtonVisible = false;
          this.lbWindDistrict.IsButton = false;
          this.lbWindDistrict.IsProgressive = false;
          this.lbWindDistrict.Location = new System.Drawing.Point(12, 491);
@@ -960,7 +963,7 @@ namespace StatUs.UI.Controls
          this.lbWindMain.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbWindMain.Image = null;
          this.lbWindMain.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbWindMain.InnerButtonVisible = false;
+         this.lbWindMain.EditButtonVisible = false;
          this.lbWindMain.IsButton = false;
          this.lbWindMain.IsProgressive = false;
          this.lbWindMain.Location = new System.Drawing.Point(162, 466);
@@ -981,7 +984,7 @@ namespace StatUs.UI.Controls
          this.btWindMain.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.btWindMain.Image = null;
          this.btWindMain.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.btWindMain.InnerButtonVisible = false;
+         this.btWindMain.EditButtonVisible = false;
          this.btWindMain.IsProgressive = false;
          this.btWindMain.Location = new System.Drawing.Point(0, 466);
          this.btWindMain.Margin = new System.Windows.Forms.Padding(0, 0, 1, 1);
@@ -1103,7 +1106,7 @@ namespace StatUs.UI.Controls
          this.btResponsibility.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.btResponsibility.Image = null;
          this.btResponsibility.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
-         this.btResponsibility.InnerButtonVisible = false;
+         this.btResponsibility.EditButtonVisible = false;
          this.btResponsibility.IsProgressive = false;
          this.btResponsibility.Location = new System.Drawing.Point(0, 218);
          this.btResponsibility.Margin = new System.Windows.Forms.Padding(0, 0, 1, 1);
@@ -1224,7 +1227,7 @@ namespace StatUs.UI.Controls
          this.btIntermedia.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.btIntermedia.Image = null;
          this.btIntermedia.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
-         this.btIntermedia.InnerButtonVisible = false;
+         this.btIntermedia.EditButtonVisible = false;
          this.btIntermedia.IsProgressive = false;
          this.btIntermedia.Location = new System.Drawing.Point(0, 0);
          this.btIntermedia.Margin = new System.Windows.Forms.Padding(0, 0, 1, 1);
@@ -1247,7 +1250,7 @@ namespace StatUs.UI.Controls
          this.lbStepProfile.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.lbStepProfile.Image = null;
          this.lbStepProfile.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.lbStepProfile.InnerButtonVisible = false;
+         this.lbStepProfile.EditButtonVisible = false;
          this.lbStepProfile.IsButton = false;
          this.lbStepProfile.IsProgressive = false;
          this.lbStepProfile.Location = new System.Drawing.Point(0, 440);
@@ -1289,7 +1292,7 @@ namespace StatUs.UI.Controls
          this.btWeight.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
          this.btWeight.Image = null;
          this.btWeight.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-         this.btWeight.InnerButtonVisible = false;
+         this.btWeight.EditButtonVisible = false;
          this.btWeight.IsProgressive = false;
          this.btWeight.Location = new System.Drawing.Point(0, 696);
          this.btWeight.Margin = new System.Windows.Forms.Padding(0, 0, 1, 1);

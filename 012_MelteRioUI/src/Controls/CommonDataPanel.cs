@@ -1,6 +1,9 @@
 namespace StatUs.UI.Controls
 {
    using MelteRio.BL.Calculators;
+   using MelteRio.Controls;
+   using StatUs.UI.Services;
+   using FButton = MelteRio.Controls.FButton.FButton;
    using MelteRio.BL.Model;
    using MelteRio.Data;
    using MelteRio.Data.Enums;
@@ -18,7 +21,6 @@ namespace StatUs.UI.Controls
 
    public partial class CommonDataPanel : UserControl
    {
-      private readonly WarningService warningService = new WarningService();
       /// <summary>
       /// Read once, when the panel is constructed.
       /// </summary>
@@ -114,28 +116,28 @@ namespace StatUs.UI.Controls
       {
          // Lists the controls each collapsible header reveals. The Rebuild methods also tie these
          // controls' visibility to Opened.
-         this.btIntermedia.OpeningControls = new Control[]
+         this.btIntermedia.OpeningControls = () => new Control[]
          {
             this.dgvIntermedia
          };
-         this.btResponsibility.OpeningControls = new Control[]
+         this.btResponsibility.OpeningControls = () => new Control[]
          {
             this.dgvResponsibility
          };
-         this.btWindMain.OpeningControls = new Control[]
+         this.btWindMain.OpeningControls = () => new Control[]
          {
             this.lbWindDistrict,
             this.cbWindDistrict,
             this.lbWindLand,
             this.cbWindLand
          };
-         this.btWeight.OpeningControls = new Control[]
+         this.btWeight.OpeningControls = () => new Control[]
          {
             this.lbWeightCoef,
             this.nudWeightCoef,
             this.dgvWeight
          };
-         this.lbLever.OpeningControls = new Control[]
+         this.lbLever.OpeningControls = () => new Control[]
          {
             this.chbIsMinLever,
             this.nudInsulation,
@@ -204,9 +206,9 @@ namespace StatUs.UI.Controls
             {
                // Row count and auto height change only when the catalogue size changes. Invalidate
                // runs every time so the virtual cells are requested again through CellValueNeeded.
-               if (this.dgvIntermedia.RowCount != this.model.IntermediateDB.Count)
+               if (this.dgvIntermedia.RowCount != this.model.IntermediateProfileDB.Count)
                {
-                  this.dgvIntermedia.RowCount = this.model.IntermediateDB.Count;
+                  this.dgvIntermedia.RowCount = this.model.IntermediateProfileDB.Count;
                   DgvMethods.SetAutoHeight(this.dgvIntermedia);
                }
 
@@ -256,8 +258,8 @@ namespace StatUs.UI.Controls
          this.lbIce.Visible = this.cbIce.Visible = this.cData.NeedIce;
          // The area coefficient row shows only with ice, detailed ice and a Full or higher
          // edition. Its control accepts 1..10, so a stored coefficient below 1 throws here.
-         this.lbIceAreaCoef.Visible = this.nudIceAreaCoef.Visible = this.cData.NeedIce && this.cData.IsIceDetailed && this.edition >= Edition.Business;
-         this.nudIceAreaCoef.Value = (decimal)this.cData.IceAreaCoef;
+         this.lbIceAreaCoef.Visible = this.nudIceAreaCoef.Visible = this.cData.NeedIce && this.cData.IceData.IsDetailed && this.edition >= Edition.Business;
+         this.nudIceAreaCoef.Value = (decimal)this.cData.IceData.AreaCoef;
       }
 
       private void RebuildWind()
@@ -390,7 +392,7 @@ namespace StatUs.UI.Controls
                         
             var leverProfiles = new Dictionary<double, List<string>>();
             double hProfLever = this.model.HProfilesLever;
-            for (int i = 0; i < this.model.VProfilesCalc.Count; i++)
+            for (int i = 0; i < this.model.VProfilesCalc.Length; i++)
             {
                double lever = new LeverCalculator().GetMinLever(this.cData, this.model.VProfilesCalc[i].Lever, hProfLever);
                if (leverProfiles.ContainsKey(lever))
@@ -465,10 +467,10 @@ namespace StatUs.UI.Controls
       {
          foreach (object o in this.pnCommonData.Controls)
          {
-            if (o is FButton button && button.HasButton)
+            if (o is FButton button && button.HasEditButton)
             {
                // Each button's inner button is recomputed from the current cursor position.
-               button.InnerButtonVisible = button.RectangleToScreen(button.ClientRectangle).Contains(MousePosition);
+               button.EditButtonVisible = button.RectangleToScreen(button.ClientRectangle).Contains(MousePosition);
             }
          }
       }
@@ -548,7 +550,7 @@ namespace StatUs.UI.Controls
 
             if (this.cData.IntermediateProfileMode == IntermediateProfileMode.ForeachProfileIndividual)
             {
-               double value = this.model.IntermediateDB[e.RowIndex].Value;
+               double value = this.model.IntermediateProfileDB[e.RowIndex].Value;
                Schema oldSchema = this.editor.Schema;
                if (oldSchema.IntermediateProfileCoef == value)
                {
@@ -849,7 +851,7 @@ namespace StatUs.UI.Controls
          try
          {
             double value = (double)this.nudIceAreaCoef.Value;
-            if (this.cData.IceAreaCoef == value)
+            if (this.cData.IceData.AreaCoef == value)
             {
                return;
             }
@@ -881,10 +883,10 @@ namespace StatUs.UI.Controls
             // weight equals its own. Example: catalogue row 3 at 40, typing 40 still yields Id -1.
             FacingDB facingDB = BinarySerializer.DeepCopy(this.cData.FacingDB);
             facingDB.Weight = (double)this.nudWeight.Value;
-            facingDB.Id = -1;
+            facingDB.Id = null;
             // The command is skipped only when the facing is already custom and its weight is
             // unchanged.
-            if (this.cData.FacingDB.Id == -1 && this.cData.FacingDB.Weight == facingDB.Weight)
+            if (this.cData.FacingDB.Id == null && this.cData.FacingDB.Weight == facingDB.Weight)
             {
                return;
             }
@@ -913,8 +915,8 @@ namespace StatUs.UI.Controls
          {
             FacingDB facingDB = BinarySerializer.DeepCopy(this.cData.FacingDB);
             facingDB.WeightCoef = (double)this.nudWeightCoef.Value;
-            facingDB.Id = -1;
-            if (this.cData.FacingDB.Id == -1 && this.cData.FacingDB.WeightCoef == facingDB.WeightCoef)
+            facingDB.Id = null;
+            if (this.cData.FacingDB.Id == null && this.cData.FacingDB.WeightCoef == facingDB.WeightCoef)
             {
                return;
             }
@@ -942,16 +944,16 @@ namespace StatUs.UI.Controls
          try
          {
             // The check cell is read before EndEdit, so it shows the state from before the click.
-            // An unchecked row is selected with its row index as Id. A checked row is deselected:
-            // its data is kept, and its Id becomes -1.
+            // An unchecked row is selected with its own Id. A checked row is deselected:
+            // its data is kept, and its Id becomes null (a custom facing).
             FacingDB value = BinarySerializer.DeepCopy(this.model.FacingsDB[e.RowIndex]);
             if (!(bool)this.dgvWeight[0, e.RowIndex].Value)
             {
-               value.Id = e.RowIndex;
+               value.Id = this.model.FacingsDB[e.RowIndex].Id;
             }
             else
             {
-               value.Id = -1;
+               value.Id = null;
             }
 
             var cmd = new FacingCmd(this.cData, value);
@@ -986,7 +988,7 @@ namespace StatUs.UI.Controls
             var cmd = new LeverCmd(this.cData, value);
             this.undoManager.Execute(cmd);
             // The warning runs after the command so it sees the new lever.
-            this.warningService.ShowLever(this, this.model);
+            WarningService.ShowLever(this, this.model);
          }
          catch (Exception ex)
          {
@@ -1007,7 +1009,7 @@ namespace StatUs.UI.Controls
             bool value = !this.cData.SubSystemDB.IsMinLever;            
             var cmd = new IsMinLeverCmd(this.cData, value);            
             this.undoManager.Execute(cmd);
-            this.warningService.ShowLever(this, this.model);
+            WarningService.ShowLever(this, this.model);
          }
          catch (Exception ex)
          {
@@ -1044,7 +1046,7 @@ namespace StatUs.UI.Controls
                this.undoManager.Execute(cmdLever);
             }
 
-            this.warningService.ShowLever(this, this.model);
+            WarningService.ShowLever(this, this.model);
          }
          catch (Exception ex)
          {
@@ -1069,7 +1071,7 @@ namespace StatUs.UI.Controls
 
             var cmd = new LeverDBCmd(this.cData, lever);
             this.undoManager.Execute(cmd);
-            this.warningService.ShowLever(this, this.model);
+            WarningService.ShowLever(this, this.model);
          }
          catch (Exception ex)
          {
@@ -1094,7 +1096,7 @@ namespace StatUs.UI.Controls
 
             var cmd = new InsulationLeverCmd(this.cData, value);
             this.undoManager.Execute(cmd);
-            this.warningService.ShowLever(this, this.model);
+            WarningService.ShowLever(this, this.model);
          }
          catch (Exception ex)
          {
@@ -1120,7 +1122,7 @@ namespace StatUs.UI.Controls
 
             var cmd = new LeverByHandCmd(this.cData, value);
             this.undoManager.Execute(cmd);
-            this.warningService.ShowLever(this, this.model);
+            WarningService.ShowLever(this, this.model);
          }
          catch (Exception ex)
          {

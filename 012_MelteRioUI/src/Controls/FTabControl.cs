@@ -1027,6 +1027,13 @@ namespace MelteRio.Controls
     /// </summary>
     public class FTabPage : TabPage
     {
+        /// <summary>
+        /// A page made by a designer (WorkForm's tabs): it holds controls, no work form.
+        /// </summary>
+        public FTabPage()
+        {
+        }
+
         public FTabPage(IWorkForm form, string text)
         {
             Form = form;

@@ -7,6 +7,7 @@ using MelteRio.Data;
 using MelteRio.Data.Enums;
 using MelteRio.Data.Input;
 using MelteRio.UI.Properties;
+using MelteRio.Services;
 using StatUs.UI.Services;
 using StatUs.UI.Views;
 using System;
@@ -73,7 +74,7 @@ namespace MelteRio.UI.Services
             try {
                 // Grids may ask for rows beyond the current view while the list is being rebuilt;
                 // such rows get no value.
-                if (e.RowIndex > model.VProfilesView.Count - 1) {
+                if (e.RowIndex > model.VProfilesView.Length - 1) {
                     return;
                 }
 
@@ -102,7 +103,7 @@ namespace MelteRio.UI.Services
         }
         public void dgvIntermediateAll_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
             try {
-                if (e.RowIndex > model.IntermediateDB.Count - 1) {
+                if (e.RowIndex > model.IntermediateProfileDB.Count - 1) {
                     return;
                 }
 
@@ -115,10 +116,10 @@ namespace MelteRio.UI.Services
                         PaintSelectedRow((DataGridView)sender, e.RowIndex, (bool)e.Value);
                         break;
                     case 1:
-                        e.Value = model.IntermediateDB[e.RowIndex].Name;
+                        e.Value = model.IntermediateProfileDB[e.RowIndex].Name;
                         break;
                     case 2:
-                        e.Value = model.IntermediateDB[e.RowIndex].Value;
+                        e.Value = model.IntermediateProfileDB[e.RowIndex].Value;
                         break;
                 }
             } catch (Exception ex) {
@@ -157,7 +158,7 @@ namespace MelteRio.UI.Services
         /// <param name="editor"></param>
         public void dgvIntermediateAllOrIndividual_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e, ISchemaEditor editor) {
             try {
-                if (e.RowIndex > model.IntermediateDB.Count - 1) {
+                if (e.RowIndex > model.IntermediateProfileDB.Count - 1) {
                     return;
                 }
 
@@ -176,7 +177,7 @@ namespace MelteRio.UI.Services
                                     e.Value = false;
                                 } else {
                                     var scheme = editor.Schema;
-                                    e.Value = scheme.IntermediateProfileValue == model.IntermediateDB[e.RowIndex].Value;
+                                    e.Value = scheme.IntermediateProfileValue == model.IntermediateProfileDB[e.RowIndex].Value;
                                 }
                                 break;
                         }
@@ -185,10 +186,10 @@ namespace MelteRio.UI.Services
                         PaintSelectedRow((DataGridView)sender, e.RowIndex, (bool)e.Value);
                         break;
                     case 1:
-                        e.Value = model.IntermediateDB[e.RowIndex].Name;
+                        e.Value = model.IntermediateProfileDB[e.RowIndex].Name;
                         break;
                     case 2:
-                        e.Value = model.IntermediateDB[e.RowIndex].Value;
+                        e.Value = model.IntermediateProfileDB[e.RowIndex].Value;
                         break;
                 }
             } catch (Exception ex) {
@@ -198,7 +199,7 @@ namespace MelteRio.UI.Services
 
         public void dgvTopIntermediate_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
             try {
-                if (e.RowIndex > modelTop.IntermediateDB.Count - 1) {
+                if (e.RowIndex > Dal.IntermediateTopDB.Length - 1) {
                     return;
                 }
 
@@ -209,10 +210,10 @@ namespace MelteRio.UI.Services
                         PaintSelectedRow((DataGridView)sender, e.RowIndex, (bool)e.Value);
                         break;
                     case 1:
-                        e.Value = modelTop.IntermediateDB[e.RowIndex].Name;
+                        e.Value = Dal.IntermediateTopDB[e.RowIndex].Name;
                         break;
                     case 2:
-                        e.Value = modelTop.IntermediateDB[e.RowIndex].Value;
+                        e.Value = Dal.IntermediateTopDB[e.RowIndex].Value;
                         break;
                 }
             } catch (Exception ex) {
@@ -245,7 +246,7 @@ namespace MelteRio.UI.Services
 
         public void dgvHProfiles1_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
             try {
-                if (e.RowIndex > model.HProfilesView.Count - 1) {
+                if (e.RowIndex > model.HProfilesView.Length - 1) {
                     return;
                 }
 
@@ -271,7 +272,7 @@ namespace MelteRio.UI.Services
         }
         public void dgvHProfiles2_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
             try {
-                if (e.RowIndex > model.HProfilesView.Count - 1) {
+                if (e.RowIndex > model.HProfilesView.Length - 1) {
                     return;
                 }
 
@@ -318,7 +319,7 @@ namespace MelteRio.UI.Services
         }
         public void dgvTopProfiles_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
             try {
-                if (e.RowIndex > modelTop.ProfilesView.Count - 1) {
+                if (e.RowIndex > modelTop.ProfilesView.Length - 1) {
                     return;
                 }
 
@@ -385,9 +386,9 @@ namespace MelteRio.UI.Services
                 var facing = model.FacingsDB[e.RowIndex];
                 switch (e.ColumnIndex) {
                     case 0:
-                        // A facing counts as chosen only when its stored id equals the row index
+                        // A facing counts as chosen only when its stored id equals the row's facing id
                         // and the object also equals the row's facing, so both must match.
-                        e.Value = common.FacingDB.Id == e.RowIndex && common.FacingDB.Equals(facing);
+                        e.Value = common.FacingDB.Id == facing.Id && common.FacingDB.Equals(facing);
                         PaintSelectedRow((DataGridView)sender, e.RowIndex, (bool)e.Value);
                         break;
                     case 1:
@@ -505,7 +506,7 @@ namespace MelteRio.UI.Services
         /// <param name="e"></param>
         public void dgvBracket1_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
             try {
-                if (e.RowIndex > model.Brackets1View.Count - 1) {
+                if (e.RowIndex > model.Brackets1View.Length - 1) {
                     return;
                 }
 
@@ -537,7 +538,7 @@ namespace MelteRio.UI.Services
         /// <param name="e"></param>
         public void dgvBracket2_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
             try {
-                if (e.RowIndex > model.Brackets2View.Count - 1) {
+                if (e.RowIndex > model.Brackets2View.Length - 1) {
                     return;
                 }
 
@@ -622,7 +623,7 @@ namespace MelteRio.UI.Services
 
         public void dgvResult1_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
             try {
-                if (e.RowIndex > model.Results1.Count - 1) return;
+                if (e.RowIndex > model.Results1.Length - 1) return;
                 var result = model.Results1[e.RowIndex];
                 ResultCellValueNeeded(e, result);
             } catch (ArgumentOutOfRangeException) { } catch (Exception ex) {
@@ -637,7 +638,7 @@ namespace MelteRio.UI.Services
                 if (model.Results2 == null) {
                     return;
                 }
-                if (e.RowIndex > model.Results2.Count - 1) {
+                if (e.RowIndex > model.Results2.Length - 1) {
                     return;
                 }
                 var result = model.Results2[e.RowIndex];
@@ -752,7 +753,7 @@ namespace MelteRio.UI.Services
         }
         public void dgvResult1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) {
             try {
-                if (e.RowIndex >= model.Results1.Count) {
+                if (e.RowIndex >= model.Results1.Length) {
                     return;
                 }
 
@@ -766,7 +767,7 @@ namespace MelteRio.UI.Services
             try {
                 // Unlike the value handler, this one has no null check for Results2, so a null
                 // list throws and is reported.
-                if (e.RowIndex >= model.Results2.Count) {
+                if (e.RowIndex >= model.Results2.Length) {
                     return;
                 }
 
@@ -918,7 +919,7 @@ namespace MelteRio.UI.Services
                         e.Value = WindReporterService.WindTable(report);
                         break;
                     case 4:
-                        e.Value = report.WindZone.ToText();
+                        e.Value = report.WindZone.DisplayName();
                         break;
                     case 5:
                         e.Value = commonData.Height;
@@ -1171,7 +1172,7 @@ namespace MelteRio.UI.Services
                         break;
                     case 4:
                         if (isWind) {
-                            e.Value = report.WindZone.ToText();
+                            e.Value = report.WindZone.DisplayName();
                         }
 
                         break;
@@ -1380,7 +1381,7 @@ namespace MelteRio.UI.Services
         /// <summary>
         /// Same position-based colouring as above for the 23 columns of the top report grid.
         /// </summary>
-        private void RepaintTopReports(DataGridView dgv, ReadOnlyCollection<TopSchema> reports) {
+        private void RepaintTopReports(DataGridView dgv, IList<TopSchema> reports) {
             foreach (DataGridViewRow row in dgv.Rows) {
                 if (row.Index > reports.Count - 1) {
                     return;

@@ -71,14 +71,14 @@ namespace MelteRio.UI.Services {
 			if(cData.WindMode == WindMode.BySNIP || cData.WindMode == WindMode.ByUserCoefAero) {
 				if(cData.HasAngleZone)
 					AddInputItem("Ветровая зона", schema.WindZone.DisplayName());
-				AddInputItem("Ветровой район", string.Format("{0} - {1} кН", cData.WindDistrict, cData.WindDistrictValue));
+				AddInputItem("Ветровой район", string.Format("{0} - {1} кН", cData.WindDistrict, cData.WindData.DistrictValue));
 				AddInputItem("Тип местности", cData.WindLand);
 				AddInputItem("kz(z)", cData.WindHighCoef, "Коэффициент, учитывающий изменение ветрового давления для высоты z");
 				if(cData.WindPulseCoef > 0) AddInputItem("ζ(z)", cData.WindPulseCoef, "Коэффициент пульсации давления ветра для эквивалентной высоты z");
-				AddInputItem("cp", schema.LoadResult.WindCoefAero, "Пиковое значение аэродинамических коэффициентов");
+				AddInputItem("cp", cData.WindData.CoefAero, "Пиковое значение аэродинамических коэффициентов");
 				if(schema.BeamResult.WindCoefCorrelation > 0)
 					AddInputItem("v", schema.BeamResult.WindCoefCorrelation, "Коэффициент корреляции ветровой нагрузки");
-				AddInputItem("Расчётное давление ветра", string.Format("{0} кН/м²", schema.LoadResult.WindSquare));
+				AddInputItem("Расчётное давление ветра", string.Format("{0} кН/м²", MelteRio.BL.Calculators.SchemaCalculator.WindSquare(cData, false)));
 			}
 			else {
 				AddInputItem("Давление ветра", WindReporterService.WindTable(schema));
@@ -86,7 +86,7 @@ namespace MelteRio.UI.Services {
 
 			if(cData.IceValue > 0) {
 				AddInputGroup("Гололедная нагрузка");
-				AddInputItem("Гололедный район", string.Format("{0} - {1} мм", cData.IceDistrict, cData.IceDistrictValue));
+				AddInputItem("Гололедный район", string.Format("{0} - {1} мм", cData.IceDistrict, cData.IceData.DistrictValue));
 				AddInputItem("Гололедная нагрузка", string.Format("{0} кН/м²", cData.IceValue));
 			}
 		}
@@ -122,7 +122,7 @@ namespace MelteRio.UI.Services {
 				AddInputItem("Процент ветровой нагрузки для расчета с учетом гололедной нагрузки", string.Format("{0}%", set.WindPercentWithIce * 100));
 				AddInputItem("Коэффициент надежности по гололедной нагрузке", set.IceCoef);
 
-				var coef = cData.IsIceDetailed ? cData.IceAreaCoef : cData.SettingsCalculation.IsDoubleIce ? 2 : 1;
+				var coef = cData.IceData.IsDetailed ? cData.IceData.AreaCoef : cData.SettingsCalculation.IsDoubleIce ? 2 : 1;
 				AddInputItem("Коэффициент покрытия", coef);
 			}
 			else

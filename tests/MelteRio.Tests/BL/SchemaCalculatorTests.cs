@@ -27,7 +27,7 @@ namespace MelteRio.Tests.BL
             cData.WindData.InputWindCalc_Plus = 0.5;
 
             var beamDB = new BeamDBGenerator().Gen(2, 3.0, 0.5, 1);
-            var vProfileDB = new ProfileDB { Weight = 1.0 };
+            var vProfileDB = new ProfileDB { Weight = 1.0, Wx = 1.0, A = 1.0, R = 250, Jx = 10, E = 70000 };
             var bracketDB = new BracketDB { Text = "КР-1", Wx = 1.0, A = 2.0, R = 200, ArmWeightAnker_Calc = 0.05 };
             var anker = new Anker { Text = "Анкер", ForceMax = ankerForceMax };
 
@@ -55,10 +55,36 @@ namespace MelteRio.Tests.BL
             }
 
             Assert.Equal(12.0, schema.Summary.Bracket1Percent, 1);
+            // Inner span of the profile: M = 0.125 × 0.6 × 1² = 0.075 kN·m, N = 0.14 × 0.5 = 0.07 kN,
+            // σ = 0.075/1 × 1000 + 0.07/1 × 10 = 75.7 MPa, 30.3 % of 250.
+            Assert.Equal(0.075, results.VProfileResults[1].M, 3);
+            Assert.Equal(75.7, results.VProfileResults[1].Stress, 1);
+            Assert.Equal(30.3, schema.Summary.StressVProfilePercents[1], 1);
+            // Deflection under 0.6/1.4 = 0.429 kN/m: 5/384 × 0.429 × 100⁴/(10 × 70000 × 10) = 0.080 cm less the
+            // relief of the 0.075 kN·m moment at the inner support, 0.048 cm: 0.03 cm.
+            Assert.Equal(0.03, results.VProfileResults[1].Deflect, 2);
             Assert.True(schema.Summary.IsCorrectBySNIP);
             Assert.Equal(1.02, schema.Summary.Anker1.Force, 2);
             Assert.False(schema.Summary.AllAnkersCorrect);
             Assert.False(new SummaryPosCalculator().IsCorrect(schema, 0));
+        }
+
+        [Fact]
+        public void WindBySnipFollowsDistrictLandAndHeight()
+        {
+            var schema = NewSchema(0);
+            var cData = schema.CommonData;
+            cData.Height = 10;
+            cData.WindData.Mode = WindMode.BySNIP;
+            cData.WindData.District = WindDistrict.I;
+            cData.WindData.Land = WindLand.B;
+            cData.WindData.InputCoefAero = 0.8;
+
+            // w0 = 0.23 kPa, k(10 m, B) = 0.65, ζ = 1.06: 0.23 × 0.65 × 2.06 × 0.8 × 1.4 = 0.345 kN/m²,
+            // on a 0.6 m step over 1 m: 0.207 kN at each bracket.
+            Assert.Equal(0.345, SchemaCalculator.WindSquare(cData, false), 3);
+            new SchemaCalculator().Calculate(schema);
+            Assert.Equal(0.207, schema.Results[0].ReactionResults[1].Hor, 3);
         }
 
         [Fact]

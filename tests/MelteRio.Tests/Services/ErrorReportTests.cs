@@ -53,6 +53,8 @@ namespace MelteRio.Tests.Services
         [Fact]
         public void ExceptionInAJobEndsAsAMailToSupport()
         {
+            // The start makes the program's folders; the report packs their settings.
+            Directory.CreateDirectory(Constants.LocalAppPath);
             var before = Directory.Exists(Drafts) ? Directory.GetFiles(Drafts) : new string[0];
 
             var others = Report(Thrown("Расчёт не сошёлся"), frm =>

@@ -71,6 +71,7 @@ namespace Status.Tests.Files
             Assert.Equal(Methods.ET, Model.Method);
             Assert.Equal(DataTypes.ActualLength, Model.DataType);
             Assert.Equal(0.75f, Model.Threshold);
+            Assert.False(Model.IsDirty);
             // The controls show the file's threshold and saturation, not the defaults of a method switch.
             Assert.True(Field<ICC.UI.Buttons.ToolButton>("cmdMethodET").Checked);
             Assert.Equal(0.75f, Field<ICC.UI.Graphite.SpinSlider>("valThreshold").Value);
@@ -87,6 +88,30 @@ namespace Status.Tests.Files
             Assert.Equal(new[] { 0.5f, 0.8f, 1.2f }, rows.Select(r => (float)r["AUTHeight"]));
             Assert.Equal(new[] { 18f, 25f, 30.5f }, rows.Select(r => (float)r["Amplitude"]));
             Assert.Equal(3, Controller.MainForm.DataGrid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+        }
+
+        /// <summary>
+        /// Edit > Paste writes tab-separated lines into the rows from the current cell on, and adds rows past the last
+        /// one; text that doesn't fit a column refuses the whole paste.
+        /// </summary>
+        [Fact]
+        public void PasteFillsRowsFromTheCurrentCell()
+        {
+            Controller.Import(Path.Combine(DataFolder, "inspection.csv"));
+            DataGridView grid = Controller.MainForm.DataGrid;
+            ToolStripMenuItem paste = Field<ToolStripMenuItem>("mnuEditPaste");
+
+            grid.CurrentCell = grid.Rows[1].Cells["IndicationID"];
+            Clipboard.SetText("X2\tA\t40\nX3\tA\tforty\n");
+            paste.PerformClick();
+            Assert.Equal("C2", Model.DataInspection.Rows[1]["IndicationID"]);
+
+            Clipboard.SetText("X2\tA\t40\nX3\tA\t41\nX4\tB\t42\n");
+            paste.PerformClick();
+            grid.CurrentCell = grid.Rows[0].Cells["IndicationID"];
+
+            Assert.Equal(new[] { "C1;;18", "X2;A;40", "X3;A;41", "X4;B;42" },
+                Model.DataInspection.Rows.Cast<DataRow>().Select(r => r["IndicationID"] + ";" + r["Operator"] + ";" + r["Amplitude"]));
         }
 
         /// <summary>
@@ -139,6 +164,7 @@ namespace Status.Tests.Files
             Assert.Equal("Import STATUS Worksheet", report);
             Assert.Equal(0, Model.DataInspection.Rows.Count);
         }
+
         /// <summary>Tools > Recommend Model compares the models' fits; one whose likelihood is NaN is listed as failed, not as the best fit.</summary>
         [Fact]
         public void RecommendModelLeavesOutFailedFits()

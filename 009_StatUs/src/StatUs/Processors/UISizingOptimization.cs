@@ -75,7 +75,7 @@ namespace STATUS.Processors
          
             //Linear Least Squere
             // LinearCalibration Curve
-            double[] dSizingInput = ESstatsmath.Intervalarray(dSizingInput0.Min(), dSizingInput0.Max(), 4, 0.10);
+            double[] dSizingInput = ESstatsmath.Intervalarray(dSizingInput0.Min(), dSizingInput0.Max(), 5, 0.10);
             // This plotting grid covers the same response range and is used for every fitted curve
             // drawn on the response charts.
             var XarrayLinear = ESstatsmath.Intervalarray(dSizingInput0.Min(), dSizingInput0.Max(), 10, 0.10);

@@ -5,20 +5,26 @@ using System.Linq;
 namespace MelteRio.BL.Calculators
 {
     /// <summary>
-    /// Расчёт схемы: нагрузки (вес облицовки и профиля, ветер), реакции на кронштейны, напряжения
-    /// в консоли кронштейна и вырывающее усилие анкера, итог по схеме.
-    /// Формулы - те же, что у WeightCalculator, ReactionCalculator (без коэффициентов балки),
-    /// BracketCalculator (стандартный кронштейн) и AnkerCalculator (стандартный анкер).
+    /// Расчёт схемы: нагрузки (вес облицовки и профиля, ветер), напряжения и прогиб вертикального профиля,
+    /// реакции на кронштейны, напряжения в консоли кронштейна и вырывающее усилие анкера, итог по схеме.
+    /// Формулы - те же, что у WeightCalculator, NoReductionVProfileCalculator, ReactionCalculator (без
+    /// коэффициентов балки), BracketCalculator (стандартный кронштейн) и AnkerCalculator (стандартный анкер).
     /// </summary>
     [Calculator]
     public sealed partial class SchemaCalculator
     {
         /// <summary>
-        /// Пересчёт схемы; pos - изменённая позиция (-1 - все), МКЭ не пересчитывается: расчёт ведётся по формулам
+        /// Пересчёт схемы по формулам; pos - изменённая позиция (-1 - все); с needReFem схема, которой
+        /// нужен МКЭ, пересчитывается и им (FemCalculator)
         /// </summary>
         public void Recalculate(Schema schema, int pos, bool needReFem)
         {
             Calculate(schema);
+
+            if (needReFem && schema.NeedFem)
+            {
+                new FemCalculator().Calculate(schema);
+            }
         }
 
         /// <summary>
@@ -53,6 +59,7 @@ namespace MelteRio.BL.Calculators
                 CalculateBracket(schema, results, i);
             }
 
+            CalculateVProfile(schema, results, windSquare * step, responsibility);
             Summarize(schema, results);
 
             schema.Results = new[] { results };
@@ -62,6 +69,67 @@ namespace MelteRio.BL.Calculators
             var decorator = new Decorator();
             decorator.Decorate(schema);
             decorator.CalculatePriceToAllPosition(schema);
+        }
+
+        /// <summary>
+        /// Вертикальный профиль по пролётам (как NoReductionVProfileCalculator): M = k × wр м.п. × l²
+        /// по коэффициентам балки, продольная сила от веса половин соседних пролётов (консоли целиком),
+        /// σ = M/Wx × 1000 + N/A × 10
+        /// </summary>
+        private static void CalculateVProfile(Schema schema, Results results, double windLinear, double responsibility)
+        {
+            var beamDB = schema.BeamDB;
+            var coefs = beamDB.MomentWindCoefs;
+            int last = beamDB.SpanCountFull - 1;
+
+            for (int i = 0; i <= last; i++)
+            {
+                var profileDB = schema.VProfilesDB[i];
+                if (profileDB == null) continue;
+
+                double length = beamDB.Spans[i];
+                double lengthWeight = i == 0 || i == last ? length : length / 2;
+                var res = results.VProfileResults[i];
+
+                res.M = Math.Round(coefs[i] * windLinear * length * length, 3);
+                res.WeightForce = Math.Round(lengthWeight * WeightLinear(schema.CommonData, profileDB, schema.CommonData.StepVProfile, responsibility), 3);
+                res.Stress = Math.Round((profileDB.Wx > 0 ? res.M / profileDB.Wx * 1000 : 0)
+                    + (profileDB.A > 0 ? res.WeightForce / profileDB.A * 10 : 0), 1);
+
+                results.Summary.StressVProfilePercents[i] = profileDB.R > 0 ? Math.Round(res.Stress / profileDB.R * 100, 1) : 0;
+            }
+
+            CalculateVProfileDeflect(schema, results, Math.Round(windLinear / 1.4 / responsibility, 3));
+        }
+
+        /// <summary>
+        /// Прогиб пролётов профиля от нормативного ветра (как VProfileCalculator.CalculateDeflect):
+        /// f = 5/384 × q × l⁴/(E × J) за вычетом разгрузки опорными моментами, допустимый l/DeflectCoef
+        /// </summary>
+        private static void CalculateVProfileDeflect(Schema schema, Results results, double windLinearDeflect)
+        {
+            var beamDB = schema.BeamDB;
+            double deflectCoef = schema.CommonData.SettingsCalculation?.DeflectCoef ?? 0;
+            int last = beamDB.SpanCountFull - 1;
+
+            for (int i = 1; i < last; i++)
+            {
+                var profileDB = schema.VProfilesDB[i];
+                double length = beamDB.Spans[i];
+                if (profileDB == null || length <= 0 || beamDB.IsConsole(i) || profileDB.Jx <= 0 || profileDB.E <= 0) continue;
+
+                double momentLeft = beamDB.IsConsole(i - 1) ? 0 : results.VProfileResults[i - 1].M;
+                double momentRight = beamDB.IsConsole(i + 1) ? 0 : results.VProfileResults[i + 1].M;
+                double deflect1 = 5.0 / 384 * windLinearDeflect * Math.Pow(length * 100, 4) / (profileDB.Jx * profileDB.E * 10);
+                double deflect2 = (momentLeft * 100 + momentRight * 100) / 1.4 / (16 * profileDB.Jx * profileDB.E) * 10 * Math.Pow(length * 100, 2);
+                var res = results.VProfileResults[i];
+                res.Deflect = Math.Max(Math.Round(deflect1 - deflect2, 2), 0);
+
+                if (deflectCoef <= 0) continue;
+                double allowDeflect = Math.Round(length * 100 / deflectCoef, 2);
+                schema.BeamResult.AllowDeflectVProfiles[i] = allowDeflect;
+                results.Summary.DeflectSpanVProfilePercents[i] = Math.Round(res.Deflect / allowDeflect * 100, 1);
+            }
         }
 
         /// <summary>
@@ -139,7 +207,7 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
-        /// Расчётное давление ветра, кН/м²: задано пользователем или по участку высоты здания
+        /// Расчётное давление ветра, кН/м²: задано пользователем, по участку высоты здания или по СНиП
         /// </summary>
         public static double WindSquare(CommonData cData, bool isPlus)
         {
@@ -151,9 +219,16 @@ namespace MelteRio.BL.Calculators
                 return isPlus ? windData.InputWindCalc_Plus : windData.InputWindCalc;
             }
 
-            var section = windData.GetSection(cData, cData.Height);
-            if (section == null) return 0;
-            return isPlus ? section.ValueSquare_Plus : section.ValueSquare;
+            // Участки высоты, рассчитанные для здания, а без них - по СНиП на высоте схемы
+            if (windData.GetSections(cData).Any(s => s != null))
+            {
+                var section = windData.GetSection(cData, cData.Height);
+                return isPlus ? section.ValueSquare_Plus : section.ValueSquare;
+            }
+
+            return windData.Mode == WindMode.BySNIP || windData.Mode == WindMode.ByUserCoefAero
+                ? WindCalculatorBySNIP.WindSquare(cData, isPlus)
+                : 0;
         }
 
         /// <summary>
@@ -219,8 +294,8 @@ namespace MelteRio.BL.Calculators
             SetAnker(summary.Anker2, anker2, schema.Ankers.LastOrDefault(a => a != null));
 
             summary.AreAllAnkerNeedCorrect = summary.AllAnkersCorrect;
-            summary.AllPercent = summary.AllBracketPercent;
-            summary.IsCorrectBySNIP = summary.AllBracketPercent <= 100;
+            summary.AllPercent = Math.Max(summary.AllBracketPercent, summary.AllVProfilePercent);
+            summary.IsCorrectBySNIP = summary.AllPercent <= 100;
         }
 
         /// <summary>

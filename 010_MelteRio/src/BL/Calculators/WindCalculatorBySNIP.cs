@@ -129,33 +129,55 @@ namespace MelteRio.BL.Calculators
         /// Interpolates the height and pulse coefficients by Height, clamped to 5 and 480; e.g.
         /// height 15 on column 1 gives 1 + 0.25 * 5 / 10 = 1.13 after rounding to 2 places.
         /// </summary>
-        double GetCoef(TypeWindCoef typeCoef)
+        double GetCoef(TypeWindCoef typeCoef) => GetCoef(typeCoef, cData.WindLand, cData.Height);
+
+        static double GetCoef(TypeWindCoef typeCoef, WindLand windLand, double height)
         {
             // WindLand selects the k1–k3 column, and the coefficient type selects the
             // height-coefficient row or the pulse row.
-            var column = columnsCoefs[(int)typeCoef, (int)cData.WindLand];
-            if (cData.Height < coefs[0, 0])
+            var column = columnsCoefs[(int)typeCoef, (int)windLand];
+            if (height < coefs[0, 0])
             {
                 return coefs[0, column];
             }
-            if (cData.Height > coefs[12, 0])
+            if (height > coefs[12, 0])
             {
                 return coefs[12, column];
             }
 
             for (int i = 0; i < 12; i++)
             {
-                if (cData.Height >= coefs[i, 0] && cData.Height <= coefs[i + 1, 0])
+                if (height >= coefs[i, 0] && height <= coefs[i + 1, 0])
                 {
                     var x1 = coefs[i, 0];
                     var x2 = coefs[i + 1, 0];
                     var y1 = coefs[i, column];
                     var y2 = coefs[i + 1, column];
-                    return Math.Round(y1 + (y2 - y1) * (cData.Height - x1) / (x2 - x1), 2);
+                    return Math.Round(y1 + (y2 - y1) * (height - x1) / (x2 - x1), 2);
                 }
             }
 
             throw new InvalidOperationException();
+        }
+
+        /// <summary>
+        /// Design wind pressure at the building height of the common data's wind (district, land,
+        /// zone), kN/m², as CalculateWindLinear works it out: w0 × k × (1 + ζ) × c × 1.4 × yn. The
+        /// aerodynamic coefficient is the user's one when given, otherwise the settings' one for the zone.
+        /// </summary>
+        public static double WindSquare(CommonData cData, bool isPlus)
+        {
+            var windData = cData.WindData;
+            var settings = Settings<SettingsCalculation>.Instance;
+            double coefAero = isPlus
+                ? (windData.InputCoefAero_Plus != 0 ? windData.InputCoefAero_Plus : settings.WindCoefAeroPositive)
+                : windData.InputCoefAero != 0 ? windData.InputCoefAero
+                : windData.Zone == WindZone.Angle ? settings.WindCoefAeroAngle : settings.WindCoefAeroNorm;
+
+            return Math.Round(windDistrictValues[(int)windData.District] *
+                GetCoef(TypeWindCoef.High, windData.Land, cData.Height) *
+                (1.0 + GetCoef(TypeWindCoef.Pulse, windData.Land, cData.Height)) *
+                coefAero * 1.4 * cData.ResponsibilityData.Value, 3);
         }
 
         void SetCoefAero(WindZone zone)

@@ -121,8 +121,8 @@ namespace MelteRio.BL.Tools
         public static List<ItemDB> Import(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, string file, IEnumerable items) =>
             Read(mode, viewType, allDB, file).Cast<ItemDB>().ToList();
 
-        public static List<TDB> Import<TDB>(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, string file, List<TDB> items, CyclicMode cyclicMode) =>
-            Read(mode, viewType, allDB, file).Cast<TDB>().ToList();
+        public static List<ItemDB> Import<TDB>(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, string file, List<TDB> items, CyclicMode cyclicMode) =>
+            Read(mode, viewType, allDB, file).Cast<ItemDB>().ToList();
 
         private static IEnumerable<object> Read(DBMode mode, Type viewType, DBStorage allDB, string file)
         {

@@ -99,7 +99,7 @@ namespace StatUs.UI.Services
                             additionalDB?.ItemImages.RemoveAll(i => getImage(i));
                             additionalDB?.StorageForModel.ItemImages.RemoveAll(i => getImage(i));
                         }
-                        var change = new ItemChange(typeof(TDB).Name, imageChange.SystemId, imageChange.Id, ItemChangedMode.Changed);
+                        var change = new ItemChange(typeof(TDB).Name, imageChange.SystemId, imageChange.Id, ItemChangedMode.Update);
                         if (TryAddItemChange(change, excelItem))
                         {
                             AddPropertyChange(imageChange);
@@ -128,7 +128,7 @@ namespace StatUs.UI.Services
             var typeInfo = DataBaseService.Tables.First(t => t.Type == typeof(TDB));
 
             TaskbarProgress.SetValue(1, 100);
-            var importItems = ExcelService.Import<TDB>(owner, DBMode.Bracket, typeInfo.ViewType, allDB, file, items, cyclicMode);
+            var importItems = ExcelService.Import<TDB>(owner, Storage.DBMode, typeInfo.ViewType, allDB, file, items, cyclicMode);
             BeforeEndEdit(importItems);
             if (isOnlyAdd) importItems.AddRangeIfNoEmpty(items, false);
 
@@ -217,7 +217,7 @@ namespace StatUs.UI.Services
 
             var excelItems = GetExcelItems<TDB, TExcel>(items);
             var exportFile = Path.Combine(dir, fileName + ".xlsx");
-            ExcelService.Export<TExcel>(owner, DBMode.Bracket,  typeof(TExcel), Storage, excelItems, exportFile);
+            ExcelService.Export<TExcel>(owner, Storage.DBMode,  typeof(TExcel), Storage, excelItems, exportFile);
         }
 
         public void ImportFromFolder(string dir, bool isAddOnly)
@@ -257,12 +257,12 @@ namespace StatUs.UI.Services
                 // already resolve references to them.
                 foreach (var typeInfo in DataBaseService.TypesWithCycle)
                 {
-                    ImportFile(typeInfo, CyclicMode.Set);
+                    ImportFile(typeInfo, CyclicMode.All);
                 }
 
                 foreach (var typeInfo in DataBaseService.TypesWithoutCycle)
                 {
-                    ImportFile(typeInfo, CyclicMode.Ignore);
+                    ImportFile(typeInfo, CyclicMode.NoCyclic);
                 }
 
                 // Third pass re-imports the cyclic tables with cycles ignored, now that the tables
@@ -270,7 +270,7 @@ namespace StatUs.UI.Services
                 // pass are rebuilt against the final data. Each file is read up to twice.
                 foreach (var typeInfo in DataBaseService.TypesWithCycle)
                 {
-                    ImportFile(typeInfo, CyclicMode.Ignore);
+                    ImportFile(typeInfo, CyclicMode.NoCyclic);
                 }
             }
 
@@ -439,7 +439,7 @@ namespace StatUs.UI.Services
                 if (prevItems?.Any(i => i.Id == newItem.Id) != true)
                 {
                     var systemId = (newItem as ISystemItem)?.SystemId;
-                    var add = new ItemChange(typeInfo.Type.Name, systemId, newItem.Id, ItemChangedMode.Added);
+                    var add = new ItemChange(typeInfo.Type.Name, systemId, newItem.Id, ItemChangedMode.Add);
                     TryAddItemChange(add, newItem);
                 }
             }
@@ -447,7 +447,7 @@ namespace StatUs.UI.Services
             foreach (var changed in changedList)
             {
                 var systemId = (changed.Key as ISystemItem)?.SystemId;
-                var change = new ItemChange(typeInfo.Type.Name, systemId, changed.Key.Id, ItemChangedMode.Changed);
+                var change = new ItemChange(typeInfo.Type.Name, systemId, changed.Key.Id, ItemChangedMode.Update);
 
                 if (TryAddItemChange(change, changed.Key))
                 {
@@ -461,7 +461,7 @@ namespace StatUs.UI.Services
             foreach (var deleted in deletedList)
             {
                 var systemId = (deleted as ISystemItem)?.SystemId;
-                var delete = new ItemChange(typeInfo.Type.Name, systemId, deleted.Id, ItemChangedMode.Deleted);
+                var delete = new ItemChange(typeInfo.Type.Name, systemId, deleted.Id, ItemChangedMode.Delete);
                 TryAddItemChange(delete, deleted);
             }
 
@@ -588,20 +588,20 @@ namespace StatUs.UI.Services
 
             // An item added and then deleted before saving leaves no record at all: the pending
             // Added record is dropped and no Deleted record is written.
-            if (change.Mode == ItemChangedMode.Deleted && all.Any(i => i.Mode == ItemChangedMode.Added))
+            if (change.Mode == ItemChangedMode.Delete && all.Any(i => i.Mode == ItemChangedMode.Add))
             {
-                Storage.ItemChanges.RemoveAll(i => all.Contains(i) && i.Mode == ItemChangedMode.Added);
+                Storage.ItemChanges.RemoveAll(i => all.Contains(i) && i.Mode == ItemChangedMode.Add);
                 return false;
             }
 
             // A new Added record replaces every pending record for this id except those named
             // "Image".
-            if (change.Mode == ItemChangedMode.Added)
+            if (change.Mode == ItemChangedMode.Add)
             {
                 Storage.ItemChanges.RemoveAll(i => allMode.Contains(i) && i.Name != "Image");
             }
 
-            if (change.Mode == ItemChangedMode.Deleted)
+            if (change.Mode == ItemChangedMode.Delete)
             {
                 Storage.ItemChanges.RemoveAll(i => allMode.Contains(i));
             }
@@ -609,18 +609,18 @@ namespace StatUs.UI.Services
             // Only one pending Changed record is kept per item. A Changed record for an item that
             // is still pending as Added is not stored, because the Added record already covers it,
             // and the caller then skips its property changes.
-            if (change.Mode == ItemChangedMode.Changed)
+            if (change.Mode == ItemChangedMode.Update)
             {
-                Storage.ItemChanges.RemoveAll(i => allMode.Contains(i) && i.Mode == ItemChangedMode.Changed);
+                Storage.ItemChanges.RemoveAll(i => allMode.Contains(i) && i.Mode == ItemChangedMode.Update);
 
                 // A pending Deleted record for the same id means the item is being changed after
                 // removal, which is treated as an error and stops the whole edit.
-                if (allMode.Any(i => i.Mode == ItemChangedMode.Deleted))
+                if (allMode.Any(i => i.Mode == ItemChangedMode.Delete))
                 {
                     throw new Exception($"При обновлении элемента {change.Id} найдена запись об удалении");
                 }
 
-                if (allMode.Any(i => i.Mode == ItemChangedMode.Added))
+                if (allMode.Any(i => i.Mode == ItemChangedMode.Add))
                 {
                     return false;
                 }

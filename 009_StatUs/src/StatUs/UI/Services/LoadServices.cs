@@ -1,4 +1,5 @@
 using System.Linq;
+using MelteRio.BL.Calculators;
 using MelteRio.Data;
 
 namespace StatUs.BL.LoadServices
@@ -90,6 +91,9 @@ namespace StatUs.BL.LoadServices
 
         public WindReporterInfo Reporter { get; }
 
+        /// <summary> Recalculates a scheme's loads (wind included) for its wind zone, as the converters of old files need. </summary>
+        public WindLoadCalculator Calculator { get; } = new WindLoadCalculator();
+
         /// <summary> False when a value the chosen way of giving the wind needs is still zero. </summary>
         public bool IsValidate
         {
@@ -108,6 +112,21 @@ namespace StatUs.BL.LoadServices
                     default:
                         return true;
                 }
+            }
+        }
+
+        public sealed class WindLoadCalculator
+        {
+            public void Calculate(Schema schema, WindZone zone)
+            {
+                schema.CommonData.WindData.Zone = zone;
+                new SchemaCalculator().Calculate(schema);
+            }
+
+            public void Calculate(TopSchema schema, WindZone zone)
+            {
+                schema.CommonData.WindData.Zone = zone;
+                new TopCalculator().Calculate(schema);
             }
         }
 

@@ -1136,7 +1136,7 @@ namespace StatUs.UI.Views
 
             tcWorkForm.CreatePage(workForm);
 
-            WarningService.ShowCanChangeEdition(this);
+            WarningService.ShowCanChangeEditionInDemo(this);
 
             return workForm;
             }

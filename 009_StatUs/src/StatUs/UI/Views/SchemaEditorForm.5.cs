@@ -25,7 +25,7 @@ namespace StatUs.UI.Views
         {
             try
             {
-                using (var oForm = new InsetEditorForm(this, model))
+                using (var oForm = new FrmInsetEditor(this, model))
                     oForm.ShowDialog(this);
             }
             catch (Exception ex)

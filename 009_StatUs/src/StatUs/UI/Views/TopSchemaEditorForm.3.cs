@@ -616,7 +616,8 @@ namespace StatUs.UI.Views
                 // The user storage is edited on a copy; it is saved and recorded as a command only
                 // when the editor reports changes.
                 var newUserDBStorage = BinarySerializer.DeepCopy(model.CalcFileStorage);
-                var editor = new DBItemsEditor(this, newUserDBStorage, model.AllDBStorage);
+                var editor = new DataTablesEditor();
+                editor.InitWithAllDB(this, newUserDBStorage, model.AllDBStorage);
                 editor.Edit<RivetDB, RivetExcel>();
                 if (editor.IsChanged)
                 {

@@ -1,8 +1,7 @@
-using MelteRio.BL.Model;
 using MelteRio.Data;
-using MelteRio.UI.Views;
+using StatUs.UI.Views;
 
-namespace MelteRio.UI.UndoRedo.Commands.Top
+namespace StatUs.UI.UndoRedo.Commands.Top
 {
     /// <summary>
     /// Changes the wind zone on the schema editor, not on TopData. Undo restores the zone the

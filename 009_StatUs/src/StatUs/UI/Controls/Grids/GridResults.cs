@@ -75,6 +75,10 @@ namespace StatUs.UI.Controls.Grids
 
         private readonly BaseCell<Schema, GridResults> cell;
 
+        /// <summary> GrowAndShrink: after a reload the grid takes the size of its rows and columns. </summary>
+        [Browsable(false)]
+        public System.Windows.Forms.AutoSizeMode AutoSizeMode { get; set; } = System.Windows.Forms.AutoSizeMode.GrowOnly;
+
         public GridResults()
         {
             AllColumns = new[]
@@ -97,6 +101,8 @@ namespace StatUs.UI.Controls.Grids
             VisibleColumns = AllColumns.Where(c => c.Visible).ToArray();
             Redim(Source.Length + 1, VisibleColumns.Length);
             AutoSizeAll();
+            if (AutoSizeMode == System.Windows.Forms.AutoSizeMode.GrowAndShrink)
+                Size = new Size(WidthColumns, HeightRows);
         }
 
         public override ICellVirtual GetCell(int p_iRow, int p_iCol) => p_iRow == 0 ? (ICellVirtual)VisibleColumns[p_iCol] : cell;

@@ -15,12 +15,13 @@ namespace StatUs.UI.Controls.SchemaEditor
     /// and beside it one axis a diagram (moments, deflections, bracket forces) of the FEM graphs of the scheme. Which axes
     /// are drawn is decided by the strategy of the scheme's kind. The work window shows it as the mini scheme and draws
     /// the report pictures with GetBitmap; the editors show it editable: a click on a console raises the console events,
-    /// the mouse wheel over a span raises ChangingSpanCount.
+    /// the mouse wheel over a beam raises ChangingSpanCount.
     /// </summary>
     public class SchemaEditorControl : UserControl
     {
         private const int Margin0 = 20;
         private Strategy strategy;
+        private BeamDB beamDB;
         private double[] spans = new double[0];
         private int[] bracketCounts = new int[0];
         private List<FemGraph> graphs = new List<FemGraph>();
@@ -96,6 +97,8 @@ namespace StatUs.UI.Controls.SchemaEditor
 
         private void Load(BeamDB beamDB, IEnumerable<FemGraph> femGraphs)
         {
+            this.beamDB = beamDB;
+            if (beamDB != null && beamDB.IsEndBeams == null) beamDB.ReloadEndBeams();
             spans = beamDB?.Spans ?? new double[0];
             bracketCounts = beamDB?.BracketCounts ?? new int[0];
             graphs = femGraphs?.ToList() ?? new List<FemGraph>();
@@ -217,29 +220,47 @@ namespace StatUs.UI.Controls.SchemaEditor
             else g.DrawString(text, font, Brushes.Black, across, along);
         }
 
-        /// <summary> Editing by mouse: left click on the first or last span adds a console, right click removes it, middle zeroes it. </summary>
+        /// <summary>
+        /// Editing by mouse: a click on the first or last span (the console side) adds the console (left button), removes it
+        /// (right) or zeroes it (middle); the wheel over a beam asks for one span more or less on that beam.
+        /// </summary>
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
-            if (!CanEdit || spans.Length == 0) return;
-            bool hor = strategy?.IsHor ?? false;
-            float length = (hor ? Width : Height) - 2f * Margin0;
-            double at = ((hor ? e.X : e.Y) - Margin0) / length * Length;
-            bool first = at < Length / 2;
-            ChangingBeamNum = 0;
+            int span = SpanAt(e);
+            if (!CanEdit || span < 0) return;
+            bool first = span <= 1, last = span >= spans.Length - 2;
+            if (!first && !last) return;
             ChangingBracketPos = first ? 0 : Math.Max(bracketCounts.Sum() - 1, 0);
             if (e.Button == MouseButtons.Left) (first ? AddingConsole1 : AddingConsole2)?.Invoke(this, EventArgs.Empty);
             if (e.Button == MouseButtons.Right) (first ? RemovingConsole1 : RemovingConsole2)?.Invoke(this, EventArgs.Empty);
             if (e.Button == MouseButtons.Middle) (first ? ZeroingConsole1 : ZeroingConsole2)?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary> The wheel changes the number of spans by one. </summary>
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
-            if (!CanEdit) return;
-            ChangingBeamNum = 0;
-            ChangingSpanCount?.Invoke(this, Math.Max(1, spans.Length - 2 + Math.Sign(e.Delta)));
+            if (!CanEdit || SpanAt(e) < 0 || beamDB?.SpanCounts == null) return;
+            ChangingSpanCount?.Invoke(this, Math.Max(1, beamDB.SpanCounts[ChangingBeamNum] + Math.Sign(e.Delta)));
+        }
+
+        /// <summary> Span under the mouse (-1 off the beam); sets ChangingBeamNum to its beam. </summary>
+        private int SpanAt(MouseEventArgs e)
+        {
+            if (spans.Length == 0 || strategy == null) return -1;
+            bool hor = strategy.IsHor;
+            float length = (hor ? Width : Height) - 2f * Margin0;
+            double at = ((hor ? e.X : e.Y) - Margin0) / length * Length;
+            if (at < 0 || at > Length) return -1;
+            double end = 0;
+            for (int i = 0; i < spans.Length; i++)
+            {
+                end += spans[i];
+                if (at > end && i < spans.Length - 1) continue;
+                ChangingBeamNum = beamDB?.IsEndBeams != null ? beamDB.BeamIndexBySpanPos(i) : 0;
+                return i;
+            }
+            return -1;
         }
     }
 }

@@ -49,11 +49,13 @@ namespace StatUs.UI.Views.Settings
         }
 
         /// <summary>
-        /// Opens on the panel with the given title (e.g. "Предупреждения").
+        /// Opens on the panel with the given title (e.g. "Предупреждения"); a setting's path
+        /// ("Предупреждения\\NoExpireDate") opens its panel.
         /// </summary>
         public SettingsForm(string title) : this()
         {
-            var item = items.FirstOrDefault(i => i.Title == title);
+            var panelTitle = title.Split('\\')[0];
+            var item = items.FirstOrDefault(i => i.Title == panelTitle);
             if (item != null)
             {
                 tvPanels.SelectedNode = item.Node;

@@ -44,7 +44,7 @@ namespace MelteRio.Tests.Services
                 cData.IceData.Mode = IceMode.Off;
                 warnings.NoIsIce = true;
                 Ask(120);
-                Assert.Equal(new[] { DialogResult.Yes, DialogResult.No, DialogResult.No, DialogResult.No }, answers);
+                Assert.Equal(new[] { DialogResult.Yes, DialogResult.No, DialogResult.No, DialogResult.No }, answers.ToArray());
                 Assert.Single(shown);
             }
             finally
