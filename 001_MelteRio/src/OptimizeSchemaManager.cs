@@ -79,8 +79,7 @@ namespace MelteRio
             // The search works on copies of the model and the schema, so the background thread
             // never changes objects the UI is showing.
             Model modelCopy = OptimizerBL.Copy(model);
-            BinarySerializer serializer = new BinarySerializer();
-            Schema resultCopy = serializer.DeepCopy(result);
+            Schema resultCopy = BinarySerializer.DeepCopy(result);
             // The optimizer gets the previous results array, so a single-span rerun can build on
             // the results of earlier runs.
             OptimizerSchema optimizer = new OptimizerSchema(modelCopy, resultCopy, token, NeedPos, results);
@@ -106,7 +105,7 @@ namespace MelteRio
         /// </summary>
         public Schema GetOptimalResult(Schema result, ProfileDB[] hProfiles, BracketDB[] brackets, int pos = -1)
         {
-            Schema optimal = new BinarySerializer().DeepCopy(result);
+            Schema optimal = BinarySerializer.DeepCopy(result);
             for (int i = 0; i < result.BracketCount; i++)
             {
                 if (pos == -1 || i == pos)

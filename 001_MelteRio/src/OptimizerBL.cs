@@ -12,6 +12,7 @@ using MelteRio.Data.Enums;
 using MelteRio.Services;
 using MelteRio.UI;
 using MelteRio.Settings;
+using serializer = MelteRio.Services.BinarySerializer;
 
 namespace MelteRio
 {
@@ -21,7 +22,6 @@ namespace MelteRio
 	/// </summary>
 	public class OptimizerBL : IDisposable
 	{
-		private static readonly BinarySerializer serializer = new BinarySerializer();
         private readonly Model modelOrig;
         private readonly IOptimizerUI ui;
 		

@@ -89,7 +89,7 @@ namespace MelteRio
 				if (token.IsCancellationRequested)
 					return false;
 
-				var tempSchema = new BinarySerializer().DeepCopy(schema);
+				var tempSchema = BinarySerializer.DeepCopy(schema);
 				tempSchema.BracketsDB[pos] = b;
 
                 if (schema.BeamResult.IsHProfile[pos])
@@ -116,7 +116,7 @@ namespace MelteRio
 								CalculationCount++;
 							else
 							{
-								var clonedSchema = new BinarySerializer().DeepCopy(schema);
+								var clonedSchema = BinarySerializer.DeepCopy(schema);
 								step = Math.Round(step, 2);
 								clonedSchema.BracketsDB[pos] = b;
 								clonedSchema.BeamResult.LengthsHProfile[pos] = step;

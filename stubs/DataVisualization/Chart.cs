@@ -2,6 +2,7 @@
 // throws NotImplementedException as soon as a chart gets an area or a series, and every study of the statistics
 // program draws charts. Only the types and members that program calls are here; the chart really draws its lines,
 // points, columns, error bars, axes, grids, strip lines and legend, to the control (OnPaint) and to a saved image.
+// The main program's optimizer adds titles, custom axis labels, square markers, empty points and HitTest.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
@@ -14,11 +15,65 @@ using ChartSeries = System.Windows.Forms.DataVisualization.Charting.Series;
 namespace System.Windows.Forms.DataVisualization.Charting
 {
 	public enum SeriesChartType { Point, Line, Column, ErrorBar }
-	public enum MarkerStyle { None, Circle, Diamond }
-	public enum ChartDashStyle { NotSet, Dash, Solid }
+	public enum MarkerStyle { None, Square, Circle, Diamond }
+	public enum ChartDashStyle { NotSet, Dash, Dot, Solid }
 	public enum TickMarkStyle { None, OutsideArea }
 	public enum ChartImageFormat { Png }
 	public enum AxisEnabled { Auto, True, False }
+	public enum GridTickTypes { None, TickMark, Gridline, All }
+	public enum LightStyle { None, Simplistic, Realistic }
+	public enum Docking { Top, Right, Bottom, Left }
+	public enum ChartColorPalette { None, BrightPastel }
+	public enum LabelMarkStyle { None, SideMark, LineSideMark, Box }
+	public enum ChartElementType { Nothing, DataPoint }
+
+	public class ChartArea3DStyle
+	{
+		public LightStyle LightStyle { get; set; }
+	}
+
+	/// <summary>A text under the X axis, centred between FromPosition and ToPosition; it replaces the number labels.</summary>
+	public class CustomLabel
+	{
+		public double FromPosition { get; set; }
+		public double ToPosition { get; set; }
+		public string Text { get; set; } = "";
+		public string ToolTip { get; set; } = "";
+		public Color ForeColor { get; set; } = Color.Black;
+		public GridTickTypes GridTicks { get; set; }
+		public LabelMarkStyle LabelMark { get; set; }
+	}
+
+	public class CustomLabelsCollection : Collection<CustomLabel>
+	{
+		public CustomLabel Add(double fromPosition, double toPosition, string text)
+		{
+			var label = new CustomLabel { FromPosition = fromPosition, ToPosition = toPosition, Text = text };
+			Add(label);
+			return label;
+		}
+	}
+
+	public class Title : ChartNamedElement
+	{
+		public string Text { get; set; } = "";
+		public Font Font { get; set; }
+		public Color ForeColor { get; set; } = Color.Black;
+		public Color ShadowColor { get; set; }
+	}
+
+	/// <summary>What lies under a point of the chart: a data point (its series and index) or nothing.</summary>
+	public class HitTestResult
+	{
+		public ChartElementType ChartElementType { get; set; }
+		public Series Series { get; set; }
+		public int PointIndex { get; set; } = -1;
+	}
+
+	public class DataPointCustomProperties
+	{
+		public string LegendToolTip { get; set; } = "";
+	}
 
 	/// <summary>A position in percent of the chart; Auto until one is given.</summary>
 	public class ElementPosition
@@ -41,11 +96,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
 	public class TickMark
 	{
 		public TickMarkStyle TickMarkStyle { get; set; } = TickMarkStyle.OutsideArea;
+		public Color LineColor { get; set; }
 	}
 
 	public class LabelStyle
 	{
 		public string Format { get; set; } = "";
+		public Color ForeColor { get; set; } = Color.Black;
 	}
 
 	/// <summary>A band across the plot from IntervalOffset to IntervalOffset + StripWidth (exponents on a log axis).</summary>
@@ -56,6 +113,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		public Color BackColor { get; set; }
 		public ChartDashStyle BorderDashStyle { get; set; }
 		public string Text { get; set; } = "";
+		public Color BorderColor { get; set; }
+		public int BorderWidth { get; set; } = 1;
+		public string ToolTip { get; set; } = "";
 	}
 
 	public class Axis
@@ -78,6 +138,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		public TickMark MajorTickMark { get; } = new TickMark();
 		public LabelStyle LabelStyle { get; } = new LabelStyle();
 		public Collection<StripLine> StripLines { get; } = new Collection<StripLine>();
+		public CustomLabelsCollection CustomLabels { get; } = new CustomLabelsCollection();
+		public bool IsStartedFromZero { get; set; } = true;
+		public bool IsInterlaced { get; set; }
 
 		// Drawing range, in axis units (exponents on a log axis), worked out by Chart before each paint.
 		internal double Low, High, Step;
@@ -157,11 +220,20 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		public Color BorderColor { get; set; }
 		public ChartDashStyle BorderDashStyle { get; set; }
 		public int BorderWidth { get; set; } = 1;
+		public Color BackColor { get; set; }
+		public bool IsSameFontSizeForAllAxes { get; set; }
+		public ChartArea3DStyle Area3DStyle { get; } = new ChartArea3DStyle();
 	}
 
 	public class Legend : ChartNamedElement
 	{
 		public ElementPosition Position { get; set; } = new ElementPosition();
+		public Color BackColor { get; set; }
+		public Docking Docking { get; set; } = Docking.Right;
+		public Font Font { get; set; }
+		public Color ForeColor { get; set; } = Color.Black;
+		public bool IsTextAutoFit { get; set; } = true;
+		public Color TitleBackColor { get; set; }
 	}
 
 	/// <summary>One point: X and its Y values. Looks not set on the point come from its series.</summary>
@@ -182,6 +254,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		public int MarkerSize { get { return markerSize ?? Owner?.MarkerSize ?? 5; } set { markerSize = value; } }
 		public int BorderWidth { get { return borderWidth ?? Owner?.BorderWidth ?? 1; } set { borderWidth = value; } }
 		public int MarkerBorderWidth { get { return markerBorderWidth ?? Owner?.MarkerBorderWidth ?? 1; } set { markerBorderWidth = value; } }
+		public MarkerStyle MarkerStyle { get { return markerStyle ?? Owner?.MarkerStyle ?? MarkerStyle.None; } set { markerStyle = value; } }
+		private MarkerStyle? markerStyle;
+		public string ToolTip { get; set; } = "";
+		/// <summary>A point without a value: not drawn.</summary>
+		public bool IsEmpty { get; set; }
 
 		/// <summary>"{X=x, Y=y}", which the curve export turns into a CSV line.</summary>
 		public override string ToString()
@@ -200,6 +277,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		{
 			Add(new DataPoint { XValue = xValue, YValues = yValues.Length > 0 ? yValues : new double[1] });
 			return Count - 1;
+		}
+
+		/// <summary>Adds a point at the next index (X = 1, 2, 3...) with the Y value(s).</summary>
+		public DataPoint Add(params double[] yValues)
+		{
+			var point = new DataPoint { XValue = Count + 1, YValues = yValues.Length > 0 ? yValues : new double[1] };
+			Add(point);
+			return point;
 		}
 
 		protected override void InsertItem(int index, DataPoint item)
@@ -230,6 +315,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		public int MarkerSize { get; set; } = 5;
 		public MarkerStyle MarkerStyle { get; set; }
 		public int YValuesPerPoint { get; set; } = 1;
+		public Font Font { get; set; }
+		public DataPointCustomProperties EmptyPointStyle { get; } = new DataPointCustomProperties();
 	}
 
 	/// <summary>The chart control. It draws itself on screen and into SaveImage's bitmap the same way.</summary>
@@ -246,6 +333,23 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		public ChartNamedElementCollection<ChartArea> ChartAreas { get; } = new ChartNamedElementCollection<ChartArea>("ChartArea");
 		public ChartNamedElementCollection<Legend> Legends { get; } = new ChartNamedElementCollection<Legend>("Legend");
 		public ChartNamedElementCollection<ChartSeries> Series { get; } = new ChartNamedElementCollection<ChartSeries>("Series");
+		public ChartNamedElementCollection<Title> Titles { get; } = new ChartNamedElementCollection<Title>("Title");
+		public Color BorderlineColor { get; set; }
+		public int BorderlineWidth { get; set; } = 1;
+		public ChartColorPalette Palette { get; set; } = ChartColorPalette.BrightPastel;
+		public Color[] PaletteCustomColors { get; set; } = new Color[0];
+
+		// Where the last paint put each point, for HitTest.
+		private readonly List<(ChartSeries series, int index, RectangleF at)> drawnPoints = new List<(ChartSeries, int, RectangleF)>();
+
+		/// <summary>The data point drawn under (x, y) on the control, or nothing.</summary>
+		public HitTestResult HitTest(int x, int y)
+		{
+			foreach (var (series, index, at) in drawnPoints)
+				if (at.Contains(x, y))
+					return new HitTestResult { ChartElementType = ChartElementType.DataPoint, Series = series, PointIndex = index };
+			return new HitTestResult { ChartElementType = ChartElementType.Nothing };
+		}
 
 		/// <summary>Draws the chart at its current Width and Height and saves it to the file.</summary>
 		public void SaveImage(string imageFileName, ChartImageFormat format)
@@ -269,6 +373,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
 			g.Clear(BackColor);
+			drawnPoints.Clear();
 			if (bounds.Width < 20 || bounds.Height < 20)
 				return;
 			// Bigger images (the report saves each chart at 1x and 3x) draw with thicker lines and bigger text.
@@ -276,6 +381,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			using (var font = new Font(FontFamily.GenericSansSerif, 8f * scale, GraphicsUnit.Point))
 			{
 				RectangleF plotBounds = bounds;
+				foreach (var title in Titles.Where(t => !string.IsNullOrEmpty(t.Text)))
+					using (var titleFont = new Font((title.Font ?? font).FontFamily, (title.Font?.Size ?? 10f) * scale, GraphicsUnit.Point))
+					using (var brush = new SolidBrush(title.ForeColor))
+					{
+						var size = g.MeasureString(title.Text, titleFont);
+						g.DrawString(title.Text, titleFont, brush, plotBounds.Left + (plotBounds.Width - size.Width) / 2, plotBounds.Top + 2 * scale);
+						plotBounds = RectangleF.FromLTRB(plotBounds.Left, plotBounds.Top + size.Height + 4 * scale, plotBounds.Right, plotBounds.Bottom);
+					}
 				var legend = Legends.FirstOrDefault();
 				var legendItems = Series.Where(s => s.IsVisibleInLegend && (legend == null || s.Legend == "" || s.Legend == legend.Name)).ToList();
 				RectangleF legendRect = RectangleF.Empty;
@@ -342,14 +455,20 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			return (f <= 1 ? 1 : f <= 2 ? 2 : f <= 5 ? 5 : 10) * power;
 		}
 
-		private static DashStyle Dash(ChartDashStyle style) { return style == ChartDashStyle.Dash ? DashStyle.Dash : DashStyle.Solid; }
+		private static DashStyle Dash(ChartDashStyle style) { return style == ChartDashStyle.Dash ? DashStyle.Dash : style == ChartDashStyle.Dot ? DashStyle.Dot : DashStyle.Solid; }
 
 		private void DrawArea(Graphics g, ChartArea area, List<ChartSeries> series, RectangleF part, Font font, float scale)
 		{
 			var x = area.AxisX; var y = area.AxisY; var y2 = area.AxisY2;
 			bool hasY2 = y2.Enabled == AxisEnabled.True;
 			LayOutAxis(x, series.SelectMany(s => s.Points.Select(p => p.XValue)), false);
-			LayOutAxis(y, series.SelectMany(s => s.Points.SelectMany(p => s.ChartType == SeriesChartType.ErrorBar ? p.YValues : p.YValues.Take(1))), true);
+			if (x.CustomLabels.Count > 0)
+			{
+				// Labelled positions (the indexes of Points.Add) with one step of room on each side.
+				var centres = x.CustomLabels.Select(l => (l.FromPosition + l.ToPosition) / 2).Concat(series.SelectMany(s => s.Points.Select(p => p.XValue))).ToList();
+				x.Low = Math.Floor(centres.Min()) - 1; x.High = Math.Ceiling(centres.Max()) + 1; x.Step = 1;
+			}
+			LayOutAxis(y, series.SelectMany(s => s.Points.Where(p => !p.IsEmpty).SelectMany(p => s.ChartType == SeriesChartType.ErrorBar ? p.YValues : p.YValues.Take(1))), y.IsStartedFromZero);
 			if (hasY2)
 			{
 				if (!Finite(y2.Minimum)) y2.Minimum = 0;
@@ -362,12 +481,21 @@ namespace System.Windows.Forms.DataVisualization.Charting
 				return;
 			Func<double, float> px = v => plot.Left + (float)((v - x.Low) / (x.High - x.Low)) * plot.Width;
 			Func<Axis, double, float> py = (axis, v) => plot.Bottom - (float)((v - axis.Low) / (axis.High - axis.Low)) * plot.Height;
+			if (!area.BackColor.IsEmpty)
+				using (var brush = new SolidBrush(area.BackColor)) g.FillRectangle(brush, plot);
 
 			// Grid lines, ticks and labels.
 			var tickLength = 5 * scale;
-			using (var labelBrush = new SolidBrush(Color.Black))
+			using (var labelBrush = new SolidBrush(x.LabelStyle.ForeColor))
 			{
-				foreach (var t in x.Ticks())
+				foreach (var l in x.CustomLabels)
+				{
+					float sx = px((l.FromPosition + l.ToPosition) / 2);
+					var size = g.MeasureString(l.Text, font);
+					using (var brush = new SolidBrush(l.ForeColor))
+						g.DrawString(l.Text, font, brush, sx - size.Width / 2, plot.Bottom + tickLength + 2);
+				}
+				foreach (var t in x.CustomLabels.Count > 0 ? Enumerable.Empty<double>() : x.Ticks())
 				{
 					float sx = px(t);
 					if (x.MajorGrid.Enabled)
@@ -445,7 +573,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			if (float.IsNaN(from) || float.IsNaN(to) || float.IsInfinity(from) || float.IsInfinity(to))
 				return;
 			float a = Math.Min(from, to), b = Math.Max(from, to);
-			var color = strip.BackColor.IsEmpty ? Color.Gray : strip.BackColor;
+			var color = !strip.BackColor.IsEmpty ? strip.BackColor : !strip.BorderColor.IsEmpty ? strip.BorderColor : Color.Gray;
 			if (b - a < 2 * scale)
 			{
 				using (var pen = new Pen(color, Math.Max(1f, scale * 1.5f)) { DashStyle = Dash(strip.BorderDashStyle) })
@@ -476,7 +604,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		private void DrawSeries(Graphics g, ChartSeries s, RectangleF plot, Func<double, float> px, Func<double, float> py, float scale)
 		{
 			var color = SeriesColor(s);
-			var points = s.Points.Where(p => Finite(p.XValue) && p.YValues.Length > 0 && p.YValues.All(Finite)).ToList();
+			var points = s.Points.Where(p => !p.IsEmpty && Finite(p.XValue) && p.YValues.Length > 0 && p.YValues.All(Finite)).ToList();
+			foreach (var p in points)
+			{
+				float r = Math.Max(p.MarkerSize, 8) * scale / 2f;
+				drawnPoints.Add((s, s.Points.IndexOf(p), new RectangleF(px(p.XValue) - r, py(p.YValues[0]) - r, 2 * r, 2 * r)));
+			}
 			switch (s.ChartType)
 			{
 				case SeriesChartType.Line:
@@ -486,7 +619,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 						foreach (var p in s.Points)
 						{
 							float sx = px(p.XValue), sy = p.YValues.Length > 0 ? py(p.YValues[0]) : float.NaN;
-							if (!float.IsNaN(sx) && !float.IsNaN(sy) && !float.IsInfinity(sx) && !float.IsInfinity(sy))
+							if (!p.IsEmpty && !float.IsNaN(sx) && !float.IsNaN(sy) && !float.IsInfinity(sx) && !float.IsInfinity(sy))
 							{
 								run.Add(new PointF(sx, sy));
 								continue;
@@ -513,6 +646,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 						var rect = RectangleF.FromLTRB(sx - w / 2, Math.Min(sy, zero), sx + w / 2, Math.Max(sy, zero));
 						using (var brush = new SolidBrush(p.Color.IsEmpty ? color : p.Color))
 							g.FillRectangle(brush, rect);
+						drawnPoints.Add((s, s.Points.IndexOf(p), rect));
 					}
 					break;
 				case SeriesChartType.ErrorBar:
@@ -544,6 +678,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			{
 				if (style == MarkerStyle.Diamond)
 					path.AddPolygon(new[] { new PointF(x, y - r), new PointF(x + r, y), new PointF(x, y + r), new PointF(x - r, y) });
+				else if (style == MarkerStyle.Square)
+					path.AddRectangle(new RectangleF(x - r, y - r, 2 * r, 2 * r));
 				else
 					path.AddEllipse(x - r, y - r, 2 * r, 2 * r);
 				using (var brush = new SolidBrush(fill))

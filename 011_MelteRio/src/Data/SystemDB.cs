@@ -48,6 +48,9 @@ namespace MelteRio.Data
         public double PriceCoef { get; set; }
         [FProperty("Суффикс у цены", "Символ, проставляемый после числового значения в столбце цен")]
         public string PriceSuffix { get; set; }
+        [FProperty("Собственные цены", "Цены системы заданы производителем: производителю (настройка «Производитель системы») они показываются без ценового коэффициента, в рублях")]
+        [field: OptionalField]
+        public bool IsUsePrivatePrice { get; set; }
         [Obsolete]
         public string Text { get; set; }
         public override void ChangeProperty(PropertyInfo prop, object prevValue, object value, DBStorage storage)

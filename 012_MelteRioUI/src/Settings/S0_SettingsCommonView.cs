@@ -6,7 +6,7 @@ namespace MelteRio.UI.Settings
 	using System.Linq;
 	using System.Windows.Forms;
 	using MelteRio.Settings;
-	using MelteRio.UI.Settings.SettingsTree;
+	using StatUs.UI.Views.Settings.SettingsTree;
 	
 	/// <summary>
 	/// Description of S0_SettingsCommonView.
@@ -67,7 +67,7 @@ namespace MelteRio.UI.Settings
 			this.chbIsProjectEasyVisible.Checked = this.settings.IsProjectEasyVisible;
 			this.chbIsDensityVisible.Checked = this.settings.IsDensityVisible;
 			
-			this.chbIsResponsibility.Visible = edition == Edition.BASIC;
+			this.chbIsResponsibility.Visible = edition == Edition.Standard;
 			this.chbIsResponsibility.Checked = this.settings.IsResponsibilityInStandard;
 			
 			// The text is reset first because the loop appends to it; lengths a, b, c show as
@@ -152,7 +152,7 @@ namespace MelteRio.UI.Settings
 					if (i != settings.LengthsConsoles.Length - 1)
 						text += "\n";
 				}
-				using (var form = new UI.Controls.TextEditorDialog(text, "Консоли вертикального профиля, м. Перечислите по одной на одну строку.")) {
+				using (var form = new MelteRio.Controls.TextEditorDialog(text, "Консоли вертикального профиля, м. Перечислите по одной на одну строку.")) {
 					if (form.ShowDialog(this) == DialogResult.OK) {
 						// Blank lines are skipped; parse failures reach the catch below.
 						var newValues = form.NewText.Split('\n').Where(t => !String.IsNullOrEmpty(t)).Select(t=>t.ToDouble()).ToList();

@@ -3,11 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using MelteRio.Settings;
 using MelteRio.UI.Properties;
-using MelteRio.UI.Settings.SettingsTree;
+using StatUs.UI.Views.Settings.SettingsTree;
 
 namespace MelteRio.UI.Settings
 {
-    [SettingsTree.SettingsPanel("Цветовая схема")]
+    [SettingsPanel("Цветовая схема")]
     public partial class SettingsColorsView : UserControl, ISettingsPanel
     {
         #region Fields
@@ -94,17 +94,17 @@ namespace MelteRio.UI.Settings
 
         private void RebuildResultsColors()
         {
-            btResultsManyColor.Checked = settings.ResultsColorsVariant == SettingsColors.ResultsColors.ManyColors;
-            btResultsOneColor.Checked = settings.ResultsColorsVariant == SettingsColors.ResultsColors.OneColors;
+            btResultsManyColor.Checked = settings.ResultsColorsVariant == SettingsColors.ResultsColors.Many;
+            btResultsOneColor.Checked = settings.ResultsColorsVariant == SettingsColors.ResultsColors.One;
 
             Image manyColorsImage = Resources.ColorsResultsClassic;
             Image oneColorImage = Resources.ColorsResultsSimple;
 
             // Two separate checks, so a variant that is neither of these greys out both previews.
-            if (settings.ResultsColorsVariant != SettingsColors.ResultsColors.ManyColors)
+            if (settings.ResultsColorsVariant != SettingsColors.ResultsColors.Many)
                 manyColorsImage = manyColorsImage.ToNoEnabled();
 
-            if (settings.ResultsColorsVariant != SettingsColors.ResultsColors.OneColors)
+            if (settings.ResultsColorsVariant != SettingsColors.ResultsColors.One)
                 oneColorImage = oneColorImage.ToNoEnabled();
 
             pbResultsManyColor.Image = manyColorsImage;

@@ -13,7 +13,7 @@ namespace MelteRio.Tests.Editors
     {
         /// <summary>
         /// The schema editor's span cell: the first inner span 1 m -> 1.5 m. The rebuilt schema is recalculated,
-        /// the edited one (kept by the undo command) stays as it was. Bracket 0 now carries a1 0.5 + 1.5/2 = 1.25 m
+        /// the edited one (kept by the undo command) stays as it was; the picture's FEM graphs follow the new beam. Bracket 0 now carries a1 0.5 + 1.5/2 = 1.25 m
         /// of wind: 0.6 kN/m × 1.25 = 0.75 kN instead of 0.6.
         /// </summary>
         [Fact]
@@ -27,6 +27,7 @@ namespace MelteRio.Tests.Editors
             new SchemaCalculator().Calculate(newSchema);
 
             Assert.Equal(3.5, newSchema.BeamDB.Beams[0], 3);
+            Assert.Equal(3.5, newSchema.FemGraphs.Last().End, 5);
             Assert.NotEqual(schema.BeamDB.Notation, newSchema.BeamDB.Notation);
             Assert.Equal(0.75, newSchema.Results[0].ReactionResults[0].Hor, 3);
             Assert.Equal(0.75, newSchema.Results[0].ReactionResults[1].Hor, 3);

@@ -9,8 +9,8 @@ namespace MelteRio.BL.Rebuilders
 {
     /// <summary>
     /// Перестройка схемы в редакторе: пролёт, консоли, число пролётов. Каждая операция возвращает новую схему
-    /// (или балку), исходная остаётся как была (её хранит команда отмены). Новая схема не рассчитана:
-    /// редактор пересчитывает её после замены.
+    /// (или балку), исходная остаётся как была (её хранит команда отмены). Новая схема не рассчитана (кроме графиков МКЭ
+    /// для картинки): редактор пересчитывает её после замены.
     /// </summary>
     public sealed class SchemaRebuilder
     {
@@ -193,7 +193,8 @@ namespace MelteRio.BL.Rebuilders
 
             newSchema.Results = null;
             newSchema.Summary = null;
-            newSchema.FemGraphs = null;
+            // The picture's diagrams follow the new beam at once (the editor runs the FEM itself only when it opens)
+            new FemCalculator().Calculate(newSchema);
             return newSchema;
         }
     }

@@ -51,13 +51,21 @@ namespace MelteRio.Tests.WorkForm
             using (var form = new StatUs.UI.Views.WorkForm("Расчёт 2", FileCategory.New))
             {
                 form.CreateControl();
+                // The catalogue items of the calculation, as a person ticks them in the common-data grids.
+                var cData = form.Model.CommonData;
+                var storage = Dal.DBStorage;
+                cData.VProfilesId.Add(storage.ProfilesDB.First(p => p.SubSysIdAsVert.Contains(cData.SubSystemDB.Id)).Id);
+                cData.Brackets1Id.Add(Dal.ModelBracketsDB.First().Id);
+                cData.LengthsVProfiles.Add(3.0);
+                cData.Anker1 = storage.AnkersDB.First();
+
                 var nudHeight = Field<FNumericUpDown>(form, "nudHeight");
                 var grid = Field<GridResults>(form, "gridResults1");
                 nudHeight.Value = 10;
                 Assert.NotEmpty(grid.Source);
-                var low = grid.Source.Min(s => s.Summary.AllPercent);
+                var low = grid.Source.Max(s => s.Summary.AllPercent);
                 nudHeight.Value = 100;
-                var high = grid.Source.Min(s => s.Summary.AllPercent);
+                var high = grid.Source.Max(s => s.Summary.AllPercent);
                 Assert.True(high > low);
             }
         }

@@ -85,13 +85,13 @@ namespace StatUs.UI.Views
                 // The command receives a new list, so cData.ExtenderSelects is left unchanged
                 // until the command runs, which lets undo restore the previous list.
                 var extsList = new List<ExtenderSelect>(cData.ExtenderSelects);
-                // Only one extender choice is kept per heel type and bracket: the old entry for
+                // Only one extender choice is kept per fixation and bracket: the old entry for
                 // this row is removed before the new one is added.
-                extsList.RemoveAll(s => s.HeelType == view.HeelType && s.BracketId == view.BracketDB.Id);
+                extsList.RemoveAll(s => s.FixationProfile == view.FixationProfile && s.BracketId == view.BracketDB.Id);
                 var extenderDB = view.ExtendersDB.FirstOrDefault(ext => ext.Name == e.Value.ToString());
                 // When the chosen name matches no extender, "None" is stored as the id instead of
                 // null.
-                extsList.Add(new ExtenderSelect(view.HeelType, view.BracketDB.Id, extenderDB?.Id ?? "None"));
+                extsList.Add(new ExtenderSelect(view.FixationProfile, view.BracketDB.Id, extenderDB?.Id ?? "None"));
 
                 var cmd = new ExtendersCmd(cData, extsList);
                 undoManager.Execute(cmd);

@@ -5,10 +5,7 @@ namespace StatUs.UI.Views.Settings
     using MelteRio.Services;
     using MelteRio.Settings;
     using MelteRio.UI;
-    using Optimizer;
-    using StatUs.UI.Data;
     using StatUs.UI.Services;
-    using StatUs.UI.Views.Main;
     using StatUs.UI.Views.Settings.SettingsTree;
     using System;
     using System.Linq;

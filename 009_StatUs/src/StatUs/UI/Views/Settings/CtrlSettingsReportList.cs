@@ -108,9 +108,9 @@ namespace StatUs.UI.Views.Settings {
                 chbIsIceVProfile.Checked = settings.IsIceVProfile;
                 chbIsShowHProfileOnDiagram.Checked = settings.IsShowHProfileOnDiagram;
                 chbIsShowValuesOnDiagram.Checked = settings.IsShowValuesOnDiagram;
-                chbResultsAll.Checked = settings.ResultsInReportMode == ResultsInReportMode.AllResults;
-                chbResultsAllWithoutMid.Checked = settings.ResultsInReportMode == ResultsInReportMode.AllResultsWithoutMidInMultiSpan;
-                chbResultsMaximum.Checked = settings.ResultsInReportMode == ResultsInReportMode.OnlyMaximum;
+                chbResultsAll.Checked = settings.ResultsInReportMode == ResultsInReportMode.All;
+                chbResultsAllWithoutMid.Checked = settings.ResultsInReportMode == ResultsInReportMode.AllWithoutMid;
+                chbResultsMaximum.Checked = settings.ResultsInReportMode == ResultsInReportMode.Maximum;
                 chbIsCheckArithmeticErrorInFormula.Checked = settings.IsCheckArithmeticErrorInFormula;
                 // nudArithmeticTolerance allows 0..50 with step 0.1. A stored value outside that
                 // range throws, and Error reports it.
@@ -436,7 +436,7 @@ namespace StatUs.UI.Views.Settings {
         void chbResultsAll_CheckedChanged(object sender, EventArgs e) {
             try {
                 if (updating) return;
-                settings.ResultsInReportMode = ResultsInReportMode.AllResults;
+                settings.ResultsInReportMode = ResultsInReportMode.All;
                 Rebuild();
             } catch (Exception ex) {
                 Error(ex);
@@ -446,7 +446,7 @@ namespace StatUs.UI.Views.Settings {
         void chbResultsAllWithoutMid_CheckedChanged(object sender, EventArgs e) {
             try {
                 if (updating) return;
-                settings.ResultsInReportMode = ResultsInReportMode.AllResultsWithoutMidInMultiSpan;
+                settings.ResultsInReportMode = ResultsInReportMode.AllWithoutMid;
                 Rebuild();
             } catch (Exception ex) {
                 Error(ex);
@@ -456,7 +456,7 @@ namespace StatUs.UI.Views.Settings {
         void chbResultsMaximum_CheckedChanged(object sender, EventArgs e) {
             try {
                 if (updating) return;
-                settings.ResultsInReportMode = ResultsInReportMode.OnlyMaximum;
+                settings.ResultsInReportMode = ResultsInReportMode.Maximum;
                 Rebuild();
             } catch (Exception ex) {
                 Error(ex);

@@ -14,8 +14,14 @@ namespace StatUs.UI.Views.Settings {
 	public class FrmSettingsCalculationData: Form {
 		#region Native methods
 
-		[DllImport( "user32.dll" )]
-		static extern bool LockWindowUpdate( IntPtr hWndLock );
+		[DllImport( "user32.dll", EntryPoint = "LockWindowUpdate" )]
+		static extern bool NativeLockWindowUpdate( IntPtr hWndLock );
+
+		// Without user32 (Mono) the window just paints while it is rebuilt.
+		static bool LockWindowUpdate( IntPtr hWndLock ) {
+			try { return NativeLockWindowUpdate( hWndLock ); }
+			catch( Exception ex ) when( ex is EntryPointNotFoundException || ex is DllNotFoundException ) { return false; }
+		}
 
 		#endregion
 

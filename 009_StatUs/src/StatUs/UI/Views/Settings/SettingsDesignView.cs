@@ -15,6 +15,9 @@ namespace StatUs.UI.Views.Settings
         /// </summary>
         private SettingsDesign settings;
 
+        /// <summary>The report's marks, fonts and intro tables (read by the Word report), edited the same way.</summary>
+        private SettingsReportData reportSettings;
+
         /// <summary>Блокирует обработку событий при программных изменениях свойств элементов управления</summary>
         private bool updating = false;
 
@@ -25,6 +28,7 @@ namespace StatUs.UI.Views.Settings
             // Edits stay in this object until SaveSettings, so the page can be left without
             // changing Instance.
             settings = Settings<SettingsDesign>.CopyInstance;
+            reportSettings = Settings<SettingsReportData>.CopyInstance;
             Rebuild();
         }
 
@@ -34,6 +38,8 @@ namespace StatUs.UI.Views.Settings
             // Instance is reloaded from the edited object only after Save has run.
             Settings<SettingsDesign>.Save();
             Settings<SettingsDesign>.Instance.Reload(settings);
+            Settings<SettingsReportData>.Save();
+            Settings<SettingsReportData>.Instance.Reload(reportSettings);
         }
 
         private void Rebuild()
@@ -50,7 +56,7 @@ namespace StatUs.UI.Views.Settings
                 this.tbVSchemaSplitter.Text = settings.VSchemaSplitter;
                 this.tbWeightBracketMark.Text = settings.WeightBracketMark;
                 this.tbNoHProfileMark.Text = settings.NoHProfileMark;
-                this.tbMultiplierMark.Text = settings.MultiplierMark;
+                this.tbMultiplierMark.Text = reportSettings.MultiplierMark;
 
                 #endregion
 
@@ -118,39 +124,39 @@ namespace StatUs.UI.Views.Settings
 
                 #region Шрифты
 
-                btHeading1.ForeColor = Color.FromArgb(settings.Heading1Font.Color);
-                btHeading2.ForeColor = Color.FromArgb(settings.Heading2Font.Color);
-                btFormula.ForeColor = Color.FromArgb(settings.FormulaFont.Color);
-                btLegend.ForeColor = Color.FromArgb(settings.LegendFont.Color);
+                btHeading1.ForeColor = Color.FromArgb(reportSettings.Heading1Font.Color);
+                btHeading2.ForeColor = Color.FromArgb(reportSettings.Heading2Font.Color);
+                btFormula.ForeColor = Color.FromArgb(reportSettings.FormulaFont.Color);
+                btLegend.ForeColor = Color.FromArgb(reportSettings.LegendFont.Color);
 
                 // The control's Maximum is 50. A stored value outside its range throws, and the
                 // catch then skips every assignment after this one.
-                nudNormalFontSize.Value = settings.NormalFontSize;
+                nudNormalFontSize.Value = reportSettings.NormalFontSize;
 
-                btHeading1.Font = settings.Heading1Font.ToFont();
-                btHeading2.Font = settings.Heading2Font.ToFont();
-                btFormula.Font = settings.FormulaFont.ToFont();
-                btLegend.Font = settings.LegendFont.ToFont();
+                btHeading1.Font = reportSettings.Heading1Font.ToFont(reportSettings);
+                btHeading2.Font = reportSettings.Heading2Font.ToFont(reportSettings);
+                btFormula.Font = reportSettings.FormulaFont.ToFont(reportSettings);
+                btLegend.Font = reportSettings.LegendFont.ToFont(reportSettings);
 
                 #endregion
 
                 cbLever.Text = settings.LeverTxt;
 
-                chbIsShowTableInGlobalIntro.Checked = settings.IsShowTableInGlobalIntro;
-                chbAllGeometryTableInIntro.Checked = settings.AllGeometryTableInIntro;
+                chbIsShowTableInGlobalIntro.Checked = reportSettings.IsShowTableInGlobalIntro;
+                chbAllGeometryTableInIntro.Checked = reportSettings.AllGeometryTableInIntro;
                 chbIsShowValuesOnDiagram.Checked = settings.IsShowValuesOnDiagram;
 
-                chbIsCheckArithmeticErrorInFormula.Checked = settings.IsCheckArithmeticErrorInFormula;
+                chbIsCheckArithmeticErrorInFormula.Checked = reportSettings.IsCheckArithmeticErrorInFormula;
                 // The tolerance range is 0–50 with step 0.1 from the designer. As with the font
                 // size, a value outside the range throws and the rest is skipped.
-                nudArithmeticTolerance.Value = (decimal)settings.ArithmeticTolerance;
+                nudArithmeticTolerance.Value = (decimal)reportSettings.ArithmeticTolerance;
                 // The tolerance is editable only while checking is on. This is refreshed on every
                 // toggle because the handler calls Rebuild.
-                nudArithmeticTolerance.Enabled = settings.IsCheckArithmeticErrorInFormula;
+                nudArithmeticTolerance.Enabled = reportSettings.IsCheckArithmeticErrorInFormula;
 
                 // Recomputed after each edit, so the button turns on as soon as anything differs
                 // from the defaults.
-                btToDefault.Enabled = !settings.IsDefault();
+                btToDefault.Enabled = !settings.IsDefault() || !reportSettings.IsDefault();
             }
             catch (System.Exception ex)
             {
@@ -332,6 +338,7 @@ namespace StatUs.UI.Views.Settings
         private void btToDefault_Click(object sender, EventArgs e)
         {
             settings = Settings<SettingsDesign>.CopyDefault;
+            reportSettings = Settings<SettingsReportData>.CopyDefault;
             Rebuild();
         }
 
@@ -339,7 +346,7 @@ namespace StatUs.UI.Views.Settings
         {
             if (updating) return;
 
-            settings.MultiplierMark = tbMultiplierMark.Text;
+            reportSettings.MultiplierMark = tbMultiplierMark.Text;
             Rebuild();
         }
 
@@ -349,7 +356,7 @@ namespace StatUs.UI.Views.Settings
         {
             // The dialog works on a clone, so Cancel leaves the stored font as it was. Only OK
             // assigns FontResult.
-            SettingsFont tempFont = (SettingsFont)settings.Heading1Font.Clone();
+            SettingsFont tempFont = (SettingsFont)reportSettings.Heading1Font.Clone();
             using (SettingsFontDialog sfd = new SettingsFontDialog(
                 "Заголовка 1",
                 "Расчет прочности монтажной схемы №1",
@@ -357,7 +364,7 @@ namespace StatUs.UI.Views.Settings
             {
                 if (sfd.ShowDialog(this) == DialogResult.OK)
                 {
-                    settings.Heading1Font = sfd.FontResult;
+                    reportSettings.Heading1Font = sfd.FontResult;
                     Rebuild();
                 }
             }
@@ -365,7 +372,7 @@ namespace StatUs.UI.Views.Settings
 
         private void btHeading2_Click(object sender, EventArgs e)
         {
-            SettingsFont tempFont = (SettingsFont)settings.Heading2Font.Clone();
+            SettingsFont tempFont = (SettingsFont)reportSettings.Heading2Font.Clone();
             using (SettingsFontDialog sfd = new SettingsFontDialog(
                 "Заголовка 2",
                 "2. Расчет вертикального профиля",
@@ -373,7 +380,7 @@ namespace StatUs.UI.Views.Settings
             {
                 if (sfd.ShowDialog(this) == DialogResult.OK)
                 {
-                    settings.Heading2Font = sfd.FontResult;
+                    reportSettings.Heading2Font = sfd.FontResult;
                     Rebuild();
                 }
             }
@@ -381,7 +388,7 @@ namespace StatUs.UI.Views.Settings
 
         private void btFormula_Click(object sender, EventArgs e)
         {
-            SettingsFont tempFont = (SettingsFont)settings.FormulaFont.Clone();
+            SettingsFont tempFont = (SettingsFont)reportSettings.FormulaFont.Clone();
             using (SettingsFontDialog sfd = new SettingsFontDialog(
                 "формул",
                 "Рz м.п.= Ро • yf • lx • yn + Рп • yf • yn, кН/м",
@@ -389,7 +396,7 @@ namespace StatUs.UI.Views.Settings
             {
                 if (sfd.ShowDialog(this) == DialogResult.OK)
                 {
-                    settings.FormulaFont = sfd.FontResult;
+                    reportSettings.FormulaFont = sfd.FontResult;
                     Rebuild();
                 }
             }
@@ -397,7 +404,7 @@ namespace StatUs.UI.Views.Settings
 
         private void btLegend_Click(object sender, EventArgs e)
         {
-            SettingsFont tempFont = (SettingsFont)settings.LegendFont.Clone();
+            SettingsFont tempFont = (SettingsFont)reportSettings.LegendFont.Clone();
             string legendTemplate =
                 "где: Ро - вес облицовки по данным производителя, кг/м²" +
                 "\nLx - шаг направляющих по горизонтали, м" +
@@ -409,7 +416,7 @@ namespace StatUs.UI.Views.Settings
             {
                 if (sfd.ShowDialog(this) == DialogResult.OK)
                 {
-                    settings.LegendFont = sfd.FontResult;
+                    reportSettings.LegendFont = sfd.FontResult;
                     Rebuild();
                 }
             }
@@ -435,7 +442,7 @@ namespace StatUs.UI.Views.Settings
         {
             if (updating) return;
 
-            settings.IsShowTableInGlobalIntro = chbIsShowTableInGlobalIntro.Checked;
+            reportSettings.IsShowTableInGlobalIntro = chbIsShowTableInGlobalIntro.Checked;
             Rebuild();
         }
 
@@ -443,7 +450,7 @@ namespace StatUs.UI.Views.Settings
         {
             if (updating) return;
 
-            settings.AllGeometryTableInIntro = chbAllGeometryTableInIntro.Checked;
+            reportSettings.AllGeometryTableInIntro = chbAllGeometryTableInIntro.Checked;
             Rebuild();
         }
 
@@ -454,7 +461,7 @@ namespace StatUs.UI.Views.Settings
         {
             if (updating) return;
 
-            settings.IsCheckArithmeticErrorInFormula = chbIsCheckArithmeticErrorInFormula.Checked;
+            reportSettings.IsCheckArithmeticErrorInFormula = chbIsCheckArithmeticErrorInFormula.Checked;
             Rebuild();
         }
 
@@ -464,7 +471,7 @@ namespace StatUs.UI.Views.Settings
 
             // The value is in percent, as the control's unit shows. For example, 0.5 stored as
             // 0.5, not 0.005.
-            settings.ArithmeticTolerance = (double)nudArithmeticTolerance.Value;
+            reportSettings.ArithmeticTolerance = (double)nudArithmeticTolerance.Value;
             Rebuild();
         }
 
@@ -481,7 +488,7 @@ namespace StatUs.UI.Views.Settings
             if (updating) return;
 
             // The designer sets zero decimal places, so the cast loses nothing.
-            settings.NormalFontSize = (int)nudNormalFontSize.Value;
+            reportSettings.NormalFontSize = (int)nudNormalFontSize.Value;
             Rebuild();
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using StatUs.BL.Entities;
 using System.Diagnostics;
 using StatUs.UI.Properties;
 

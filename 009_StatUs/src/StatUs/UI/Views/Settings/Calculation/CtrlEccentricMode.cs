@@ -28,17 +28,17 @@ namespace StatUs.UI.Views.Settings.Calculation
         {
             this.settings = (MelteRio.Settings.SettingsCalculationData)settings;
             updating = true;
-            btEccentricYes.Checked = this.settings.EccentricMode ==  MelteRio.Data.Enums.EccentricMode.Take;
-            btEccentricMiddle.Checked = this.settings.EccentricMode ==  MelteRio.Data.Enums.EccentricMode.Middle;
-            btEccentricMin.Checked = this.settings.EccentricMode ==  MelteRio.Data.Enums.EccentricMode.Min;
+            btEccentricYes.Checked = this.settings.EccentricMode ==  MelteRio.Settings.EccentricMode.Yes;
+            btEccentricMiddle.Checked = this.settings.EccentricMode ==  MelteRio.Settings.EccentricMode.Middle;
+            btEccentricMin.Checked = this.settings.EccentricMode ==  MelteRio.Settings.EccentricMode.Min;
             // The assignment result both enables the limit box and checks the Limit button. The
             // box is editable only while Limit is the stored mode.
-            btEccentricLimit.Checked = (nudEccentricLimit.Enabled = this.settings.EccentricMode ==  MelteRio.Data.Enums.EccentricMode.Limit);
+            btEccentricLimit.Checked = (nudEccentricLimit.Enabled = this.settings.EccentricMode ==  MelteRio.Settings.EccentricMode.Limit);
             // Set while updating is true, so ValueChanged doesn't store the value again. A
             // NumericUpDown rejects values outside its Minimum to Maximum range, which defaults to
             // 0 to 100.
             nudEccentricLimit.Value = (decimal)this.settings.EccentricLimit;
-            btEccentricNo.Checked = this.settings.EccentricMode ==  MelteRio.Data.Enums.EccentricMode.NotTake;
+            btEccentricNo.Checked = this.settings.EccentricMode ==  MelteRio.Settings.EccentricMode.No;
             updating = false;
         }
 
@@ -46,28 +46,28 @@ namespace StatUs.UI.Views.Settings.Calculation
         {
             if(updating) return;
             // Each mode handler stores its own mode and then notifies listeners through Rebuilded.
-            settings.EccentricMode = MelteRio.Data.Enums.EccentricMode.Take;
+            settings.EccentricMode = MelteRio.Settings.EccentricMode.Yes;
             if (Rebuilded != null) Rebuilded(sender, e);
         }
 
         private void btEccentricMiddle_CheckedChanged(object sender, EventArgs e)
         {
             if(updating) return;
-            settings.EccentricMode = MelteRio.Data.Enums.EccentricMode.Middle;
+            settings.EccentricMode = MelteRio.Settings.EccentricMode.Middle;
             if (Rebuilded != null) Rebuilded(sender, e);
         }
 
         private void btEccentricMin_CheckedChanged(object sender, EventArgs e)
         {
             if(updating) return;
-            settings.EccentricMode = MelteRio.Data.Enums.EccentricMode.Min;
+            settings.EccentricMode = MelteRio.Settings.EccentricMode.Min;
             if (Rebuilded != null) Rebuilded(sender, e);
         }
 
         private void btEccentricLimit_CheckedChanged(object sender, EventArgs e)
         {
             if(updating) return;
-            settings.EccentricMode = MelteRio.Data.Enums.EccentricMode.Limit;
+            settings.EccentricMode = MelteRio.Settings.EccentricMode.Limit;
             if (Rebuilded != null) Rebuilded(sender, e);
         }
 
@@ -89,7 +89,7 @@ namespace StatUs.UI.Views.Settings.Calculation
         private void btEccentricNo_CheckedChanged(object sender, EventArgs e)
         {
             if(updating)return;
-            settings.EccentricMode = MelteRio.Data.Enums.EccentricMode.NotTake;
+            settings.EccentricMode = MelteRio.Settings.EccentricMode.No;
             if (Rebuilded != null) Rebuilded(sender, e);
         }
     }

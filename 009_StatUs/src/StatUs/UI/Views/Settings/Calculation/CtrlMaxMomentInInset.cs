@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using StatUs.BL.Entities;
-using StatUs.Data.Enums;
 using MelteRio.Data.Enums;
 
 namespace StatUs.UI.Views.Settings.Calculation
@@ -36,8 +34,8 @@ namespace StatUs.UI.Views.Settings.Calculation
             this.settings = (MelteRio.Settings.SettingsCalculationData)settings;
             updating = true;
             btAsIs.Checked = this.settings.MaxMomentInInset == MelteRio.Data.Enums.MaxMomentInInset.AsIs;
-            btNoLessHalf.Checked = this.settings.MaxMomentInInset == MelteRio.Data.Enums.MaxMomentInInset.IsNotLessThenHalfOfTotal;
-            btMax.Checked = this.settings.MaxMomentInInset == MelteRio.Data.Enums.MaxMomentInInset.AsTotal;
+            btNoLessHalf.Checked = this.settings.MaxMomentInInset == MelteRio.Data.Enums.MaxMomentInInset.NoLessHalf;
+            btMax.Checked = this.settings.MaxMomentInInset == MelteRio.Data.Enums.MaxMomentInInset.Max;
             updating = false;
         }
 
@@ -55,14 +53,14 @@ namespace StatUs.UI.Views.Settings.Calculation
         private void btNoLessHalf_CheckedChanged(object sender, EventArgs e)
         {
             if (updating) return;
-            settings.MaxMomentInInset = MelteRio.Data.Enums.MaxMomentInInset.IsNotLessThenHalfOfTotal;
+            settings.MaxMomentInInset = MelteRio.Data.Enums.MaxMomentInInset.NoLessHalf;
             Rebuilded?.Invoke(sender, e);
         }
 
         private void btMax_CheckedChanged(object sender, EventArgs e)
         {
             if (updating) return;
-            settings.MaxMomentInInset = MelteRio.Data.Enums.MaxMomentInInset.AsTotal;
+            settings.MaxMomentInInset = MelteRio.Data.Enums.MaxMomentInInset.Max;
             Rebuilded?.Invoke(sender, e);
         }
 

@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using MelteRio.Data;
+using MelteRio.Services;
+using MelteRio.Settings;
+using StatUs.UI.Views;
+using StatUs.UI.Views.Settings;
+using Xunit;
+
+namespace MelteRio.Tests.Screens
+{
+    public class SettingsScreensTests
+    {
+        private static IEnumerable<Control> Descendants(Control control) =>
+            control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+
+        /// <summary>
+        /// The settings window's calculation panel: a setting switched off and OK pressed is saved, and the next
+        /// calculation (a new input data set) is made with it.
+        /// </summary>
+        [Fact]
+        public void ChangedCalculationSettingIsUsedByTheNextCalculation()
+        {
+            var saved = BinarySerializer.DeepCopy(Settings<SettingsCalculationList>.Instance);
+            try
+            {
+                Settings<SettingsCalculationList>.Instance.Current.IsRivetShearAndTensileTogether = true;
+                using (var form = new SettingsForm("Расчет"))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.Single(Descendants(form).OfType<CtrlSettingsCalculationList>());
+                    var chb = Descendants(form).OfType<CheckBox>().Single(c => c.Text == "Проверка заклёпочных соединений на совместное действие сдвига и разрыва");
+                    Assert.True(chb.Checked);
+                    chb.Checked = false;
+                    Descendants(form).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+
+                Assert.False(new CommonData().SettingsCalculation.IsRivetShearAndTensileTogether);
+                Assert.False(XMLSerializer.LoadFromAppData<SettingsCalculationList>(typeof(SettingsCalculationList).Name).Current.IsRivetShearAndTensileTogether);
+            }
+            finally
+            {
+                Settings<SettingsCalculationList>.Instance.Reload(saved);
+            }
+        }
+
+        /// <summary>
+        /// The comparison of settings groups marks only the settings whose values differ, and shows a "negative"
+        /// check box setting as the box shows it.
+        /// </summary>
+        [Fact]
+        public void ComparisonMarksTheSettingsThatDiffer()
+        {
+            var a = new SettingsCalculationData();
+            var b = new SettingsCalculationData { IgnoreRivetLimits = true };
+
+            var rows = FrmSettingsCalculationCompare.Compare(new[] { a, b });
+
+            var differ = Assert.Single(rows, r => r.Differ);
+            Assert.StartsWith("Применять данные о допустимых значениях вырывающего усилия", differ.Caption);
+            Assert.Equal(new[] { "да", "нет" }, differ.Values);
+        }
+
+        /// <summary> A group of settings can't be named like another group, nor without a name. </summary>
+        [Fact]
+        public void GroupNameMustBeNewAndNotEmpty()
+        {
+            using (var editor = new FrmSettingsCalculationEditor(new[] { "Мои настройки" }, true, null, null))
+            {
+                Assert.NotNull(editor.Validate("Моё", "мои настройки"));
+                Assert.NotNull(editor.Validate("", "Другие"));
+                Assert.Null(editor.Validate("Др", "Другие"));
+            }
+        }
+    }
+}
