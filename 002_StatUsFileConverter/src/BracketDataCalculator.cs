@@ -9,13 +9,12 @@ namespace MelteRio.BL.Calculators
     /// </summary>
     public class BracketDataCalculator
     {
-        private readonly Model.Model model;
         private readonly Schema schema;
         private readonly int pos;
 
+        /// <param name="model">Модель открываемого файла (данные кронштейна берутся из самой схемы)</param>
         public BracketDataCalculator(Model.Model model, Schema schema, int pos)
         {
-            this.model = model;
             this.schema = schema;
             this.pos = pos;
         }
@@ -30,7 +29,8 @@ namespace MelteRio.BL.Calculators
         {
             var bracket = schema.BracketsDB[pos];
             var data = Data;
-            data.ArmWeightAnker = bracket.ArmWeightAnker_Calc;
+            // плечо, которое берёт расчёт схемы (SchemaCalculator): расчётное, иначе первое плечо кронштейна
+            data.ArmWeightAnker = bracket.ArmWeightAnker_Calc > 0 ? bracket.ArmWeightAnker_Calc : bracket.ArmWeightAnker1;
             data.ArmWindAnker = bracket.ArmWindAnker_Calc;
             data.ArmWind = bracket.ArmWind_Calc;
             data.ArmWind_Z = bracket.ArmWind_Z;
@@ -50,15 +50,15 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
-        /// Допустимые прогибы кронштейна и удлинителя: вылет схемы (как у <see cref="LeverCalculator"/>)
+        /// Допустимые прогибы кронштейна и удлинителя: допустимый прогиб консоли схемы (Schema.AllowDeflectBracket)
         /// </summary>
         public void CalculateDeflects()
         {
             var data = Data;
             var extender = schema.ExtendersDB?.ElementAtOrDefault(pos);
             data.ExtenderCount = extender == null ? 0 : 1;
-            data.AllowDeflectBracket = schema.Lever;
-            data.AllowDeflectExtender = extender == null ? 0 : schema.Lever;
+            data.AllowDeflectBracket = schema.AllowDeflectBracket;
+            data.AllowDeflectExtender = extender == null ? 0 : schema.AllowDeflectBracket;
         }
 
         /// <summary>

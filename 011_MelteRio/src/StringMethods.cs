@@ -33,6 +33,10 @@ namespace MelteRio
         /// </summary>
         public static bool NoEmpty<T>(this IEnumerable<T> items) => !IsEmpty(items);
 
+        /// <summary>The text without the characters a file name can't hold (the data-base editor's picture files).</summary>
+        public static string ToFileName(this string text) =>
+            System.IO.Path.GetInvalidFileNameChars().Aggregate(text, (name, c) => name.Replace(c.ToString(), ""));
+
         #endregion
 
         #region Регистр и сокращения

@@ -320,8 +320,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
 	}
 
 	/// <summary>The chart control. It draws itself on screen and into SaveImage's bitmap the same way.</summary>
-	public class Chart : Control
+	public class Chart : Control, System.ComponentModel.ISupportInitialize
 	{
+		// A designer brackets its settings with these; the chart draws from its current state at each paint.
+		public void BeginInit() { }
+		public void EndInit() { }
+
 		private static readonly Color[] palette = { Color.SteelBlue, Color.DarkOrange, Color.SeaGreen, Color.Firebrick, Color.MediumPurple, Color.Sienna, Color.Teal, Color.Goldenrod };
 
 		public Chart()

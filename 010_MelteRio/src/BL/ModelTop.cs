@@ -98,7 +98,7 @@ namespace MelteRio.BL.Model
 
             if (TopData.Length <= 0)
             {
-                response.CalculationStatus = CalculationStatus.Error;
+                response.CalculationStatus = CalculationStatus.NoLength;
                 response.InvalidTopSchemaData |= InvalidTopSchemaData.TopSpanLength;
                 return response;
             }

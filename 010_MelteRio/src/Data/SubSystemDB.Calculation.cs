@@ -24,6 +24,12 @@ namespace MelteRio.Data
         /// </summary>
         [field: OptionalField]
         public string[] OldIDs { get; set; }
+
+        /// <summary>
+        /// Как вставки ставятся по высоте при IsInsetZAuto: на расстоянии DistInsetToBracket или в нуле момента (редактор вставок)
+        /// </summary>
+        [field: OptionalField]
+        public InsetZAutoMode InsetZAutoMode { get; set; }
     }
 
     /// <summary>

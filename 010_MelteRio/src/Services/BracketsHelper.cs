@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using MelteRio.Data;
 using MelteRio.Settings;
 
 namespace MelteRio.Services
@@ -95,6 +96,16 @@ namespace MelteRio.Services
             y += areAllWeight ? 0 : 1;
 
             return cases[x, y];
+        }
+
+        /// <summary>
+        /// Подписи по исходным данным; в мини-расчёте второй кронштейн есть, когда мини-отчёту нужен второй результат.
+        /// Одинаковые кронштейны без подписи в таблице - один "Кронштейн".
+        /// </summary>
+        public static BV GetState(CommonData cData, CalcMode calcMode = CalcMode.Standard)
+        {
+            bool isSameBrackets = calcMode == CalcMode.Mini ? !cData.NeedAnker2ResultToMini : cData.IsSameBrackets;
+            return GetState(isSameBrackets, cData.IsSameWall, cData.AreAllWeightBrackets) ?? cases[0, 0];
         }
 
     }

@@ -66,6 +66,11 @@ namespace MelteRio.Services
             Save();
         }
 
+        /// <summary>
+        /// Счётчик работы с учётом страны расчёта (редакторы схем)
+        /// </summary>
+        public static void Add(string name, MelteRio.Data.Enums.Country country) => Instance.Add($"{name}_{country}");
+
         public void Save()
         {
             BinarySerializer.SaveToAppData("Statistics", Statistics);

@@ -4,7 +4,7 @@ namespace MelteRio.BL
     /// Each failed check owns one bit, so several failures combine with |; Ok (0) means no bit is
     /// set.
     /// </summary>
-    public enum CalculationStatus
+    public enum CalculationStatus : long
     {
         Ok = 0x00,
         /// <summary>
@@ -37,6 +37,20 @@ namespace MelteRio.BL
         StepRivetOnHProfile = 8388608,
         SystemLeverDB=16777216,
         LeverDB=33554432,
-        LeverDBByHand=67108864
+        LeverDBByHand=67108864,
+        NoMaterials = 134217728,
+        NoPavements = 268435456,
+        NoDistWeightToVProfile = 536870912,
+        NoHeight = 1073741824,
+        NoSpanCount = 2147483648,
+        NoBeamCount = 4294967296,
+        NoInset = 8589934592,
+        NoLeverExtenders = 17179869184,
+        NoVProfileType = 34359738368,
+        NotUseScrew = 68719476736,
+        NoLicense = 137438953472,
+        NoWindK = 274877906944,
+        NoLength = 549755813888,
+        NoAlloy = 1099511627776
     }
 }

@@ -195,6 +195,18 @@ namespace MelteRio.Data
 		/// Плечо кронштейна от ребра бетонного перекрытия до анкерного крепления h             
 		/// </summary>
 		public double		Lever						{ get; set; }
+
+		/// <summary>
+		/// Допустимый прогиб кронштейна, см: ey / (DeflectCoef / 2), как в отчёте кронштейна (BracketReporter.PrintDeflect)
+		/// </summary>
+		public double AllowDeflectBracket
+		{
+			get
+			{
+				double coef = Math.Round((CommonData.SettingsCalculation?.DeflectCoef ?? 0) / 2, 0);
+				return coef > 0 ? Math.Round(Lever * 100 / coef, 3) : 0;
+			}
+		}
 		public BeamDB		BeamDB						{ get; set; }
 		public BeamResult	BeamResult					{ get; set; }
 

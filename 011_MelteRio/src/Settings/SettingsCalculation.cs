@@ -208,6 +208,10 @@ namespace MelteRio.Settings
         // Параметры
         [CheckBox("Учёт прогиба кронштейна", IsNegative = true)]
         public bool IgnoreBracketDeflect { get; set; }
+
+        /// <summary> Момент на вертикальный профиль от вертикальной нагрузки умножается на 0.5 (012 SettingsCalculationView, SettingViewFiller) </summary>
+        [field: System.Runtime.Serialization.OptionalField]
+        public bool IsLowerMomentWeightToVProfile { get; set; }
         // Группа
         [BracketsGroup()]
         // Параметры

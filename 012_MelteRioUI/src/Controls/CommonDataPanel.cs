@@ -9,6 +9,7 @@ namespace StatUs.UI.Controls
    using MelteRio.Data.Enums;
    using MelteRio.Services;
    using MelteRio.Settings;
+   using MelteRio.UI;
    using MelteRio.UI.Services;
    using StatUs.UI.UndoRedo;
    using StatUs.UI.UndoRedo.Commands;
@@ -394,7 +395,7 @@ namespace StatUs.UI.Controls
             double hProfLever = this.model.HProfilesLever;
             for (int i = 0; i < this.model.VProfilesCalc.Length; i++)
             {
-               double lever = new LeverCalculator().GetMinLever(this.cData, this.model.VProfilesCalc[i].Lever, hProfLever);
+               double lever = new LeverCalculator().GetMinLever(this.cData, this.model.VProfilesCalc[i].LeverSize, hProfLever);
                if (leverProfiles.ContainsKey(lever))
                {
                   leverProfiles[lever].Add(this.model.VProfilesCalc[i].Name);                  

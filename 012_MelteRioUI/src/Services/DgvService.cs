@@ -570,18 +570,18 @@ namespace MelteRio.UI.Services
         /// <param name="e"></param>
         public void dgvExtenders_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
             try {
-                if (e.RowIndex > model.ExtenderView.Count - 1) {
+                if (e.RowIndex > model.ExtendersView.Length - 1) {
                     return;
                 }
 
                 _ = model.CommonData;
-                var extender = model.ExtenderView[e.RowIndex];
+                var extender = model.ExtendersView[e.RowIndex];
                 switch (e.ColumnIndex) {
                     case 0:
                         e.Value = extender.BracketDB.Name;
                         break;
                     case 1:
-                        e.Value = extender.ProfilesDescr;
+                        e.Value = extender.ProfilesDescription;
                         break;
                     case 2:
                         // A missing chosen extender is shown with the NoEntity text.
@@ -708,7 +708,7 @@ namespace MelteRio.UI.Services
 
                         break;
                     case 11:
-                        e.Value = summary.HProfileResultPercent;
+                        e.Value = summary.AllHProfilePercent;
                         break;
                     case 12:
                         // When a second bracket exists the cell shows the first bracket's percent;
@@ -822,7 +822,7 @@ namespace MelteRio.UI.Services
                         e.CellStyle.BackColor = painter.GetColorByLoad(summary.DeflectConsoleVProfilePercent, 0, 100, LoadMode.Deflect, true);
                         break;
                     case 11:
-                        e.CellStyle.BackColor = painter.GetColorByLoad(summary.HProfileResultPercent, 0, 100, LoadMode.HProfile, true);
+                        e.CellStyle.BackColor = painter.GetColorByLoad(summary.AllHProfilePercent, 0, 100, LoadMode.HProfile, true);
                         break;
                     case 12:
                         e.CellStyle.BackColor = painter.GetColorByLoad(summary.Bracket1Percent, 0, 100, LoadMode.Bracket, true);
@@ -987,7 +987,7 @@ namespace MelteRio.UI.Services
                         break;
                     case 21:
                         if (commonData.HasHProfile != HProfilesMode.None) {
-                            e.Value = summary.HProfileResultPercent;
+                            e.Value = summary.AllHProfilePercent;
                         }
 
                         break;
@@ -1087,7 +1087,7 @@ namespace MelteRio.UI.Services
                         e.CellStyle.BackColor = painter.GetColorByLoad(summary.DeflectConsoleVProfilePercent, 0, 100, LoadMode.Deflect, true);
                         break;
                     case 21:
-                        e.CellStyle.BackColor = painter.GetColorByLoad(summary.HProfileResultPercent, 0, 100, LoadMode.HProfile, true);
+                        e.CellStyle.BackColor = painter.GetColorByLoad(summary.AllHProfilePercent, 0, 100, LoadMode.HProfile, true);
                         break;
                     case 22:
                         e.CellStyle.BackColor = painter.GetColorByLoad(summary.Bracket1Percent, 0, 100, LoadMode.Bracket, true);
@@ -1346,7 +1346,7 @@ namespace MelteRio.UI.Services
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(summary.StressVProfilePercents.Max(), 0, 100, LoadMode.Stress, true);
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(summary.DeflectSpanVProfilePercents.Max(), 0, 100, LoadMode.Deflect, true);
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(summary.DeflectConsoleVProfilePercent, 0, 100, LoadMode.Deflect, true);
-                row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(summary.HProfileResultPercent, 0, 100, LoadMode.HProfile, true);
+                row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(summary.AllHProfilePercent, 0, 100, LoadMode.HProfile, true);
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(summary.Bracket1Percent, 0, 100, LoadMode.Bracket, true);
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(summary.Bracket2Percent, 0, 100, LoadMode.Bracket, true);
                 row.Cells[ind++].Style.BackColor = painter.GetColorByLoad(summary.ExtenderPercent, 0, 100, LoadMode.Bracket, true);
@@ -1593,9 +1593,9 @@ namespace MelteRio.UI.Services
                         if (hasForce) {
                             e.Value = "Нагрузка на горизонтальный профиль";
                         } else if (hasValue) {
-                            e.Value = $"{summary.HProfileResultPercent}%";
+                            e.Value = $"{summary.AllHProfilePercent}%";
                         } else {
-                            e.Value = summary.HProfileResultPercent <= 100 ? okPicture : cancelPicture;
+                            e.Value = summary.AllHProfilePercent <= 100 ? okPicture : cancelPicture;
                         }
 
                         break;

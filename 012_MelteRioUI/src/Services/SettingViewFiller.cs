@@ -111,14 +111,15 @@ namespace MelteRio.UI.Services {
 				AddInputItem("Расчёт пяты кронштейна",        set.IsBracketHeel ? "Да" : "Нет",        "Показывает производится ли расчёт пяты кронштейна");
 				AddInputItem("Коэффициент корреляции",        set.IsLowerMomentWeightToVProfile ? "Да" : "Нет", "Показывает применяется ли коэффициент корреляции при расчёте ветровой нагрузки");
 			}
-			AddInputItem("Коэф. проектировщика", set.IgnoreBeamCoef ? "Нет" : "Да", "Показывает учитывается ли коэффициенты справочника проектировщика для подсчета реакций опор");
+			AddInputItem("Коэф. проектировщика", cData.IgnoreBeamCoef ? "Нет" : "Да", "Показывает учитывается ли коэффициенты справочника проектировщика для подсчета реакций опор");
 			AddInputItem("Допустимый прогиб", string.Format("1/{0}", set.DeflectCoef));
 			AddInputItem("Коэффициенты сочетаний", set.IsCombinationCoefs ? "Да" : "Нет", "Показывает применяются ли коэффициенты сочетаний нагрузок");
 			AddInputItem("Уменьшенный момент от веса", set.IsLowerMomentWeightToVProfile ? "Да" : "Нет", "Показывает умножается ли на 0.5 момент, действующий на вертикальный профиль от вертикальной нагрузки");
 
 			if(cData.NeedIce) {
 				AddInputGroup("Настройки расчета гололедной нагрузки");
-				if(!string.IsNullOrEmpty(cData.SettingsCalculation.Normative)) AddInputItem("Норматив", cData.SettingsCalculation.Normative);
+				var normative = (MelteRio.BL.Countries.CountryModel.Factory(cData).LoadNormative as Normative)?.Name;
+				if(!string.IsNullOrEmpty(normative)) AddInputItem("Норматив", normative);
 				AddInputItem("Процент ветровой нагрузки для расчета с учетом гололедной нагрузки", string.Format("{0}%", set.WindPercentWithIce * 100));
 				AddInputItem("Коэффициент надежности по гололедной нагрузке", set.IceCoef);
 

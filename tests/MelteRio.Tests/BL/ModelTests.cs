@@ -18,6 +18,29 @@ namespace MelteRio.Tests.BL
         [Fact]
         public void CatalogueSchemaIsCalculatedAndReported()
         {
+            var model = CatalogueModel();
+            var bracket = Dal.ModelBracketsDB.First(b => b.Name == "КР-150");
+            foreach (var schema in model.Results1)
+            {
+                var res = schema.Results[0].BracketResults[0];
+                double arm = bracket.ArmWeightAnker_Calc > 0 ? bracket.ArmWeightAnker_Calc : bracket.ArmWeightAnker1;
+                double expected = res.WeightForce * schema.Lever / arm / System.Math.Max(bracket.WeightAnkerCount, 1)
+                    + res.WindForce / System.Math.Max(bracket.WindAnkerCount, 1);
+                Assert.Equal(expected, res.AnkerForceY, 2);
+                Assert.Equal(0.5 * 0.6 * SchemaCalculator.Spans(schema.BeamDB, 0), schema.Results[0].ReactionResults[0].Hor, 3);
+            }
+
+            model.AddReports(model.Results1.Take(1));
+            model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-report.stus"), null, null, null);
+
+            string html = File.ReadAllText(model.ReportDocument.FullName);
+            Assert.Contains("Расчет прочности монтажной схемы №1", html);
+            Assert.Contains(bracket.Text, html);
+        }
+
+        /// <summary> The work window's model on the shipped catalogue, its schemas calculated (also the editors' tests' set-up). </summary>
+        internal static Model CatalogueModel()
+        {
             Dal.Init();
             var model = new Model();
             var cData = model.CommonData;
@@ -38,22 +61,7 @@ namespace MelteRio.Tests.BL
 
             Assert.Equal(MelteRio.BL.CalculationStatus.Ok, response.CalculationStatus);
             Assert.NotEmpty(model.Results1);
-            foreach (var schema in model.Results1)
-            {
-                var res = schema.Results[0].BracketResults[0];
-                double arm = bracket.ArmWeightAnker_Calc > 0 ? bracket.ArmWeightAnker_Calc : bracket.ArmWeightAnker1;
-                double expected = res.WeightForce * schema.Lever / arm / System.Math.Max(bracket.WeightAnkerCount, 1)
-                    + res.WindForce / System.Math.Max(bracket.WindAnkerCount, 1);
-                Assert.Equal(expected, res.AnkerForceY, 2);
-                Assert.Equal(0.5 * 0.6 * SchemaCalculator.Spans(schema.BeamDB, 0), schema.Results[0].ReactionResults[0].Hor, 3);
-            }
-
-            model.AddReports(model.Results1.Take(1));
-            model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-report.stus"), null, null, null);
-
-            string html = File.ReadAllText(model.ReportDocument.FullName);
-            Assert.Contains("Расчет прочности монтажной схемы №1", html);
-            Assert.Contains(bracket.Text, html);
+            return model;
         }
     }
 }

@@ -48,6 +48,31 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The design panel's multiplication mark typed and saved is the mark the next Word report writes.
+        /// </summary>
+        [Fact]
+        public void ReportMarkFromTheDesignPanelIsUsedByTheReport()
+        {
+            var saved = BinarySerializer.DeepCopy(Settings<SettingsReportData>.Instance);
+            try
+            {
+                using (var form = new SettingsForm("Оформление"))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Descendants(form).OfType<TextBox>().Single(t => t.Name == "tbMultiplierMark").Text = "x";
+                    Descendants(form).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                }
+
+                Assert.Equal(" x 0.9", new MelteRio.BL.Reporters.VarReporter(0.9, 2, Align.Right).ToString());
+            }
+            finally
+            {
+                Settings<SettingsReportData>.Instance.Reload(saved);
+            }
+        }
+
+        /// <summary>
         /// The comparison of settings groups marks only the settings whose values differ, and shows a "negative"
         /// check box setting as the box shows it.
         /// </summary>

@@ -1,3 +1,4 @@
+using System.Linq;
 using MelteRio.BL.Calculators;
 using MelteRio.Data;
 using MelteRio.Data.Service;
@@ -71,6 +72,25 @@ namespace MelteRio.Tests.UndoRedo
             manager.Redo();
             Assert.Single(model.TopReports);
             Assert.Equal(3, reportsChanged);
+        }
+
+        [Fact]
+        public void IgnoringAllReportsIsUndoneToEachReportsOwnFlag()
+        {
+            var cData = new MelteRio.Data.CommonData { FacingDB = new FacingDB { Weight = 20, WeightCoef = 1.1 } };
+            var topData = new TopData(cData, TopMode.Top) { IsWeight = true, StepWeight = 0.6, Length = 4.0 };
+            IReport[] reports = new double[] { 4.0, 3.0 }.Select(length =>
+                (IReport)new TopCalculator().Calculate(cData, topData, new BeamDBGenerator().Gen(2, length, 0, 1), new ProfileDB { Weight = 1.0 }, WindZone.Normal)).ToArray();
+            reports[1].IgnoreReport = true;
+            var manager = new UndoRedoManager();
+
+            manager.Execute(new IgnoreReportCmd(true, reports), new ReportInfoCmd("без\r\nпереноса", reports));
+            Assert.All(reports, r => Assert.True(r.IgnoreReport));
+            Assert.All(reports, r => Assert.Equal("без  переноса", r.Info));
+
+            manager.Undo();
+            Assert.Equal(new[] { false, true }, reports.Select(r => r.IgnoreReport));
+            Assert.All(reports, r => Assert.Null(r.Info));
         }
 
         [Fact]

@@ -44,6 +44,12 @@ namespace MelteRio.BL.Calculators
             CalculateOrRecalculate();
         }
 
+        public void Recalculate(Schema schema)
+        {
+            FillFields(schema.BeamDB, schema.CommonData, schema.BeamResult);
+            CalculateOrRecalculate();
+        }
+
         // Заполнение полей
 
         void FillFields(BeamDB beamDB, CommonData cData, BeamResult beamResult)

@@ -261,6 +261,11 @@ namespace MelteRio.BL.Calculators
                 : 0;
 
             brRes.AnkerForceY = Math.Round(weightForceY + brRes.WindForce / Math.Max(brDB.WindAnkerCount, 1), 2);
+
+            // Прогиб консоли F·ey³/(3EJ) (BracketCalculator.CalculateDeflect), см
+            brRes.Deflect = brDB.E > 0 && brDB.Jx > 0
+                ? Math.Round(brRes.WeightForce * Math.Pow(schema.Lever * 100, 3) * 10 / (3 * brDB.E * brDB.Jx), 3)
+                : 0;
         }
 
         /// <summary>

@@ -42,6 +42,9 @@ namespace MelteRio.BL.Countries
 
         public bool IsSeismicByUser { get; }
 
+        /// <summary> Коэффициент условий работы k_work к расчётному сопротивлению: калькуляторы сравнивают напряжения с самим R. </summary>
+        public double CoefWorkingConditions => 1;
+
         /// <summary> Facings carry a load coefficient of their own where the load code gives one (not in Canada). </summary>
         public bool HasWeightCoef => Country != Country.Canada;
 

@@ -19,6 +19,11 @@ namespace MelteRio.BL.Reporters
         {
             return WindReporter.Factory(null, report).WindTable;
         }
+        /// <summary>
+        /// Текст ветра схемы: он строится из общих данных, как для MainResult
+        /// </summary>
+        static public string WindTable(Schema schema) => WindTable(new MainResult(schema.CommonData, schema.BeamDB, false));
+        static public string WindTable(TopSchema topSchema) => topSchema.WindTable();
     }
 
     internal abstract class WindReporter

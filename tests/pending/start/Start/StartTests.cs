@@ -39,7 +39,7 @@ namespace MelteRio.Tests.Start
                     Application.DoEvents();
 
                     Assert.Equal(3, tabs.TabCount);
-                    Assert.IsType<WorkForm>(tabs.SelectedForm);
+                    Assert.IsType<StatUs.UI.Views.WorkForm>(tabs.SelectedForm);
                     Assert.Equal(MelteRio.UI.FileCategory.New, tabs.SelectedForm.FileCategory);
                 }
             }

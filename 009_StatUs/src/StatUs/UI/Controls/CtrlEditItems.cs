@@ -27,6 +27,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Common.Data.Input;
+using InvalidDataException = MelteRio.BL.InvalidDataException;
 
 namespace StatUs.UI.Controls
 {
@@ -222,12 +223,12 @@ namespace StatUs.UI.Controls
                 }
 
                 //Запрет редактирования в режиме удаленного доступа (помимо возможности запрета на уровне сервера)
-                if (storage.DBMode == DBMode.Official) dgv.ReadOnly = true;
+                if (storage.DBMode == DBMode.Default) dgv.ReadOnly = true;
 
                 Items.Clear();
                 foreach (var item in items) Items.Add(item);
 
-                if (storage.DBMode == DBMode.Local)
+                if (storage.DBMode == DBMode.SystemDB)
                 {
                     systemManufacturer = storage.SystemsDB.GetById(systemManufacturer.Id);
                 }
@@ -294,7 +295,7 @@ namespace StatUs.UI.Controls
                 foreach (var propertyInfo in clrs)
                 {
                     // The System column is hidden in Official and Local modes.
-                    if (propertyInfo.Name == "System" && (storage.DBMode == DBMode.Official || storage.DBMode == DBMode.Local)) continue;
+                    if (propertyInfo.Name == "System" && (storage.DBMode == DBMode.Default || storage.DBMode == DBMode.SystemDB)) continue;
 
                     var group = propertyInfo.GetCustomAttribute<FGroupAttribute>();
                     var prop = propertyInfo.GetCustomAttribute<FPropertyAttribute>();
@@ -468,7 +469,7 @@ namespace StatUs.UI.Controls
                         frm.ShowDialog(this);
                     }
                     // В режиме редактирования ошибки не критичны
-                    if (storage.DBMode != DBMode.Edit && messageInvalidData.NoEmpty()) return false;
+                    if (storage.DBMode != DBMode.Admin && messageInvalidData.NoEmpty()) return false;
                 }
 
                 IsSaved = true;
@@ -599,7 +600,7 @@ namespace StatUs.UI.Controls
 
                         // Top pressure plates take their set list from a different query than the
                         // other set types.
-                        collection = ((AlloyIndividualDB)set).Type == AlloySetType.TopPressurePlate
+                        collection = ((AlloyIndividualDB)set).Type == AlloySetType.Top
                             ? converter.GetValidationListTop(allDB, systemItem.SystemId)
                             : converter.GetValidationList(allDB, systemItem.SystemId);
                     }
@@ -613,8 +614,8 @@ namespace StatUs.UI.Controls
                             // The current material is looked up among brackets, extenders or
                             // profiles according to the set type. It is matched by ItemId and is
                             // null if not found.
-                            if (((AlloyIndividualDB)individual).Type == AlloySetType.TopBracket) allIndividuals.AddRange(allDB.BracketsDB);
-                            else if (((AlloyIndividualDB)individual).Type == AlloySetType.TopExtender) allIndividuals.AddRange(allDB.ExtendersDB);
+                            if (((AlloyIndividualDB)individual).Type == AlloySetType.Brackets) allIndividuals.AddRange(allDB.BracketsDB);
+                            else if (((AlloyIndividualDB)individual).Type == AlloySetType.Extenders) allIndividuals.AddRange(allDB.ExtendersDB);
                             else allIndividuals.AddRange(allDB.ProfilesDB);
 
                             var materialCurrent = allIndividuals.FirstOrDefault(h =>
@@ -639,16 +640,16 @@ namespace StatUs.UI.Controls
                         // cell is not changed.
                         switch (((AlloyIndividualDB)item).Type)
                         {
-                            case AlloySetType.Profile:
+                            case AlloySetType.Profiles:
                                 collection = alloyIndividualItemConverter.GetValidationList(allDB, systemItem.SystemId);
                                 break;
-                            case AlloySetType.TopBracket:
+                            case AlloySetType.Brackets:
                                 collection = alloyIndividualItemConverter.GetValidationListBrackets(allDB, systemItem.SystemId);
                                 break;
-                            case AlloySetType.TopExtender:
+                            case AlloySetType.Extenders:
                                 collection = alloyIndividualItemConverter.GetValidationListExtenders(allDB, systemItem.SystemId);
                                 break;
-                            case AlloySetType.TopPressurePlate:
+                            case AlloySetType.Top:
                                 collection = alloyIndividualItemConverter.GetValidationListTop(allDB, systemItem.SystemId);
                                 break;
                         }

@@ -77,8 +77,15 @@ namespace StatUs.BL.LoadServices
     }
 
     /// <summary> Wind load of the common data: whether it is filled in and what its report can show. </summary>
-    public sealed class WindService
+    public sealed class WindService : ILoadService
     {
+        /// <summary> The wind by the code takes the used height (the height coefficients); no calculation takes the widths. </summary>
+        public bool NeedsHeightUsed(CommonData cData) => cData.WindData.Mode == WindMode.BySNIP || cData.WindData.Mode == WindMode.ByUserCoefAero;
+
+        public bool NeedsWidthFacade(CommonData cData) => false;
+
+        public bool NeedsHeightBuilding(CommonData cData) => false;
+
         private readonly WindData data;
 
         private WindService(WindData data)

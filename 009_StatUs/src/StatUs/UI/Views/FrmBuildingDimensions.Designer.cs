@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using StatUs.UI.Views.Inputs;
 
 namespace StatUs.UI.Views
 {

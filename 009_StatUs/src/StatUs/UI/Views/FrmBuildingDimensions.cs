@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using MelteRio.UI;
 using StatUs.BL.LoadServices;
 using StatUs.UI.Services;
-using StatUs.UI.Views.Inputs;
 using MelteRio.Controls;
 using MelteRio.Data;
 using MelteRio.Services;
@@ -19,8 +18,15 @@ namespace StatUs.UI.Views
         public bool IsShowHeightUsed { get; set; } = true;
         public bool IsShowHeightBuilding { get; set; } = true;
 
-        [DllImport("user32.dll")]
-        static extern bool LockWindowUpdate(IntPtr hWndLock);
+        [DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
+        private static extern bool NativeLockWindowUpdate(IntPtr hWndLock);
+
+        // Without user32 (Mono) the window just paints while it is rebuilt.
+        private static bool LockWindowUpdate(IntPtr hWndLock)
+        {
+            try { return NativeLockWindowUpdate(hWndLock); }
+            catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException) { return false; }
+        }
 
         public static FrmBuildingDimensions Factory(ILoadService loadService, params CommonData[] cDatas)
         {

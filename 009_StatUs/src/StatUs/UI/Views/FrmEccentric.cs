@@ -315,15 +315,14 @@ namespace StatUs.UI.Views
                     if (col == colBzOverturn) apo(brDB => brDB.ArmTurnWeightAnker = value);
                     if (col == colAz) apn(brData => brData.ArmWind_Z = value);
 
-                    // Every edited bracket is flagged as user-set whichever column changed. Totals
-                    // are computed only after all edited brackets of the schema are recalculated.
+                    // Every edited bracket is flagged as user-set whichever column changed. Each
+                    // recalculation of the schema also recomputes its totals.
                     foreach (var position in positions)
                     {
                         newSchema.BracketsDatas[position].IsDistWindByUser = true;
                         SchemaCalculator.RecalculateBracket(model, newSchema, position);
                     }
 
-                    new SummaryCalculator().Calculate(newSchema);
                     newSchemas.Add(newSchema);
                 }
 

@@ -34,8 +34,15 @@ namespace StatUs.UI.Views
             }
         }
 
-        [DllImport("user32.dll")]
-        private static extern bool LockWindowUpdate(IntPtr hWndLock);
+        [DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
+        private static extern bool NativeLockWindowUpdate(IntPtr hWndLock);
+
+        // Without user32 (Mono) the window just paints while it is rebuilt.
+        private static bool LockWindowUpdate(IntPtr hWndLock)
+        {
+            try { return NativeLockWindowUpdate(hWndLock); }
+            catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException) { return false; }
+        }
 
         public IceData IceData => CommonData.IceData;
 
@@ -65,10 +72,10 @@ namespace StatUs.UI.Views
                 // normative's Countries flags; otherwise the radio button is hidden.
                 btIceSP20.Visible = ((Normative) new MelteRio.Data.SP14_13330_2018_2()).Countries.HasFlag(country.Country);
                 // Each mode's input group is shown only while that mode is selected.
-                btIceSP20.Checked = gbSP20.Visible = IceData.Mode == IceMode.SP20;
+                btIceSP20.Checked = gbSP20.Visible = IceData.Mode == IceMode.ByNormative;
 
-                btIceByUser.Checked = IceData.Mode == IceMode.UserMod;
-                gbByUser.Visible = IceData.Mode == IceMode.UserMod;
+                btIceByUser.Checked = IceData.Mode == IceMode.ByUser;
+                gbByUser.Visible = IceData.Mode == IceMode.ByUser;
 
                 btIceOff.Checked = IceData.Mode == IceMode.Off;
 
@@ -127,7 +134,7 @@ namespace StatUs.UI.Views
                 // CheckedChanged also fires on the button being unchecked, but the guard and the
                 // resulting Rebuild keep the mode consistent with whichever button ends up
                 // checked.
-                IceData.Mode = IceMode.SP20;
+                IceData.Mode = IceMode.ByNormative;
                 Rebuild();
             }
             catch (System.Exception ex)
@@ -143,7 +150,7 @@ namespace StatUs.UI.Views
                 if (updating)
                     return;
 
-                IceData.Mode = IceMode.UserMod;
+                IceData.Mode = IceMode.ByUser;
                 Rebuild();
             }
             catch (System.Exception ex)

@@ -37,7 +37,7 @@ namespace StatUs.UI.Views
 			this.colMoment = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.colStress = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.splitter1 = new System.Windows.Forms.Splitter();
-			this.CtrlSchemaEditor = new StatUs.UI.Controls.SchemaEditor.CtrlSchemaEditor();
+			this.CtrlSchemaEditor = new StatUs.UI.Controls.SchemaEditor.SchemaEditorControl();
 			this.menu = new System.Windows.Forms.ToolStrip();
 			this.btSave = new System.Windows.Forms.ToolStripButton();
 			this.btUndo = new System.Windows.Forms.ToolStripButton();
@@ -515,7 +515,7 @@ namespace StatUs.UI.Views
 
 		#endregion
 
-		public StatUs.UI.Controls.SchemaEditor.CtrlSchemaEditor CtrlSchemaEditor;
+		public StatUs.UI.Controls.SchemaEditor.SchemaEditorControl CtrlSchemaEditor;
 		private System.Windows.Forms.ToolTip toolTip1;
 		private System.Windows.Forms.TableLayoutPanel pnInput;
 		private System.Windows.Forms.Splitter splitter1;

@@ -20,14 +20,13 @@ using MelteRio.BL.Model;
 using NoBugException = MelteRio.BL.NoBugException;
 using System.Threading.Tasks;
 using StatUs.UI.Properties;
-using StatUs.UI.Services.SchemaEditor;
 
 namespace StatUs.UI.Views
 {
 	public partial class FrmInsetEditor : Form, ISchemaEditor, IResultUsing
 	{
 		#region Поля
-		private readonly FrmSchemaEditor owner;
+		private readonly SchemaEditorForm owner;
 		private readonly MelteRio.BL.Model.Model model;
 		private bool updating = true;
 		private bool isSaved = true;
@@ -36,13 +35,13 @@ namespace StatUs.UI.Views
 		private static readonly Color greyColor = Color.FromArgb(235, 235, 235);
 		#endregion Поля
 		#region Конструкторы
-		public FrmInsetEditor(FrmSchemaEditor owner, MelteRio.BL.Model.Model model)
+		public FrmInsetEditor(SchemaEditorForm owner, MelteRio.BL.Model.Model model)
 		{
 			InitializeComponent();
-			CommonDataPanelService.SetHeightButtons(pnInput);
+			pnInput.AutoHeightButtons();
 			// The editor works on its own deep copy, so the owner's schema is only changed by
 			// Save.
-			Schema = new MelteRio.Services.BinarySerializer().DeepCopy(owner.Schema);
+			Schema = BinarySerializer.DeepCopy(owner.Schema);
 			this.owner = owner;
 			this.model = model;
 			// Every undo, redo or execute recalculates the scheme first and then redraws it, so
@@ -132,11 +131,11 @@ namespace StatUs.UI.Views
 				var subSystemDB = Schema.CommonData.SubSystemDB;
 				// Picking the mode that is already active does nothing. This avoids adding an
 				// empty undo step and an extra recalculation.
-				if (subSystemDB.IsInsetZAuto && subSystemDB.InsetZAutoMode == InsetZAutoMode.Distance)
+				if (subSystemDB.IsInsetZAuto && subSystemDB.InsetZAutoMode == InsetZAutoMode.AutoDistance)
 					return;
-				var newSchema = new BinarySerializer().DeepCopy(Schema);
+				var newSchema = BinarySerializer.DeepCopy(Schema);
 				newSchema.CommonData.SubSystemDB.IsInsetZAuto = true;
-				newSchema.CommonData.SubSystemDB.InsetZAutoMode = InsetZAutoMode.Distance;
+				newSchema.CommonData.SubSystemDB.InsetZAutoMode = InsetZAutoMode.AutoDistance;
 				undoManager.Execute(new SchemaEditorCmd(this, newSchema, -1));
 			}
 			catch (Exception ex) {
@@ -148,11 +147,11 @@ namespace StatUs.UI.Views
 		{
 			try {
 				var subSystemDB = Schema.CommonData.SubSystemDB;
-				if (subSystemDB.IsInsetZAuto && subSystemDB.InsetZAutoMode == InsetZAutoMode.MZero)
+				if (subSystemDB.IsInsetZAuto && subSystemDB.InsetZAutoMode == InsetZAutoMode.AutoMZero)
 					return;
-				var newSchema = new BinarySerializer().DeepCopy(Schema);
+				var newSchema = BinarySerializer.DeepCopy(Schema);
 				newSchema.CommonData.SubSystemDB.IsInsetZAuto = true;
-				newSchema.CommonData.SubSystemDB.InsetZAutoMode = InsetZAutoMode.MZero;
+				newSchema.CommonData.SubSystemDB.InsetZAutoMode = InsetZAutoMode.AutoMZero;
 				undoManager.Execute(new SchemaEditorCmd(this, newSchema, -1));
 			}
 			catch (Exception ex) {
@@ -168,8 +167,8 @@ namespace StatUs.UI.Views
 				updating = true;
 				var v = Schema.CommonData.SubSystemDB;
 				var isAuto = v.IsInsetZAuto;
-				miAutoDistance.Checked = isAuto && v.InsetZAutoMode == InsetZAutoMode.Distance;
-				miAutoMZero.Checked = isAuto && v.InsetZAutoMode == InsetZAutoMode.MZero;
+				miAutoDistance.Checked = isAuto && v.InsetZAutoMode == InsetZAutoMode.AutoDistance;
+				miAutoMZero.Checked = isAuto && v.InsetZAutoMode == InsetZAutoMode.AutoMZero;
 				miAutoDistance.Text = $@"Расположить вставки""{v.InsetDB}"" на расстоянии {v.DistInsetToBracket}м выше кронштейнов на перекрытиях";
 				// Shows the shared mark when every inset has the same name, a placeholder meaning
 				// "mixed" when names differ, and an empty string when there are no insets.
@@ -213,12 +212,12 @@ namespace StatUs.UI.Views
 				// Choosing the current mark again adds no undo step.
 				if (Schema.CommonData.SubSystemDB.InsetDB.Equals(insetDB))
 					return;
-				var newEnv = new BinarySerializer().DeepCopy(Schema);
+				var newEnv = BinarySerializer.DeepCopy(Schema);
 				newEnv.CommonData.SubSystemDB.InsetDB = insetDB;
 				// Every inset is replaced with a copy of the new mark, while each one keeps its
 				// own Z.
 				for (int i = 0; i < newEnv.InsetsDB.Length; i++) {
-					newEnv.InsetsDB[i] = new BinarySerializer().DeepCopy(insetDB);
+					newEnv.InsetsDB[i] = BinarySerializer.DeepCopy(insetDB);
 					newEnv.InsetsDB[i].Z = Schema.InsetsDB[i].Z;
 				}
 				undoManager.Execute(new SchemaEditorCmd(this, newEnv, -1));
@@ -236,11 +235,11 @@ namespace StatUs.UI.Views
 				var newVal = (double)nudDistInsetToBracket.Value;
 				if (Schema.CommonData.SubSystemDB.DistInsetToBracket.Is(newVal))
 					return;
-				var newEnv = new BinarySerializer().DeepCopy(Schema);
+				var newEnv = BinarySerializer.DeepCopy(Schema);
 				newEnv.CommonData.SubSystemDB.DistInsetToBracket = newVal;
 				// Changing the distance also switches the auto mode to Distance, because this
 				// value is only used by that mode.
-				newEnv.CommonData.SubSystemDB.InsetZAutoMode = InsetZAutoMode.Distance;
+				newEnv.CommonData.SubSystemDB.InsetZAutoMode = InsetZAutoMode.AutoDistance;
 				undoManager.Execute(new SchemaEditorCmd(this, newEnv, -1));
 			}
 			catch (Exception ex) {
@@ -328,7 +327,7 @@ namespace StatUs.UI.Views
 				var c = ((DataGridView)sender).Columns[e.ColumnIndex];
 				// Every edit works on a deep copy and hands the copy to the undo manager. Schema
 				// itself is never changed in place, so each undo step keeps a whole earlier state.
-				var newEnv = new BinarySerializer().DeepCopy(Schema);
+				var newEnv = BinarySerializer.DeepCopy(Schema);
 				if (c == colZ) {
 					var val = StringMethods.ToDouble(e.Value.ToString());
 					if (val <= 0) {
@@ -350,7 +349,7 @@ namespace StatUs.UI.Views
 				}
 				else if (c == colMark) {
 					var inset = model.InsetsView.First(i => i.Name == e.Value.ToString());
-					newEnv.InsetsDB[pos] = new BinarySerializer().DeepCopy(inset);
+					newEnv.InsetsDB[pos] = BinarySerializer.DeepCopy(inset);
 					newEnv.InsetsDB[pos].Z = Schema.InsetsDB[pos].Z;
 					newEnv.InsetsDB[pos].IsAuto = false;
 				}
@@ -391,12 +390,12 @@ namespace StatUs.UI.Views
 			try {
 				if (!WarningService.IsInsetByHand(this))
 					return;
-				var inset = new BinarySerializer().DeepCopy(Schema.CommonData.SubSystemDB.InsetDB);
+				var inset = BinarySerializer.DeepCopy(Schema.CommonData.SubSystemDB.InsetDB);
 				// A new inset starts at Z = 0 and goes first in the list. Save refuses any inset
 				// still at zero, so the user has to set a real position before saving.
 				inset.Z = 0;
 				inset.IsAuto = false;
-				var newEnv = new BinarySerializer().DeepCopy(Schema);
+				var newEnv = BinarySerializer.DeepCopy(Schema);
 				newEnv.InsetsDB = (new[] { inset }).Concat(newEnv.InsetsDB).ToArray();
 				newEnv.CommonData.SubSystemDB.IsInsetZAuto = false;
 				undoManager.Execute(new SchemaEditorCmd(this, newEnv, -1));
@@ -411,7 +410,7 @@ namespace StatUs.UI.Views
 			try {
 				if (!WarningService.IsInsetByHand(this))
 					return;
-				var newEnv = new BinarySerializer().DeepCopy(Schema);
+				var newEnv = BinarySerializer.DeepCopy(Schema);
 				var insets = newEnv.InsetsDB.ToList();
 				// This removes the row of the current cell, so a cell has to be selected first.
 				insets.RemoveAt(dgvInsets.CurrentCell.RowIndex);
@@ -429,7 +428,7 @@ namespace StatUs.UI.Views
 			try {
 				if (!WarningService.IsInsetByHand(this))
 					return;
-				var newEnv = new BinarySerializer().DeepCopy(Schema);
+				var newEnv = BinarySerializer.DeepCopy(Schema);
 				newEnv.InsetsDB = new InsetDB[] { };
 				newEnv.CommonData.SubSystemDB.IsInsetZAuto = false;
 				undoManager.Execute(new SchemaEditorCmd(this, newEnv, -1));

@@ -57,12 +57,12 @@ namespace StatUs.UI.Views
                     // files.
                     lvi.Checked = true;
                     // Only saved files have a real path to show.
-                    lvi.SubItems.Add(fc == FileCategory.Saved ? item.FileName : "Файл не сохранён на жёстком диске");
+                    lvi.SubItems.Add(fc == FileCategory.Open ? item.FileName : "Файл не сохранён на жёстком диске");
 
                     if (fc == FileCategory.New)
                         lvi.Text += " [новый файл]";
 
-                    if (fc == FileCategory.Copy)
+                    if (fc == FileCategory.Clone)
                         lvi.Text += " [дубликат]";
                 }
 

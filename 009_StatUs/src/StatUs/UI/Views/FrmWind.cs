@@ -66,10 +66,10 @@ namespace StatUs.UI.Views
           // WindData nor starts another Rebuild.
           updating = true;
           var country = CountryModel.Factory(CommonData);
-          var isCalculated = IsModeIn(WindMode.Calculated, WindMode.CalculatedAndNormative);
-          var isNormative = IsModeIn(WindMode.Normative, WindMode.CalculatedAndNormative);
-          var byCoefAero = WindData.Mode == WindMode.ByCoefAero;
-          var isMinusPlus = WindData.PlusMinusMode == WindPlusMinusMode.PlusMinus;
+          var isCalculated = IsModeIn(WindMode.ByUserWindCalc, WindMode.ByUserWindCalcAndDeflect);
+          var isNormative = IsModeIn(WindMode.ByUserWindDeflect, WindMode.ByUserWindCalcAndDeflect);
+          var byCoefAero = WindData.Mode == WindMode.ByUserCoefAero;
+          var isMinusPlus = WindData.PlusMinusMode == WindPlusMinusMode.PlusAndMinus;
 
           // Each standard's two buttons are shown only when the current country is among that
           // standard's flagged countries.
@@ -81,28 +81,28 @@ namespace StatUs.UI.Views
           // can never show a stale checked state.
           if (new SP20_13330_2016().Countries.HasFlag(country.Country))
           {
-            btWindSP20.Checked = WindData.Mode == WindMode.ByNormative;
+            btWindSP20.Checked = WindData.Mode == WindMode.BySNIP;
             btWindSP20_CoefAero.Checked = byCoefAero;
           }
 
           if (new SPRK_506_19_2012().Countries.HasFlag(country.Country))
           {
-            btWindSPRK_506_19.Checked = WindData.Mode == WindMode.ByNormative;
+            btWindSPRK_506_19.Checked = WindData.Mode == WindMode.BySNIP;
             btWindSPRK_506_19_CoefAero.Checked = byCoefAero;
           }
 
           // District, land type and coefficient inputs apply to both code-based modes.
-          gbByNormative.Visible = IsModeIn(WindMode.ByNormative, WindMode.ByCoefAero);
+          gbByNormative.Visible = IsModeIn(WindMode.BySNIP, WindMode.ByUserCoefAero);
 
-          btWindCalc.Checked = WindData.Mode == WindMode.Calculated;
-          btWindNorm.Checked = WindData.Mode == WindMode.Normative;
-          btWindCalcAndNorm.Checked = WindData.Mode == WindMode.CalculatedAndNormative;
-          btWindOff.Checked = WindData.Mode == WindMode.None;
+          btWindCalc.Checked = WindData.Mode == WindMode.ByUserWindCalc;
+          btWindNorm.Checked = WindData.Mode == WindMode.ByUserWindDeflect;
+          btWindCalcAndNorm.Checked = WindData.Mode == WindMode.ByUserWindCalcAndDeflect;
+          btWindOff.Checked = WindData.Mode == WindMode.Off;
           ControlMethods.SetChecked(gbMode);
 
           // The sign group is shown for every mode except ByNormative and None.
           gbMinusPlusMode.Visible = isCalculated | isNormative | byCoefAero;
-          btPlusAndMinus.Checked = WindData.PlusMinusMode == WindPlusMinusMode.PlusMinus;
+          btPlusAndMinus.Checked = WindData.PlusMinusMode == WindPlusMinusMode.PlusAndMinus;
           btPlusEqualMinus.Checked = WindData.PlusMinusMode == WindPlusMinusMode.PlusEqualMinus;
           btOnlyMinus.Checked = WindData.PlusMinusMode == WindPlusMinusMode.OnlyMinus;
           ControlMethods.SetChecked(gbMinusPlusMode);
@@ -151,8 +151,15 @@ namespace StatUs.UI.Views
       }
     }
 
-    [DllImport("user32.dll")]
-    private static extern bool LockWindowUpdate(IntPtr hWndLock);
+    [DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
+    private static extern bool NativeLockWindowUpdate(IntPtr hWndLock);
+
+    // Without user32 (Mono) the window just paints while it is rebuilt.
+    private static bool LockWindowUpdate(IntPtr hWndLock)
+    {
+        try { return NativeLockWindowUpdate(hWndLock); }
+        catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException) { return false; }
+    }
 
     /// <summary>
     /// When the owner is an IWorkForm, its file getter goes along with the report. If reporting
@@ -193,7 +200,7 @@ namespace StatUs.UI.Views
           return;
         }
 
-        WindData.Mode = WindMode.ByNormative;
+        WindData.Mode = WindMode.BySNIP;
         Rebuild();
       }
       catch (Exception e)
@@ -211,7 +218,7 @@ namespace StatUs.UI.Views
           return;
         }
 
-        WindData.Mode = WindMode.ByCoefAero;
+        WindData.Mode = WindMode.ByUserCoefAero;
         Rebuild();
       }
       catch (Exception e)
@@ -229,7 +236,7 @@ namespace StatUs.UI.Views
           return;
         }
 
-        WindData.Mode = WindMode.Calculated;
+        WindData.Mode = WindMode.ByUserWindCalc;
         Rebuild();
       }
       catch (Exception e3)
@@ -247,7 +254,7 @@ namespace StatUs.UI.Views
           return;
         }
 
-        WindData.Mode = WindMode.Normative;
+        WindData.Mode = WindMode.ByUserWindDeflect;
         Rebuild();
       }
       catch (Exception e3)
@@ -265,7 +272,7 @@ namespace StatUs.UI.Views
           return;
         }
 
-        WindData.Mode = WindMode.CalculatedAndNormative;
+        WindData.Mode = WindMode.ByUserWindCalcAndDeflect;
         Rebuild();
       }
       catch (Exception e3)
@@ -283,7 +290,7 @@ namespace StatUs.UI.Views
           return;
         }
 
-        WindData.Mode = WindMode.None;
+        WindData.Mode = WindMode.Off;
         Rebuild();
       }
       catch (Exception e3)
@@ -301,7 +308,7 @@ namespace StatUs.UI.Views
           return;
         }
 
-        WindData.PlusMinusMode = WindPlusMinusMode.PlusMinus;
+        WindData.PlusMinusMode = WindPlusMinusMode.PlusAndMinus;
         Rebuild();
       }
       catch (Exception e3)

@@ -9,9 +9,9 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
     {
         #region Поля
         
-        private readonly IReport report;
+        private readonly IReport[] reports;
         private readonly string value;
-        private readonly string preValue;
+        private readonly string[] preValues;
 
         #endregion
 
@@ -20,10 +20,17 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
         /// <summary>
         /// The old Info is read before the new value is stored. A null value throws on Replace.
         /// </summary>
-        public ReportInfoCmd(IReport report, string value)
+        public ReportInfoCmd(IReport report, string value) : this(value, report)
         {
-            this.report = report;
-            preValue = report.Info;
+        }
+
+        /// <summary>
+        /// The same text for every report; each report's old Info is kept for undo.
+        /// </summary>
+        public ReportInfoCmd(string value, params IReport[] reports)
+        {
+            this.reports = reports;
+            preValues = System.Array.ConvertAll(reports, r => r.Info);
             // Line breaks become spaces. For example, "a\r\nb" turns into "a  b", which keeps the
             // info on a single line.
             this.value = value.Replace('\n', ' ').Replace('\r', ' ');
@@ -49,12 +56,14 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
 
         public void Execute()
         {
-            report.Info = value;
+            foreach (var report in reports)
+                report.Info = value;
         }
 
         public void UnExecute()
         {
-            report.Info = preValue;
+            for (int i = 0; i < reports.Length; i++)
+                reports[i].Info = preValues[i];
         }
 
         #endregion

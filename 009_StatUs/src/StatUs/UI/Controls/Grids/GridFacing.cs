@@ -15,6 +15,11 @@ namespace StatUs.UI.Controls.Grids
         /// </summary>
         readonly FColumn<FacingDB> colWeightCoef;
 
+        /// <summary>
+        /// How the grid sizes itself while AutoSize is on (TopSchemaEditorForm's designer sets it).
+        /// </summary>
+        public System.Windows.Forms.AutoSizeMode AutoSizeMode { get => GetAutoSizeMode(); set => SetAutoSizeMode(value); }
+
         public GridFacing() : base()
         {
             AllColumns = new FColumn<FacingDB>[] {

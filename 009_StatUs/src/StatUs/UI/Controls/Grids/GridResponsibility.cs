@@ -11,6 +11,11 @@ namespace StatUs.UI.Controls.Grids
     /// </summary>
     public class GridResponsibility: GridSelect<ResponsibilityData>
     {
+        /// <summary>
+        /// How the grid sizes itself while AutoSize is on (FrmResponsibility's designer sets it).
+        /// </summary>
+        public System.Windows.Forms.AutoSizeMode AutoSizeMode { get => GetAutoSizeMode(); set => SetAutoSizeMode(value); }
+
         public GridResponsibility() : base()
         {
             AllColumns = new FColumn<ResponsibilityData>[] {

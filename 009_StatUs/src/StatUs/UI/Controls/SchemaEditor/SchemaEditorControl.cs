@@ -66,6 +66,13 @@ namespace StatUs.UI.Controls.SchemaEditor
             Load(schema.BeamDB, schema.FemGraphs);
         }
 
+        /// <summary> The schema with other FEM diagrams (null: the schema's own), e.g. the inset editor's copy. </summary>
+        public void Reload(Schema schema, IEnumerable<FemGraph> femGraphs, bool repaint)
+        {
+            Reload(schema);
+            if (femGraphs != null) Load(schema.BeamDB, femGraphs);
+        }
+
         public void Reload(TopSchema topSchema)
         {
             strategy = new TopStrategy(this, topSchema);

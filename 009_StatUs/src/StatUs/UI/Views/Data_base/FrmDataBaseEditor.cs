@@ -7,10 +7,8 @@ using MelteRio.Data.Files;
 using MelteRio.Data.Service;
 using MelteRio.Services;
 using MelteRio.Settings;
-using MelteRio.StEquipment;
 using MelteRio.UI;
 using StatUs.UI.Services;
-using StatUs.UI.Views.Input.Data_Base;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -29,7 +27,7 @@ namespace StatUs.UI.Views.Data_base
         public MelteRio.Data.Files.DBStorage Storage { get; set; } 
         private readonly MelteRio.Data.Files.DBStorage additionalDB;
 
-        public FileCategory FileCategory { get; private set; } = FileCategory.SystemStorage;
+        public FileCategory FileCategory { get; private set; } = FileCategory.DataBase;
         public string FileName { get; private set; }
         public bool IsFileSaved { get; private set; }
 
@@ -119,32 +117,32 @@ namespace StatUs.UI.Views.Data_base
         {
             lbMainTitle.Text = title;
 
-            if (Storage.DBMode == Common.Data.Input.DBMode.MainSystemDB)
+            if (Storage.DBMode == Common.Data.Input.DBMode.CalcFile)
             {
                 lbMainTitle.Visible = false;
                 docInfo = new DocumentInfoSystemDB();
-                FileCategory = FileCategory.OpenPrj;
+                FileCategory = FileCategory.InnerFile;
                 btOpenFile.Visible = btSaveToFile.Visible = false;
             }
 
             if (Storage.DBMode == Common.Data.Input.DBMode.SystemDB)
             {
                 docInfo = new DocumentInfoSystemDB();
-                FileCategory = FileCategory.SystemStorage;
+                FileCategory = FileCategory.DataBase;
                 FileName = Path.Combine(Constants.SystemsDBDirectoryPath, Storage.SystemsDB[0].Id + docInfo.Ext);
             }
 
             if (Storage.DBMode == Common.Data.Input.DBMode.UserDB)
             {
                 docInfo = new DocumentInfoUserDB();
-                FileCategory = FileCategory.SystemStorage;
+                FileCategory = FileCategory.DataBase;
                 FileName = Constants.UserDBFilePath;
             }
 
             if (Storage.DBMode == Common.Data.Input.DBMode.Default)
             {
                 docInfo = new DocumentInfoUserDB();
-                FileCategory = FileCategory.OpenPrj;
+                FileCategory = FileCategory.InnerFile;
                 btOpenFile.Visible = btSaveToFile.Visible = false;
             }
         }
@@ -284,7 +282,7 @@ namespace StatUs.UI.Views.Data_base
             StatUs.UI.Services.WarningService.ShowLoadFileInEditor(this);
             
             Storage = dBStorage;
-            FileCategory = FileCategory.FromFile;
+            FileCategory = FileCategory.Open;
             FileName = filePath;
             Rebuild();
             return true;
@@ -323,7 +321,7 @@ namespace StatUs.UI.Views.Data_base
                 Storage.IsChangedByUser = true; 
                 Storage.Save();
 
-                if (Storage.DBMode != Common.Data.Input.DBMode.Default)
+                if (Storage.DBMode != Common.Data.Input.DBMode.Default && Storage.DBMode != Common.Data.Input.DBMode.CalcFile)
                 {
                     string fileName = Path.GetFileName(filePath);
                     string tempFilePath = Path.Combine(Constants.TempDirectoryPath, fileName);

@@ -1,13 +1,10 @@
-using MelteRio.BL.Files;
 using MelteRio.BL.Services;
 using MelteRio.Controls;
 using MelteRio.Data.Attributes;
 using MelteRio.Data.Files;
 using MelteRio.Data.Service;
-using MelteRio.Extensions;
 using MelteRio.UI;
 using StatUs.UI.Services;
-using StatUs.UI.Views.Schemas;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -109,10 +106,10 @@ namespace StatUs.UI.Views.Data_base
                 // A null ItemChanges leaves itemChanges null, and Rebuild then shows the "no
                 // history" label.
                 itemChanges = storage.ItemChanges?
-                    .Select(p=>p.Map<ItemChangeViewModel>())
+                    .Select(p=>MapperService.Map<ItemChangeViewModel>(p))
                     .OrderByDescending(p => p.Date).ThenBy(i => i.Name).ToArray();
                 propertyChanges = storage.PropertyChanges?
-                    .Select(p=>p.Map<PropertyChangeViewModel>())
+                    .Select(p=>MapperService.Map<PropertyChangeViewModel>(p))
                     .OrderByDescending(p => p.Date).ToArray();
                 Rebuild();
             }
@@ -372,20 +369,20 @@ namespace StatUs.UI.Views.Data_base
             {
                 switch (item.Mode)
                 {
-                    case ItemChangedMode.Changed:
+                    case ItemChangedMode.Update:
                         {
                             AddItemPropertyChanges(nodes, item, item.Name);
                             break;
                         }
 
                     case ItemChangedMode.Add:
-                    case ItemChangedMode.Remove:
+                    case ItemChangedMode.Delete:
                     // Unknown modes share this block, and the ternary then throws
                     // ArgumentException. The caller's handler reports it and the rebuild stops.
                     default:
                         {
                             var com = item.Mode == ItemChangedMode.Add ? "Добавлено" : 
-                                item.Mode == ItemChangedMode.Remove ? "Удалено" : throw new ArgumentException("Mode");
+                                item.Mode == ItemChangedMode.Delete ? "Удалено" : throw new ArgumentException("Mode");
                             var title = $"{item.Name} ({com})";
                             title = GetNodeTitle(title, item);
                             var node = nodes.Add(title);
@@ -397,7 +394,7 @@ namespace StatUs.UI.Views.Data_base
                                 node.StateImageIndex = (int)item.Mode - 1;
                                 if (item.Mode == ItemChangedMode.Add)
                                     node.ForeColor  = Color.FromArgb(100,255,100);
-                                if (item.Mode == ItemChangedMode.Remove)
+                                if (item.Mode == ItemChangedMode.Delete)
                                 {
                                     node.ForeColor = Color.FromArgb(255, 170, 170);
                                     // Each removed node gets its own strikeout font based on the
@@ -515,7 +512,7 @@ namespace StatUs.UI.Views.Data_base
                 // Deleting is possible only in Debug mode. Every entry with the same type and id
                 // is removed from the storage lists, across all dates and properties, not just the
                 // selected one. The tree is not rebuilt here.
-                if(mode == DBMode.Debug)
+                if(mode == DBMode.Admin)
                 {
                     if(e.KeyCode == Keys.Delete)
                     {
@@ -544,10 +541,17 @@ namespace StatUs.UI.Views.Data_base
         /// Only one window can be locked at a time system-wide. Passing IntPtr.Zero releases the
         /// lock.
         /// </summary>
-        [DllImport("user32.dll", CharSet = CharSet.Auto)]
+        [DllImport("user32.dll", CharSet = CharSet.Auto, EntryPoint = "LockWindowUpdate")]
         [return: MarshalAs(UnmanagedType.Bool)]
+        private static extern bool NativeLockWindowUpdate(IntPtr hWndLock);
+
+        // Without user32 (Mono) the window just paints while it is rebuilt.
         // ReSharper disable once UnusedMethodReturnValue.Local
-        private static extern bool LockWindowUpdate(IntPtr hWndLock);
+        private static bool LockWindowUpdate(IntPtr hWndLock)
+        {
+            try { return NativeLockWindowUpdate(hWndLock); }
+            catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException) { return false; }
+        }
 
         #endregion OS methods
     }

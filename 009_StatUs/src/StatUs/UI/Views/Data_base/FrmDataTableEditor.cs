@@ -169,11 +169,11 @@ namespace StatUs.UI.Views.Data_base
                     systemManufacturer = storage.SystemsDB[0];
                     Text = $"Редактирование базы данных {systemManufacturer}. {tableInfo.Name}";
                 }
-                else if (storage.DBMode == DBMode.AllDB)
+                else if (storage.DBMode == DBMode.UserDB)
                 {
                     Text = $"Редактирование базы данных для всех расчётов. {tableInfo.Name}";
                 }
-                else if (storage.DBMode == DBMode.Current)
+                else if (storage.DBMode == DBMode.CalcFile)
                 {
                     Text = $"Редактирование базы данных для текущего расчёта. {tableInfo.Name}";
                 }
@@ -181,7 +181,7 @@ namespace StatUs.UI.Views.Data_base
                 {
                     Text = $"Просмотр значений по умолчанию. {tableInfo.Name}";
                 }
-                else if (storage.DBMode == DBMode.Help)
+                else if (storage.DBMode == DBMode.Admin)
                 {
                     Text = $"Редактирование. {tableInfo.Name}";
                 }
@@ -314,7 +314,7 @@ namespace StatUs.UI.Views.Data_base
                 }
 
                 btIsShowCellRules.Visible = properties.Any(p => p.PropertyType == typeof(int) || p.PropertyType == typeof(double));
-                btToDefault.Visible = storage.DBMode == DBMode.AllDB && tableInfo.DefaultFilePath.NoEmpty();
+                btToDefault.Visible = storage.DBMode == DBMode.UserDB && tableInfo.DefaultFilePath.NoEmpty();
 
                 // Rebuild fills itemsView, which RebuildValidations indexes, so it must come
                 // first.
@@ -371,7 +371,7 @@ namespace StatUs.UI.Views.Data_base
                     using (var form = new SimpleMessageForm(totalMessage, message.NoEmpty() ? MessageBoxIcon.Error : MessageBoxIcon.Warning))
                         form.ShowDialog(this);
                     // Errors block saving in every mode except Help. Warnings alone never block.
-                    if (storage.DBMode != DBMode.Help && message.NoEmpty())
+                    if (storage.DBMode != DBMode.Admin && message.NoEmpty())
                     {
                         return;
                     }
@@ -556,7 +556,7 @@ namespace StatUs.UI.Views.Data_base
                         if (item1 is AlloyIndividualExcel individual)
                         {
                             List<IHasMaterial> list = new List<IHasMaterial>();
-                            if (individual.Type == AlloySetType.Bracket)
+                            if (individual.Type == AlloySetType.Brackets)
                                 list.AddRange(allDB.BracketsDB);
                             else if (individual.Type == AlloySetType.Extenders)
                                 list.AddRange(allDB.ExtendersDB);
@@ -578,9 +578,9 @@ namespace StatUs.UI.Views.Data_base
                         
                         if (!(itemsView[j] is AlloyIndividualExcel alloyIndividual)) continue;
                         
-                        if (alloyIndividual.Type == AlloySetType.None)
+                        if (alloyIndividual.Type == AlloySetType.Profiles)
                             adds = converter.GetValidationList(allDB, item.SystemId);
-                        else if (alloyIndividual.Type == AlloySetType.Bracket)
+                        else if (alloyIndividual.Type == AlloySetType.Brackets)
                             adds = converter.GetValidationListBrackets(allDB, item.SystemId);
                         else if (alloyIndividual.Type == AlloySetType.Extenders)
                             adds = converter.GetValidationListExtenders(allDB, item.SystemId);
@@ -1305,7 +1305,7 @@ namespace StatUs.UI.Views.Data_base
                 // A maximum of zero gives no scale, so cells keep their default colour.
                 if (maxValue.Is(0)) return;
                 double value = e.Value?.ToString().ToDouble() ?? 0;
-                e.CellStyle.BackColor = new LoadPainter().GetColorByLoad(value, 0, maxValue / 2, maxValue, Color.Gainsboro, Color.FromArgb(170, 213, 255), Color.FromArgb(85, 170, 255));
+                e.CellStyle.BackColor = new LoadPainter().GetColorByLoad(value, 0, maxValue / 2, maxValue, Color.Gainsboro, Color.FromArgb(170, 213, 255), Color.FromArgb(85, 170, 255), false);
                 e.CellStyle.SelectionBackColor = new LoadPainter().GetSelectionColor(e.CellStyle.BackColor);
             }
             catch (Exception ex)

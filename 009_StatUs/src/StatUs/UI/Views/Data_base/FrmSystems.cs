@@ -24,7 +24,7 @@ namespace StatUs.UI.Views.Data_base
             try
             {
                 InitializeComponent();
-                allSystems = DBStorage.SystemsDB.ToArray();
+                allSystems = Dal.DBStorage.SystemsDB.ToArray();
                 // Runs the filter once by hand, because the checkbox and search handlers only fire
                 // on change and the list would otherwise start empty.
                 Rebuild(this, EventArgs.Empty);
@@ -59,7 +59,7 @@ namespace StatUs.UI.Views.Data_base
                         ImageIndex = ilSystems.Images.Count
                     };
 
-                    Image image = DBStorage.GetImage(record, false);
+                    Image image = Dal.DBStorage.GetImage(record, false);
                     // A missing picture still takes a slot with the placeholder, keeping indexes
                     // aligned.
                     ilSystems.Images.Add(image ?? Properties.Resources.NoImage);

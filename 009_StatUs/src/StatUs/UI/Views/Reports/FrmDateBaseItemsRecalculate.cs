@@ -26,8 +26,15 @@ namespace StatUs.UI.Views.Reports
             }
         }
 
-        [DllImport("user32.dll")]
-        private static extern bool LockWindowUpdate(IntPtr hWndLock);
+        [DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
+        private static extern bool NativeLockWindowUpdate(IntPtr hWndLock);
+
+        // Without user32 (Mono) the window just paints while it is rebuilt.
+        private static bool LockWindowUpdate(IntPtr hWndLock)
+        {
+            try { return NativeLockWindowUpdate(hWndLock); }
+            catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException) { return false; }
+        }
         
         private readonly List<ViewModel> viewModels = new List<ViewModel>();
 

@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using MelteRio.Data;
+using MelteRio.Data.Enums;
+using MelteRio.Services;
+using MelteRio.UI;
+using StatUs.FileConverter;
+using Xunit;
+
+namespace MelteRio.Tests.Optimizer
+{
+    [Collection("Catalogue")]
+    public class FileConverterTests
+    {
+        private static string DataFile(string name, [CallerFilePath] string here = "")
+            => Path.Combine(Path.GetDirectoryName(here), "..", "Data", name);
+
+        /// <summary>
+        /// A calculation file saved by version 4.9 (wind and lever in the old flat fields, profile thickness and
+        /// rivet diameter in cm, no bracket data, load results without the wind flag) is read and converted as
+        /// WorkForm.OpenFile does: the values move to their new places and units and the schema is recalculated.
+        /// </summary>
+        [Fact]
+        public void OldVersionFileIsConverted()
+        {
+            Dal.Init();
+            var file = BinarySerializer.Load<StatUsFile>(DataFile("OldVersion4.9.stus"));
+            var schema = file.Reports.Single();
+            Assert.Null(schema.BracketsDatas);
+
+            var converter = new FileConverter();
+            converter.Convert(file);
+
+            Assert.True(converter.IsConverted);
+            Assert.Contains("Расчёт кронштейнов - 0,0%", converter.DiffPercent.Replace('.', ','));
+            Assert.Equal(new Version(6, 0, 0, 0), file.Version);
+            var cData = file.CommonData;
+            Assert.Equal(WindMode.ByUserWindCalc, cData.WindData.Mode);
+            Assert.Equal(0.5, cData.WindData.InputWindCalc, 6);
+            Assert.Equal(0.2, cData.LeverData.DistWallToFacing, 6);
+            Assert.Equal(Country.Russia, cData.Country);
+
+            Assert.Equal(1.8, schema.VProfilesDB[0].Thickness, 3);
+            Assert.Equal(4.0, schema.CommonData.SubSystemDB.RivetFrame.Diameter, 3);
+            Assert.Equal(IsNo<Wind>.Is, schema.LoadResults[0].IsWind);
+            var bracket = Dal.DBStorage.BracketsDB.Single(b => b.Name == "КР-150");
+            Assert.Equal(schema.BracketCount, schema.BracketsDatas.Length);
+            double arm = bracket.ArmWeightAnker_Calc > 0 ? bracket.ArmWeightAnker_Calc : bracket.ArmWeightAnker1;
+            Assert.True(arm > 0);
+            Assert.All(schema.BracketsDatas, d => Assert.Equal(arm, d.ArmWeightAnker));
+            Assert.All(schema.BracketsDatas, d => Assert.Equal(bracket.ArmWind_Z, d.ArmWind_Z));
+            // recalculated with the catalogue's bracket: the anchor carries the wind reaction of the span
+            Assert.True(schema.Results[0].BracketResults[0].AnkerForceY > 0);
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System.Linq;
+using System.Threading.Tasks;
+using MelteRio.Data;
+using MelteRio.Services;
+using Xunit;
+using Model = MelteRio.BL.Model.Model;
+
+namespace MelteRio.Tests.Optimizer
+{
+    [Collection("Catalogue")]
+    public class OptimizeSchemaManagerTests
+    {
+        /// <summary>
+        /// The schema editor's optimizer on a catalogue schema: of three brackets of the subsystem it proposes, at
+        /// every position, the cheapest one that holds (the cheapest of all is too weak and the dearest is the
+        /// schema's own), and GetOptimalResult puts it into the schema.
+        /// </summary>
+        [Fact]
+        public async Task CheapestBracketThatHoldsIsChosen()
+        {
+            Dal.Init();
+            var modelBrackets = Dal.ModelBracketsDB;
+            var saved = modelBrackets.ToList();
+            var catalogueBracket = saved.First(b => b.Name == "КР-150");
+            BracketDB Variant(string name, double price, double r)
+            {
+                var b = catalogueBracket.DeepCopy();
+                b.Name = name;
+                b.Id = null;
+                b.SetIdIfEmpty();
+                b.PriceWind = b.PriceWeight = price;
+                b.R = r;
+                // the section of the shipped bracket (a machine's older catalogue copy may lack it)
+                b.Wx = 4.27;
+                b.A = 3.2;
+                return b;
+            }
+            var current = Variant("КР-150 А", 300, catalogueBracket.R);
+            var cheaper = Variant("КР-150 Б", 200, catalogueBracket.R);
+            var weak = Variant("КР-150 В", 100, catalogueBracket.R / 1000);
+            modelBrackets.Clear();
+            modelBrackets.AddRange(new[] { current, cheaper, weak });
+            try
+            {
+                // a 3 m profile of the catalogue on the schema's own bracket, lever 0.2 m, the catalogue's facing, profiles 0.6 m apart
+                var model = new Model();
+                var cData = model.CommonData;
+                cData.VProfilesId.Add(Dal.DBStorage.ProfilesDB.First(p => p.SubSysIdAsVert.Contains(cData.SubSystemDB.Id)).Id);
+                cData.Brackets1Id.Add(current.Id);
+                cData.Brackets2Id.Add(current.Id);
+                cData.LengthsVProfiles.Add(3.0);
+                cData.LeverData.DistWallToFacing = 0.2;
+                cData.FacingDB = Dal.DBStorage.FacingsDB.First();
+                cData.StepVProfile = 0.6;
+                model.CalculateSchemas(CalcMode.Standard);
+                var schema = model.Results1.First();
+
+                var manager = new OptimizeSchemaManager(model);
+                var completed = new TaskCompletionSource<bool>();
+                manager.ProgressCompleted += (s, e) => completed.TrySetResult(true);
+                manager.RebuildAsync(schema);
+                Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(120000)));
+
+                var optimal = manager.GetOptimalResult(schema, model.HProfilesView, modelBrackets.ToArray());
+                for (int pos = 0; pos < schema.BracketCount; pos++)
+                {
+                    Assert.True(manager.HasOptimal(pos, schema));
+                    Assert.Equal(cheaper.Name, optimal.BracketsDB[pos].Name);
+                    Assert.StartsWith(cheaper.FullName + " ↓100", manager.GetText(pos, schema));
+                }
+            }
+            finally
+            {
+                modelBrackets.Clear();
+                modelBrackets.AddRange(saved);
+            }
+        }
+    }
+}

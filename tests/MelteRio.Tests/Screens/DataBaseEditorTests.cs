@@ -1,0 +1,108 @@
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MelteRio.Data;
+using MelteRio.Data.Files;
+using MelteRio.Services;
+using MelteRio.Tests.Services;
+using StatUs.UI.Views.Data_base;
+using Xunit;
+
+namespace MelteRio.Tests.Screens
+{
+    public class DataBaseEditorTests
+    {
+        private const string AnchorText = "Анкер испытательный 10х100";
+
+        private static void Click(Control control)
+        {
+            if (control is LinkLabel link)
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(new LinkLabel.Link()) });
+            else
+                ((Button)control).PerformClick();
+        }
+
+        private static Control Find(Form form, string name) => form.Controls.Find(name, true).Single();
+
+        /// <summary>
+        /// The data-base editor as the main window opens it: the anchors' table is opened, an anchor added there,
+        /// the data base saved and the editor closed. Returns the editor's answer and its storage.
+        /// </summary>
+        private static (DialogResult, DBStorage) AddAnchor(string title, DBStorage storage, DBStorage additional)
+        {
+            DialogResult result = DialogResult.None;
+            DBStorage edited = null;
+            var messages = Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor(title, storage, additional))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Анкеры")));
+                    Click(Find(frm, "btSaveFile"));
+                    frm.Close();
+                    (result, edited) = (frm.DialogResult, frm.Storage);
+                }
+            },
+            form =>
+            {
+                if (!(form is FrmDataTableEditor editor)) return false;
+                Click(Find(editor, "btAdd"));
+                var anchor = (Anker)editor.Items.Last();
+                anchor.Text = AnchorText;
+                anchor.WallText = "Бетон";
+                anchor.ForceMax = 2.5;
+                Click(Find(editor, "btOk"));
+                return true;
+            });
+            Assert.Empty(messages);
+            return (result, edited);
+        }
+
+        /// <summary>
+        /// "My data base for all calculations" (the main window's menu): an anchor added in the anchors' table and saved
+        /// is in the program's catalogue after it reloads, where the work window lists the anchors to choose from.
+        /// </summary>
+        [Fact]
+        public void AnchorAddedToTheUserDataBaseCanBeChosen()
+        {
+            Dal.Init();
+            var userDB = Dal.UserDBFilePath;
+            var before = File.Exists(userDB) ? File.ReadAllBytes(userDB) : null;
+            try
+            {
+                var storage = BinarySerializer.Load<DBStorage>(userDB) ?? new DBStorage(true) { DBMode = Common.Data.Input.DBMode.User };
+
+                var (result, _) = AddAnchor("Моя база данных для всех расчётов", storage, Dal.DBStorage);
+
+                Assert.Equal(DialogResult.OK, result);
+                Dal.Reload();
+                Assert.Contains(Dal.DBStorage.AnkersDB, a => a.Text == AnchorText && a.ForceMax == 2.5);
+            }
+            finally
+            {
+                if (before != null) File.WriteAllBytes(userDB, before);
+                else File.Delete(userDB);
+                Dal.Reload();
+            }
+        }
+
+        /// <summary>
+        /// "Data base for the file": a calculation file's own data base has no file of its own; saving keeps the edit
+        /// in the storage the editor hands back to the work window.
+        /// </summary>
+        [Fact]
+        public void FileDataBaseEditIsHandedBack()
+        {
+            Dal.Init();
+            var storage = new DBStorage(true) { DBMode = Common.Data.Input.DBMode.CalcFile };
+
+            var (result, edited) = AddAnchor("База данных для файла", storage, Dal.DBStorage);
+
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Contains(edited.AnkersDB, a => a.Text == AnchorText);
+        }
+    }
+}
