@@ -190,17 +190,15 @@ namespace MelteRio.BL.Model
         public ProfileDB[] GetTopProfiles() => AllDBStorage.ProfilesDB.Where(p => Has(p.SubSysIdAsTop, SubSystemId)).ToArray();
 
         /// <summary>
-        /// Элемент файла расчёта, заменяющий элемент баз с тем же Id, иначе элемент баз
+        /// Элементы баз, где каждый заменён элементом файла расчёта с тем же Id, если он есть
         /// </summary>
-        public T GetOverride<T>(IEnumerable<T> items) where T : Common.Data.Input.ItemDB
+        public IEnumerable<T> GetOverride<T>(IEnumerable<T> items) where T : Common.Data.Input.ItemDB
         {
-            var item = items.FirstOrDefault();
-            if (item == null || CalcFileStorage == null) return item;
+            if (CalcFileStorage == null) return items;
 
             var fromFile = CalcFileStorage.RivetsDB.OfType<T>().Concat(CalcFileStorage.ProfilesDB.OfType<T>())
-                .Concat(CalcFileStorage.BracketsDB.OfType<T>()).Concat(CalcFileStorage.AnkersDB.OfType<T>())
-                .FirstOrDefault(i => i.Id == item.Id);
-            return fromFile ?? item;
+                .Concat(CalcFileStorage.BracketsDB.OfType<T>()).Concat(CalcFileStorage.AnkersDB.OfType<T>()).ToList();
+            return items.Select(item => fromFile.FirstOrDefault(i => i.Id == item.Id) ?? item);
         }
 
         /// <summary>

@@ -71,6 +71,9 @@ namespace MelteRio.Data
 
 			Ankers	= new Anker[this.BeamDB.BracketCount];
 			AnkersWind	= new Anker[this.BeamDB.BracketCount];
+			// Per-bracket data starts empty, as ReloadResults leaves it (the editors read it)
+			BracketsDatas = new BracketData[this.BeamDB.BracketCount];
+			for (int i = 0; i < BracketsDatas.Length; i++) { BracketsDatas[i] = new BracketData(); }
 
 			for (int i = 0; i < this.BeamDB.BracketCount; i++)
 			{

@@ -912,8 +912,8 @@ namespace MelteRio.UI.Services
                         break;
                     case 2:
                         // A subsystem named "-" is shown as empty text after the system name.
-                        var subsystemText = commonData.SubSystemDB.Text == "-" ? "" : commonData.SubSystemDB.Text;
-                        e.Value = commonData.SystemDB.Text + " " + subsystemText;
+                        var subsystemText = commonData.SubSystemDB.Name == "-" ? "" : commonData.SubSystemDB.Name;
+                        e.Value = commonData.SystemDB.Name + " " + subsystemText;
                         break;
                     case 3:
                         e.Value = WindReporterService.WindTable(report);
@@ -1161,8 +1161,8 @@ namespace MelteRio.UI.Services
                         e.Value = report.NeedFormula && report.NeedFem ? "Формулы+МКЭ" : report.NeedFormula ? "Формулы" : "МКЭ";
                         break;
                     case 2:
-                        var subsystemText = commonData.SubSystemDB.Text == "-" ? "" : commonData.SubSystemDB.Text;
-                        e.Value = commonData.SystemDB.Text + " " + subsystemText;
+                        var subsystemText = commonData.SubSystemDB.Name == "-" ? "" : commonData.SubSystemDB.Name;
+                        e.Value = commonData.SystemDB.Name + " " + subsystemText;
                         break;
                     case 3:
                         if (isWind) {

@@ -56,8 +56,8 @@ namespace MelteRio.UI.Services {
 			var cData = schema.CommonData;
 
 			AddInputGroup("Общие данные");
-			AddInputItem("НФС", cData.SystemDB.Text);
-			if(cData.SubSystemDB.Text != "-") AddInputItem("Семейство", cData.SubSystemDB.Text);
+			AddInputItem("НФС", cData.SystemDB.Name);
+			if(cData.SubSystemDB.Name != "-") AddInputItem("Семейство", cData.SubSystemDB.Name);
 			if(cData.IsResponsibility)        AddInputItem("γn", cData.ResponsibilityCoef, "Коэффициент надежности по назначению");
 
 			if(schema.IsIntermediateProfile)  AddInputItem("Коэффициент неразрезности", schema.IntermediateProfileCoef);

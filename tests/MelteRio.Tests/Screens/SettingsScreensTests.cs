@@ -48,6 +48,33 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The work window's "edit the settings of this calculation": the edited copy comes back with Save; "По умолчанию"
+        /// puts the default values back but keeps the group's names.
+        /// </summary>
+        [Fact]
+        public void CalculationSettingsOfTheFileAreEditedAndReset()
+        {
+            var copy = new SettingsCalculationData { ShortName = "Файл", FullName = "Настройки файла", IsRivetShearAndTensileTogether = false };
+            using (var frm = new FrmSettingsCalculationData(copy))
+            {
+                frm.Show();
+                Application.DoEvents();
+                var chb = Descendants(frm).OfType<CheckBox>().Single(c => c.Text == "Проверка заклёпочных соединений на совместное действие сдвига и разрыва");
+                Assert.False(chb.Checked);
+
+                Descendants(frm).OfType<Button>().Single(b => b.Name == "btToDefault").PerformClick();
+                Assert.True(chb.Checked);
+                Assert.Equal("Настройки файла", frm.Settings.FullName);
+
+                chb.Checked = false;
+                Descendants(frm).OfType<Button>().Single(b => b.Name == "btSave").PerformClick();
+                Assert.Equal(EditorDialogResult.Save, frm.EditorDialogResult);
+                Assert.False(frm.Settings.IsRivetShearAndTensileTogether);
+                Assert.Equal("Файл", frm.Settings.ShortName);
+            }
+        }
+
+        /// <summary>
         /// The design panel's multiplication mark typed and saved is the mark the next Word report writes.
         /// </summary>
         [Fact]

@@ -161,7 +161,7 @@ namespace StatUs.UI.Views
             try
             {
                 ChangeIsSelect();
-                var frm = new FrmSeismic(model.CommonData);
+                var frm = new FrmSeismicSP14_13330_2018(BinarySerializer.DeepCopy(model.CommonData.SeismicData));
                 ShowForm(frm);
             }
             catch (Exception ex)
@@ -293,8 +293,7 @@ namespace StatUs.UI.Views
         {
             // The editor opens outside the report and with editing disabled. A null factory result
             // means nothing is shown.
-            var frm = FrmSchemaEditor.Factory(model, schema, InReport.No, IsNo<EditorEnabled>.No);
-            if (frm == null) return;
+            var frm = new SchemaEditorForm(model, schema, InReport.No, IsNo<EditorEnabled>.No);
             using (frm)
             {
                 frm.ShowDialog(this);

@@ -9,7 +9,6 @@ using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
 using StatUs.UI.Controls.Grids;
-using StatUs.UI.Io;
 using StatUs.UI.Services;
 using StatUs.UI.UndoRedo;
 using StatUs.UI.UndoRedo.Commands.CommonData;
@@ -66,7 +65,7 @@ namespace StatUs.UI.Views
             try
             {
                 Model = ((IHasModel)workForm).Model;
-                Edition = workForm.Edition;
+                Edition = Settings<SettingsGlobal>.Instance.Edition;
                 // The model's reports are deep-copied, so the "before" grid and every
                 // recalculation in this window leave Model.Reports untouched.
                 oldReports = BinarySerializer.DeepCopy(Model.Reports);
@@ -339,7 +338,7 @@ namespace StatUs.UI.Views
 
                 // The editor opens outside the report and may return null. In that case nothing is
                 // shown.
-                var frm = FrmSchemaEditor.Factory(Model, item, InReport.No, Edition, IsNo<EditorEnabled>.No);
+                var frm = new SchemaEditorForm(Model, item, InReport.No, IsNo<EditorEnabled>.No);
                 if (frm == null) return;
                 using (frm)
                 {

@@ -97,7 +97,14 @@ namespace StatUs.UI.Views {
     private bool isSaved = true;
 
     [DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
-    private static extern bool LockWindowUpdate(IntPtr hWndLock);
+    private static extern bool NativeLockWindowUpdate(IntPtr hWndLock);
+
+    // Without user32 (Mono) the window just paints while it is rebuilt (as ParentForm).
+    private static bool LockWindowUpdate(IntPtr hWndLock)
+    {
+      try { return NativeLockWindowUpdate(hWndLock); }
+      catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException) { return false; }
+    }
 
     /// <param name="inReport">Откуда берется редактируемая схема. Нужно для отображения подходящих настроек в панели инструментов</param>
     public SchemaEditorForm(Model model, Schema schema, InReport inReport, MelteRio.Data.EditorEnabled editorEnabled = null) {

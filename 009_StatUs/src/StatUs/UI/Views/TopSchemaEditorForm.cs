@@ -592,8 +592,15 @@ namespace StatUs.UI.Views
             dgvRivetTopInput.Visible = visible && btRivetTopInput.Opened;
         }
 
-        [DllImport("user32.dll")]
-        static extern bool LockWindowUpdate(IntPtr hWndLock);
+        [DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
+        static extern bool NativeLockWindowUpdate(IntPtr hWndLock);
+
+        // Without user32 (Mono) the window just paints while it is rebuilt (as ParentForm).
+        static bool LockWindowUpdate(IntPtr hWndLock)
+        {
+            try { return NativeLockWindowUpdate(hWndLock); }
+            catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException) { return false; }
+        }
 
     }
 }

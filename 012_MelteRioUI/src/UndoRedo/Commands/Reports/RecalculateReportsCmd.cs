@@ -9,7 +9,7 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
     /// <summary>
     /// Команда на пересчет всех схем в отчете
     /// </summary>
-    public class RecalculateReportsCmd : ICommand
+    public partial class RecalculateReportsCmd : ICommand
     {
         #region Поля
 
@@ -80,12 +80,17 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
 
         #region Методы
 
+        // Implemented where the recalculate-reports screen's rows are swapped (FrmRecalculateReports).
+        partial void ExecuteOnForm(ref bool onForm);
+        partial void UnExecuteOnForm(ref bool onForm);
+
         /// <summary>
         /// Removes one entry from the head for each new report. This clears the list only while the
         /// new count equals the current count.
         /// </summary>
         public void Execute()
         {
+            var onForm = false; ExecuteOnForm(ref onForm); if (onForm) return;
             for (int i = 0; i < reports.Count; i++)
                 Model.RemoveReport(0);
    
@@ -102,6 +107,7 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
 
         public void UnExecute()
         {
+            var onForm = false; UnExecuteOnForm(ref onForm); if (onForm) return;
             // Same head-removal pattern as Execute, counted by the snapshot length. Then the
             // snapshot is re-added in its original order.
             for (int i = 0; i < preReports.Count; i++)

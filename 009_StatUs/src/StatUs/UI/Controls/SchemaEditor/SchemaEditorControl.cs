@@ -75,6 +75,8 @@ namespace StatUs.UI.Controls.SchemaEditor
 
         public void Reload(TopSchema topSchema)
         {
+            // Not calculated yet (the top editor before its first calculation): nothing to draw
+            if (topSchema == null) { strategy = null; Invalidate(); return; }
             strategy = new TopStrategy(this, topSchema);
             Load(topSchema.BeamDB, topSchema.FemGraphs);
         }

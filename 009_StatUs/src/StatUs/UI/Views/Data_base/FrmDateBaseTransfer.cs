@@ -1,4 +1,3 @@
-using StatUs.Tools;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,12 +13,9 @@ using MelteRio.UI;
 using MelteRio.Controls;
 using MelteRio.Data;
 using MelteRio.Settings;
-using MelteRio.Data.User;
-using MelteRio.Data.Service.BackColor;
 using System.Runtime.InteropServices;
 using StatUs.UI.Services;
 using StatUs.Data;
-using MelteRio.UI.Tools;
 
 namespace StatUs.UI.Views.Data_base
 {
@@ -78,7 +74,7 @@ namespace StatUs.UI.Views.Data_base
 				updating = true;
 				this.States = states;
 
-				left = states.FirstOrDefault(s => s.Storage.DBMode == DBMode.Upload);
+				left = states.FirstOrDefault(s => s.Storage.DBMode == DBMode.System);
 				if (left == null) left = states[0];
 				right = states.FirstOrDefault(s => s.Storage.DBMode == DBMode.User);
 				if (right == null) right = states[0];
@@ -128,7 +124,7 @@ namespace StatUs.UI.Views.Data_base
 
 		bool CanExport(TreeNodeCollection nodes, State state)
 		{
-			if (state.Storage.DBMode == DBMode.Download) return false;
+			if (state.Storage.DBMode == DBMode.Default) return false;
 			foreach (TreeNode item in nodes)
 			{
 				if (item.Checked) return true;
@@ -360,7 +356,7 @@ namespace StatUs.UI.Views.Data_base
 					foreach (var file in ofd.FileNames)
 					{
 						var st = BinarySerializer.Load<DBStorage>(file);
-						if (st.DBMode == DBMode.Template)
+						if (st.DBMode == DBMode.System)
 						{
 							if (!st.SystemsDB.Any(s => s.Id == Settings<SettingsGlobal>.Instance.SystemManufacturer))
 							{
