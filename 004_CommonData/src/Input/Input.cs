@@ -60,7 +60,7 @@ namespace Common.Data.Input
         public Image DrawImagePreview() =>
             DrawImage(layer => layer.VisibleOnPreview, true);
 
-        private Image DrawImage(Func<ImageLayer, bool> predicate, bool isPreview)
+        public Image DrawImage(Func<ImageLayer, bool> predicate, bool isPreview)
         {
             var layers = Layers
                 .Where(l => l.ImageBytes != null)

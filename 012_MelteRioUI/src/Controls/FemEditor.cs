@@ -119,7 +119,7 @@ namespace MelteRio.UI.Controls
                     break;
 
                 var spanCount = i + 1;
-                var text = BeamDBGenerator.SpanTexts[i].ToFirstUpper();
+                var text = MelteRio.Data.Service.BeamDBGenerator.SpanTexts[i].ToFirstUpper();
                 menuSpanCount.Items.Add(text + "пролетная схема").Click += (s, e) => ChangingSpanCount(this, spanCount);
             }
 
@@ -607,25 +607,25 @@ namespace MelteRio.UI.Controls
             if (IsSummer)
                 if (isTop)
                 {
-                    topRess.Add(topSchema.GetResults(IsNo<Ice>.No, IsNo<Fem>.No));
-                    topRess.Add(topSchema.GetResults(IsNo<Ice>.No, IsNo<Fem>.Is));
+                    topRess.Add(topSchema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.No));
+                    topRess.Add(topSchema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.Is));
                 }
                 else
                 {
-                    ress.Add(Schema.GetResults(IsNo<Ice>.No, IsNo<Fem>.No));
-                    ress.Add(Schema.GetResults(IsNo<Ice>.No, IsNo<Fem>.Is));
+                    ress.Add(Schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.No));
+                    ress.Add(Schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.Is));
                 }
 
             if (IsWinter)
                 if (isTop)
                 {
-                    topRess.Add(topSchema.GetResults(IsNo<Ice>.Is, IsNo<Fem>.No));
-                    topRess.Add(topSchema.GetResults(IsNo<Ice>.Is, IsNo<Fem>.Is));
+                    topRess.Add(topSchema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.Is, IsNo<Seismic>.No, IsNo<Fem>.No));
+                    topRess.Add(topSchema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.Is, IsNo<Seismic>.No, IsNo<Fem>.Is));
                 }
                 else
                 {
-                    ress.Add(Schema.GetResults(IsNo<Ice>.Is, IsNo<Fem>.No));
-                    ress.Add(Schema.GetResults(IsNo<Ice>.Is, IsNo<Fem>.Is));
+                    ress.Add(Schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.Is, IsNo<Seismic>.No, IsNo<Fem>.No));
+                    ress.Add(Schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.Is, IsNo<Seismic>.No, IsNo<Fem>.Is));
                 }
         }
 
@@ -1519,7 +1519,7 @@ namespace MelteRio.UI.Controls
             bool isBreakOnWeight(int i)
             {
                 // True if any weight bracket lies between the current run start and i-2.
-                return IEnumerableMethods.Range(beamDB.BracketCount).Where(p => p >= start && p < i - 1).Any(p => Schema.BeamResult.IsWeightBrackets[p]);
+                return ArrayService.Range(beamDB.BracketCount).Where(p => p >= start && p < i - 1).Any(p => Schema.BeamResult.IsWeightBrackets[p]);
             }
 
             float coordX(double v) => h.X0 + (float)v * h.CoefX;

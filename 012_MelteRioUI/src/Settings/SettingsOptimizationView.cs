@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MelteRio.Settings;
-using MelteRio.UI.Settings.SettingsTree;
+using StatUs.UI.Views.Settings.SettingsTree;
 
 namespace MelteRio.UI.Settings {
     [SettingsPanel("Оптимизация")]
@@ -26,10 +26,8 @@ namespace MelteRio.UI.Settings {
             InitializeComponent();
             // Edits go to a copy; the shared instance changes only in SaveSettings.
             settings = Settings<SettingsOptimization>.CopyInstance;
-            // Only these three editions may change optimization settings.
-            if (Settings<SettingsGlobal>.Instance.Edition != Edition.FsiNovaCME &&
-                Settings<SettingsGlobal>.Instance.Edition != Edition.FsiNovaME &&
-                Settings<SettingsGlobal>.Instance.Edition != Edition.Temper3dM) {
+            // Only the Business edition may change optimization settings.
+            if (Settings<SettingsGlobal>.Instance.Edition != Edition.Business) {
                 Enabled = false;
             }
             Rebuild();

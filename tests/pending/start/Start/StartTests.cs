@@ -1,11 +1,10 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LicenseServer;
 using MelteRio.BL.License;
-using MelteRio.BL.Web;
 using MelteRio.Controls;
-using MelteRio.Data.Enums;
 using MelteRio.Settings;
 using StatUs.UI.Views;
 using Xunit;
@@ -20,6 +19,13 @@ namespace MelteRio.Tests.Start
         [Fact]
         public void MainWindowShowsNotActivatedAndFileNewOpensAWorkWindow()
         {
+            // The user has turned the warnings off ("don't show again"): their dialogs are modal.
+            var warnings = Settings<SettingsWarning>.Instance;
+            foreach (var p in typeof(SettingsWarning).GetProperties().Where(p => p.PropertyType == typeof(bool) && p.Name.StartsWith("No")))
+            {
+                p.SetValue(warnings, true);
+            }
+
             using (new RefusingLicenseServer())
             {
                 // As Program.Main: the setup, then the main window.

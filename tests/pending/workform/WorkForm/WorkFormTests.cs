@@ -3,6 +3,9 @@ using System.Linq;
 using System.Reflection;
 using MelteRio.Controls;
 using MelteRio.Data;
+using MelteRio.Data.Enums;
+using MelteRio.Settings;
+using MelteRio.Tests.Services;
 using MelteRio.UI;
 using StatUs.UI.Controls.Grids;
 using StatUs.UI.Views;
@@ -28,6 +31,9 @@ namespace MelteRio.Tests.WorkForm
         public void SavedFileOpensWithTheSameCommonData()
         {
             var path = Path.Combine(Path.GetTempPath(), "workform-roundtrip.stus");
+            // The warnings a new window shows (Больше не показывать...) are closed as a person would.
+            Dialogs.Run(() =>
+            {
             using (var form = new StatUs.UI.Views.WorkForm("Расчёт 1", FileCategory.New))
             {
                 form.CreateControl();
@@ -43,11 +49,22 @@ namespace MelteRio.Tests.WorkForm
                 Assert.Equal(42, opened.GetFile().CommonData.Height);
                 Assert.Equal(42m, Field<FNumericUpDown>(opened, "nudHeight").Value);
             }
+            });
         }
 
         [Fact]
         public void HigherBuildingLoadsTheVariantsMore()
         {
+            // The calculation is behind the licence check: the test starts past it (a confirmed licence) and puts it back.
+            var global = Settings<SettingsGlobal>.Instance;
+            var (isWebConnect, status, webError) = (global.IsWebConnect, global.LicenseStatus, global.WebError);
+            global.IsWebConnect = true;
+            global.LicenseStatus = LicenseStatus.Ok;
+            global.WebError = "";
+            try
+            {
+            Dialogs.Run(() =>
+            {
             using (var form = new StatUs.UI.Views.WorkForm("Расчёт 2", FileCategory.New))
             {
                 form.CreateControl();
@@ -67,6 +84,12 @@ namespace MelteRio.Tests.WorkForm
                 nudHeight.Value = 100;
                 var high = grid.Source.Max(s => s.Summary.AllPercent);
                 Assert.True(high > low);
+            }
+            });
+            }
+            finally
+            {
+                (global.IsWebConnect, global.LicenseStatus, global.WebError) = (isWebConnect, status, webError);
             }
         }
     }

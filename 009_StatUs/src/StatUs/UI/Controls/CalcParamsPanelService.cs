@@ -16,7 +16,7 @@ namespace StatUs.UI.Controls
                                           FToolStripMenuItem btHorSeismic, FToolStripMenuItem btVertSeismic,
                                           FToolStripMenuItem btNoSeismic)
         {
-            if (cData.SeismicData.Mode == SeismicMode.Disable)
+            if (cData.SeismicData.Mode == SeismicMode.Off)
             {
                 // With seismic disabled only the combined and "no" entries stay usable, and "no"
                 // is forced on whatever mode was requested.
@@ -54,7 +54,7 @@ namespace StatUs.UI.Controls
         /// <summary>Привести в соответствие интерфейс с выборами режимов расчёта.</summary>
         public static void RebuildIce(CommonData cData, Ice isIce, FToolStripSplitButton btPeriod, FToolStripMenuItem btSummerWinter, FToolStripMenuItem btSummer, FToolStripMenuItem btWinter)
         {
-            if (cData.IceData.Mode == IceMode.Disable)
+            if (cData.IceData.Mode == IceMode.Off)
             {
                 // With ice disabled winter is locked off and summer is forced on, so the button
                 // always shows a defined period.

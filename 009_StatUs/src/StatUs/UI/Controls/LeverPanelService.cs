@@ -34,10 +34,10 @@ namespace StatUs.UI.Controls
 
 			// Any mode other than the zero value shows the facing distance pair.
 			var ExtraLevers = leverData.LeverMode != 0;
-			// Bearing and Assistant share the wall to facing input, and Insulation alone uses the
-			// wall to insulation input.
-			lbLever.Visible = nudLever.Visible = leverData.LeverMode == LeverMode.Bearing || leverData.LeverMode == LeverMode.Assistant;
-			lbLeverInsulation.Visible = nudLeverInsulation.Visible = leverData.LeverMode == LeverMode.Insulation;
+			// Brackets chosen by the lever use the wall to facing input, and those chosen by the
+			// insulation use the wall to insulation input.
+			lbLever.Visible = nudLever.Visible = leverData.LeverMode == LeverMode.AutoWidthBracketByLever;
+			lbLeverInsulation.Visible = nudLeverInsulation.Visible = leverData.LeverMode == LeverMode.AutoLeverByInsulation;
 			lbLeverFacing.Visible = nudLeverFacing.Visible = ExtraLevers;
 			nudLeverFacing.Value = (decimal)leverData.DistProfileToFacing;
 			lbLever.Text = MelteRio.Settings.Settings<MelteRio.Settings.SettingsDesign>.Instance.LeverTxt + ", м";

@@ -270,7 +270,7 @@ namespace StatUs.UI.Services
         public void ChangeSeismic(CommonData[] cDatas)
         {
             var cDatae = cDatas.FirstOrDefault(d => d.SeismicData.Mode != MelteRio.Data.SeismicMode.Off) ?? cDatas[0];
-            using (var frm = new Views.FrmSeismic(cDatae))
+            using (var frm = new Views.FrmSeismicSP14_13330_2018(MelteRio.Services.BinarySerializer.DeepCopy(cDatae.SeismicData)))
             {
                 if (frm.ShowDialog(owner) == DialogResult.OK)
                 {

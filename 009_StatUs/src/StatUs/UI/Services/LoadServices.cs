@@ -24,6 +24,10 @@ namespace StatUs.BL.LoadServices
             new SeismicService(cData.SeismicData,
                 Normative.All.FirstOrDefault(n => n is ISeismicNormative && n.Countries.HasFlag(cData.Country)));
 
+        /// <summary> The seismic loads the code gives (vertical, horizontal, both together); all three when it names none. </summary>
+        public Seismic[] SeismicLoads => (normative as SeismicNormative)?.SeismicLoads
+            ?? new[] { Seismic.VerticalAndHorizontal, Seismic.Horizontal, Seismic.Vertical };
+
         /// <summary> How the load is given: by the user's values or by the code's name. </summary>
         public string Description =>
             data.Mode == SeismicMode.ByUser ? "по заданию пользователя" : normative?.Name ?? "";

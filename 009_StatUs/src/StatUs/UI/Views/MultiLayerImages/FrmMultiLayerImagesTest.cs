@@ -109,7 +109,7 @@ namespace StatUs.UI.Views.MultiLayerImages
                                     {
                                         // Only a VType rule whose value is the truss display name
                                         // counts. Other bracket types are not collected here.
-                                        if (isFrameRule.RightValue?.ToString() == EnumService.DisplayName(VTypeBracket.Ferm))
+                                        if (isFrameRule.RightValue?.ToString() == EnumService.DisplayName(VTypeBracket.Frame))
                                         {
                                             frameRules.Add(isFrameRule);
                                         }
@@ -205,7 +205,6 @@ namespace StatUs.UI.Views.MultiLayerImages
                         var viewModel = new ViewModel()
                         {
                             MultiLayerImage = image,
-                            ReportSpace = ReportSpace.Overturn,
                             IsOverturn = true
                         };
                         imagesViewModels.Add(viewModel);
@@ -316,8 +315,8 @@ namespace StatUs.UI.Views.MultiLayerImages
                     else
                     {
                         var s = "";
-                        if (viewModel.AnchoringOperator == ConditionRuleOperator.NotEqual) s = "≠";
-                        if (viewModel.AnchoringOperator == ConditionRuleOperator.ContainsExcludeEmpty) s = "Содержит ";
+                        if (viewModel.AnchoringOperator == ConditionRuleOperator.NotEquals) s = "≠";
+                        if (viewModel.AnchoringOperator == ConditionRuleOperator.Contains) s = "Содержит ";
                         if (viewModel.AnchoringOperator == ConditionRuleOperator.NotContains) s = "Не содержит ";
                         e.Value = s + viewModel.Anchoring;
                     }
@@ -596,7 +595,7 @@ namespace StatUs.UI.Views.MultiLayerImages
                     if (bocr == null) return false;
                     if (bocr.ConditionRuleGroup.ItemType != typeof(BracketDB)) return false;
                     if (bocr.PropertyName != "VType") return false;
-                    if (bocr.RightValue.ToString() != EnumService.DisplayName(VTypeBracket.Ferm)) return false;
+                    if (bocr.RightValue.ToString() != EnumService.DisplayName(VTypeBracket.Frame)) return false;
                     return true;
                 }))
                 {
@@ -653,11 +652,11 @@ namespace StatUs.UI.Views.MultiLayerImages
                 {
                     if (IsWasher != null)
                     {
-                        if (washerRule.CurrentOperator == ConditionRuleOperator.Equal)
+                        if (washerRule.CurrentOperator == ConditionRuleOperator.Equals)
                         {
                             return Equals(washerRule.RightValue, IsWasher);
                         }
-                        else if (washerRule.CurrentOperator == ConditionRuleOperator.NotEqual)
+                        else if (washerRule.CurrentOperator == ConditionRuleOperator.NotEquals)
                         {
                             return !Equals(washerRule.RightValue, IsWasher);
                         }
@@ -671,20 +670,20 @@ namespace StatUs.UI.Views.MultiLayerImages
                     {
                         if (stringCondition.PropertyName == "AnkerNote")
                         {
-                            if (AnchoringOperator == ConditionRuleOperator.Equal)
+                            if (AnchoringOperator == ConditionRuleOperator.Equals)
                             {
                                 return Equals(stringCondition.RightValue, Anchoring);
                             }
-                            else if (AnchoringOperator == ConditionRuleOperator.NotEqual)
+                            else if (AnchoringOperator == ConditionRuleOperator.NotEquals)
                             {
                                 return !Equals(stringCondition.RightValue, Anchoring);
                             }
-                            else if (AnchoringOperator == ConditionRuleOperator.ContainsExcludeEmpty)
+                            else if (AnchoringOperator == ConditionRuleOperator.Contains)
                             {
                                 // With a "contains" row, layers demanding inequality or
                                 // non-containment are hidden, and the rest must contain the row's
                                 // text in their own value.
-                                if (rule.CurrentOperator == ConditionRuleOperator.NotEqual) return false;
+                                if (rule.CurrentOperator == ConditionRuleOperator.NotEquals) return false;
                                 if (rule.CurrentOperator == ConditionRuleOperator.NotContains) return false;
                                 return stringCondition.RightValue?.ToString().Contains(Anchoring) ?? false;
                             }
@@ -692,7 +691,7 @@ namespace StatUs.UI.Views.MultiLayerImages
                             {
                                 // With a "does not contain" row, only layers requiring containment
                                 // are hidden.
-                                if (rule.CurrentOperator == ConditionRuleOperator.ContainsExcludeEmpty) return false;
+                                if (rule.CurrentOperator == ConditionRuleOperator.Contains) return false;
                                 return true;
                             }
                         }
@@ -704,7 +703,7 @@ namespace StatUs.UI.Views.MultiLayerImages
                         {
                             // Profile rules are matched only for these two operators. Profile
                             // rules with any other operator fall through to true.
-                            if (stringCondition.CurrentOperator == ConditionRuleOperator.ContainsExcludeEmpty)
+                            if (stringCondition.CurrentOperator == ConditionRuleOperator.Contains)
                             {
                                 return Equals(stringCondition.RightValue, VProfile);
                             }

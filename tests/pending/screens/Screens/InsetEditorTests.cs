@@ -1,0 +1,48 @@
+// Staged (helper "screens", issue 13): moves to tests/MelteRio.Tests/Screens/ once FrmInsetEditor and SchemaEditorForm are in
+// the real build (they come in with WorkForm and the editors, see /work/scratch/notes/screens.md).
+using System.Reflection;
+using System.Windows.Forms;
+using MelteRio.Controls;
+using MelteRio.Data;
+using MelteRio.Settings;
+using StatUs.UI.Views;
+using Xunit;
+
+namespace MelteRio.Tests.Screens
+{
+    [Collection("Catalogue")]
+    public class InsetEditorTests
+    {
+        /// <summary>
+        /// The schema editor's inset window edits a copy of the editor's schema: a new distance of the insets above the
+        /// brackets puts them by distance; Save hands the schema to the editor as one step it can undo.
+        /// </summary>
+        [Fact]
+        public void InsetDistanceIsSavedToTheSchemaEditor()
+        {
+            var model = MelteRio.Tests.BL.ModelTests.CatalogueModel();
+            Settings<SettingsGlobal>.Instance.Edition = Edition.Professional;
+            Settings<SettingsWarning>.Instance.NoStartSchemaEditor = true;
+            var schema = model.Results1[0];
+            var before = schema.CommonData.SubSystemDB.DistInsetToBracket;
+
+            using (var owner = new SchemaEditorForm(model, schema, InReport.Is))
+            using (var frm = new FrmInsetEditor(owner, model))
+            {
+                frm.Show();
+                Application.DoEvents();
+                var nud = (FNumericUpDown)frm.Controls.Find("nudDistInsetToBracket", true)[0];
+                nud.Value = (decimal)(before + 0.25);
+
+                Assert.Equal(before, owner.Schema.CommonData.SubSystemDB.DistInsetToBracket, 6);
+                Assert.Equal(InsetZAutoMode.AutoDistance, frm.Schema.CommonData.SubSystemDB.InsetZAutoMode);
+
+                frm.GetType().GetMethod("btSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, System.EventArgs.Empty });
+                Assert.Equal(before + 0.25, owner.Schema.CommonData.SubSystemDB.DistInsetToBracket, 6);
+
+                owner.UndoManager.Undo();
+                Assert.Equal(before, owner.Schema.CommonData.SubSystemDB.DistInsetToBracket, 6);
+            }
+        }
+    }
+}
