@@ -260,8 +260,9 @@ namespace StatUs.UI.Views
             {
                 components.Dispose();
             }
-            // The optimizer is disposed whether or not disposing is true.
+            // The optimizer is disposed whether or not disposing is true, once (Save/Close and `using` both dispose).
             optimizeManager?.Dispose();
+            optimizeManager = null;
             base.Dispose(disposing);
         }
     }
