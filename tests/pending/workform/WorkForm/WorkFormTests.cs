@@ -57,10 +57,11 @@ namespace MelteRio.Tests.WorkForm
         {
             // The calculation is behind the licence check: the test starts past it (a confirmed licence) and puts it back.
             var global = Settings<SettingsGlobal>.Instance;
-            var (isWebConnect, status, webError) = (global.IsWebConnect, global.LicenseStatus, global.WebError);
+            var (isWebConnect, status, webError, modules) = (global.IsWebConnect, global.LicenseStatus, global.WebError, global.Modules);
             global.IsWebConnect = true;
             global.LicenseStatus = LicenseStatus.Ok;
             global.WebError = "";
+            global.Modules = Modules.Russia;
             try
             {
             Dialogs.Run(() =>
@@ -72,15 +73,24 @@ namespace MelteRio.Tests.WorkForm
                 var cData = form.Model.CommonData;
                 var storage = Dal.DBStorage;
                 cData.VProfilesId.Add(storage.ProfilesDB.First(p => p.SubSysIdAsVert.Contains(cData.SubSystemDB.Id)).Id);
-                cData.Brackets1Id.Add(Dal.ModelBracketsDB.First().Id);
+                cData.Brackets1Id.Add(Dal.ModelBracketsDB.First(b => b.Name == "КР-150").Id);
                 cData.LengthsVProfiles.Add(3.0);
-                cData.Anker1 = storage.AnkersDB.First();
+                cData.StepVProfile = 0.6;
+                cData.FacingDB = storage.FacingsDB.First();
+                cData.Anker1 = storage.AnkersDB.First(a => a.ForceMax == 2.5);
+                cData.LeverData.DistWallToFacing = 0.2;
+                // Wind by the code: its pressure grows with the height typed into the panel.
+                cData.WindData.Mode = WindMode.BySNIP;
+                cData.WindData.District = WindDistrict.I;
+                cData.WindData.Land = WindLand.B;
+                cData.WindData.InputCoefAero = 0.8;
 
                 var nudHeight = Field<FNumericUpDown>(form, "nudHeight");
                 var grid = Field<GridResults>(form, "gridResults1");
                 nudHeight.Value = 10;
                 Assert.NotEmpty(grid.Source);
                 var low = grid.Source.Max(s => s.Summary.AllPercent);
+                Assert.True(low > 0);
                 nudHeight.Value = 100;
                 var high = grid.Source.Max(s => s.Summary.AllPercent);
                 Assert.True(high > low);
@@ -89,7 +99,7 @@ namespace MelteRio.Tests.WorkForm
             }
             finally
             {
-                (global.IsWebConnect, global.LicenseStatus, global.WebError) = (isWebConnect, status, webError);
+                (global.IsWebConnect, global.LicenseStatus, global.WebError, global.Modules) = (isWebConnect, status, webError, modules);
             }
         }
     }

@@ -1,5 +1,3 @@
-// Staged (helper "editors", issue 12): moves to tests/MelteRio.Tests/Editors/ once SchemaEditorForm and
-// TopSchemaEditorForm are in the real build (they come in with WorkForm, see /work/scratch/notes/editors.md).
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -16,8 +14,7 @@ namespace MelteRio.Tests.Editors
     public class SchemaEditorFormTests
     {
         /// <summary>
-        /// The work window's model on the shipped catalogue, its schemas calculated: the set-up of BL/ModelTests
-        /// (to be moved there as `internal static Model CatalogueModel()` when this file comes in).
+        /// The work window's model on the shipped catalogue, its schemas calculated (the set-up of BL/ModelTests).
         /// </summary>
         private static Model CatalogueModel()
         {
@@ -57,31 +54,6 @@ namespace MelteRio.Tests.Editors
 
                 Assert.Equal(EditorDialogResult.Save, form.EditorDialogResult);
                 Assert.Equal(schema.BeamDB.Spans[1] * 2, form.Schema.BeamDB.Spans[1], 3);
-            }
-        }
-
-        /// <summary>
-        /// The top profile editor: a longer span in its grid gives a larger span moment after the recalculation.
-        /// </summary>
-        [Fact]
-        public void TopSpanEditIsCalculated()
-        {
-            var model = CatalogueModel();
-            var modelTop = model.GetModelTop(TopMode.Top, false);
-            modelTop.TopData.Length = 4.0;
-            modelTop.TopData.IsWeight = true;
-            modelTop.TopData.StepWeight = 0.6;
-
-            using (var form = new TopSchemaEditorForm(modelTop))
-            {
-                form.Show();
-                Application.DoEvents();
-                double before = form.TopSchema.Results[0].SpanResults[1].MomentVert;
-                var grid = (DataGridView)form.GetType().GetField("dgvProfile", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                var col = (DataGridViewColumn)form.GetType().GetField("colPrSpan", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                Invoke(form, "dgvProfile_CellValuePushed", grid, new DataGridViewCellValueEventArgs(col.Index, 1) { Value = form.BeamDB.Spans[1] * 2 });
-
-                Assert.True(form.TopSchema.Results[0].SpanResults[1].MomentVert > before);
             }
         }
     }

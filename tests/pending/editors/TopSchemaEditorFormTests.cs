@@ -1,0 +1,43 @@
+// Staged (helper "editors2", issue 12): the top profile editor's edit-and-calculate test. Not in the test project yet:
+// under Mono/Xvfb TopSchemaEditorForm.Show() never returns: a DataGridView's OnPaint -> RefreshScrollBars -> Update
+// nests a second paint that blocks in libgdiplus GdipCreateFromXDrawable (seen 12:55 with a SIGQUIT thread dump).
+// The calculation and the picture themselves run (ModelTop.Calculate -> Ok, FemCalculator, SchemaEditorControl.GetBitmap).
+using System.Reflection;
+using System.Windows.Forms;
+using MelteRio.Data;
+using StatUs.UI.Views;
+using Xunit;
+
+namespace MelteRio.Tests.Editors
+{
+    [Collection("Catalogue")]
+    public class TopSchemaEditorFormTests
+    {
+        /// <summary>
+        /// The top profile editor: a longer span in its grid gives a larger span moment after the recalculation.
+        /// </summary>
+        [Fact]
+        public void TopSpanEditIsCalculated()
+        {
+            var model = MelteRio.Tests.BL.ModelTests.CatalogueModel();
+            var modelTop = model.GetModelTop(TopMode.Top, false);
+            modelTop.TopData.Length = 4.0;
+            modelTop.TopData.IsWeight = true;
+            modelTop.TopData.StepWeight = 0.6;
+            modelTop.Rebuild();
+            modelTop.TopData.TopProfilesId.Add(modelTop.ProfilesView[0].Id);   // the catalogue's top profile П 40х20х1,8
+
+            using (var form = new TopSchemaEditorForm(modelTop))
+            {
+                form.Show();
+                Application.DoEvents();
+                double before = form.TopSchema.Results[0].SpanResults[1].MomentVert;
+                var grid = (DataGridView)form.GetType().GetField("dgvProfile", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var col = (DataGridViewColumn)form.GetType().GetField("colPrSpan", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                form.GetType().GetMethod("dgvProfile_CellValuePushed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid, new DataGridViewCellValueEventArgs(col.Index, 1) { Value = form.BeamDB.Spans[1] * 2 } });
+
+                Assert.True(form.TopSchema.Results[0].SpanResults[1].MomentVert > before);
+            }
+        }
+    }
+}
