@@ -524,6 +524,9 @@ namespace StatUs.UI.Views
             this.dgvProfileResults.RowHeadersWidth = 51;
             this.dgvProfileResults.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvProfileResults.Size = new System.Drawing.Size(865, 100);
+            // The height fits the visible rows (SetAutoHeight): no scroll bars; Mono's grid counts the hidden console rows
+            // and toggled its scroll bar inside every paint (the window hung)
+            this.dgvProfileResults.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dgvProfileResults.TabIndex = 18;
             this.dgvProfileResults.VirtualMode = true;
             this.dgvProfileResults.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvProfileResults_CellFormatting);

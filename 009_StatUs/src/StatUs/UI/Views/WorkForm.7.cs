@@ -561,7 +561,7 @@ namespace StatUs.UI.Views {
         public RecentFile GetRecentFile()
         {
             string systemName = cData.SystemDB.Name;
-            string subSystemName = cData.SubSystemDB.Text;
+            string subSystemName = cData.SubSystemDB.Name;
             string facingName = cData.FacingDB.Text;
             string objectName = reportData.ObjectName;
             // The count covers main and top reports only; under-window reports are not included.

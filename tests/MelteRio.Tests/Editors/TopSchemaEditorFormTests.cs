@@ -1,7 +1,3 @@
-// Staged (helper "editors2", issue 12): the top profile editor's edit-and-calculate test. Not in the test project yet:
-// under Mono/Xvfb TopSchemaEditorForm.Show() never returns: a DataGridView's OnPaint -> RefreshScrollBars -> Update
-// nests a second paint that blocks in libgdiplus GdipCreateFromXDrawable (seen 12:55 with a SIGQUIT thread dump).
-// The calculation and the picture themselves run (ModelTop.Calculate -> Ok, FemCalculator, SchemaEditorControl.GetBitmap).
 using System.Reflection;
 using System.Windows.Forms;
 using MelteRio.Data;
@@ -32,7 +28,7 @@ namespace MelteRio.Tests.Editors
                 form.Show();
                 Application.DoEvents();
                 double before = form.TopSchema.Results[0].SpanResults[1].MomentVert;
-                var grid = (DataGridView)form.GetType().GetField("dgvProfile", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var grid = (DataGridView)form.GetType().GetField("dgvProfileResults", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 var col = (DataGridViewColumn)form.GetType().GetField("colPrSpan", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 form.GetType().GetMethod("dgvProfile_CellValuePushed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid, new DataGridViewCellValueEventArgs(col.Index, 1) { Value = form.BeamDB.Spans[1] * 2 } });
 

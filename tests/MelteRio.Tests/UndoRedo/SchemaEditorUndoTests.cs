@@ -1,4 +1,3 @@
-// Staged: goes into tests/MelteRio.Tests/UndoRedo/ once TopSchemaEditorForm (editors, issue 12) is in the build.
 using MelteRio.BL.Calculators;
 using MelteRio.BL.Model;
 using MelteRio.Data;
