@@ -318,7 +318,9 @@ namespace MelteRio
 				i = Math.Round(i, 1);
 				copyModel.CommonData.LengthsVProfiles.Clear();
 				copyModel.CommonData.LengthsVProfiles.Add(i);
-				copyModel.Calculate(CalcMode.Optimizer);
+				// a length shorter than the consoles leaves no span: no variant
+				try { copyModel.Calculate(CalcMode.Optimizer); }
+				catch (MelteRio.BL.NoBugException) { continue; }
 
 				LengthsVProfiles.Add(GetValue(i.ToString(), i.ToString(), copyModel, modelOrig.CommonData.LengthsVProfiles.Contains(i)));
 			}

@@ -1,12 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
+using MelteRio.Controls;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
 using MelteRio.Services;
+using MelteRio.Tests.Services;
 using MelteRio.UI;
-using StatUs.FileConverter;
 using Xunit;
 
 namespace MelteRio.Tests.Optimizer
@@ -19,29 +21,38 @@ namespace MelteRio.Tests.Optimizer
 
         /// <summary>
         /// A calculation file saved by version 4.9 (wind and lever in the old flat fields, profile thickness and
-        /// rivet diameter in cm, no bracket data, load results without the wind flag) is read and converted as
-        /// WorkForm.OpenFile does: the values move to their new places and units and the schema is recalculated.
+        /// rivet diameter in cm, no bracket data, load results without the wind flag) is opened in the work window
+        /// (WorkForm.OpenFile): it is converted, the values move to their new places and units, the schema is
+        /// recalculated and the window says so.
         /// </summary>
         [Fact]
         public void OldVersionFileIsConverted()
         {
             Dal.Init();
-            var file = BinarySerializer.Load<StatUsFile>(DataFile("OldVersion4.9.stus"));
-            var schema = file.Reports.Single();
-            Assert.Null(schema.BracketsDatas);
+            var path = DataFile("OldVersion4.9.stus");
+            StatUsFile file = null;
+            decimal windField = 0;
+            var messages = Dialogs.Run(() =>
+            {
+                using (var form = new StatUs.UI.Views.WorkForm(path, FileCategory.Open))
+                {
+                    form.CreateControl();
+                    form.OpenFile(path);
+                    file = form.GetFile();
+                    windField = ((FNumericUpDown)typeof(StatUs.UI.Views.WorkForm).GetField("nudWindByUser",
+                        BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Value;
+                }
+            });
 
-            var converter = new FileConverter();
-            converter.Convert(file);
-
-            Assert.True(converter.IsConverted);
-            Assert.Contains("Расчёт кронштейнов - 0,0%", converter.DiffPercent.Replace('.', ','));
-            Assert.Equal(new Version(6, 0, 0, 0), file.Version);
+            Assert.Contains(messages, m => m.Replace('.', ',').Contains("Расчёт кронштейнов - 0,0%"));
             var cData = file.CommonData;
             Assert.Equal(WindMode.ByUserWindCalc, cData.WindData.Mode);
             Assert.Equal(0.5, cData.WindData.InputWindCalc, 6);
+            Assert.Equal(0.5m, windField);
             Assert.Equal(0.2, cData.LeverData.DistWallToFacing, 6);
             Assert.Equal(Country.Russia, cData.Country);
 
+            var schema = file.Reports.Single();
             Assert.Equal(1.8, schema.VProfilesDB[0].Thickness, 3);
             Assert.Equal(4.0, schema.CommonData.SubSystemDB.RivetFrame.Diameter, 3);
             Assert.Equal(IsNo<Wind>.Is, schema.LoadResults[0].IsWind);

@@ -55,30 +55,13 @@ namespace MelteRio.Tests.WorkForm
         [Fact]
         public void HigherBuildingLoadsTheVariantsMore()
         {
-            // The calculation is behind the licence check: the test starts past it (a confirmed licence) and puts it back.
-            var global = Settings<SettingsGlobal>.Instance;
-            var (isWebConnect, status, webError, modules) = (global.IsWebConnect, global.LicenseStatus, global.WebError, global.Modules);
-            global.IsWebConnect = true;
-            global.LicenseStatus = LicenseStatus.Ok;
-            global.WebError = "";
-            global.Modules = Modules.Russia;
-            try
-            {
-            Dialogs.Run(() =>
+            PastLicence(() =>
             {
             using (var form = new StatUs.UI.Views.WorkForm("Расчёт 2", FileCategory.New))
             {
                 form.CreateControl();
-                // The catalogue items of the calculation, as a person ticks them in the common-data grids.
                 var cData = form.Model.CommonData;
-                var storage = Dal.DBStorage;
-                cData.VProfilesId.Add(storage.ProfilesDB.First(p => p.SubSysIdAsVert.Contains(cData.SubSystemDB.Id)).Id);
-                cData.Brackets1Id.Add(Dal.ModelBracketsDB.First(b => b.Name == "КР-150").Id);
-                cData.LengthsVProfiles.Add(3.0);
-                cData.StepVProfile = 0.6;
-                cData.FacingDB = storage.FacingsDB.First();
-                cData.Anker1 = storage.AnkersDB.First(a => a.ForceMax == 2.5);
-                cData.LeverData.DistWallToFacing = 0.2;
+                CatalogueItems(cData);
                 // Wind by the code: its pressure grows with the height typed into the panel.
                 cData.WindData.Mode = WindMode.BySNIP;
                 cData.WindData.District = WindDistrict.I;
@@ -96,11 +79,41 @@ namespace MelteRio.Tests.WorkForm
                 Assert.True(high > low);
             }
             });
+        }
+
+        /// <summary>
+        /// The calculation is behind the licence check: the test runs past it (a confirmed licence) inside Dialogs.Run
+        /// and puts the settings back.
+        /// </summary>
+        internal static void PastLicence(System.Action run)
+        {
+            var global = Settings<SettingsGlobal>.Instance;
+            var (isWebConnect, status, webError, modules) = (global.IsWebConnect, global.LicenseStatus, global.WebError, global.Modules);
+            global.IsWebConnect = true;
+            global.LicenseStatus = LicenseStatus.Ok;
+            global.WebError = "";
+            global.Modules = Modules.Russia;
+            try
+            {
+                Dialogs.Run(run);
             }
             finally
             {
                 (global.IsWebConnect, global.LicenseStatus, global.WebError, global.Modules) = (isWebConnect, status, webError, modules);
             }
+        }
+
+        /// <summary> The catalogue items of a calculation, as a person ticks them in the common-data grids. </summary>
+        internal static void CatalogueItems(CommonData cData)
+        {
+            var storage = Dal.DBStorage;
+            cData.VProfilesId.Add(storage.ProfilesDB.First(p => p.SubSysIdAsVert.Contains(cData.SubSystemDB.Id)).Id);
+            cData.Brackets1Id.Add(Dal.ModelBracketsDB.First(b => b.Name == "КР-150").Id);
+            cData.LengthsVProfiles.Add(3.0);
+            cData.StepVProfile = 0.6;
+            cData.FacingDB = storage.FacingsDB.First();
+            cData.Anker1 = storage.AnkersDB.First(a => a.ForceMax == 2.5);
+            cData.LeverData.DistWallToFacing = 0.2;
         }
     }
 }

@@ -1,0 +1,64 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MelteRio.Data;
+using MelteRio.Data.Enums;
+using MelteRio.Settings;
+using MelteRio.Tests.Services;
+using MelteRio.UI;
+using Xunit;
+
+namespace MelteRio.Tests.Optimizer
+{
+    [Collection("Catalogue")]
+    public class WorkFormOptimizerTests
+    {
+        private static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+        /// <summary>
+        /// The work window's optimizer (menu "Оптимизатор") on the catalogue's system: every variant is calculated
+        /// in the background, the result page is shown, and the summary proposes the variant with the fewest brackets.
+        /// </summary>
+        [Fact]
+        public void OptimizerProposesTheFewestBrackets()
+        {
+            Dal.Init();
+            WorkForm.WorkFormTests.PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 3", FileCategory.New))
+            {
+                form.CreateControl();
+                var cData = form.Model.CommonData;
+                WorkForm.WorkFormTests.CatalogueItems(cData);
+                cData.WindData.Mode = WindMode.ByUserWindCalc;
+                cData.WindData.InputWindCalc = 0.5;
+                cData.Height = 10;
+
+                var ui = Field<MelteRio.OptimizerUI>(form, "optimizer");
+                // the optimizer page is shown in the window (its results come back through Invoke)
+                Assert.NotEqual(IntPtr.Zero, ui.Handle);
+                typeof(StatUs.UI.Views.WorkForm).GetMethod("MiOptimizer_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { form, EventArgs.Empty });
+
+                var pages = Field<MelteRio.Controls.PanelPageControl.PanelPageControl>(ui, "ppcMain");
+                var resultPage = Field<Panel>(ui, "pnResult");
+                var watch = Stopwatch.StartNew();
+                while (pages.SelectedPanel != resultPage && watch.Elapsed.TotalSeconds < 150)
+                    Application.DoEvents();
+                Assert.Same(resultPage, pages.SelectedPanel);
+
+                var bl = Field<MelteRio.OptimizerBL>(ui, "optimizer");
+                // lengths 0.3 ... 6.0 m: those shorter than the two consoles are no variant, the others are calculated
+                Assert.InRange(bl.LengthsVProfiles.Count, 1, 57);
+                // the summary row of the lengths is the lowest bracket density of its variants that hold
+                var lengths = bl.All.Single(r => r.Option == OptimizerOptions.LengthsVProfiles);
+                Assert.True(lengths.BracketDensityNorm > 0);
+                Assert.Equal(bl.LengthsVProfiles.Where(r => r.BracketDensityNorm > 0).Min(r => r.BracketDensityNorm), lengths.BracketDensityNorm);
+            }
+            });
+        }
+    }
+}
