@@ -258,7 +258,7 @@ namespace StatUs.UI.Views
             this.lbNoReport = new System.Windows.Forms.Label();
             this.btReportShow = new MelteRio.Controls.FButton.FButton();
             this.pnOptimizer = new System.Windows.Forms.Panel();
-            this.optimizer = new MelteRio.OptimizerUI();
+            LoadOptimizer(); // the optimizer with the handlers that apply its proposals
             this.pnMiniResultMain = new System.Windows.Forms.Panel();
             this.pbMiniSchema = new StatUs.UI.Controls.SchemaEditor.SchemaEditorControl();
             this.lbMiniResult1 = new System.Windows.Forms.Label();
