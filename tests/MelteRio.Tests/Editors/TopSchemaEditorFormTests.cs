@@ -1,6 +1,7 @@
 using System.Reflection;
 using System.Windows.Forms;
 using MelteRio.Data;
+using MelteRio.Settings;
 using StatUs.UI.Views;
 using Xunit;
 
@@ -15,6 +16,7 @@ namespace MelteRio.Tests.Editors
         [Fact]
         public void TopSpanEditIsCalculated()
         {
+            Settings<SettingsWarning>.Instance.NoStartSchemaEditor = true;   // no start tip waiting for a click
             var model = MelteRio.Tests.BL.ModelTests.CatalogueModel();
             var modelTop = model.GetModelTop(TopMode.Top, false);
             modelTop.TopData.Length = 4.0;
