@@ -103,6 +103,16 @@ namespace MelteRio.BL.Model
                 return response;
             }
 
+            // Нагрузка на профиль и высота её грузовой площади (шаг профиля) - сообщения редактора
+            if (!TopData.IsWind && !TopData.IsWeight)
+            {
+                response.CalculationStatus |= CalculationStatus.TopProfileLoad;
+                response.InvalidTopSchemaData |= InvalidTopSchemaData.TopProfileLoad;
+            }
+            if (TopData.IsWind && TopData.StepWind <= 0) response.CalculationStatus |= CalculationStatus.StepTopWind;
+            if (TopData.IsWeight && TopData.StepWeight <= 0) response.CalculationStatus |= CalculationStatus.StepTopWeight;
+            if (response.CalculationStatus != CalculationStatus.Ok) return response;
+
             var calculator = new TopCalculator();
             Result1 = calculator.Calculate(CommonData, TopData, beamDB, profileDB, WindZone.Normal);
             Result2 = CommonData.WindData?.HasAngleZone == true

@@ -29,14 +29,16 @@ namespace MelteRio.Data
         public Coefs FormulaCoefs => formulaCoefs ?? (formulaCoefs = new CoefsFormulaGenerator().Gen(this));
 
         /// <summary>
-        /// Коэффициенты изгибающего момента на опорах, по одному на пролёт с консолями
+        /// Коэффициенты изгибающего момента на опорах, по одному на пролёт с консолями; у однопролётной
+        /// балки опор внутри нет, и её момент пролёта ql²/8 стоит здесь (как в таблице BeamDBGenerator,
+        /// по которой считают калькуляторы профилей)
         /// </summary>
-        public double[] MomentWindCoefs => FormulaCoefs.M;
+        public double[] MomentWindCoefs => SpanCount == 1 ? new[] { FormulaCoefs.M[0], FormulaCoefs.MSpan[1], FormulaCoefs.M[2] } : FormulaCoefs.M;
 
         /// <summary>
-        /// Коэффициенты изгибающего момента в пролётах
+        /// Коэффициенты изгибающего момента в пролётах (у однопролётной балки - нули, её момент в MomentWindCoefs)
         /// </summary>
-        public double[] MomentWindOnSpanCoefs => FormulaCoefs.MSpan;
+        public double[] MomentWindOnSpanCoefs => SpanCount == 1 ? new double[3] : FormulaCoefs.MSpan;
 
         /// <summary>
         /// Коэффициенты реакций опор (кронштейнов)

@@ -59,13 +59,15 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
-        /// The top profile editor's span count: 4 m on two spans -> four spans of 1 m; the span moment
-        /// q·l²/8 drops to a quarter.
+        /// The top profile editor's span count: 4 m on two spans -> four spans of 1 m; with q = 0.196·1.1·0.6 + 0.01·1.05
+        /// = 0.14 kN/m the support moment k·q·l² goes from 0.125·0.14·2² = 0.07 to 0.107·0.14·1² = 0.015 kN·m.
         /// </summary>
         [Fact]
         public void TopProfileSpanCountChangesTheMoment()
         {
-            var cData = new CommonData { FacingDB = new FacingDB { Weight = 20, WeightCoef = 1.1 } };
+            Dal.Init();
+            var cData = new MelteRio.BL.Model.Model().CommonData;
+            cData.FacingDB = new FacingDB { Weight = 20, WeightCoef = 1.1 };
             var topData = new TopData(cData, TopMode.Top) { IsWeight = true, StepWeight = 0.6, Length = 4.0 };
             var profile = new ProfileDB { Weight = 1.0 };
             var calculator = new TopCalculator();
@@ -76,8 +78,8 @@ namespace MelteRio.Tests.Editors
 
             Assert.Equal(4, beamDB.SpanCount);
             double before = schema.Results[0].SpanResults[1].MomentVert, after = newSchema.Results[0].SpanResults[1].MomentVert;
-            Assert.True(before > 0);
-            Assert.Equal(before / 4, after, 4);
+            Assert.Equal(0.07, before);
+            Assert.Equal(0.015, after);
         }
     }
 }

@@ -1,6 +1,9 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using MelteRio.BL.Model;
 using MelteRio.Data;
+using MelteRio.Settings;
 using StatUs.UI.Views;
 using Xunit;
 
@@ -10,29 +13,102 @@ namespace MelteRio.Tests.Editors
     public class TopSchemaEditorFormTests
     {
         /// <summary>
+        /// The top profile model of the work window on the shipped catalogue: its top profile П 40х20х1,8, 1.0 m long, carries
+        /// the facing Керамогранит 10 мм (24 kg/m², coefficient 1.2) and a user wind of 0.4 kN/m², both on a step of 0.6 m;
+        /// the editor's start tip and span question are switched off, as a user who ticked "do not show again".
+        /// </summary>
+        private static ModelTop TopModel()
+        {
+            Dal.Init();
+            Settings<SettingsWarning>.Instance.NoStartSchemaEditor = true;
+            Settings<SettingsWarning>.Instance.NoBeamEdit = true;
+            var model = new Model();
+            model.CommonData.FacingDB = Dal.DBStorage.FacingsDB.First(f => f.Weight == 24);
+            model.CommonData.WindData.Mode = WindMode.ByUserWindCalc;
+            model.CommonData.WindData.InputWindCalc = 0.4;
+
+            var modelTop = model.GetModelTop(TopMode.Top, false);
+            var topData = modelTop.TopData;
+            topData.Length = 1.0;
+            topData.IsWeight = topData.IsWind = true;
+            topData.StepWeight = topData.StepWind = 0.6;
+            modelTop.Rebuild();
+            topData.TopProfilesId.Add(modelTop.ProfilesView[0].Id);
+            return modelTop;
+        }
+
+        private static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        private static void Invoke(object form, string handler, object sender, object e) =>
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { sender, e });
+
+        /// <summary>
         /// The top profile editor: a longer span in its grid gives a larger span moment after the recalculation.
         /// </summary>
         [Fact]
         public void TopSpanEditIsCalculated()
         {
-            var model = MelteRio.Tests.BL.ModelTests.CatalogueModel();
-            var modelTop = model.GetModelTop(TopMode.Top, false);
-            modelTop.TopData.Length = 4.0;
-            modelTop.TopData.IsWeight = true;
-            modelTop.TopData.StepWeight = 0.6;
-            modelTop.Rebuild();
-            modelTop.TopData.TopProfilesId.Add(modelTop.ProfilesView[0].Id);   // the catalogue's top profile П 40х20х1,8
-
-            using (var form = new TopSchemaEditorForm(modelTop))
+            using (var form = new TopSchemaEditorForm(TopModel()))
             {
                 form.Show();
                 Application.DoEvents();
                 double before = form.TopSchema.Results[0].SpanResults[1].MomentVert;
-                var grid = (DataGridView)form.GetType().GetField("dgvProfileResults", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                var col = (DataGridViewColumn)form.GetType().GetField("colPrSpan", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                form.GetType().GetMethod("dgvProfile_CellValuePushed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid, new DataGridViewCellValueEventArgs(col.Index, 1) { Value = form.BeamDB.Spans[1] * 2 } });
+                var grid = Field<DataGridView>(form, "dgvProfileResults");
+                var col = Field<DataGridViewColumn>(form, "colPrSpan");
+                Invoke(form, "dgvProfile_CellValuePushed", grid, new DataGridViewCellValueEventArgs(col.Index, 1) { Value = form.BeamDB.Spans[1] * 2 });
 
                 Assert.True(form.TopSchema.Results[0].SpanResults[1].MomentVert > before);
+            }
+        }
+
+        /// <summary>
+        /// The editor calculates the profile with the first version's calculators and shows stresses, deflections and rivets.
+        /// By hand (one span l = 1.0 m, ql²/8): q = 0.235·1.2·0.6 + 0.004·1.05 = 0.173 kN/m, w = 0.4·0.6 = 0.24 kN/m,
+        /// M = 0.022 and 0.03 kN·m; σ = 0.022/0.42·1000 + 0.03/1.6·1000 = 71.1 MPa of R = 100;
+        /// weight deflection 5/384·0.145·100⁴/(0.55·70000·10) = 0.49 cm of l/150 = 0.67 cm (73.1 %), wind 0.171 kN/m on
+        /// J = 3.3: 0.1 cm (14.9 %); the rivet 4,0х8 (safety 1.25) on the reaction 2·0.5·l: shear 0.173·1.25 = 0.216 kN,
+        /// tension 0.24·1.25 = 0.3 kN, bearing 0.173/4/1.8·10 = 0.2 MPa.
+        /// </summary>
+        [Fact]
+        public void TopProfileShowsRivetsAndDeflections()
+        {
+            using (var form = new TopSchemaEditorForm(TopModel()))
+            {
+                form.Show();
+                Application.DoEvents();
+                var schema = form.TopSchema;
+
+                Assert.Equal(71.1, schema.StressPercent);
+                Assert.Equal(73.1, schema.DeflectWeightPercent);
+                Assert.Equal(14.9, schema.DeflectWindPercent);
+                var rivet = schema.Results.Single().RivetResults[0];
+                Assert.Equal(new[] { 0.216, 0.3, 0.2 }, new[] { rivet.ForceShear, rivet.ForceTensile, rivet.StressСrumple });
+
+                var profiles = Field<DataGridView>(form, "dgvProfileResults");
+                Assert.Equal(string.Format("{0} ≤ {1}", 0.49, 0.67), profiles.Rows[1].Cells[Field<DataGridViewColumn>(form, "colPrFz").Index].Value);
+                var rivets = Field<DataGridView>(form, "dgvRivetResults");
+                Assert.Equal(string.Format("{0} ≤ {1}", 0.216, 1.2), rivets.Rows[0].Cells[Field<DataGridViewColumn>(form, "colRivetShear").Index].Value);
+            }
+        }
+
+        /// <summary>
+        /// A wind step of 0 is not calculated: the editor shows its message for the wind load's height, and Save hands back
+        /// no schema (the one calculated before belongs to other input).
+        /// </summary>
+        [Fact]
+        public void ZeroStepIsRefusedAndNotSaved()
+        {
+            using (var form = new TopSchemaEditorForm(TopModel()))
+            {
+                form.Show();
+                Application.DoEvents();
+                Field<NumericUpDown>(form, "nudStepTopWind").Value = 0;
+
+                Assert.True(Field<LinkLabel>(form, "lbTopWindError").Visible);
+                Assert.False(Field<Control>(form, "btAddToReport").Enabled);
+                Invoke(form, "btSave_Click", form, System.EventArgs.Empty);
+                Assert.Equal(EditorDialogResult.None, form.EditorDialogResult);
+                Assert.Equal(DialogResult.None, form.DialogResult);
             }
         }
     }

@@ -57,7 +57,8 @@ namespace MelteRio.Tests.UndoRedo
         {
             Dal.Init();
             var model = new MelteRio.BL.Model.Model();
-            var cData = new MelteRio.Data.CommonData { FacingDB = new FacingDB { Weight = 20, WeightCoef = 1.1 } };
+            var cData = model.CommonData;
+            cData.FacingDB = new FacingDB { Weight = 20, WeightCoef = 1.1 };
             var topData = new TopData(cData, TopMode.Top) { IsWeight = true, StepWeight = 0.6, Length = 4.0 };
             var schema = new TopCalculator().Calculate(cData, topData, new BeamDBGenerator().Gen(2, 4.0, 0, 1), new ProfileDB { Weight = 1.0 }, WindZone.Normal);
             var manager = new UndoRedoManager();
@@ -77,7 +78,9 @@ namespace MelteRio.Tests.UndoRedo
         [Fact]
         public void IgnoringAllReportsIsUndoneToEachReportsOwnFlag()
         {
-            var cData = new MelteRio.Data.CommonData { FacingDB = new FacingDB { Weight = 20, WeightCoef = 1.1 } };
+            Dal.Init();
+            var cData = new MelteRio.BL.Model.Model().CommonData;
+            cData.FacingDB = new FacingDB { Weight = 20, WeightCoef = 1.1 };
             var topData = new TopData(cData, TopMode.Top) { IsWeight = true, StepWeight = 0.6, Length = 4.0 };
             IReport[] reports = new double[] { 4.0, 3.0 }.Select(length =>
                 (IReport)new TopCalculator().Calculate(cData, topData, new BeamDBGenerator().Gen(2, length, 0, 1), new ProfileDB { Weight = 1.0 }, WindZone.Normal)).ToArray();

@@ -1,14 +1,15 @@
 using MelteRio.Data;
 using MelteRio.Services;
+using MelteRio.Settings;
 using System;
 using System.Linq;
 
 namespace MelteRio.BL.Calculators
 {
     /// <summary>
-    /// Расчёт облицовочного (верхнего) профиля по пролётам: погонные нагрузки от веса и ветра,
-    /// изгибающие моменты (пролёт ql²/8, консоль qa²/2), напряжения σ = Mв/Wy × 1000 + Mвет/Wx × 1000
-    /// и процент от R (как у TopProfileCalculator)
+    /// Расчёт облицовочного (верхнего) профиля калькуляторами профиля первой версии (WeightCalculator,
+    /// IceCalculator, TopProfileCalculator) на TopProfileResult схемы; их результат (моменты, напряжения,
+    /// прогибы, заклёпки, цена) переносится в результаты схемы по пролётам и кронштейнам
     /// </summary>
     [Calculator]
     public sealed class TopCalculator
@@ -32,42 +33,109 @@ namespace MelteRio.BL.Calculators
         {
             var cData = schema.CommonData;
             var topData = schema.TopData;
-            var profileDB = schema.ProfileDB;
-            var beamDB = schema.BeamDB;
-            double responsibility = cData.ResponsibilityData?.Value ?? 1;
 
-            // Погонная нагрузка от веса, кН/м: облицовка с шагом (если задана) и вес профиля
-            double weightOfOneSquareMeter = Math.Round(cData.FacingDB.Weight * 9.81 / 1000, 3);
-            double weightOfProfile = Math.Round(profileDB.Weight * 9.81 / 1000, 3);
-            double weightLinear = Math.Round((topData.IsWeight ? weightOfOneSquareMeter * cData.FacingDB.WeightCoef * topData.StepWeight * responsibility : 0)
-                + weightOfProfile * 1.05 * responsibility, 3);
+            // Калькуляторы профиля читают его данные под прежними именами общих данных, коэффициент
+            // заклёпок - из настроек расчёта (как Model.PreCalculate)
+            cData.IsTopWind = topData.IsWind;
+            cData.StepTopWind = topData.StepWind;
+            cData.IsTopIntermediaWind = topData.IsIntermediaWind;
+            cData.TopIntermediaWindCoef = topData.IntermediaWindCoef;
+            cData.IsTopWeight = topData.IsWeight;
+            cData.StepTopWeight = topData.StepWeight;
+            cData.RivetSafetyCoef = Settings<SettingsCalculation>.Instance.RivetSafetyCoef;
 
-            // Погонная ветровая нагрузка, кН/м
-            double windLinear = topData.IsWind ? Math.Round(SchemaCalculator.WindSquare(cData, false) * topData.StepWind * topData.IntermediateWindValue, 3) : 0;
+            var topResult = new TopProfileResult(cData, schema.BeamDB, schema.ProfileDB);
+            new WeightCalculator().Calculate(topResult);
 
-            var results = new TopResults(schema, topData.IsWind, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.No);
-            int last = beamDB.SpanCountFull - 1;
-            double stressMax = 0;
-
-            for (int i = 0; i <= last; i++)
+            // Погонная ветровая нагрузка, кН/м, по ветру схемы; нормативная - без 1.4 и коэффициента ответственности
+            if (topData.IsWind)
             {
-                double l = beamDB.Spans[i];
-                bool isConsole = i == 0 || i == last;
-                double k = isConsole ? 0.5 : 0.125;
-
-                var span = results.SpanResults[i];
-                span.MomentVert = Math.Round(k * weightLinear * l * l, 5);
-                span.MomentHor = Math.Round(k * windLinear * l * l, 5);
-                span.Stress = Math.Round((profileDB.Wy > 0 ? span.MomentVert / profileDB.Wy * 1000 : 0)
-                    + (profileDB.Wx > 0 ? span.MomentHor / profileDB.Wx * 1000 : 0), 1);
-                stressMax = Math.Max(stressMax, span.Stress);
+                double responsibility = cData.ResponsibilityData.Value;
+                topResult.WindLinear = Math.Round(SchemaCalculator.WindSquare(cData, false) * topData.StepWind * topData.IntermediateWindValue, 3);
+                topResult.WindLinearPlus = Math.Round(SchemaCalculator.WindSquare(cData, true) * topData.StepWind * topData.IntermediateWindValue, 3);
+                topResult.WindLinearDeflect = Math.Round(topResult.WindLinear / 1.4 / responsibility, 3);
+                topResult.WindLinearDeflectPlus = Math.Round(topResult.WindLinearPlus / 1.4 / responsibility, 3);
             }
 
-            results.StressPercent = profileDB.R > 0 ? Math.Round(stressMax / profileDB.R * 100, 1) : 0;
-            results.IsCorrectBySNIP = results.StressPercent <= 100;
+            if (cData.NeedIce)
+            {
+                new IceCalculator().Calculate(topResult);
+            }
 
-            schema.Results = new[] { results };
-            schema.StressPercent = results.StressPercent;
+            new TopProfileCalculator().Calculate(topResult);
+
+            if (cData.NeedIce)
+            {
+                new TopProfileCalculator().Calculate(topResult.IceResult);
+            }
+
+            schema.Results = cData.NeedIce
+                ? new[] { ToResults(schema, topResult, IsNo<Ice>.No), ToResults(schema, topResult.IceResult, IsNo<Ice>.Is) }
+                : new[] { ToResults(schema, topResult, IsNo<Ice>.No) };
+            schema.StressPercent = schema.Results.Max(r => r.StressPercent);
+            schema.DeflectWeightPercent = schema.Results.Max(r => r.DeflectWeightPercent);
+            schema.DeflectWindPercent = schema.Results.Max(r => r.DeflectWindPercent);
+            schema.Price = topResult.Price;
+            schema.PriceText = topResult.PriceText;
+            for (int i = 0; i < schema.AllowDeflects.Length; i++)
+            {
+                schema.AllowDeflects[i] = schema.BeamDB.IsConsole(i) ? topResult.AllowDeflectConsole : topResult.AllowDeflectSpan;
+            }
+        }
+
+        /// <summary>
+        /// Результаты схемы из результата профиля: консолям - консольные значения, пролётам - пролётные,
+        /// каждому кронштейну - усилия заклёпок
+        /// </summary>
+        private static TopResults ToResults(TopSchema schema, TopProfileResult topResult, Ice isIce)
+        {
+            var results = new TopResults(schema, schema.TopData.IsWind, isIce, IsNo<Seismic>.No, IsNo<Fem>.No)
+            {
+                StressPercent = topResult.StressPersent,
+                DeflectWeightPercent = topResult.DeflectSpanWeightPersent,
+                DeflectWindPercent = topResult.DeflectSpanWindPersent,
+                IsCorrectBySNIP = topResult.CorrectBySNIP,
+                IsCorrectRivetsBySNIP = topResult.CorrectRivetsBySNIP,
+                IsCorrectByUserParams = topResult.CorrectByUserParams
+            };
+
+            int last = results.SpanResults.Length - 1;
+            for (int i = 0; i <= last; i++)
+            {
+                var span = results.SpanResults[i];
+                if (i == 0 || i == last)
+                {
+                    span.MomentVert = topResult.MomentWeightConsole;
+                    span.MomentHor = topResult.MomentWindConsole;
+                    span.MomentHor_Plus = topResult.MomentWindConsolePlus;
+                    span.Stress = topResult.StressConsole;
+                    span.Stress_Plus = topResult.StressConsolePlus;
+                    continue;
+                }
+
+                span.MomentVert = topResult.MomentWeightSpan;
+                span.MomentVert_OnSpan = topResult.MomentWeightSpanOnSpan;
+                span.MomentHor = topResult.MomentWindSpan;
+                span.MomentHor_Plus = topResult.MomentWindSpanPlus;
+                span.MomentHor_OnSpan = topResult.MomentWindSpanOnSpan;
+                span.MomentHor_OnSpanPlus = topResult.MomentWindSpanOnSpanPlus;
+                span.Stress = topResult.StressSpan;
+                span.Stress_Plus = topResult.StressSpanPlus;
+                span.Stress_OnSpan = topResult.StressSpanOnSpan;
+                span.Stress_OnSpanPlus = topResult.StressSpanOnSpanPlus;
+                span.DeflectVert = topResult.DeflectSpanWeight;
+                span.DeflectHor = topResult.DeflectSpanWind;
+                span.DeflectHor_Plus = topResult.DeflectSpanWindPlus;
+            }
+
+            foreach (var rivet in results.RivetResults)
+            {
+                rivet.ForceShear = topResult.RivetForceWeight;
+                rivet.ForceTensile = topResult.RivetForceWind;
+                rivet.StressСrumple = topResult.RivetStressСrumple;
+            }
+
+            return results;
         }
     }
 }

@@ -742,10 +742,12 @@ namespace StatUs.UI.Views
                 {
                     BeamDB = new BeamDBGenerator().Gen(1, TopData.Length, 0, 1);
                 }
+                isCalculated = false;
                 var response = ModelTop.Calculate(BeamDB);
                 if (response.CalculationStatus == CalculationStatus.Ok)
                 {
                     TopSchema = lastZone == WindZone.Normal ? ModelTop.Result1 : ModelTop.Result2;
+                    isCalculated = true;
                     //Выясняем способ расчёта: МАМ или МКЭ
                     if (IsFem == IsNo<Fem>.No)
                     {
@@ -768,6 +770,8 @@ namespace StatUs.UI.Views
                 // every other status.
                 btMaximize.Visible = btCenter.Visible = btIsShowValues.Visible = btSeismic.Visible = btPeriod.Visible =
                       response.CalculationStatus == CalculationStatus.Ok;
+                // Сохраняется только схема, рассчитанная по текущим данным
+                btAddToReport.Enabled = btSaveInExist.Enabled = btSaveAs.Enabled = isCalculated;
                 Rebuild();
             }
             catch (Exception ex)
@@ -879,7 +883,7 @@ namespace StatUs.UI.Views
                 {
                     undoManager.Redo(1);
                 }
-                if (e.Control && e.KeyCode == Keys.Return)
+                if (e.Control && e.KeyCode == Keys.Return && isCalculated)
                 {
                     DialogResult = DialogResult.OK;
                     Close();

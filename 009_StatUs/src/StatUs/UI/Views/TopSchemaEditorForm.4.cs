@@ -279,6 +279,7 @@ namespace StatUs.UI.Views
 
         private void btSave_Click(object sender, EventArgs e)
         {
+            if (!isCalculated) return;
             // EditorDialogResult is set before Close so the caller can read it once ShowDialog
             // returns.
             EditorDialogResult = EditorDialogResult.Save;
@@ -288,6 +289,7 @@ namespace StatUs.UI.Views
 
         private void btSaveAs_Click(object sender, EventArgs e)
         {
+            if (!isCalculated) return;
             EditorDialogResult = EditorDialogResult.SaveAs;
             DialogResult = DialogResult.OK;
             Close();

@@ -35,6 +35,8 @@ namespace StatUs.UI.Views
         readonly LoadPainter painter = new LoadPainter();
         TopResults[] topRess;
         bool updating;
+        /// <summary> Последний расчёт по текущим данным дал схему (без него сохранять нечего) </summary>
+        bool isCalculated;
         readonly string defaultSeparator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
         FlowLayoutPanel pnOkCancel;
