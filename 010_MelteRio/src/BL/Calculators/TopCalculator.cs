@@ -84,8 +84,8 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
-        /// Результаты схемы из результата профиля: консолям - консольные значения, пролётам - пролётные,
-        /// каждому кронштейну - усилия заклёпок
+        /// Результаты схемы из результата профиля: консолям - консольные значения (концы без консоли пусты),
+        /// пролётам - пролётные, каждому кронштейну - усилия заклёпок
         /// </summary>
         private static TopResults ToResults(TopSchema schema, TopProfileResult topResult, Ice isIce)
         {
@@ -103,6 +103,7 @@ namespace MelteRio.BL.Calculators
             for (int i = 0; i <= last; i++)
             {
                 var span = results.SpanResults[i];
+                if ((i == 0 || i == last) && !schema.BeamDB.IsConsole(i)) continue;
                 if (i == 0 || i == last)
                 {
                     span.MomentVert = topResult.MomentWeightConsole;

@@ -736,9 +736,9 @@ namespace StatUs.UI.Views
                 // The wind zone is read before recalculating, so the result of the same zone is
                 // shown afterwards. With no schema yet, zone One is used.
                 WindZone lastZone = TopSchema?.WindZone ?? WindZone.Normal;
-                // A beam is created on demand, so the calculation always receives one, even on
-                // first use.
-                if (BeamDB == null)
+                // A beam is created on demand from a length; without one the calculation reports
+                // the missing length.
+                if (BeamDB == null && TopData.Length > 0)
                 {
                     BeamDB = new BeamDBGenerator().Gen(1, TopData.Length, 0, 1);
                 }
