@@ -339,9 +339,7 @@ namespace STATUS
             // Filtered = true, and the sort below puts Filtered ASC first so matching rows (false)
             // come before the rest.
             var highlights = new List<DataRow>(dTable.Select(MainForm.FilterWhere));
-            // Only a changed flag is written: writing marks the model dirty, and a just-opened file is not.
-            foreach (DataRow dr in dTable.Rows)
-                if (!(dr["Filtered"] is bool filtered) || filtered == highlights.Contains(dr)) dr["Filtered"] = !(highlights.Contains(dr));
+            foreach (DataRow dr in dTable.Rows) dr["Filtered"] = !(highlights.Contains(dr));
             string sortDir = "ASC";
             // Clicking the same sort a second time flips to DESC and clears _prevSort, so a third
             // click goes back to ASC.

@@ -276,12 +276,15 @@ namespace STATUS
     }
 
     /// <summary>
-    /// Any cell edit in any of the three tables marks the model as needing a save; row additions
-    /// made while loading also raise this, which is why loaders reset IsDirty at the end.
+    /// Any cell edit in any of the three tables that changes a value marks the model as needing a
+    /// save; a value written again unchanged (the grid commits its current cell when it is rebound
+    /// or left) is no change. Row additions made while loading also raise this, which is why
+    /// loaders reset IsDirty at the end.
     /// </summary>
     private static void DataColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
     {
-      _IsDirty = true;
+      if (!e.Row.HasVersion(System.Data.DataRowVersion.Current) || !Equals(e.Row[e.Column, System.Data.DataRowVersion.Current], e.ProposedValue))
+        _IsDirty = true;
     }
 
     /// <summary>
