@@ -859,7 +859,7 @@ namespace STATUS
             valNumMAIterationsHardMax.Value = Model.ModelAssistedMaxIterations;
             valNumMAPointsToGenerate.Value = Model.ModelAssistedNumPointsToGenerate;
             valNumMAValsPerPoint.Value = Model.ModelAssistedNumValuesPerPoint;
-            cmbMAPODDistribution.SelectedItem = DistributionOptions.Distributions.ToList().IndexOf(Model.ModelAssistedDistribution);
+            cmbMAPODDistribution.SelectedIndex = DistributionOptions.Distributions.ToList().IndexOf(Model.ModelAssistedDistribution);
             chkChartDescriptions.Checked = Model.ShowChartDescriptions;
             chkOutputData.Checked = Model.OutputData;
             // A method missing from ConfidenceMethodTypes gives index −1, which clears the combo
