@@ -8,13 +8,15 @@ using STATUS.Processors;
 namespace STATUS
 {
     /// <summary>
-    /// Tools > Recommend Model: fits each POD model to the inspection data and compares their AIC and BIC;
-    /// the model with the lowest AIC is recommended.
+    /// Tools > Recommend Model: fits each POD model to the inspection data and lists their AIC and BIC. Only fits of
+    /// the same response are compared: the four hit/miss links with each other, the one with the lowest AIC being
+    /// recommended; â vs. a fits the signal itself, whose likelihood is of another kind, and stands on its own.
     /// </summary>
     public class frmRecomendModel : Form
     {
-        private readonly ListView lstModels = new ListView { View = View.Details, FullRowSelect = true, Location = new Point(12, 12), Size = new Size(396, 150) };
-        private readonly Label lblRecommendation = new Label { Location = new Point(12, 170), Size = new Size(396, 20), Font = new Font("Tahoma", 9F, FontStyle.Bold) };
+        internal const string AhatVsA = "â vs. a";
+        private readonly ListView lstModels = new ListView { View = View.Details, FullRowSelect = true, Location = new Point(12, 12), Size = new Size(396, 210) };
+        private readonly Label lblRecommendation = new Label { Location = new Point(12, 230), Size = new Size(396, 20), Font = new Font("Tahoma", 9F, FontStyle.Bold) };
 
         public frmRecomendModel()
         {
@@ -22,11 +24,11 @@ namespace STATUS
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(420, 230);
+            ClientSize = new Size(420, 290);
             lstModels.Columns.Add("Model", 150);
             lstModels.Columns.Add("AIC", 110);
             lstModels.Columns.Add("BIC", 110);
-            var cmdClose = new Button { Text = "Close", DialogResult = DialogResult.OK, Location = new Point(333, 198) };
+            var cmdClose = new Button { Text = "Close", DialogResult = DialogResult.OK, Location = new Point(333, 258) };
             Controls.AddRange(new Control[] { lstModels, lblRecommendation, cmdClose });
             AcceptButton = CancelButton = cmdClose;
             Load += (s, e) => Compare();
@@ -36,7 +38,7 @@ namespace STATUS
         internal static List<KeyValuePair<string, ProcessorWrapper>> Candidates()
         {
             var list = new List<KeyValuePair<string, ProcessorWrapper>>();
-            if (Model.Method != Methods.HitMiss) list.Add(new KeyValuePair<string, ProcessorWrapper>("â vs. a", new PAhatvsA()));
+            if (Model.Method != Methods.HitMiss) list.Add(new KeyValuePair<string, ProcessorWrapper>(AhatVsA, new PAhatvsA()));
             list.Add(new KeyValuePair<string, ProcessorWrapper>("Logit", new PLogit()));
             list.Add(new KeyValuePair<string, ProcessorWrapper>("LogLog", new PLogLog()));
             list.Add(new KeyValuePair<string, ProcessorWrapper>("Probit", new PProbit()));
@@ -73,11 +75,12 @@ namespace STATUS
         {
             Cursor = Cursors.WaitCursor;
             var results = Fit();
+            var signal = lstModels.Groups.Add("signal", "Signal response, not compared with the links");
+            var links = lstModels.Groups.Add("links", "Hit/miss links, compared by AIC");
             foreach (var r in results)
-                lstModels.Items.Add(new ListViewItem(new[] { r.Item1, FormatFit(r.Item2), FormatFit(r.Item3) }));
-            var fitted = results.Where(r => !double.IsNaN(r.Item2)).ToList();
-            lblRecommendation.Text = fitted.Count == 0 ? "No model could be fitted to this data."
-                : "Recommended model: " + fitted.OrderBy(r => r.Item2).First().Item1;
+                lstModels.Items.Add(new ListViewItem(new[] { r.Item1, FormatFit(r.Item2), FormatFit(r.Item3) }, r.Item1 == AhatVsA ? signal : links));
+            string best = results.Where(r => r.Item1 != AhatVsA && !double.IsNaN(r.Item2)).OrderBy(r => r.Item2).Select(r => r.Item1).FirstOrDefault();
+            lblRecommendation.Text = best == null ? "No hit/miss model could be fitted to this data." : "Recommended hit/miss model: " + best;
             Cursor = Cursors.Default;
         }
 
