@@ -78,6 +78,28 @@ namespace Status.Tests.Files
             Assert.Equal(10f, Field<ICC.UI.Graphite.SpinSlider>("valSaturation").Value);
         }
 
+        /// <summary>
+        /// A file just opened is unchanged: the grid committing its current cell with the same value, as it does when it
+        /// is left or rebound, asks for no save; a value that differs does.
+        /// </summary>
+        [Fact]
+        public void OpenedFileIsUnchangedUntilAValueChanges()
+        {
+            Controller.Import(Path.Combine(DataFolder, "inspection.csv"));
+            string file = Path.Combine(folder, "opened.status");
+            Controller.Save(file);
+            Controller.Open(file);
+            DataGridView grid = Controller.MainForm.DataGrid;
+            grid.CurrentCell = grid.Rows[0].Cells["IndicationID"];
+            grid.BeginEdit(false);
+            grid.CurrentCell = grid.Rows[1].Cells["IndicationID"];
+            Controller.ReBindGrid();
+            Assert.False(Model.IsDirty);
+
+            Model.DataInspection.Rows[2]["Amplitude"] = 31f;
+            Assert.True(Model.IsDirty);
+        }
+
         [Fact]
         public void CsvImportReadsIdHeightAndAmplitude()
         {
@@ -165,20 +187,30 @@ namespace Status.Tests.Files
             Assert.Equal(0, Model.DataInspection.Rows.Count);
         }
 
-        /// <summary>Tools > Recommend Model compares the models' fits; one whose likelihood is NaN is listed as failed, not as the best fit.</summary>
+        /// <summary>
+        /// Tools > Recommend Model compares only fits of the same response: the four hit/miss links by their own AIC; â vs. a,
+        /// whose likelihood is of the signal itself, is listed apart and not ranked against them, even where its AIC is
+        /// lower. A link whose likelihood is NaN is listed as failed, not as the best fit.
+        /// </summary>
         [Fact]
-        public void RecommendModelLeavesOutFailedFits()
+        public void RecommendModelRanksOnlyTheHitMissLinks()
         {
             Controller.Import(Path.Combine(DataFolder, "inspection.xls"));
+            Field<ICC.UI.Buttons.ToolButton>("cmdMethodET").PerformClick();
             foreach (DataRow row in Model.DataInspection.Rows.Cast<DataRow>().ToList())
+            {
+                // Signals in volts around the threshold of 0.9 V.
+                row["Amplitude"] = (float)row["Amplitude"] / 50f;
                 for (int copy = 1; copy <= 2; copy++)
                 {
                     DataRow added = Model.DataInspection.NewRow();
                     added.ItemArray = row.ItemArray;
                     added["GUID"] = Guid.NewGuid().ToString();
-                    added["Amplitude"] = (float)row["Amplitude"] + 2 * copy;
+                    added["Amplitude"] = (float)row["Amplitude"] + (copy == 1 ? -0.15f : 0.15f);
                     Model.DataInspection.Rows.Add(added);
                 }
+            }
+            Field<ICC.UI.Graphite.SpinSlider>("valThreshold").Value = 0.9f;
             Field<ICC.UI.Buttons.ToolButton>("cmdActualHeight").PerformClick();
             string[][] fits = null;
             string recommended = null;
@@ -192,8 +224,9 @@ namespace Status.Tests.Files
 
             Assert.Equal(new[] { "â vs. a", "Logit", "LogLog", "Probit", "CLogLog" }, fits.Select(f => f[0]));
             Assert.DoesNotContain(fits, f => f[1] == "0.000" && f[2] == "-1.000");
-            string best = fits.Where(f => f[1] != "failed").OrderBy(f => double.Parse(f[1])).First()[0];
-            Assert.Equal("Recommended model: " + best, recommended);
+            string[][] links = fits.Skip(1).Where(f => f[1] != "failed").ToArray();
+            Assert.Equal("Recommended hit/miss model: " + links.OrderBy(f => double.Parse(f[1])).First()[0], recommended);
+            Assert.True(double.Parse(fits[0][1]) < links.Min(f => double.Parse(f[1])));
         }
     }
 }
