@@ -1,6 +1,8 @@
 using MelteRio.Data.Service;
+using MelteRio.Services;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
 
 namespace MelteRio.Data
@@ -110,12 +112,33 @@ namespace MelteRio.Data
             => DBStorage.ProfilesDB.Any(p => p.NoStandard && (Has(p.SubSysIdAsVert, subSystemId) || (hasHProfile && Has(p.SubSysIdAsHor, subSystemId))))
             || ModelBracketsDB.Any(b => b.NoStandard && Has(b.SubSystemsId, subSystemId));
 
-        /// <summary>
-        /// Линии рычагов в каталоге не хранятся: выбор рычага - в данных вылета (CommonData.LeverData)
-        /// </summary>
-        public ReadOnlyCollection<SystemLeverDB> GetSystemLeversView(string subSystemId) => new List<SystemLeverDB>().AsReadOnly();
+        private static List<SystemLeverDB> systemLeversDB;
+        private static List<LeverDB> leversDB;
 
-        public ReadOnlyCollection<LeverDB> GetLeversView(string systemLeverId) => new List<LeverDB>().AsReadOnly();
+        /// <summary>
+        /// Таблица рычагов из папки пользователя (SystemLeversDB.xml, LeversDB.xml, копируются при первом запуске);
+        /// читается один раз, пока файла нет - пустая
+        /// </summary>
+        private static List<T> LoadLevers<T>(ref List<T> table, string fileName)
+            => table ?? (table = XMLSerializer.Load<List<T>>(Path.Combine(Constants.LocalAppPath, fileName))) ?? new List<T>();
+
+        /// <summary>
+        /// Линии рычагов подсистемы и последней - "Задать вручную"
+        /// </summary>
+        public ReadOnlyCollection<SystemLeverDB> GetSystemLeversView(string subSystemId)
+            => LoadLevers(ref systemLeversDB, "SystemLeversDB.xml").Where(s => Has(s.SubsystemsId, subSystemId))
+                .Concat(new[] { SystemLeverDB.ByHand }).ToList().AsReadOnly();
+
+        /// <summary>
+        /// Рычаги линии: рычаги её системы для её подсистем
+        /// </summary>
+        public ReadOnlyCollection<LeverDB> GetLeversView(string systemLeverId)
+        {
+            var systemLever = LoadLevers(ref systemLeversDB, "SystemLeversDB.xml").FirstOrDefault(s => s.Id == systemLeverId);
+            return LoadLevers(ref leversDB, "LeversDB.xml")
+                .Where(l => systemLever != null && l.SystemId == systemLever.SystemId && (l.SubSystemsId ?? new string[0]).Any(id => Has(systemLever.SubsystemsId, id)))
+                .ToList().AsReadOnly();
+        }
 
         /// <summary>
         /// Все балки перебора: длины профилей × консоли × 1..maxSpanCount пролётов

@@ -6,7 +6,9 @@ namespace MelteRio.BL.Calculators
 {
     /// <summary>
     /// Вылет (плечо) кронштейна: расстояние от стены до облицовки за вычетом высоты вертикального
-    /// и горизонтального профилей; без заданного расстояния - вылет из общих данных
+    /// и горизонтального профилей; без заданного расстояния - вылет из общих данных.
+    /// Минимальный вылет подсистемы (IsMinLever): расстояние до облицовки - толщина утеплителя (мм)
+    /// плюс выбранный вариант вылета (рычаг линии LeverDB или заданный вручную LeverDBByHand)
     /// </summary>
     [Calculator]
     public sealed class LeverCalculator
@@ -17,6 +19,9 @@ namespace MelteRio.BL.Calculators
         public double GetMinLever(CommonData cData, double vProfileLever, double hProfileLever)
         {
             double distWallToFacing = cData.LeverData?.DistWallToFacing ?? 0;
+            var subSystem = cData.SubSystemDB;
+            double leverDB = subSystem == null ? 0 : SystemLeverDB.IsByHand(subSystem.SystemLeverDB) ? subSystem.LeverDBByHand : subSystem.LeverDB?.Value ?? 0;
+            if (subSystem != null && subSystem.IsMinLever && leverDB > 0) distWallToFacing = cData.InsulationLever / 1000 + leverDB;
             if (distWallToFacing <= 0) return cData.Lever;
 
             return Math.Round(distWallToFacing - vProfileLever - hProfileLever, 3);

@@ -21,6 +21,13 @@ namespace MelteRio.BL.License
             Directory.CreateDirectory(Constants.LocalAppPath);
             Directory.CreateDirectory(Constants.TempDirectoryPath);
 
+            // First start: the lever tables are copied to the user's folder, where Dal reads them.
+            foreach (var name in new[] { "SystemLeversDB.xml", "LeversDB.xml" })
+            {
+                if (!File.Exists(Path.Combine(Constants.LocalAppPath, name)))
+                    File.Copy(Path.Combine(Constants.ProgramFilesDirection, name), Path.Combine(Constants.LocalAppPath, name));
+            }
+
             Dal.Init();
 
             WebService.Ping(true, false, false);

@@ -305,7 +305,7 @@ namespace StatUs.UI.Services {
                 return;
 
             // With a fixed lever, a lever equal to MaxLever is still accepted.
-            if (!cData.SubSystemDB.IsMinLever && cData.Lever <= cData.SubSystemDB.MaxLever)
+            if (!cData.SubSystemDB.IsMinLever && cData.LeverData.DistWallToFacing <= cData.SubSystemDB.MaxLever)
                 return;
 
             if (cData.SubSystemDB.IsMinLever)

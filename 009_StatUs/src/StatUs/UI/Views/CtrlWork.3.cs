@@ -238,9 +238,20 @@ namespace StatUs.UI.Views
         {
             // LeverMode is forced to Manual, so the grids' width column stays shown.
             cData.LeverData.LeverMode = LeverMode.Manual;
-            nudLever.Value = (decimal)cData.Lever;
+            nudLever.Value = (decimal)cData.LeverData.DistWallToFacing;
             LeverMode leverMode = cData.LeverData.LeverMode;
             gridBrackets1.NoShowWidth = gridBrackets2.NoShowWidth = leverMode != LeverMode.Manual;
+
+            // The minimal lever: the insulation and a lever of the subsystem's lever line. The design
+            // settings' reload calls this outside Rebuild, so the guard is raised here too.
+            var prev = updating;
+            updating = true;
+            chbIsMinLever.Checked = nudInsulation.Enabled = cbLever.Visible = cData.SubSystemDB.IsMinLever;
+            nudInsulation.Value = (decimal)cData.InsulationLever;
+            cbLever.Items.Clear();
+            cbLever.Items.AddRange(Model.LeversView.Select(l => l.Name).ToArray());
+            cbLever.SelectedIndex = Array.IndexOf(Model.LeversView, cData.SubSystemDB.LeverDB);
+            updating = prev;
         }
 
         private void RebuildAnkers()

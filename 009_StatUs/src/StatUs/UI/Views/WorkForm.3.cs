@@ -55,7 +55,7 @@ public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile
 		{
 			var lever = (double) nudLever.Value;
 			// Is compares the doubles; an unchanged value records no command and shows no warning.
-			if (cData.Lever.Is(lever))
+			if (cData.LeverData.DistWallToFacing.Is(lever))
 				return;
 
 			var command = new LeverCmd(cData, lever);
