@@ -337,11 +337,11 @@ namespace MelteRio.Controls
             FindLeftRightButtons();
         }
 
-        /// <summary>
-        /// Base handling is skipped, so MouseDown handlers don't fire on this control.
-        /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            // The base selects the clicked tab (under Mono it does so only here).
+            base.OnMouseDown(e);
+
             // если нет файлов, то массовость не нужна
             if (!isFileControl)
             {
@@ -534,6 +534,13 @@ namespace MelteRio.Controls
             }
 
             // Documents open just before "new calculation" (the program has no report documents).
+            // A selected "new calculation" tab (no documents yet) hands the selection to the home
+            // tab first: under Mono the selection keeps its index when a page is inserted there.
+            if (SelectedTab == newFilePage)
+            {
+                SelectedIndex = 0;
+            }
+
             TabPages.Insert(TabCount - 1, page);
 
             SelectedTab = page;
@@ -546,6 +553,8 @@ namespace MelteRio.Controls
         {
             // Throws on a null SelectedTab when no tab is selected.
             TabPage page = SelectedTab;
+            // The selection moves to the page before it first, so one is left once it is gone.
+            SelectedIndex--;
             TabPages.Remove(page);
             page.Dispose();
         }

@@ -3110,6 +3110,7 @@ namespace StatUs.UI.Views
             tcWorkForm.Controls.Add(tpNewFile);
             tcWorkForm.Dock = DockStyle.Fill;
             tcWorkForm.IsFileControl = true;
+            tcWorkForm.ItemSize = new Size(0, 24);
             tcWorkForm.Location = new Point(0, 27);
             tcWorkForm.Margin = new Padding(0);
             tcWorkForm.MyBackColor = Color.FromArgb(40, 40, 40);
