@@ -49,6 +49,9 @@ namespace MelteRio.Data
                 var local = Path.Combine(Constants.SystemsDBDirectoryPath, shipped.Name);
                 if (!File.Exists(local)) shipped.CopyTo(local);
             }
+            // The user database starts as an empty one (the data-base editor opens and saves it).
+            if (!File.Exists(Constants.UserDBFilePath))
+                BinarySerializer.Save(Constants.UserDBFilePath, new DBStorage(true) { DBMode = Common.Data.Input.DBMode.User });
             Reload();
             if (isNewUserDB)
             {
@@ -158,7 +161,7 @@ namespace MelteRio.Data
             }
 
             // The user database is added last, after all system databases.
-            // No user database yet (first start): an empty one, saved when the user edits it.
+            // No user database file (Init not run): an empty one.
             var storage = BinarySerializer.Load<DBStorage>(Constants.UserDBFilePath) ?? new DBStorage(true) { DBMode = Common.Data.Input.DBMode.User };
             storage.FillAdditionalStorages();
             DBStorage.Add(storage, false);
