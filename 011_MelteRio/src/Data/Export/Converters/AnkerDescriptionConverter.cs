@@ -20,7 +20,7 @@ namespace MelteRio.Data.Export.Converters
 
             foreach (var item in data.AnkersDB)
             {
-                if (result.Contains(item.Text))
+                if (item.Text == null || result.Contains(item.Text))
                     continue;
 
                 result.Add(item.Text);

@@ -22,7 +22,7 @@ namespace MelteRio.Data.Export.Converters
 
             foreach (var item in data.AnkersDB)
             {
-                if (result.Contains(item.WallText))
+                if (item.WallText == null || result.Contains(item.WallText))
                     continue;
 
                 result.Add(item.WallText);

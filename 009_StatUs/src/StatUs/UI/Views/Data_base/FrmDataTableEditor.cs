@@ -376,9 +376,10 @@ namespace StatUs.UI.Views.Data_base
                         return;
                     }
                 }
-                DialogResult = DialogResult.OK;
-                // isSaved is set before Close so that FormClosing does not ask about saving again.
+                // isSaved is set before the form closes (under Mono setting DialogResult already
+                // closes it), so that FormClosing does not ask about saving again.
                 isSaved = true;
+                DialogResult = DialogResult.OK;
                 Close();
             }
             catch (Exception ex)
