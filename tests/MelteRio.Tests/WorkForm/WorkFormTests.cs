@@ -46,6 +46,7 @@ namespace MelteRio.Tests.WorkForm
             {
                 opened.CreateControl();
                 opened.OpenFile(path);
+                Assert.True(opened.IsFileSaved);
                 Assert.Equal(42, opened.GetFile().CommonData.Height);
                 Assert.Equal(42m, Field<FNumericUpDown>(opened, "nudHeight").Value);
             }

@@ -555,6 +555,8 @@ namespace StatUs.UI.Views {
             RebuildReportData();
             RebuildReports();
             actionCountAfterAutoSave = 0;
+            // The file as loaded is the saved state (the window's setup may have added undo steps).
+            savedFilePoint = undoManager.UndoCount;
             building = false;
         }
 
