@@ -68,7 +68,7 @@ namespace MelteRio.UI
         /// <summary>
         /// Отмечен флажок "Больше не показывать"
         /// </summary>
-        public bool IsNoShowMore => cbNoShowMore.Visible && cbNoShowMore.Checked;
+        public bool IsNoShowMore => cbNoShowMore.Checked;
 
         /// <summary>
         /// Показывать ли флажок "Больше не показывать"

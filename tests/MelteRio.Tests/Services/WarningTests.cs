@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using MelteRio.Data;
+using MelteRio.Services;
 using MelteRio.Settings;
 using MelteRio.UI;
 using StatUs.UI.Services;
@@ -50,6 +52,41 @@ namespace MelteRio.Tests.Services
             finally
             {
                 warnings.NoIsIce = noIsIce;
+            }
+        }
+
+        /// <summary>
+        /// A tip closed with "Больше не показывать" ticked is switched off in the saved warning settings (the next
+        /// start reads them) and is not shown again.
+        /// </summary>
+        [Fact]
+        public void TipClosedWithDoNotShowAgainDoesNotComeBack()
+        {
+            var warnings = Settings<SettingsWarning>.Instance;
+            var noMxMaxCommon = warnings.NoMxMaxCommon;
+            try
+            {
+                warnings.NoMxMaxCommon = false;
+                var shown = 0;
+                bool TickAndClose(Form form)
+                {
+                    if (!(form is MessageForm)) return false;
+                    shown++;
+                    form.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<CheckBox>().Single().Checked = true;
+                    form.DialogResult = DialogResult.No;
+                    return true;
+                }
+
+                Dialogs.Run(() => WarningService.ShowMxMaxCommon(null), TickAndClose);
+                Dialogs.Run(() => WarningService.ShowMxMaxCommon(null), TickAndClose);
+
+                Assert.Equal(1, shown);
+                Assert.True(XMLSerializer.LoadFromAppData<SettingsWarning>(nameof(SettingsWarning)).NoMxMaxCommon);
+            }
+            finally
+            {
+                warnings.NoMxMaxCommon = noMxMaxCommon;
+                Settings<SettingsWarning>.Save();
             }
         }
     }
