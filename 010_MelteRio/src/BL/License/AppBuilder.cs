@@ -1,6 +1,8 @@
 using MelteRio.BL.Web;
 using MelteRio.Data;
+using MelteRio.Settings;
 using System.IO;
+using System.Reflection;
 
 namespace MelteRio.BL.License
 {
@@ -22,6 +24,8 @@ namespace MelteRio.BL.License
             Directory.CreateDirectory(Constants.TempDirectoryPath);
 
             Dal.Init();
+            // The running program's version (the error report names it).
+            Settings<SettingsGlobal>.Instance.Version = Assembly.GetEntryAssembly()?.GetName().Version?.ToString();
 
             WebService.Ping(true, false, false);
         }
