@@ -1,6 +1,8 @@
 using MelteRio.BL.Web;
 using MelteRio.Data;
+using MelteRio.Settings;
 using System.IO;
+using System.Reflection;
 
 namespace MelteRio.BL.License
 {
@@ -29,6 +31,8 @@ namespace MelteRio.BL.License
             }
 
             Dal.Init();
+            // The running program's version (the error report names it).
+            Settings<SettingsGlobal>.Instance.Version = Assembly.GetEntryAssembly()?.GetName().Version?.ToString();
 
             WebService.Ping(true, false, false);
         }
