@@ -34,9 +34,9 @@ namespace MelteRio.BL.Model
         }
 
         /// <summary>
-        /// База, сохранённая в файле расчёта (пользовательские элементы)
+        /// База, сохранённая в файле расчёта (пользовательские элементы); у нового файла пустая
         /// </summary>
-        public DBStorage CalcFileStorage { get; private set; }
+        public DBStorage CalcFileStorage { get; private set; } = new DBStorage(true) { DBMode = Common.Data.Input.DBMode.CalcFile };
 
         /// <summary>
         /// Все базы: базы систем и база файла расчёта
