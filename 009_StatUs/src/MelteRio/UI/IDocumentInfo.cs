@@ -9,6 +9,8 @@ namespace MelteRio.UI
         public string Filter => $"Расчеты StatUs (*{Ext})|*{Ext}";
     }
 
+    // Repeat kept out of the build: DocumentInfoSystemDB is built from 011 FSI/Statics/DocumentInfo.cs (MelteRio.Data).
+#if T3_DOCUMENTINFO_REPEATS
     public class DocumentInfoSystemDB : IDocumentInfo
     {
         public string NewDocText => "Новая база данных систем";
@@ -17,6 +19,7 @@ namespace MelteRio.UI
         public bool MultiOpen => true;
         public string Filter => $"Базы данных StatUs (*{Ext})|*{Ext}";
     }
+#endif
 
     public class DocumentInfoLeversDB : IDocumentInfo
     {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
-using MelteRio.BL;
+using MelteRio.BL.Model;
 using MelteRio.Data;
+using StatUs.UI.UndoRedo;
 
 namespace MelteRio.UndoRedo
 {

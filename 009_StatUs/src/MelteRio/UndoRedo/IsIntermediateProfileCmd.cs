@@ -1,4 +1,5 @@
 using MelteRio.Data;
+using StatUs.UI.UndoRedo;
 
 namespace MelteRio.UndoRedo
 {

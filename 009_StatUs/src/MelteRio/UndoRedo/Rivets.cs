@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using MelteRio.Data;
+using StatUs.UI.UndoRedo;
 
 namespace MelteRio.UndoRedo
 {
@@ -9,11 +10,11 @@ namespace MelteRio.UndoRedo
     /// </summary>
     public class RivetsCmd : ICommand
     {
-        private BL.Model model;
+        private BL.Model.Model model;
         private readonly List<RivetDB> value;
         private readonly List<RivetDB> prevValue;
 
-        public RivetsCmd(BL.Model model, List<RivetDB> value)
+        public RivetsCmd(BL.Model.Model model, List<RivetDB> value)
         {
             this.model = model;
             // This keeps the list object currently held by the model; it is not an element copy.
@@ -45,6 +46,9 @@ namespace MelteRio.UndoRedo
         }
     }
 
+    // Kept out of the build: IsProfileInsetCmd sets SubSystemDB.InsetProfile, which the built data model derives from
+    // InsetDB (read only); NoStandartCmd is built as NoStandardCmd, the others from their T1/T2 copies of the same name.
+#if T3_UNDOREDO_REPEATS
     public class RivetFrameCmd : ICommand
     {
         private Data.CommonData cData;
@@ -305,4 +309,5 @@ namespace MelteRio.UndoRedo
             cData.SubSystemDB.RivetTopCount = prevValue;
         }
     }
+#endif
 }

@@ -1,9 +1,13 @@
 using System.Collections.Generic;
 using MelteRio.Data;
 using MelteRio.BL;
+using StatUs.UI.UndoRedo;
 
 namespace MelteRio.UndoRedo
 {
+    // Repeats kept out of the build: these commands are built from their T1/T2 copies (StatUs.UI.UndoRedo.Commands),
+    // TopIntermediaWindCoefCmd from 012 UndoRedo/Commands/Top/TopIntermediaWindCoefCmd.cs.
+#if T3_UNDOREDO_REPEATS
     /// <summary>
     /// Each command in this file records its prior value in the constructor. Build it before the
     /// change is applied.
@@ -253,6 +257,8 @@ namespace MelteRio.UndoRedo
         }
     }
 
+#endif
+
     /// <summary>
     /// The four console-length display flags (400, 300, 200 and 100 mm) are independent commands.
     /// Each undo reverts only its own flag.
@@ -427,6 +433,9 @@ namespace MelteRio.UndoRedo
         }
     }
 
+    // Kept out of the build: HasTopProfileCmd sets SubSystemDB.HasTopProfiles, which the built data model derives
+    // from the profile table (read only); the commands after it are repeats of the built T1/T2 commands of those names.
+#if T3_UNDOREDO_REPEATS
     public class HasTopProfileCmd : ICommand
     {
         private Data.CommonData cData;
@@ -868,4 +877,5 @@ namespace MelteRio.UndoRedo
             model.RemoveTopReport(index);
         }
     }
+#endif
 }

@@ -1,7 +1,7 @@
 using MelteRio.BL.Model;
 using MelteRio.Data;
 
-namespace MelteRio.UI.UndoRedo.Commands.Top
+namespace StatUs.UI.UndoRedo.Commands.Top
 {
     /// <summary>
     /// Sets the coefficient directly without touching IntermediateWindId. Unlike
