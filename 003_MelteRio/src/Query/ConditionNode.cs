@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Common.Data.Conditions;
 using System.Windows.Forms;
 
 namespace MelteRio.Query

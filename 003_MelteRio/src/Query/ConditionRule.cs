@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Common.Data.Conditions;
 
 namespace MelteRio.Query
 {

@@ -5,7 +5,7 @@ using System.Linq;
 using Common.Data.Input;
 using MelteRio;
 using MelteRio.Services;
-using Common.Data.Settings;
+using MelteRio.Data.Files;
 
 namespace Common.Data.Store
 {

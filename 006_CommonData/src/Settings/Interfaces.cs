@@ -1,3 +1,5 @@
+using SettingsFont = MelteRio.Settings.SettingsFont;
+
 namespace Common.Data.Settings
 {
 
@@ -48,6 +50,8 @@ namespace Common.Data.Settings
         double ArithmeticTolerance { get; }
     }
 
+    // Repeat kept out of the build: ICanDefault is built from 011 Settings/ICanDefault.cs (MelteRio.Settings).
+#if COMMON_DATA_006_REPEATS
     /// <summary>
     /// Lets settings tell whether they still hold their default values.
     /// </summary>
@@ -55,4 +59,5 @@ namespace Common.Data.Settings
     {
         bool IsDefault();
     }
+#endif
 }

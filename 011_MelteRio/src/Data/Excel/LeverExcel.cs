@@ -1,4 +1,4 @@
-using MelteRio.Data.Excel.Converters;
+using MelteRio.Data.Export.Converters;
 using System.ComponentModel.DataAnnotations;
 using Common.Data.Input;
 

@@ -1,5 +1,6 @@
 using Common.Data.Input;
 using System.ComponentModel.DataAnnotations;
+using Converters = MelteRio.Data.Export.Converters;
 
 namespace MelteRio.Data.Excel
 {

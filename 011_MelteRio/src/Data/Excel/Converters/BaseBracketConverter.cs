@@ -3,7 +3,7 @@ using System.Linq;
 using MelteRio.Data.Files;
 using MelteRio.Data.Input;
 
-namespace MelteRio.Data.Excel.Converters
+namespace MelteRio.Data.Export.Converters
 {
     public class BaseBracketConverter : BracketConverter
     {

@@ -1,9 +1,8 @@
 using System.Linq;
-using MelteRio.BL.Export;
 using MelteRio.Data.Files;
 using MelteRio.Services;
 
-namespace MelteRio.Data.Excel.Converters
+namespace MelteRio.Data.Export.Converters
 {
     /// <summary>
     /// Converts bracket Ids directly, offering only the Ids of brackets in the given system as the

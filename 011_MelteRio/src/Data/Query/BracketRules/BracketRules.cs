@@ -39,6 +39,8 @@ namespace MelteRio.Data.Query.BracketRules {
   #endregion
  }
 
+ // Repeats kept out of the build: BracketWeightRule and BracketWindRule are built from 011 Data/Conditions/BracketDB.
+#if DATA_QUERY_REPEATS
  [Serializable]
  public class BracketWeightRule : BoolConditionRule<Schema> {
   #region Overrides
@@ -75,4 +77,5 @@ namespace MelteRio.Data.Query.BracketRules {
   }
   #endregion
  }
+#endif
 }
