@@ -1,7 +1,8 @@
 // Stand-in for Microsoft.Office.Interop.Outlook: Microsoft Outlook is a host program that can't be had here.
 // It gives the part of Outlook's object model the error report uses (Application.CreateItem, the mail item
-// with Subject, HTMLBody, Recipients, Attachments and Display, the OlItemType numbers). The types the
-// program's 012 Outlook.cs declared as COM imports are declared here as plain types, once. A mail item
+// with Subject, HTMLBody, Recipients, Attachments and Display). The types the program's own 012 Outlook.cs
+// declares (_MailItem, Attachment(s), Recipient(s), OlItemType) are compiled into this project from that file;
+// this file holds only what implements them: MailItem and Application with its mail item. A mail item
 // keeps what is written to it (attachments are read when added, as Outlook copies them), and Display
 // writes the draft as a MIME message (.eml, which any mail program opens) into the "Outlook Drafts"
 // folder of the temp folder, which is how this stand-in shows a mail.
@@ -13,52 +14,8 @@ using System.Text;
 
 namespace Microsoft.Office.Interop.Outlook
 {
-    public enum OlItemType
-    {
-        olAppointmentItem = 1,
-        olContactItem = 2,
-        olDistributionListItem = 7,
-        olJournalItem = 4,
-        olMailItem = 0,
-        olMobileItemMMS = 12,
-        olMobileItemSMS = 11,
-        olNoteItem = 5,
-        olPostItem = 6,
-        olTaskItem = 3
-    }
-
-    public interface _MailItem
-    {
-        string Subject { get; set; }
-        /// <summary>Writes the draft to the drafts folder (see the top of this file); Modal is not used.</summary>
-        void Display(object Modal);
-        string HTMLBody { get; set; }
-        Recipients Recipients { get; }
-        Attachments Attachments { get; }
-    }
-
     public interface MailItem : _MailItem
     {
-    }
-
-    public interface Attachment
-    {
-    }
-
-    public interface Attachments : IEnumerable
-    {
-        Attachment Add(object Source, object Type, object Position, object DisplayName);
-    }
-
-    public interface Recipients : IEnumerable
-    {
-        Recipient Add(string Name);
-    }
-
-    public interface Recipient
-    {
-        /// <summary>True when the name is a mail address (the stand-in has no address book).</summary>
-        bool Resolve();
     }
 
     public class Application
@@ -142,6 +99,7 @@ namespace Microsoft.Office.Interop.Outlook
         private sealed class Person : Recipient
         {
             public string Name { get; set; }
+            // True when the name is a mail address (the stand-in has no address book).
             public bool Resolve() => Name != null && Name.Contains("@");
         }
 

@@ -7,10 +7,11 @@ namespace Microsoft.Office.Interop.Outlook
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Embedded COM interop type. The Guid and DispIds must match the Outlook type library or
-    /// late-bound calls fail, and only the members used here are declared.
+    /// COM interop type, compiled into the Outlook stand-in (stubs/Outlook), which implements it. The
+    /// Guid and DispIds must match the Outlook type library or late-bound calls fail, and only the
+    /// members used here are declared.
     /// </summary>
-    [ComImport, Guid("00063034-0000-0000-C000-000000000046"), TypeIdentifier]
+    [ComImport, Guid("00063034-0000-0000-C000-000000000046")]
     public interface _MailItem
     {
         [DispId(55)]
@@ -33,12 +34,12 @@ namespace Microsoft.Office.Interop.Outlook
         Attachments Attachments { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(63509)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("00063042-0000-0000-C000-000000000046"), TypeIdentifier]
+    [ComImport, Guid("00063042-0000-0000-C000-000000000046")]
     public interface Attachment
     {
     }
 
-    [ComImport, DefaultMember("Item"), Guid("0006303C-0000-0000-C000-000000000046"), TypeIdentifier]
+    [ComImport, DefaultMember("Item"), Guid("0006303C-0000-0000-C000-000000000046")]
     public interface Attachments : IEnumerable
     {
         /// <summary>
@@ -55,7 +56,6 @@ namespace Microsoft.Office.Interop.Outlook
     /// Values are not declared in order. They must keep Outlook's numbering, for example olMailItem
     /// = 0, which is used to create a mail item.
     /// </summary>
-    [TypeIdentifier("00062fff-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Outlook.OlItemType")]
     public enum OlItemType
     {
         olAppointmentItem = 1,
@@ -70,7 +70,7 @@ namespace Microsoft.Office.Interop.Outlook
         olTaskItem = 3
     }
 
-    [ComImport, DefaultMember("Item"), Guid("0006303B-0000-0000-C000-000000000046"), TypeIdentifier]
+    [ComImport, DefaultMember("Item"), Guid("0006303B-0000-0000-C000-000000000046")]
     public interface Recipients : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -79,7 +79,7 @@ namespace Microsoft.Office.Interop.Outlook
         Recipient Add([In, MarshalAs(UnmanagedType.BStr)] string Name);
     }
 
-    [ComImport, Guid("00063045-0000-0000-C000-000000000046"), TypeIdentifier]
+    [ComImport, Guid("00063045-0000-0000-C000-000000000046")]
     public interface Recipient
     {
         /// <summary>
