@@ -59,6 +59,39 @@ namespace StatUs.FileConverter
                 cData.Anker2?.SetIdIfEmpty();
                 cData.Anker2Wind?.SetIdIfEmpty();
             }
+            // Kept out of the build: the conversion of an extender's heel type to its fixation type, written for an
+            // older ExtenderSelect (FixationProfile NotSelected/Rivets/Screws/Heels, ExtenderHeelType Rivet/DoubleHeel/
+            // SemiroundHeel); the built FixationProfile and ExtenderHeelType have none of these values.
+#if FILE_CONVERTER_OLD_EXTENDER_MODEL
+            // Assumes ExtenderSelects is not null, though IdFileConverter checks for null.
+            foreach (var sel in cData.ExtenderSelects)
+            {
+                // если тип крепления уже задан, то не трогаем, в противном случае преобразуем из глухарей
+                if (sel.FixationProfile == FixationProfile.NotSelected)
+                {
+                    // Any other heel type leaves the fixation type as NotSelected.
+                    switch (sel.HeelType)
+                    {
+                        case ExtenderHeelType.Rivet:
+                            {
+                                sel.FixationProfile = FixationProfile.Rivets;
+                                break;
+                            }
+                        case ExtenderHeelType.DoubleHeel:
+                            {
+                                sel.FixationProfile = FixationProfile.Screws;
+                                break;
+                            }
+                        case ExtenderHeelType.SemiroundHeel:
+                            {
+                                sel.FixationProfile = FixationProfile.Heels;
+                                break;
+                            }
+                    }
+                }
+            }
+#endif
+
             // Ids are remapped using the file's version from before this method raises it.
             IdFileConverter.Convert(cData, curVersion);
 
