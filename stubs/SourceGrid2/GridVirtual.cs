@@ -339,6 +339,18 @@ namespace SourceGrid2
             return result;
         }
 
+        /// <summary>
+        /// A grid docked to fill (or to a side) keeps the height its parent's layout gives it: a height set by code
+        /// (a Resize handler fitting the grid to its rows) is not applied, since that layout undoes it at once and,
+        /// under X11, each size comes back later as one more resize, so the two would resize each other for ever.
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if ((specified & BoundsSpecified.Height) != 0 && (Dock == DockStyle.Fill || Dock == DockStyle.Left || Dock == DockStyle.Right))
+                height = Height;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
         protected override void OnResize(EventArgs e)
         {
             UpdateScrollBars();
