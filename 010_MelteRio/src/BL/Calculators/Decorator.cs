@@ -270,8 +270,7 @@ public sealed class Decorator
 
         for (int i = 0; i < bracketCount; i++)
         {
-            double priceToBracket = beamResult.IsWeightBrackets[i] ? bracketsDB[i].PriceWeight :
-                                                                     bracketsDB[i].PriceWind;
+            double priceToBracket = bracketsDB[i].PriceCalc(beamResult.IsWeightBrackets[i]);
 
             if (priceToBracket <= 0) return;
 
@@ -395,8 +394,7 @@ public sealed class Decorator
 
     private int GetPriceToPosition(int i)
     {
-        double priceToBracket = beamResult.IsWeightBrackets[i] ? bracketsDB[i].PriceWeight :
-                                                                 bracketsDB[i].PriceWind;
+        double priceToBracket = bracketsDB[i].PriceCalc(beamResult.IsWeightBrackets[i]);
         if (washerDB != null)
             priceToBracket += washerDB.Price * bracketsDB[i].WindAnkerCount;
 
