@@ -58,7 +58,7 @@ namespace MelteRio.UI.Services {
 			AddInputGroup("Общие данные");
 			AddInputItem("НФС", cData.SystemDB.Name);
 			if(cData.SubSystemDB.Name != "-") AddInputItem("Семейство", cData.SubSystemDB.Name);
-			if(cData.IsResponsibility)        AddInputItem("γn", cData.ResponsibilityCoef, "Коэффициент надежности по назначению");
+			if(cData.ResponsibilityData.IsResponsibility)        AddInputItem("γn", cData.ResponsibilityData.Coef, "Коэффициент надежности по назначению");
 
 			if(schema.IsIntermediateProfile)  AddInputItem("Коэффициент неразрезности", schema.IntermediateProfileCoef);
 		}

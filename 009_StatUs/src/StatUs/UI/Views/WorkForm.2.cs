@@ -381,7 +381,7 @@ namespace StatUs.UI.Views
                 updating = true;
 
                 double d = (double)nudResponsibility.Value;
-                if (MathMethods.Is(cData.ResponsibilityCoef, d))
+                if (MathMethods.Is(cData.ResponsibilityData.Coef, d))
                     return;
 
                 ResponsibilityCmd cmd = new ResponsibilityCmd(model, d);

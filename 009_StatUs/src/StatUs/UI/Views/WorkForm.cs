@@ -233,13 +233,13 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	/// </summary>
 	private void btIsResponsibility_Click(object sender, EventArgs e) {
 		try {
-			var value = !cData.IsResponsibility;
+			var value = !cData.ResponsibilityData.IsResponsibility;
 			var cmdIs = new IsResponsibilityCmd(cData, value);
 
-			if (!cData.IsResponsibility && cData.ResponsibilityId == 1) {
+			if (!cData.ResponsibilityData.IsResponsibility && cData.ResponsibilityId == 1) {
 				var cmdId = new ResponsibilityCmd(model, 0);
 				undoManager.Execute(cmdIs, cmdId);
-			} else if (cData.IsResponsibility && cData.ResponsibilityId != 1) {
+			} else if (cData.ResponsibilityData.IsResponsibility && cData.ResponsibilityId != 1) {
 				var cmdId = new ResponsibilityCmd(model, 1);
 				undoManager.Execute(cmdIs, cmdId);
 			} else {

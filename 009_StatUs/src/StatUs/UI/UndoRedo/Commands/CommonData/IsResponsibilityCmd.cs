@@ -14,7 +14,7 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
             this.cData = cData;
             // The previous flag is captured at construction, so undo restores the state from when
             // the command was built, not from when it first ran.
-            prevValue = cData.IsResponsibility;
+            prevValue = cData.ResponsibilityData.IsResponsibility;
             this.value = value;
         }
 
@@ -24,12 +24,12 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
 
         public void Execute()
         {
-            cData.IsResponsibility = value;
+            cData.ResponsibilityData.IsResponsibility = value;
         }
 
         public void UnExecute()
         {
-            cData.IsResponsibility = prevValue;
+            cData.ResponsibilityData.IsResponsibility = prevValue;
         }
     }
 }

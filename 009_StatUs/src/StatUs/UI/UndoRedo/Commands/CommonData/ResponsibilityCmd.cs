@@ -18,13 +18,15 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
         readonly int idPrevValue;
         readonly string textValue;
         readonly string textPrevValue;
+        readonly string namePrevValue;
 
         public ResponsibilityCmd(Model model, int idValue)
         {
             cData = model.CommonData;
             reportData = model.ReportData;
             idPrevValue = cData.ResponsibilityId;
-            prevValue = cData.ResponsibilityCoef;
+            prevValue = cData.ResponsibilityData.Coef;
+            namePrevValue = cData.ResponsibilityData.Name;
             this.idValue = idValue;
             // The id indexes the reference table directly; the coefficient and report label both
             // come from that entry.
@@ -38,7 +40,8 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
             cData = model.CommonData;
             reportData = model.ReportData;
             idPrevValue = cData.ResponsibilityId;
-            prevValue = cData.ResponsibilityCoef;
+            prevValue = cData.ResponsibilityData.Coef;
+            namePrevValue = cData.ResponsibilityData.Name;
             // -1 marks a coefficient entered directly rather than picked from the table.
             idValue = -1;
             this.value = value;
@@ -56,14 +59,17 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
 
         public void Execute()
         {
-            cData.ResponsibilityCoef = value;
+            cData.ResponsibilityData.Coef = value;
+            // A row of the table also names the class; a typed coefficient keeps the name
+            cData.ResponsibilityData.Name = idValue >= 0 ? textValue : namePrevValue;
             cData.ResponsibilityId = idValue;
             reportData.Responsibility = textValue;
         }
 
         public void UnExecute()
         {
-            cData.ResponsibilityCoef = prevValue;
+            cData.ResponsibilityData.Coef = prevValue;
+            cData.ResponsibilityData.Name = namePrevValue;
             cData.ResponsibilityId = idPrevValue;
             reportData.Responsibility = textPrevValue;
         }
