@@ -166,6 +166,8 @@ namespace MelteRio.Data {
             this.FemStore = femStore;
             // One allowed deflection per full span, matching the SpanResults length.
             this.AllowDeflects = new double[beamDB.SpanCountFull];
+            // The program that calculates the scheme (as TopProfileResult)
+            Version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
         }
         [System.Runtime.Serialization.OnDeserialized]
         public void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context) {

@@ -106,6 +106,9 @@ namespace MelteRio.Data
 
 			// This runs last because it reads VProfilesDB, which must already be filled.
 			BuildIntermediaProfile();
+
+			// The program that calculates the scheme (as MainResult): a saved report is not taken for an old one
+			Version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
 		}
 
 
