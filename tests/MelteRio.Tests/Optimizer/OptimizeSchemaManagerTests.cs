@@ -28,7 +28,7 @@ namespace MelteRio.Tests.Optimizer
                 b.Name = name;
                 b.Id = null;
                 b.SetIdIfEmpty();
-                b.PriceWind = b.PriceWeight = price;
+                b.Price = price;
                 b.R = r;
                 // the section of the shipped bracket (a machine's older catalogue copy may lack it)
                 b.Wx = 4.27;
@@ -52,6 +52,8 @@ namespace MelteRio.Tests.Optimizer
                 cData.LeverData.DistWallToFacing = 0.2;
                 cData.FacingDB = Dal.DBStorage.FacingsDB.First();
                 cData.StepVProfile = 0.6;
+                cData.SpanCount = 1;
+                cData.Height = 5;
                 model.CalculateSchemas(CalcMode.Standard);
                 var schema = model.Results1.First();
 
