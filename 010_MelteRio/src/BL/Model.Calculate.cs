@@ -23,6 +23,9 @@ namespace MelteRio.BL.Model
         /// </summary>
         public ResponseCalculateModel Calculate(CalcMode calcMode, Edition edition = Edition.None)
         {
+            // Выборки пересобираются перед каждым расчётом, чтобы применить текущие выбранные элементы
+            RebuildSystemItems();
+
             // Только если лицензия активна
             var global = Settings<SettingsGlobal>.Instance;
             if (!global.IsSuccessLicense && !global.IsSuccessFree)
@@ -65,15 +68,30 @@ namespace MelteRio.BL.Model
                 response.InvalidSchemaData |= InvalidSchemaData.Bracket2;
             }
 
-            if (CommonData.LengthsVProfiles.Count == 0)
+            // Шаг по вертикали перебирается сам, длины профилей в нём не вводятся
+            if (CommonData.LengthsVProfiles.Count == 0 && calcMode != CalcMode.MaxVStep)
             {
                 response.CalculationStatus |= CalculationStatus.LenghtsVProfiles;
             }
 
+            response.CalculationStatus |= MissingInput(calcMode);
+
             if (response.CalculationStatus != CalculationStatus.Ok) return response;
+
+            if (calcMode == CalcMode.MaxVStep || calcMode == CalcMode.MaxHStep)
+            {
+                return CalculateMaxStep(calcMode, response, vProfiles, brackets1, brackets2);
+            }
 
             var beams = GenBeams();
             beamsCalc = beams.ToArray();
+
+            // Ни одной балки по длинам и консолям режима (например, только консоли без их длин)
+            if (beams.Count == 0)
+            {
+                response.CalculationStatus |= CalculationStatus.NoVProfileType;
+                return response;
+            }
 
             var results1 = new List<Schema>();
             var results2 = new List<Schema>();
@@ -112,14 +130,14 @@ namespace MelteRio.BL.Model
         }
 
         /// <summary>
-        /// Балки по длинам профилей и консолям из общих данных
+        /// Балки по длинам профилей и консолям по режиму консолей (ConsolesVProfileArray); между этажами - один пролёт
         /// </summary>
         private List<BeamDB> GenBeams()
         {
             var beams = new List<BeamDB>();
-            var consoles = CommonData.LengthsConsoles.Count > 0 ? CommonData.LengthsConsoles : new List<double> { 0 };
-            int spanCount = System.Math.Max(CommonData.SpanCount, 1);
-            int beamCount = System.Math.Max(CommonData.BeamCount, 1);
+            var consoles = ConsolesVProfileArray;
+            int spanCount = IsBetweenFloor ? 1 : System.Math.Max(CommonData.SpanCount, 1);
+            int beamCount = CommonData.CanInsetCalc ? System.Math.Max(CommonData.BeamCount, 1) : 1;
 
             foreach (double length in CommonData.LengthsVProfiles)
                 foreach (double console in consoles)
@@ -129,6 +147,54 @@ namespace MelteRio.BL.Model
                 }
 
             return beams;
+        }
+
+        /// <summary>
+        /// Флаги незаполненных полей ввода, которые нужны расчёту (окно показывает по ним свои сообщения)
+        /// </summary>
+        private CalculationStatus MissingInput(CalcMode calcMode)
+        {
+            var cData = CommonData;
+            var wind = cData.WindData;
+            var status = CalculationStatus.Ok;
+
+            if (cData.HasVProfile && cData.StepVProfile <= 0) status |= CalculationStatus.StepVProfile;
+            if (cData.HasVProfile && cData.IntermediateProfileMode == IntermediateProfileMode.ForAllProfile && cData.IntermediateProfileCoef <= 0) status |= CalculationStatus.IntermediaProfile;
+            if (cData.ResponsibilityData.IsResponsibility && cData.ResponsibilityData.Coef <= 0) status |= CalculationStatus.Responsibility;
+            if (cData.IsDistWeightToVProfile && cData.LeverData.DistProfileToFacingMassCenter <= 0) status |= CalculationStatus.NoDistWeightToVProfile;
+            if (AlloyFrameSetsDBView.Length > 1 && cData.SubSystemDB.AlloyFrameSetDB == null) status |= CalculationStatus.NoMaterials;
+            if (cData.FacingDB == null || cData.FacingDB.Weight <= 0) status |= CalculationStatus.Weight;
+            if (cData.LeverData.DistWallToFacing <= 0 && cData.Lever <= 0) status |= CalculationStatus.Lever;
+            if (!IsBetweenFloor && cData.SpanCount <= 0) status |= CalculationStatus.NoSpanCount;
+            if (cData.CanInsetCalc && cData.BeamCount <= 0) status |= CalculationStatus.NoBeamCount;
+
+            // Ветер: высота здания - по нормативу, давление (и положительное) - заданное пользователем
+            if ((wind.Mode == WindMode.BySNIP || wind.Mode == WindMode.ByUserCoefAero) && cData.Height <= 0) status |= CalculationStatus.NoHeight;
+            bool isPlus = wind.PlusMinusMode == WindPlusMinusMode.PlusAndMinus;
+            if (wind.Mode == WindMode.ByUserWindCalc || wind.Mode == WindMode.ByUserWindCalcAndDeflect)
+            {
+                if (wind.InputWindCalc <= 0) status |= CalculationStatus.WindCalc;
+                if (isPlus && wind.InputWindCalc_Plus <= 0) status |= CalculationStatus.WindDeflect;
+            }
+            if (wind.Mode == WindMode.ByUserWindDeflect)
+            {
+                if (wind.InputWindNorm <= 0) status |= CalculationStatus.WindCalc;
+                if (isPlus && wind.InputWindNorm_Plus <= 0) status |= CalculationStatus.WindDeflect;
+            }
+            if (wind.Mode == WindMode.ByUserCoefAero)
+            {
+                if (wind.InputCoefAero <= 0) status |= CalculationStatus.CoefAero;
+                if (isPlus && wind.InputCoefAero_Plus <= 0) status |= CalculationStatus.WindDeflect;
+            }
+
+            // Горизонтальные профили и шаг кронштейнов по ним (его определяет режим MaxHStep)
+            if (cData.IsHProfile1 && hProfiles1Calc.Length == 0) status |= CalculationStatus.HProfiles1;
+            if (HpState.HP2Visibility && hProfiles2Calc.Length == 0) status |= CalculationStatus.HProfiles2;
+            if (calcMode != CalcMode.MaxHStep && (cData.IsHProfile1 || (cData.IsSameBrackets && cData.IsHProfile2)) && cData.StepHBrackets1 <= 0) status |= CalculationStatus.StepHBrackets1;
+            if (calcMode != CalcMode.MaxHStep && Bracket2Visible && cData.IsHProfile2 && cData.StepHBrackets2 <= 0) status |= CalculationStatus.StepHBrackets2;
+            if (cData.HasHProfile != HProfilesMode.None && cData.StepRivetOnHProfile <= 0) status |= CalculationStatus.StepRivetOnHProfile;
+
+            return status;
         }
 
         private Schema NewSchema(BeamDB beamDB, ProfileDB vProfileDB, BracketDB bracketDB1, BracketDB bracketDB2)

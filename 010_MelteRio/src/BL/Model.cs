@@ -665,6 +665,10 @@ namespace MelteRio.BL.Model
             if (VProfilesView.Length == 1 && !CommonData.VProfilesId.Contains(VProfilesView[0].Id)) CommonData.VProfilesId.Add(VProfilesView[0].Id);
 
             VProfilesCalc = VProfilesView.Where(p => CommonData.VProfilesId.Contains(p.Id)).ToArray();
+
+            // Индивидуальные коэффициенты неразрезности: по одному на выбранный профиль, новый - с общим коэффициентом
+            CommonData.IntermediateProfileCoefs = VProfilesCalc.Select(p => CommonData.IntermediateProfileCoefs?.FirstOrDefault(c => c.Id == p.Id)
+                ?? new MelteRio.Data.Input.SelectedValue { Id = p.Id, Value = CommonData.IntermediateProfileCoef }).ToArray();
         }
 
         /// <summary>

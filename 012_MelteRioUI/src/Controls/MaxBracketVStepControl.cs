@@ -55,6 +55,7 @@ namespace StatUs.UI.Controls
             colVpStress.Visible = colVpDeflect.Visible = data.HasHProfile != HProfilesMode.OnlyHProfiles;
             colAnkerWind.Visible = schem.AreWindAnkers();
             colExtenderMark.Visible = colExtender.Visible = data.SubSystemDB.IsExtenders;
+            colVStep.ToolTipText = data.CalcMode == CalcMode.MaxHStep ? "Максимально допустимый шаг по горизонтали, м" : "Максимально допустимый шаг по вертикали, м";
 
 
             if (dgv.RowCount != schems.Length)
@@ -82,8 +83,9 @@ namespace StatUs.UI.Controls
 
                 if (col == colBracketMark.Index) e.Value = schem.BracketsDB[0].Name;
                 if (col == colExtenderMark.Index) e.Value = schem.ExtendersDB[0]?.Name ?? "Нет";
-                if (col == colHPMark.Index) e.Value = schem.HProfilesDB[0].Name;
-                if (col == colVStep.Index) e.Value = schem.BeamDB.Spans[1];
+                if (col == colHPMark.Index) e.Value = schem.HProfilesDB[0]?.Name;
+                // Шаг, найденный режимом: по горизонтали - шаг кронштейнов по горизонтальному профилю
+                if (col == colVStep.Index) e.Value = schem.CommonData.CalcMode == CalcMode.MaxHStep ? schem.CommonData.StepHBrackets1 : schem.BeamDB.Spans[1];
                 if (col == colAnker.Index) e.Value = smr.Anker1.Force;
                 if (col == colAnkerWind.Index) e.Value = smr.Anker1Wind.Force;
                 if (col == colVpStress.Index) e.Value = smr.StressVProfilePercents.Max();

@@ -38,6 +38,33 @@ namespace MelteRio.Tests.BL
             Assert.Contains(bracket.Text, html);
         }
 
+        /// <summary>
+        /// "Max vertical step" gives for the profile and bracket the two-span profile with the largest bracket step (to
+        /// the millimetre) that holds: the same beam in the table mode holds, one millimetre more does not.
+        /// </summary>
+        [Fact]
+        public void MaxVerticalStepIsTheLargestThatHolds()
+        {
+            var model = CatalogueModel();
+            var cData = model.CommonData;
+            cData.SpanCount = 2;
+            cData.SubSystemDB.ConsolesVProfile = ConsoleProfile.NoConsole;
+
+            Assert.Equal(MelteRio.BL.CalculationStatus.Ok, model.CalculateSchemas(CalcMode.MaxVStep).CalculationStatus);
+            var step = Assert.Single(model.Results1).BeamDB.Spans[1];
+            Assert.True(step > 0.1);
+
+            bool Holds(double length)
+            {
+                cData.LengthsVProfiles.Clear();
+                cData.LengthsVProfiles.Add(length);
+                model.CalculateSchemas(CalcMode.Standard);
+                return Assert.Single(model.Results1).Summary.IsCorrectBySNIP;
+            }
+            Assert.True(Holds(2 * step));
+            Assert.False(Holds(2 * (step + 0.001)));
+        }
+
         /// <summary> The work window's model on the shipped catalogue, its schemas calculated (also the editors' tests' set-up). </summary>
         internal static Model CatalogueModel()
         {
@@ -51,6 +78,7 @@ namespace MelteRio.Tests.BL
             cData.Brackets1Id.Add(bracket.Id);
             cData.LengthsVProfiles.Add(3.0);
             cData.StepVProfile = 0.6;
+            cData.SpanCount = 1;
             cData.FacingDB = storage.FacingsDB.First();
             cData.Anker1 = storage.AnkersDB.First(a => a.ForceMax == 2.5);
             cData.WindData.Mode = WindMode.ByUserWindCalc;

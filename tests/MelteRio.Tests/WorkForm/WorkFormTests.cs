@@ -82,6 +82,66 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// A calculated variant put into the report is saved with the file and comes back, with its results, when the
+        /// file is opened again (the report keeps the program's version, so no old-file conversion runs on it).
+        /// </summary>
+        [Fact]
+        public void SavedReportOpensWithTheSameResults()
+        {
+            var path = Path.Combine(Path.GetTempPath(), "workform-report.stus");
+            PastLicence(() =>
+            {
+            double percent;
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 3", FileCategory.New))
+            {
+                form.CreateControl();
+                CatalogueItems(form.Model.CommonData);
+                Field<FNumericUpDown>(form, "nudHeight").Value = 25;
+                form.AddReport(form.Model.Results1[0]);
+                percent = form.Model.Reports[0].Summary.AllPercent;
+                Assert.True(form.TrySaveFile(path));
+            }
+            using (var opened = new StatUs.UI.Views.WorkForm(path, FileCategory.Open))
+            {
+                opened.CreateControl();
+                opened.OpenFile(path);
+                var report = Assert.Single(opened.Model.Reports);
+                Assert.Equal(percent, report.Summary.AllPercent);
+                Assert.Single(Field<GridReports>(opened, "gridReports").Source);
+            }
+            });
+        }
+
+        /// <summary>
+        /// The responsibility switched on in the window (КС-3, γn = 1.1) is what the calculation applies: the weight
+        /// on the brackets grows by that factor, and switching it off brings the weight back.
+        /// </summary>
+        [Fact]
+        public void ResponsibilitySwitchedInTheWindowChangesTheLoads()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 4", FileCategory.New))
+            {
+                form.CreateControl();
+                CatalogueItems(form.Model.CommonData);
+                Field<FNumericUpDown>(form, "nudHeight").Value = 25;
+                double Weight() => form.Model.Results1[0].Results[0].BracketResults[0].WeightForce;
+                double weight = Weight();
+                var button = Field<System.Windows.Forms.ToolStripButton>(form, "btIsResponsibility");
+
+                button.PerformClick();
+                Assert.Equal(1.1, form.Model.CommonData.ResponsibilityData.Value);
+                Assert.Equal(1.1, Weight() / weight, 2);
+
+                button.PerformClick();
+                Assert.Equal(1, form.Model.CommonData.ResponsibilityData.Value);
+                Assert.Equal(weight, Weight(), 3);
+            }
+            });
+        }
+
+        /// <summary>
         /// The calculation is behind the licence check: the test runs past it (a confirmed licence) inside Dialogs.Run
         /// and puts the settings back.
         /// </summary>
@@ -111,6 +171,7 @@ namespace MelteRio.Tests.WorkForm
             cData.Brackets1Id.Add(Dal.ModelBracketsDB.First(b => b.Name == "КР-150").Id);
             cData.LengthsVProfiles.Add(3.0);
             cData.StepVProfile = 0.6;
+            cData.SpanCount = 1;
             cData.FacingDB = storage.FacingsDB.First();
             cData.Anker1 = storage.AnkersDB.First(a => a.ForceMax == 2.5);
             cData.LeverData.DistWallToFacing = 0.2;
