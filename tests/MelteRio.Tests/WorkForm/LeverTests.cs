@@ -43,6 +43,7 @@ namespace MelteRio.Tests.WorkForm
                 form.CreateControl();
                 var cData = form.Model.CommonData;
                 WorkFormTests.CatalogueItems(cData);
+                cData.Height = 25;
                 Field<CheckBox>(form, "chbIsMinLever").Checked = true;
 
                 var cbLever = Field<ComboBox>(form, "cbLever");
