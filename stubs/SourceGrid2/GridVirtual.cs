@@ -432,11 +432,12 @@ namespace SourceGrid2
             OnPanelMouseLeave(e);
         }
 
-        /// <summary>A press on a cell focuses and selects it.</summary>
+        /// <summary>A press on a cell focuses and selects it; a right press (for a context menu) keeps a selection it falls in.</summary>
         public virtual void OnGridMouseDown(MouseEventArgs e)
         {
             var position = PositionAtPoint(e.Location);
-            if (position.IsEmpty || e.Button != MouseButtons.Left) return;
+            if (position.IsEmpty || (e.Button != MouseButtons.Left && e.Button != MouseButtons.Right)) return;
+            if (e.Button == MouseButtons.Right && Selection.Contains(position)) return;
             // Ctrl + click on a selected cell takes it out of a multiple selection.
             if (Selection.EnableMultiSelection && (ModifierKeys & Keys.Control) != 0 && Selection.Contains(position))
             {
