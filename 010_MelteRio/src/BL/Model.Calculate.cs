@@ -78,19 +78,21 @@ namespace MelteRio.BL.Model
             var results1 = new List<Schema>();
             var results2 = new List<Schema>();
             bool hasAngleZone = CommonData.WindData?.HasAngleZone == true;
+            var hProfiles = HProfilesPairs();
 
             foreach (var beamDB in beams)
                 foreach (var vProfileDB in vProfiles)
+                  foreach (var hProfileDBs in hProfiles)
                     foreach (var bracketDB1 in brackets1)
                         foreach (var bracketDB2 in CommonData.IsSameBrackets ? new[] { bracketDB1 } : brackets2)
                         {
-                            var schema = NewSchema(beamDB, vProfileDB, bracketDB1, bracketDB2);
+                            var schema = NewSchema(beamDB, vProfileDB, hProfileDBs, bracketDB1, bracketDB2);
                             SchemaCalculator.Calculate(this, schema, WindZone.Normal);
                             results1.Add(schema);
 
                             if (hasAngleZone)
                             {
-                                var schemaAngle = NewSchema(beamDB, vProfileDB, bracketDB1, bracketDB2);
+                                var schemaAngle = NewSchema(beamDB, vProfileDB, hProfileDBs, bracketDB1, bracketDB2);
                                 SchemaCalculator.Calculate(this, schemaAngle, WindZone.Angle);
                                 results2.Add(schemaAngle);
                             }
@@ -131,18 +133,36 @@ namespace MelteRio.BL.Model
             return beams;
         }
 
-        private Schema NewSchema(BeamDB beamDB, ProfileDB vProfileDB, BracketDB bracketDB1, BracketDB bracketDB2)
+        /// <summary>
+        /// Горизонтальные профили схем (ГП1, ГП2), как в переборе Model.CalculateNormalZone: выбранные ГП1 (без
+        /// них - null), ГП2 - свои выбранные или тот же, что ГП1
+        /// </summary>
+        private ProfileDB[][] HProfilesPairs()
         {
-            var beamResult = new BeamResult(beamDB);
+            RebuildHProfiles1();
+            RebuildHProfiles2();
+            var hProfiles1 = CommonData.IsHProfile1 ? hProfiles1Calc : new ProfileDB[] { null };
+            return hProfiles1.SelectMany(hp1 => (CommonData.IsHProfile2 ? HpState.HP2Visibility ? hProfiles2Calc : new[] { hp1 } : new ProfileDB[] { null })
+                .Select(hp2 => new[] { hp1, hp2 })).ToArray();
+        }
+
+        /// <summary>
+        /// Схема на балке: весовые кронштейны и горизонтальные профили по позициям ставит BeamCalculator
+        /// </summary>
+        private Schema NewSchema(BeamDB beamDB, ProfileDB vProfileDB, ProfileDB[] hProfileDBs, BracketDB bracketDB1, BracketDB bracketDB2)
+        {
+            var beamResult = new BeamCalculator().Calculate(beamDB, CommonData);
             for (int i = 0; i < beamDB.BracketCount; i++)
             {
                 beamResult.IsMainBrackets[i] = SchemaCalculator.IsMainBracket(beamDB, i);
             }
 
-            var schema = new Schema(CommonData, beamDB, null, beamResult, null, vProfileDB, null, null,
-                CommonData.HProfiles1SpanCount, CommonData.HProfiles2SpanCount, bracketDB1, bracketDB2, null, null, null,
-                CommonData.Anker1, null, CommonData.Anker2 ?? CommonData.Anker1, null);
-            schema.Lever = new LeverCalculator().GetMinLever(CommonData, vProfileDB.LeverSize, 0);
+            var schema = new Schema(CommonData, beamDB, null, beamResult, null, vProfileDB, hProfileDBs[0], hProfileDBs[1],
+                CommonData.HProfiles1SpanCount, CommonData.HProfiles2SpanCount, bracketDB1, bracketDB2, WasherCalc, null, null,
+                CommonData.Anker1, CommonData.Anker1Wind, CommonData.Anker2 ?? CommonData.Anker1, CommonData.Anker2Wind ?? CommonData.Anker1Wind);
+            schema.Lever = new LeverCalculator().GetMinLever(CommonData, vProfileDB.LeverSize, hProfileDBs.Max(h => h?.LeverSize ?? 0));
+            // Версия расчёта (как Model.PreCalculate): по ней калькуляторы выбирают оси горизонтального профиля
+            schema.CommonData.Version = typeof(Model).Assembly.GetName().Version;
             return schema;
         }
     }

@@ -64,8 +64,16 @@ namespace MelteRio.Data
         public bool IsTopManySpans { get; set; }
 
         /// <summary>
-        /// Коэффициент промежуточного профиля, 1 без него (как у схемы)
+        /// Коэффициент промежуточного профиля, 1 без него; расчёт схемы ставит коэффициент схемы
+        /// (Schema.IntermediateProfileValue, по её профилю)
         /// </summary>
-        public double IntermediateProfileValue => IsIntermediateProfile ? IntermediateProfileCoef : 1;
+        public double IntermediateProfileValue
+        {
+            get => intermediateProfileValue ?? (IsIntermediateProfile ? IntermediateProfileCoef : 1);
+            set => intermediateProfileValue = value;
+        }
+
+        [NonSerialized]
+        private double? intermediateProfileValue;
     }
 }

@@ -235,9 +235,11 @@ namespace MelteRio.Data
         [Obsolete] public double WindSquareDeflect_Plus { get; set; }
         [Obsolete] public double WindCoefAero { get; set; }
         [Obsolete] public double WindCoefAero_Plus { get; set; }
-        [Obsolete] public bool NeedIce { get; set; }
+        /// <summary> Ice is on while its mode (IceData.Mode, set by the window's commands) is not Off </summary>
+        [Obsolete] public bool NeedIce { get => IceData != null && IceData.Mode != IceMode.Off; set => IceData.Mode = value ? IceMode.ByNormative : IceMode.Off; }
         [Obsolete] public double IceValue { get; set; }
-        [Obsolete] public bool NeedSeismic { get; set; }
+        /// <summary> Seismic is on while its mode (SeismicData.Mode) is not Off </summary>
+        [Obsolete] public bool NeedSeismic { get => SeismicData != null && SeismicData.Mode != SeismicMode.Off; set => SeismicData.Mode = value ? SeismicMode.ByNormative : SeismicMode.Off; }
 
         [Obsolete] public double SeismicVertValue { get; set; }
         [Obsolete] public double SeismicHorValue { get; set; }

@@ -22,6 +22,7 @@ namespace MelteRio.Data
             WeightSquareForVProfiles = new double[count];
             WeightLinearForBrackets = new double[console_count];
             WeightSquareForBrackets = new double[console_count];
+            InitReactions(console_count);
             // The combination factors are fixed here from the current settings; a later change to
             // those settings does not update an existing result.
             SetCoefsCombination(this, cdata);

@@ -46,7 +46,7 @@ namespace MelteRio.Data
 		public ExtenderResult[] ExtenderResults { get; }
 		public double MaxVProfileConsole { get; set; }
 
-		public Summary Summary { get; }
+		public Summary Summary { get; internal set; }
 
 		[Obsolete]public ReactionResult ReactionResult { get; }
 		public override string ToString() => $"Ice:{IsIce}|Seismic:{IsSeismic}|Fem:{IsFem}";

@@ -1,33 +1,40 @@
 using System.IO;
 using System.Linq;
-using MelteRio.BL.Calculators;
 using MelteRio.Data;
 using Xunit;
 using Model = MelteRio.BL.Model.Model;
 
 namespace MelteRio.Tests.BL
 {
+    /// <summary>
+    /// The work window's calculation (Model.Calculate past the licence gate) on the shipped catalogue.
+    /// </summary>
     [Collection("Catalogue")]
     public class ModelTests
     {
         /// <summary>
-        /// The shipped catalogue's profile and bracket on 3 m profiles: every schema is calculated
-        /// (past the licence gate) and its anchor force follows from its own loads, then the report
-        /// of the first schema is written and saved.
+        /// The 3 m profile Т 60х40х1,8 with 0.2 m consoles on КР-150 (lever 0.2 m), facing 24 kg/m² × 1.2, wind
+        /// 0.5 kN/m², summer only: the first bracket carries the whole profile, (0.235 × 1.2 × 0.6 + 0.005 × 1.05) ×
+        /// 3 = 0.522 kN, and 0.5 × 0.6 × (0.5 × 2.6 + 0.2) = 0.45 kN of wind; its anchor (arm 0.06 m) takes
+        /// 0.522 × 0.2/0.06 + 0.45 = 2.19 kN, the second one 0.45 kN; every schema's anchors follow their own
+        /// loads; the report of the first schema is written and saved.
         /// </summary>
         [Fact]
         public void CatalogueSchemaIsCalculatedAndReported()
         {
             var model = CatalogueModel();
+            var schema = model.Results1.Single(s => s.BeamDB.Spans.SequenceEqual(new[] { 0.2, 2.6, 0.2 }));
+            var results = Formulas(schema);
+            Assert.Equal(0.522, results.ReactionResults[0].Vert, 3);
+            Assert.Equal(0.45, results.ReactionResults[0].Hor, 3);
+            Assert.Equal(2.19, results.BracketResults[0].AnkerForceY, 2);
+            Assert.Equal(0.45, schema.Summary.Anker2.Force, 2);
+
             var bracket = Dal.ModelBracketsDB.First(b => b.Name == "КР-150");
-            foreach (var schema in model.Results1)
+            foreach (var s in model.Results1)
             {
-                var res = schema.Results[0].BracketResults[0];
-                double arm = bracket.ArmWeightAnker_Calc > 0 ? bracket.ArmWeightAnker_Calc : bracket.ArmWeightAnker1;
-                double expected = res.WeightForce * schema.Lever / arm / System.Math.Max(bracket.WeightAnkerCount, 1)
-                    + res.WindForce / System.Math.Max(bracket.WindAnkerCount, 1);
-                Assert.Equal(expected, res.AnkerForceY, 2);
-                Assert.Equal(0.5 * 0.6 * SchemaCalculator.Spans(schema.BeamDB, 0), schema.Results[0].ReactionResults[0].Hor, 3);
+                var res = Formulas(s).BracketResults[0];
+                Assert.Equal(res.WeightForce * s.Lever / bracket.ArmWeightAnker1 + res.WindForce, res.AnkerForceY, 2);
             }
 
             model.AddReports(model.Results1.Take(1));
@@ -38,8 +45,64 @@ namespace MelteRio.Tests.BL
             Assert.Contains(bracket.Text, html);
         }
 
+        /// <summary>
+        /// The catalogue's horizontal-vertical subsystem puts its horizontal profile П 40х20х1,8 (step 1.2 m) on the
+        /// floor bracket: the vertical profile's 0.522 kN and 0.45 kN act in the middle of it, M = 0.522 × 1.2/4 =
+        /// 0.157 kN·m; its two frame rivets take 0.522/2 × 1.25 = 0.326 kN of shear and 0.45/2 × 1.25 = 0.281 kN of
+        /// tension; the bracket carries the facing of 1.2 × 3 m, 0.291 × 3.6 = 1.048 kN, with the profile's own
+        /// 0.004 × 1.2 kN: 1.053 kN, and 0.9 kN of wind, whose shear on its rivets is 0.9/2 × 1.25 = 0.562 kN.
+        /// </summary>
+        [Fact]
+        public void HorizontalProfileAndItsRivetsAreCalculated()
+        {
+            var model = CatalogueModel(m =>
+            {
+                m.RebuildSubSystem("AL-Fasad_Горизонтально-вертикальная");
+                m.CommonData.StepHBrackets1 = 1.2;
+            });
+            var schema = model.Results1.Single(s => s.BeamDB.Spans.SequenceEqual(new[] { 0.2, 2.6, 0.2 }));
+            Assert.Equal("П 40х20х1,8", schema.HProfilesDB[0].Name);
+            Assert.Equal(new[] { true, false }, schema.BeamResult.IsHProfile);
+
+            var results = Formulas(schema);
+            Assert.Equal(0.522, results.ReactionResults[0].VertHProfile, 3);
+            Assert.Equal(0.45, results.ReactionResults[0].HorHProfile, 3);
+            Assert.Equal(0.1566, results.HProfileResults[0].MomentWeight, 4);
+            Assert.Equal(0.326, results.HProfileRivetResults[0].ForceShear, 3);
+            Assert.Equal(0.281, results.HProfileRivetResults[0].ForceTensile, 3);
+            Assert.Equal(1.053, results.BracketResults[0].WeightForce, 3);
+            Assert.Equal(0.9, results.BracketResults[0].WindForce, 3);
+            Assert.Equal(0.562, results.BracketRivetResults[0].ForceShear, 3);
+            Assert.True(schema.Summary.HProfile1Percent > 100);
+        }
+
+        /// <summary>
+        /// КТ-150 (T-shaped, two anchors 0.1 m apart) at the second position beside КР-150 (L-shaped): each is
+        /// calculated by its own calculator. The T heel bends between the anchors, 0.45 × 0.1/8 = 0.0056 kN·m,
+        /// 3.5 MPa on 1.6 cm³, and each of its anchors takes 0.45/2 kN; the L heel takes 0.45 × 0.02 = 0.009 kN·m,
+        /// 7.5 MPa on 1.2 cm³.
+        /// </summary>
+        [Fact]
+        public void EachBracketTypeTakesItsOwnCalculator()
+        {
+            var model = CatalogueModel(m =>
+            {
+                m.CommonData.Brackets2Id.Clear();
+                m.CommonData.Brackets2Id.Add("AL-Fasad_КТ-150");
+            });
+            var schema = model.Results1.Single(s => s.BeamDB.Spans.SequenceEqual(new[] { 0.2, 2.6, 0.2 }));
+            Assert.Equal(new[] { "КР-150", "КТ-150" }, schema.BracketsDB.Select(b => b.Name));
+
+            var results = Formulas(schema);
+            Assert.Equal(7.5, results.BracketResults[0].StressHeelByAnker, 1);
+            Assert.Equal(3.5, results.BracketResults[1].StressHeelByAnker, 1);
+            Assert.Equal(0.22, results.BracketResults[1].AnkerForceY, 2);
+        }
+
+        internal static Results Formulas(Schema schema) => schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.No);
+
         /// <summary> The work window's model on the shipped catalogue, its schemas calculated (also the editors' tests' set-up). </summary>
-        internal static Model CatalogueModel()
+        internal static Model CatalogueModel(System.Action<Model> setUp = null)
         {
             Dal.Init();
             var model = new Model();
@@ -49,6 +112,7 @@ namespace MelteRio.Tests.BL
             var bracket = Dal.ModelBracketsDB.First(b => b.Name == "КР-150");
             cData.VProfilesId.Add(vProfile.Id);
             cData.Brackets1Id.Add(bracket.Id);
+            cData.Brackets2Id.Add(bracket.Id);
             cData.LengthsVProfiles.Add(3.0);
             cData.StepVProfile = 0.6;
             cData.FacingDB = storage.FacingsDB.First();
@@ -56,6 +120,8 @@ namespace MelteRio.Tests.BL
             cData.WindData.Mode = WindMode.ByUserWindCalc;
             cData.WindData.InputWindCalc = 0.5;
             cData.LeverData.DistWallToFacing = 0.2;
+            cData.NeedIce = false;
+            setUp?.Invoke(model);
 
             var response = model.CalculateSchemas(CalcMode.Standard);
 

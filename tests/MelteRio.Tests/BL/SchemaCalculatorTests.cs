@@ -1,3 +1,4 @@
+using System.Linq;
 using MelteRio.BL.Calculators;
 using MelteRio.Data;
 using MelteRio.Data.Service;
@@ -5,14 +6,15 @@ using Xunit;
 
 namespace MelteRio.Tests.BL
 {
+    /// <summary>
+    /// The schema editors' recalculation (SchemaCalculator.Recalculate) through the first commit's calculators.
+    /// </summary>
     public class SchemaCalculatorTests
     {
         /// <summary>
-        /// One 3 m profile with 0.5 m consoles and two 1 m spans: three brackets, each carrying 1 m
-        /// of profile. Facing 20 kg/m² × 1.1 on a 0.6 m step plus a 1 kg/m profile gives
-        /// 0.196 × 1.1 × 0.6 + 0.01 × 1.05 = 0.14 kN/m; wind 1 kN/m² × 0.6 m × 1 m = 0.6 kN.
-        /// Lever 0.15 m: Mx = 0.14 × 0.15 = 0.021 kN·m, σ = 0.021/1 × 1000 + 0.6/2 × 10 = 24 MPa (12 % of 200);
-        /// anchor arm 0.05 m: P = 0.021/0.05 + 0.6 = 1.02 kN, above the anchor's 1.0 kN.
+        /// One 3 m profile with 0.5 m consoles and two 1 m spans on three load-bearing brackets (BeamCalculator
+        /// sets the flags as the schema is made), summer only, formulas only. Facing 20 kg/m² × 1.1 on a 0.6 m
+        /// step plus a 1 kg/m profile: 0.196 × 1.1 × 0.6 + 0.01 × 1.05 = 0.14 kN/m; wind 1 kN/m² × 0.6 m = 0.6 kN/m.
         /// </summary>
         internal static Schema NewSchema(double ankerForceMax)
         {
@@ -25,48 +27,61 @@ namespace MelteRio.Tests.BL
             cData.WindData.Mode = WindMode.ByUserWindCalc;
             cData.WindData.InputWindCalc = 1.0;
             cData.WindData.InputWindCalc_Plus = 0.5;
+            cData.NeedIce = false;
+            cData.SettingsCalculation.NeedFormula = true;
+            cData.SettingsCalculation.NeedFem = false;
 
             var beamDB = new BeamDBGenerator().Gen(2, 3.0, 0.5, 1);
             var vProfileDB = new ProfileDB { Weight = 1.0, Wx = 1.0, A = 1.0, R = 250, Jx = 10, E = 70000 };
-            var bracketDB = new BracketDB { Text = "КР-1", Wx = 1.0, A = 2.0, R = 200, ArmWeightAnker_Calc = 0.05 };
+            var bracketDB = new BracketDB
+            {
+                Text = "КР-1", Wx = 1.0, A = 2.0, R = 200, ArmWeightAnker1 = 0.05, W_heel = 1.0, R_heel = 200, E = 70000, Jx = 10,
+                DistWindToHatAnker_Calc = 0.02
+            };
             var anker = new Anker { Text = "Анкер", ForceMax = ankerForceMax };
 
-            var schema = new Schema(cData, beamDB, null, new BeamResult(beamDB), null, vProfileDB, null, null, 1, 1,
+            var schema = new Schema(cData, beamDB, null, new BeamCalculator().Calculate(beamDB, cData), null, vProfileDB, null, null, 1, 1,
                 bracketDB, bracketDB, null, null, null, anker, null, anker, null);
             schema.Lever = 0.15;
             return schema;
         }
 
+        /// <summary>
+        /// Wind reactions by the two-span coefficients (0.375, 1.25): 0.6 × (0.375 × 1 + 0.5) = 0.525 kN at the ends,
+        /// 0.6 × 1.25 = 0.75 kN in the middle; each bracket carries 1 m of weight, 0.14 kN. Lever 0.15 m:
+        /// Mx = 0.021 kN·m, σ = 0.021/1 × 1000 + 0.525/2 × 10 = 23.6 MPa; heel 0.525 × 0.02/1 × 1000 = 10.5 MPa;
+        /// anchor (arm 0.05 m) P = 0.021/0.05 + 0.525 = 0.94 kN, in the middle 0.42 + 0.75 = 1.17 kN: the inner
+        /// anchor of 1 kN fails although the outer ones pass.
+        /// </summary>
         [Fact]
-        public void LoadsGoThroughBracketToAnchorCheck()
+        public void LoadsGoThroughTheCalculatorsToEveryAnchor()
         {
-            var schema = NewSchema(1.0);
+            var schema = NewSchema(5.0);
+            schema.Ankers[1] = new Anker { Text = "Слабый", ForceMax = 1.0 };
 
-            new SchemaCalculator().Calculate(schema);
+            new SchemaCalculator().Recalculate(schema, -1, false);
 
-            var results = schema.Results[0];
-            Assert.Equal(3, schema.BracketCount);
-            for (int i = 0; i < 3; i++)
-            {
-                Assert.Equal(0.14, results.ReactionResults[i].Vert, 3);
-                Assert.Equal(0.6, results.ReactionResults[i].Hor, 3);
-                Assert.Equal(24.0, results.BracketResults[i].StressConsole1, 1);
-                Assert.Equal(1.02, results.BracketResults[i].AnkerForceY, 2);
-            }
-
-            Assert.Equal(12.0, schema.Summary.Bracket1Percent, 1);
-            // Inner span of the profile: M = 0.125 × 0.6 × 1² = 0.075 kN·m, N = 0.14 × 0.5 = 0.07 kN,
-            // σ = 0.075/1 × 1000 + 0.07/1 × 10 = 75.7 MPa, 30.3 % of 250.
+            var results = schema.Results.Single();
+            Assert.Equal(new[] { 0.14, 0.14, 0.14 }, results.ReactionResults.Select(r => r.Vert));
+            Assert.Equal(new[] { 0.525, 0.75, 0.525 }, results.ReactionResults.Select(r => r.Hor));
+            Assert.Equal(23.6, results.BracketResults[0].StressConsole2, 1);
+            Assert.Equal(10.5, results.BracketResults[0].StressHeelMax, 1);
+            Assert.Equal(0.94, results.BracketResults[0].AnkerForceY, 2);
+            Assert.Equal(1.17, results.BracketResults[1].AnkerForceY, 2);
+            // Inner span: M = 0.125 × 0.6 × 1² = 0.075 kN·m, N = 0.14 × 0.5 = 0.07 kN, σ = 75 + 0.7 = 75.7 MPa
+            // (30.3 % of 250); deflection under 0.6/1.4 less the relief of the support moments: 0.03 cm.
             Assert.Equal(0.075, results.VProfileResults[1].M, 3);
             Assert.Equal(75.7, results.VProfileResults[1].Stress, 1);
-            Assert.Equal(30.3, schema.Summary.StressVProfilePercents[1], 1);
-            // Deflection under 0.6/1.4 = 0.429 kN/m: 5/384 × 0.429 × 100⁴/(10 × 70000 × 10) = 0.080 cm less the
-            // relief of the 0.075 kN·m moment at the inner support, 0.048 cm: 0.03 cm.
             Assert.Equal(0.03, results.VProfileResults[1].Deflect, 2);
-            Assert.True(schema.Summary.IsCorrectBySNIP);
-            Assert.Equal(1.02, schema.Summary.Anker1.Force, 2);
+            Assert.Equal(30.3, schema.Summary.StressVProfilePercents[1], 1);
+
+            Assert.Equal(0.94, schema.Summary.Anker1.Force, 2);
+            Assert.Equal(1.17, schema.Summary.Anker2.Force, 2);
+            Assert.Equal(1.0, schema.Summary.Anker2.AllowForce);
             Assert.False(schema.Summary.AllAnkersCorrect);
-            Assert.False(new SummaryPosCalculator().IsCorrect(schema, 0));
+            Assert.False(schema.Summary.IsCorrectBySNIP);
+            Assert.True(new SummaryPosCalculator().IsCorrect(schema, 0));
+            Assert.False(new SummaryPosCalculator().IsCorrect(schema, 1));
         }
 
         [Fact]
@@ -78,33 +93,104 @@ namespace MelteRio.Tests.BL
             cData.WindData.Mode = WindMode.BySNIP;
             cData.WindData.District = WindDistrict.I;
             cData.WindData.Land = WindLand.B;
-            cData.WindData.InputCoefAero = 0.8;
 
-            // w0 = 0.23 kPa, k(10 m, B) = 0.65, ζ = 1.06: 0.23 × 0.65 × 2.06 × 0.8 × 1.4 = 0.345 kN/m²,
-            // on a 0.6 m step over 1 m: 0.207 kN at each bracket.
-            Assert.Equal(0.345, SchemaCalculator.WindSquare(cData, false), 3);
-            new SchemaCalculator().Calculate(schema);
-            Assert.Equal(0.207, schema.Results[0].ReactionResults[1].Hor, 3);
+            new SchemaCalculator().Recalculate(schema, -1, false);
+
+            // w0 = 0.23 kPa, k(10 m, B) = 0.65, ζ = 1.06, c = 1.2 (settings, ordinary zone): 0.23 × 0.65 × 2.06 ×
+            // 1.2 × 1.4 = 0.517 kN/m², on a 0.6 m step over the end bracket's 0.875 m: 0.271 kN.
+            Assert.Equal(0.271, schema.Results[0].ReactionResults[0].Hor, 3);
         }
 
+        /// <summary>
+        /// Only the first bracket carries weight (the subsystem's rule): it takes the whole 3 m, 0.42 kN. The user
+        /// makes the last bracket load-bearing in the editor: the flag stays through the recalculation and that
+        /// bracket now carries 3 m too.
+        /// </summary>
         [Fact]
-        public void OnlyTheFirstBracketOfABeamCarriesWeightWhenNotAllDo()
+        public void WeightBracketChosenInTheEditorIsKept()
         {
             var schema = NewSchema(0);
             schema.CommonData.SubSystemDB.AreAllWeightBrackets = false;
+            schema.BeamResult = new BeamCalculator().Calculate(schema.BeamDB, schema.CommonData);
+            new SchemaCalculator().Recalculate(schema, -1, false);
+            Assert.Equal(new[] { 0.42, 0, 0 }, schema.Results[0].ReactionResults.Select(r => r.Vert));
 
-            new SchemaCalculator().Calculate(schema);
+            // as dgvBrackets_CellClick does
+            schema.BeamResult.IsWeightBrackets[2] = true;
+            new BeamCalculator().Recalculate(schema);
+            new SchemaCalculator().Recalculate(schema, -1, false);
 
-            // The first bracket carries the whole 3 m profile: 0.14 × 3 = 0.42 kN; the others none.
-            var results = schema.Results[0];
-            Assert.Equal(0.42, results.ReactionResults[0].Vert, 3);
-            Assert.Equal(0, results.ReactionResults[1].Vert);
-            Assert.Equal(0, results.ReactionResults[2].Vert);
-            // The other brackets only take wind: σ = 0.6/2 × 10 = 3 MPa, P = 0.6 kN (no anchor limit).
-            Assert.Equal(3.0, results.BracketResults[2].StressConsole1, 1);
-            Assert.Equal(0.6, results.BracketResults[2].AnkerForceY, 2);
-            Assert.True(schema.Summary.AllAnkersCorrect);
-            Assert.True(new SummaryPosCalculator().IsCorrect(schema, 2));
+            Assert.Equal(new[] { true, false, true }, schema.BeamResult.IsWeightBrackets);
+            Assert.Equal(new[] { 0.42, 0, 0.42 }, schema.Results[0].ReactionResults.Select(r => r.Vert));
+            // 0.42 × 0.15/0.05 + 0.525 = 1.785 kN
+            Assert.Equal(1.78, schema.Results[0].BracketResults[2].AnkerForceY, 2);
+        }
+
+        /// <summary>
+        /// Ice (district II, height below 5 m: 5 × 0.8 × 0.6 × 0.9 × 9.81 × 1.8 / 1000 = 0.038 kN/m²) adds
+        /// 0.038 × 0.6 = 0.023 kN/m to the weight and leaves 60 % of the wind: the winter result carries 0.163 kN and
+        /// 0.315 kN at the end bracket; the summary takes the larger bracket stress, 26 MPa in winter.
+        /// </summary>
+        [Fact]
+        public void IceGivesAWinterResult()
+        {
+            var schema = NewSchema(0);
+            schema.CommonData.NeedIce = true;
+
+            new SchemaCalculator().Recalculate(schema, -1, false);
+
+            var summer = schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.No);
+            var winter = schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.Is, IsNo<Seismic>.No, IsNo<Fem>.No);
+            Assert.Equal(0.14, summer.ReactionResults[0].Vert, 3);
+            Assert.Equal(0.163, winter.ReactionResults[0].Vert, 3);
+            Assert.Equal(0.315, winter.ReactionResults[0].Hor, 3);
+            // σ = 0.163 × 0.15/1 × 1000 + 0.315/2 × 10 = 26 MPa, 13 % of 200
+            Assert.Equal(26.0, winter.BracketResults[0].StressConsole2, 1);
+            Assert.Equal(13.0, schema.Summary.Bracket1Percent, 1);
+        }
+
+        /// <summary>
+        /// By the FEM the profile is a continuous beam on the brackets: with the consoles' 0.075 kN·m the middle
+        /// moment is 0.0375 kN·m, the middle reaction 2 × (0.3 + 0.0375 - 0.075) = 0.525 kN and the end ones
+        /// 0.3 + 0.3 + 0.0375 = 0.638 kN (the formulas give 0.75 and 0.525); the FEM result stands beside the
+        /// formula one.
+        /// </summary>
+        [Fact]
+        public void FemGivesTheReactionsOfTheContinuousBeam()
+        {
+            var schema = NewSchema(0);
+            schema.CommonData.SettingsCalculation.NeedFem = true;
+
+            new SchemaCalculator().Recalculate(schema, -1, true);
+
+            var fem = schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.Is);
+            Assert.Equal(new[] { 0.638, 0.525, 0.638 }, fem.ReactionResults.Select(r => r.Hor));
+            Assert.Equal(0.075, fem.VProfileResults[1].M, 3);
+            Assert.Equal(0.75, schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.No).ReactionResults[1].Hor, 3);
+            Assert.NotNull(schema.FemGraphs);
+        }
+
+        /// <summary>
+        /// The user's seismic loads of 0.5 kN/m² in the seismic combination (weight × 0.9, wind × 0.5): vertical
+        /// 0.14 × 0.9 + 0.5 × 0.6 = 0.426 kN on each bracket, horizontal 0.5 × 0.6 + 0.5 × 0.6 = 0.6 kN/m, 0.525 kN at
+        /// the end bracket.
+        /// </summary>
+        [Fact]
+        public void SeismicGivesVerticalAndHorizontalResults()
+        {
+            var schema = NewSchema(0);
+            var seismic = schema.CommonData.SeismicData;
+            seismic.Mode = SeismicMode.ByUser;
+            seismic.InputVertValue = seismic.InputHorValue = 0.5;
+
+            new SchemaCalculator().Recalculate(schema, -1, false);
+
+            var vertical = schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, Seismic.Vertical, IsNo<Fem>.No);
+            var horizontal = schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, Seismic.Horizontal, IsNo<Fem>.No);
+            Assert.Equal(0.426, vertical.ReactionResults[0].Vert, 3);
+            Assert.Equal(0.262, vertical.ReactionResults[0].Hor, 3);
+            Assert.Equal(0.126, horizontal.ReactionResults[0].Vert, 3);
+            Assert.Equal(0.525, horizontal.ReactionResults[0].Hor, 3);
         }
     }
 }

@@ -174,8 +174,9 @@ namespace MelteRio.BL.Calculators
             }
 
             // Ratio of the wind arm to the anchor arm. In Limit mode it is capped at
-            // EccentricLimit.
-            double eccentric = brRes.ArmWindX / brRes.ArmAnkerX;
+            // EccentricLimit. A bracket without the arms (the catalogue's _Calc arms are 0) has no
+            // eccentricity: 0/0 made the anchor force NaN.
+            double eccentric = brRes.ArmAnkerX > 0 ? brRes.ArmWindX / brRes.ArmAnkerX : 1;
 
             if (cData.SettingsCalculation.EccentricMode == EccentricMode.Limit)
                 eccentric = Math.Min(eccentric, cData.SettingsCalculation.EccentricLimit);

@@ -38,9 +38,30 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
-        /// Кронштейн pos стоит между пролётами pos и pos + 1; на стыке балок (IsEndBeams) он держит обе балки.
+        /// Балка под единичной нагрузкой (1 кН/м) для расчёта схемы по МКЭ: коэффициенты моментов пролётов, как у
+        /// формул (M = k × q × l²), и реакции кронштейнов - грузовые длины, м (как ReactionHelper.Spans)
         /// </summary>
-        public List<FemGraph> Calculate(BeamDB beamDB, Func<int, ProfileDB> profileOfSpan, double q)
+        public double[] CalculateUnit(BeamDB beamDB, Func<int, ProfileDB> profileOfSpan, double[] momentCoefs)
+        {
+            var reactions = new double[beamDB.BracketCount];
+            var graphs = Calculate(beamDB, profileOfSpan, 1, reactions);
+            double x = 0;
+            for (int s = 0; s < beamDB.SpanCountFull; s++)
+            {
+                double l = beamDB.Spans[s];
+                var span = graphs.Where(g => g.X >= x - 1e-4 && g.End <= x + l + 1e-4).ToArray();
+                momentCoefs[s] = l > 0 && span.Length > 0 ? span.Max(g => Math.Max(Math.Abs(g.Moment1), Math.Abs(g.Moment2))) / (l * l) : 0;
+                x += l;
+            }
+
+            return reactions;
+        }
+
+        /// <summary>
+        /// Кронштейн pos стоит между пролётами pos и pos + 1; на стыке балок (IsEndBeams) он держит обе балки.
+        /// С reactions к реакциям кронштейнов прибавляются реакции опор каждой балки.
+        /// </summary>
+        public List<FemGraph> Calculate(BeamDB beamDB, Func<int, ProfileDB> profileOfSpan, double q, double[] reactions = null)
         {
             if (beamDB.IsEndBeams == null) beamDB.ReloadEndBeams();
             var graphs = new List<FemGraph>();
@@ -50,7 +71,9 @@ namespace MelteRio.BL.Calculators
             {
                 if (!beamDB.IsEndBeams[i] && i < beamDB.SpanCountFull - 1) continue;
                 // Балка - пролёты start..i; опоры - кронштейны на её узлах
-                graphs.AddRange(CalculateBeam(beamDB, start, i, x, profileOfSpan, q));
+                var beam = CalculateBeam(beamDB, start, i, x, profileOfSpan, q).ToList();
+                graphs.AddRange(beam);
+                if (reactions != null) AddReactions(beamDB, beam, reactions);
                 for (int s = start; s <= i; s++) x += beamDB.Spans[s];
                 start = i + 1;
             }
@@ -81,6 +104,21 @@ namespace MelteRio.BL.Calculators
 
             Solve(elements, supported);
             return elements;
+        }
+
+        /// <summary>
+        /// Кронштейн b - в конце пролёта b; реакция узла балки - R1 начинающегося в нём элемента или R2 последнего
+        /// </summary>
+        private static void AddReactions(BeamDB beamDB, List<FemGraph> beam, double[] reactions)
+        {
+            double x = 0;
+            for (int b = 0; b < reactions.Length; b++)
+            {
+                x += beamDB.Spans[b];
+                var start = beam.FirstOrDefault(g => g.Fixed1 && Math.Abs(g.X - x) < 1e-4);
+                var end = beam.FirstOrDefault(g => g.Fixed2 && Math.Abs(g.End - x) < 1e-4);
+                reactions[b] += start?.R1 ?? end?.R2 ?? 0;
+            }
         }
 
         private static bool IsBracket(BeamDB beamDB, int pos) => pos >= 0 && pos < beamDB.BracketCount;

@@ -23,7 +23,7 @@ namespace MelteRio.BL.Calculators {
             LoadResult iceRes = mainResult.LoadIceResult = new LoadResult(mainResult.BeamDB, true, false, mainResult.CommonData);
 
             // Высчитывание величины учёта обледенения
-            cData.IceData.DistrictValue = iceDistrictValues[(int)cData.IceDistrict];
+            cData.IceData.DistrictValue = iceDistrictValues[(int)cData.IceData.District];
             // Order matters: CalculateIceValue multiplies IceDistrictValue and IceHighCoef, so
             // both must be set first.
             cData.IceData.HighCoef = GetCoef();
@@ -61,7 +61,7 @@ namespace MelteRio.BL.Calculators {
             cData = topResult.CommonData;
 
             // Высчитывание величины учёта обледенения
-            cData.IceData.DistrictValue = iceDistrictValues[(int)cData.IceDistrict];
+            cData.IceData.DistrictValue = iceDistrictValues[(int)cData.IceData.District];
             cData.IceData.HighCoef = GetCoef();
             cData.IceValue = CalculateIceValue();
 

@@ -1,21 +1,24 @@
 using MelteRio.Data;
+using MelteRio.Services;
+using MelteRio.Settings;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace MelteRio.BL.Calculators
 {
     /// <summary>
-    /// Расчёт схемы: нагрузки (вес облицовки и профиля, ветер), напряжения и прогиб вертикального профиля,
-    /// реакции на кронштейны, напряжения в консоли кронштейна и вырывающее усилие анкера, итог по схеме.
-    /// Формулы - те же, что у WeightCalculator, NoReductionVProfileCalculator, ReactionCalculator (без
-    /// коэффициентов балки), BracketCalculator (стандартный кронштейн) и AnkerCalculator (стандартный анкер).
+    /// Расчёт схемы калькуляторами расчёта по формулам: данные схемы передаются им как MainResult
+    /// (как в Model.CalculateAngleZone: вес, ветер, гололёд, вертикальный профиль, реакции, горизонтальные
+    /// профили, кронштейны своего типа, заклёпки, анкеры, итог), их результаты кладутся в Results схемы -
+    /// по одному на случай, который показывают окна: без гололёда и с ним, с сейсмикой и по МКЭ.
     /// </summary>
     [Calculator]
     public sealed partial class SchemaCalculator
     {
         /// <summary>
-        /// Пересчёт схемы по формулам; pos - изменённая позиция (-1 - все); с needReFem схема, которой
-        /// нужен МКЭ, пересчитывается и им (FemCalculator)
+        /// Пересчёт схемы; pos - изменённая позиция (-1 - все); с needReFem схема, которой нужен МКЭ,
+        /// получает и его эпюры (FemCalculator)
         /// </summary>
         public void Recalculate(Schema schema, int pos, bool needReFem)
         {
@@ -28,42 +31,40 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
-        /// Расчёт схемы в зоне ветра схемы
+        /// Расчёт схемы в зоне ветра схемы. Флаги весовых кронштейнов и горизонтальных профилей ставятся,
+        /// когда схема создаётся (BeamCalculator.Calculate), и здесь сохраняются: пересчитываются длины.
         /// </summary>
         public void Calculate(Schema schema)
         {
             var cData = schema.CommonData;
-            var beamDB = schema.BeamDB;
-            if (beamDB.IsEndBeams == null) beamDB.ReloadEndBeams();
+            if (schema.BeamDB.IsEndBeams == null) schema.BeamDB.ReloadEndBeams();
 
-            SetWeightBrackets(schema);
+            // Как Model.PreCalculate: плечо весовых анкеров по варианту настроек и коэффициенты настроек расчёта
+            var settings = Settings<SettingsCalculation>.Instance;
+            foreach (var bracketDB in schema.BracketsDB) bracketDB.SetArmWeightAnker(cData.SettingsCalculation.ArmWeightAnkerCase);
+            cData.IgnoreBeamCoef = settings.IgnoreBeamCoef;
+            cData.IsEqualWeight = settings.IsEqualWeight;
+            cData.RivetSafetyCoef = settings.RivetSafetyCoef;
+            cData.IntermediateProfileValue = schema.IntermediateProfileValue;
+            new BeamCalculator().Recalculate(schema);
 
-            var results = new Results(schema, IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.No);
+            var results = new List<Results>();
+            var fems = new List<Fem>();
+            if (schema.NeedFormula || !schema.NeedFem) fems.Add(IsNo<Fem>.No);
+            if (schema.NeedFem) fems.Add(IsNo<Fem>.Is);
+            var seismics = cData.NeedSeismic ? new[] { IsNo<Seismic>.No, Seismic.Vertical, Seismic.Horizontal } : new[] { IsNo<Seismic>.No };
+            foreach (var isFem in fems)
+                foreach (var isSeismic in seismics)
+                {
+                    var mainResult = Calculate(schema, isFem, isSeismic);
+                    results.Add(ToResults(schema, mainResult, IsNo<Ice>.No, isSeismic, isFem));
+                    if (cData.NeedIce) results.Add(ToResults(schema, mainResult, IsNo<Ice>.Is, isSeismic, isFem));
+                }
 
-            double step = cData.StepVProfile;
-            double responsibility = cData.ResponsibilityData?.Value ?? 1;
-            double windSquare = WindSquare(cData, false) * schema.IntermediateProfileValue;
-            double windSquarePlus = WindSquare(cData, true) * schema.IntermediateProfileValue;
-
-            for (int i = 0; i < schema.BracketCount; i++)
-            {
-                // Вертикальная нагрузка на профиль, кН/м
-                double weightLinear = WeightLinear(cData, schema.VProfilesDB[Math.Min(i + 1, schema.VProfilesDB.Length - 1)], step, responsibility);
-
-                var reaction = results.ReactionResults[i];
-                reaction.Vert = schema.IsWeightBrackets(i) ? Math.Round(weightLinear * schema.BeamResult.LengthsWeightToBracket[i], 3) : 0;
-                double spans = Spans(beamDB, i);
-                reaction.Hor = Math.Round(windSquare * step * spans, 3);
-                reaction.Hor_Plus = Math.Round(windSquarePlus * step * spans, 3);
-
-                CalculateBracket(schema, results, i);
-            }
-
-            CalculateVProfile(schema, results, windSquare * step, responsibility);
-            Summarize(schema, results);
-
-            schema.Results = new[] { results };
-            schema.Summary = results.Summary;
+            schema.Results = results.ToArray();
+            // Итог схемы - итог самого нагруженного случая
+            schema.Summary = results.Select(r => r.Summary).OrderByDescending(s => s.AllPercent).First();
+            for (int i = 0; i < schema.BracketCount; i++) schema.BeamResult.AllowDeflectHProfiles[i] = results[0].HProfileResults[i].AllowDeflect;
 
             // Цена и плотность кронштейнов схемы
             var decorator = new Decorator();
@@ -72,88 +73,193 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
-        /// Вертикальный профиль по пролётам (как NoReductionVProfileCalculator): M = k × wр м.п. × l²
-        /// по коэффициентам балки, продольная сила от веса половин соседних пролётов (консоли целиком),
-        /// σ = M/Wx × 1000 + N/A × 10
+        /// Цепочка калькуляторов на данных схемы, без проверок (считаются все значения); по МКЭ - на балке с
+        /// коэффициентами моментов и реакциями по FemCalculator
         /// </summary>
-        private static void CalculateVProfile(Schema schema, Results results, double windLinear, double responsibility)
+        private static MainResult Calculate(Schema schema, Fem isFem, Seismic isSeismic)
         {
-            var beamDB = schema.BeamDB;
-            var coefs = beamDB.MomentWindCoefs;
-            int last = beamDB.SpanCountFull - 1;
+            var cData = schema.CommonData;
+            var beamDB = isFem ? BinarySerializer.DeepCopy(schema.BeamDB) : schema.BeamDB;
+            double[] femSpans = isFem
+                ? new FemCalculator().CalculateUnit(beamDB, i => schema.VProfilesDB[Math.Min(i, schema.VProfilesDB.Length - 1)], beamDB.MomentWindCoefs)
+                : null;
 
-            for (int i = 0; i <= last; i++)
+            var mainResult = new MainResult(cData, beamDB, true)
             {
-                var profileDB = schema.VProfilesDB[i];
-                if (profileDB == null) continue;
+                BeamResult = schema.BeamResult,
+                Lever = schema.Lever,
+                AllowDeflectBracket = schema.AllowDeflectBracket,
+                WasherDB = schema.WasherDB
+            };
+            Array.Copy(schema.VProfilesDB, mainResult.VProfilesDB, mainResult.VProfilesDB.Length);
+            Array.Copy(schema.HProfilesDB, mainResult.HProfilesDB, schema.BracketCount);
+            Array.Copy(schema.BracketsDB, mainResult.BracketsDB, schema.BracketCount);
+            Array.Copy(schema.Ankers, mainResult.Ankers, schema.BracketCount);
+            if (cData.IsAnkerWind) Array.Copy(schema.AnkersWind, mainResult.AnkersWind, schema.BracketCount);
 
-                double length = beamDB.Spans[i];
-                double lengthWeight = i == 0 || i == last ? length : length / 2;
-                var res = results.VProfileResults[i];
+            new WeightCalculator().Calculate(mainResult);
+            if (cData.WindData.Mode != WindMode.Off) WindCalculator.Factory(cData.WindData.Mode).Calculate(mainResult, schema.WindZone);
+            if (isSeismic) AddSeismic(mainResult, isSeismic);
+            new IceCalculator().Calculate(mainResult);
 
-                res.M = Math.Round(coefs[i] * windLinear * length * length, 3);
-                res.WeightForce = Math.Round(lengthWeight * WeightLinear(schema.CommonData, profileDB, schema.CommonData.StepVProfile, responsibility), 3);
-                res.Stress = Math.Round((profileDB.Wx > 0 ? res.M / profileDB.Wx * 1000 : 0)
-                    + (profileDB.A > 0 ? res.WeightForce / profileDB.A * 10 : 0), 1);
-
-                results.Summary.StressVProfilePercents[i] = profileDB.R > 0 ? Math.Round(res.Stress / profileDB.R * 100, 1) : 0;
+            bool needIce = cData.NeedIce;
+            if (cData.HasVProfile)
+            {
+                mainResult.VProfileResult = VProfileCalculator.Factory(mainResult).Calculate(mainResult, false, false);
+                if (needIce) mainResult.VProfileIceResult = VProfileCalculator.Factory(mainResult).Calculate(mainResult, false, true);
             }
 
-            CalculateVProfileDeflect(schema, results, Math.Round(windLinear / 1.4 / responsibility, 3));
+            new ReactionCalculator().Calculate(mainResult);
+            if (needIce) new ReactionCalculator().Calculate(mainResult, true);
+            if (isFem) ToFemReactions(mainResult, femSpans);
+
+            for (int i = 0; i < schema.BracketCount; i++)
+            {
+                if (schema.BeamResult.IsHProfile[i])
+                {
+                    mainResult.HProfileResults[i] = new HProfileCalculator().Calculate(mainResult, i, false);
+                    mainResult.HProfileRivetResults[i] = new RivetCalculator().CalculateHProfile(mainResult, i, false);
+                    if (needIce) mainResult.HProfileIceResults[i] = new HProfileCalculator().Calculate(mainResult, i, false, true);
+                    if (needIce) mainResult.HProfileRivetIceResults[i] = new RivetCalculator().CalculateHProfile(mainResult, i, true);
+                }
+
+                var bracketDB = schema.BracketsDB[i];
+                mainResult.BracketResults[i] = BracketCalculator.Factory(bracketDB).Calculate(mainResult, i, false);
+                mainResult.BracketRivetResults[i] = new RivetCalculator().CalculateBracket(mainResult, i, false);
+                AnkerCalculator.Factory(bracketDB, mainResult).Calculate(mainResult, i, false);
+                if (!needIce) continue;
+                mainResult.BracketIceResults[i] = BracketCalculator.Factory(bracketDB).Calculate(mainResult, i, false, true);
+                mainResult.BracketRivetIceResults[i] = new RivetCalculator().CalculateBracket(mainResult, i, true);
+                AnkerCalculator.Factory(bracketDB, mainResult).Calculate(mainResult, i, false, true);
+            }
+
+            new SummaryCalculator().Calculate(mainResult);
+            var summary = mainResult.Summary;
+            summary.AllPercent = new[] { summary.AllVProfilePercent, summary.AllHProfilePercent, summary.AllBracketPercent }.Max();
+            summary.RivetBracketsPercent = RivetPercent(schema, mainResult.BracketRivetResults, mainResult.BracketRivetIceResults, i => schema.BeamResult.IsHProfile[i] ? schema.HProfilesDB[i] : schema.VProfilesDB[i]);
+            summary.RivetHProfilesPercent = RivetPercent(schema, mainResult.HProfileRivetResults, mainResult.HProfileRivetIceResults, i => cData.HasVProfile ? schema.VProfilesDB[i] : schema.HProfilesDB[i]);
+            // Все анкеры, на которые есть усилие, проверяются по своему допустимому усилию
+            summary.AreAllAnkerNeedCorrect = summary.Ankers.All(a => a.NeedCorrect || double.IsNaN(a.Force));
+            return mainResult;
         }
 
         /// <summary>
-        /// Прогиб пролётов профиля от нормативного ветра (как VProfileCalculator.CalculateDeflect):
-        /// f = 5/384 × q × l⁴/(E × J) за вычетом разгрузки опорными моментами, допустимый l/DeflectCoef
+        /// Реакции по МКЭ: грузовая длина кронштейна (ReactionHelper.Spans) заменяется реакцией балки под единичной нагрузкой
         /// </summary>
-        private static void CalculateVProfileDeflect(Schema schema, Results results, double windLinearDeflect)
+        private static void ToFemReactions(MainResult mainResult, double[] femSpans)
         {
-            var beamDB = schema.BeamDB;
-            double deflectCoef = schema.CommonData.SettingsCalculation?.DeflectCoef ?? 0;
-            int last = beamDB.SpanCountFull - 1;
-
-            for (int i = 1; i < last; i++)
+            var helper = new ReactionHelper(mainResult.BeamDB, mainResult.CommonData.IgnoreBeamCoef);
+            for (int i = 0; i < mainResult.BracketCount; i++)
             {
-                var profileDB = schema.VProfilesDB[i];
-                double length = beamDB.Spans[i];
-                if (profileDB == null || length <= 0 || beamDB.IsConsole(i) || profileDB.Jx <= 0 || profileDB.E <= 0) continue;
-
-                double momentLeft = beamDB.IsConsole(i - 1) ? 0 : results.VProfileResults[i - 1].M;
-                double momentRight = beamDB.IsConsole(i + 1) ? 0 : results.VProfileResults[i + 1].M;
-                double deflect1 = 5.0 / 384 * windLinearDeflect * Math.Pow(length * 100, 4) / (profileDB.Jx * profileDB.E * 10);
-                double deflect2 = (momentLeft * 100 + momentRight * 100) / 1.4 / (16 * profileDB.Jx * profileDB.E) * 10 * Math.Pow(length * 100, 2);
-                var res = results.VProfileResults[i];
-                res.Deflect = Math.Max(Math.Round(deflect1 - deflect2, 2), 0);
-
-                if (deflectCoef <= 0) continue;
-                double allowDeflect = Math.Round(length * 100 / deflectCoef, 2);
-                schema.BeamResult.AllowDeflectVProfiles[i] = allowDeflect;
-                results.Summary.DeflectSpanVProfilePercents[i] = Math.Round(res.Deflect / allowDeflect * 100, 1);
+                double spans = helper.Spans(i);
+                if (spans <= 0) continue;
+                double k = femSpans[i] / spans;
+                foreach (var load in new[] { mainResult.LoadResult, mainResult.LoadIceResult })
+                {
+                    load.WindReactions[i] = Math.Round(load.WindReactions[i] * k, 3);
+                    load.WindReactionsPlus[i] = Math.Round(load.WindReactionsPlus[i] * k, 3);
+                    load.WindHProfileReactions[i] = Math.Round(load.WindHProfileReactions[i] * k, 3);
+                    load.WindHProfileReactionsPlus[i] = Math.Round(load.WindHProfileReactionsPlus[i] * k, 3);
+                }
             }
         }
 
         /// <summary>
-        /// Весовые кронштейны и длины профиля, вес которых несёт кронштейн
+        /// Сейсмическое сочетание (строка сейсмики коэффициентов сочетаний LoadResult): вес и ветер - с его
+        /// коэффициентами; вертикальная сейсмическая нагрузка SeismicData (кН/м²) прибавляется к весу,
+        /// горизонтальная - к ветру, как гололёд в IceCalculator
         /// </summary>
-        private static void SetWeightBrackets(Schema schema)
+        private static void AddSeismic(MainResult mainResult, Seismic isSeismic)
         {
-            var beamDB = schema.BeamDB;
-            var beamResult = schema.BeamResult;
-            bool areAllWeightBrackets = schema.CommonData.SubSystemDB?.AreAllWeightBrackets ?? true;
+            var cData = mainResult.CommonData;
+            var data = cData.SeismicData;
+            bool byUser = data.Mode == SeismicMode.ByUser;
+            double vert = isSeismic == Seismic.Horizontal ? 0 : byUser ? data.InputVertValue : data.VertSquareValue;
+            double hor = isSeismic == Seismic.Vertical ? 0 : byUser ? data.InputHorValue : data.HorSquareValue;
+            double step = cData.StepVProfile;
 
-            for (int i = 0; i < beamDB.BracketCount; i++)
+            var load = mainResult.LoadResult;
+            var seismic = mainResult.LoadResult = new LoadResult(mainResult.BeamDB, false, true, cData);
+            double weight = seismic.WeightCoefCombination, wind = seismic.WindCoefCombination;
+            for (int i = 0; i < load.WeightSquareForVProfiles.Length; i++)
             {
-                // Первый кронштейн каждой балки - основной (весовой)
-                bool isMain = IsMainBracket(beamDB, i);
-                beamResult.IsMainBrackets[i] = isMain;
-                beamResult.IsWeightBrackets[i] = isMain || areAllWeightBrackets;
-
-                // Все весовые: кронштейн несёт половины соседних пролётов (консоль целиком);
-                // один весовой на балку: он несёт всю балку
-                beamResult.LengthsWeightToBracket[i] = areAllWeightBrackets
-                    ? Spans(beamDB, i)
-                    : isMain ? BeamLength(beamDB, i) : 0;
+                seismic.WeightSquareForVProfiles[i] = Math.Round(load.WeightSquareForVProfiles[i] * weight + vert, 3);
+                seismic.WeightLinearForVProfiles[i] = Math.Round(load.WeightLinearForVProfiles[i] * weight + vert * step, 3);
             }
+            for (int i = 0; i < load.WeightSquareForBrackets.Length; i++)
+            {
+                seismic.WeightSquareForBrackets[i] = Math.Round(load.WeightSquareForBrackets[i] * weight + vert, 3);
+                seismic.WeightLinearForBrackets[i] = Math.Round(load.WeightLinearForBrackets[i] * weight + vert * step, 3);
+            }
+
+            seismic.WindCoefAero = load.WindCoefAero;
+            seismic.WindCoefAero_Plus = load.WindCoefAero_Plus;
+            seismic.WindZoneText = load.WindZoneText;
+            seismic.WindSquare = Math.Round(load.WindSquare * wind + hor, 3);
+            seismic.WindSquare_Plus = Math.Round(load.WindSquare_Plus * wind + hor, 3);
+            seismic.WindLinear = Math.Round(load.WindLinear * wind + hor * step * cData.IntermediateProfileValue, 3);
+            seismic.WindLinear_Plus = Math.Round(load.WindLinear_Plus * wind + hor * step * cData.IntermediateProfileValue, 3);
+            seismic.WindLinearDeflect = Math.Round(load.WindLinearDeflect * wind, 3);
+            seismic.WindLinearDeflect_Plus = Math.Round(load.WindLinearDeflect_Plus * wind, 3);
+        }
+
+        /// <summary>
+        /// Наибольшее использование заклёпок по позициям (RivetResult.CorrectPercent), с гололёдом и без
+        /// </summary>
+        private static double RivetPercent(Schema schema, RivetResult[] rivets, RivetResult[] iceRivets, Func<int, ProfileDB> profile)
+        {
+            double percent = 0;
+            for (int i = 0; i < schema.BracketCount; i++)
+                foreach (var rivet in new[] { rivets[i], iceRivets[i] })
+                    if (rivet != null) percent = Math.Max(percent, rivet.CorrectPercent(schema.RivetFrame, profile(i)));
+            return percent;
+        }
+
+        /// <summary>
+        /// Результаты одного случая (с гололёдом или без) из MainResult: реакции, вертикальный профиль по
+        /// пролётам, горизонтальные профили, кронштейны, заклёпки; итог - итог MainResult
+        /// </summary>
+        private static Results ToResults(Schema schema, MainResult mainResult, Ice isIce, Seismic isSeismic, Fem isFem)
+        {
+            var results = new Results(schema, IsNo<Wind>.Is, isIce, isSeismic, isFem) { Summary = mainResult.Summary };
+            bool ice = isIce;
+            var load = ice ? mainResult.LoadIceResult : mainResult.LoadResult;
+            for (int i = 0; i < schema.BracketCount; i++)
+            {
+                var reaction = results.ReactionResults[i];
+                reaction.Vert = load.WeightReactions[i];
+                reaction.Hor = load.WindReactions[i];
+                reaction.Hor_Plus = load.WindReactionsPlus[i];
+                reaction.VertHProfile = load.WeightHProfileReactions[i];
+                reaction.HorHProfile = load.WindHProfileReactions[i];
+                reaction.HorHProfile_Plus = load.WindHProfileReactionsPlus[i];
+
+                results.BracketResults[i] = (ice ? mainResult.BracketIceResults : mainResult.BracketResults)[i];
+                results.BracketRivetResults[i] = (ice ? mainResult.BracketRivetIceResults : mainResult.BracketRivetResults)[i] ?? results.BracketRivetResults[i];
+                results.HProfileResults[i] = (ice ? mainResult.HProfileIceResults : mainResult.HProfileResults)[i] ?? results.HProfileResults[i];
+                results.HProfileRivetResults[i] = (ice ? mainResult.HProfileRivetIceResults : mainResult.HProfileRivetResults)[i] ?? results.HProfileRivetResults[i];
+            }
+
+            var vp = ice ? mainResult.VProfileIceResult : mainResult.VProfileResult;
+            for (int i = 0; vp != null && i < results.VProfileResults.Length; i++)
+            {
+                results.VProfileResults[i] = new VProfileResult
+                {
+                    M = vp.MomentsWind[i],
+                    M_Plus = vp.MomentsWindPlus[i],
+                    M_OnSpan = vp.MomentsWindOnSpans[i],
+                    M_OnSpanPlus = vp.MomentsWindOnSpansPlus[i],
+                    WeightForce = vp.WeightForces[i],
+                    Stress = vp.Stresses[i],
+                    Stress_Plus = vp.StressesPlus[i],
+                    Stress_OnSpan = vp.StressesOnSpans[i],
+                    Stress_OnSpanPlus = vp.StressesOnSpansPlus[i],
+                    Deflect = vp.Deflects[i],
+                    Deflect_Plus = vp.DeflectsPlus[i]
+                };
+            }
+
+            return results;
         }
 
         /// <summary>
@@ -166,36 +272,7 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
-        /// Длина балки, которую начинает кронштейн pos
-        /// </summary>
-        private static double BeamLength(BeamDB beamDB, int pos)
-        {
-            double length = 0;
-            for (int i = pos; i < beamDB.SpanCountFull; i++)
-            {
-                // Консоль a1 относится к первой балке
-                if (i == pos && pos == 0) length += beamDB.Spans[0];
-                if (i == pos) continue;
-                length += beamDB.Spans[i];
-                if (beamDB.IsEndBeams[i]) break;
-            }
-
-            return Math.Round(length, 3);
-        }
-
-        /// <summary>
-        /// Грузовая длина кронштейна: по половине соседних пролётов, консоли a1 и a2 целиком
-        /// </summary>
-        public static double Spans(BeamDB beamDB, int pos)
-        {
-            int last = beamDB.SpanCountFull - 1;
-            double left = pos == 0 ? beamDB.Spans[0] : beamDB.Spans[pos] / 2;
-            double right = pos + 1 == last ? beamDB.Spans[last] : beamDB.Spans[pos + 1] / 2;
-            return Math.Round(left + right, 3);
-        }
-
-        /// <summary>
-        /// Линейная вертикальная нагрузка на профиль, кН/м: облицовка с шагом профилей и вес профиля
+        /// Линейная вертикальная нагрузка на профиль, кН/м, как WeightCalculator (для эпюр МКЭ схемы)
         /// </summary>
         public static double WeightLinear(CommonData cData, ProfileDB profileDB, double step, double responsibility)
         {
@@ -207,7 +284,8 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
-        /// Расчётное давление ветра, кН/м²: задано пользователем, по участку высоты здания или по СНиП
+        /// Расчётное давление ветра, кН/м² (для эпюр МКЭ и текста отчёта): задано пользователем, по участку
+        /// высоты здания или по СНиП
         /// </summary>
         public static double WindSquare(CommonData cData, bool isPlus)
         {
@@ -229,94 +307,6 @@ namespace MelteRio.BL.Calculators
             return windData.Mode == WindMode.BySNIP || windData.Mode == WindMode.ByUserCoefAero
                 ? WindCalculatorBySNIP.WindSquare(cData, isPlus)
                 : 0;
-        }
-
-        /// <summary>
-        /// Консоль кронштейна и анкер: Mx = Nz × ey; σ = Mx/Wx × 1000 + Ny/A × 10; P = Nz × ey / (a × nвес) + Ny / nветр
-        /// </summary>
-        private static void CalculateBracket(Schema schema, Results results, int pos)
-        {
-            var brDB = schema.BracketsDB[pos];
-            var brRes = results.BracketResults[pos];
-            var reaction = results.ReactionResults[pos];
-
-            double weightForce = reaction.Vert;
-            if (schema.BeamResult.IsHProfile[pos] && schema.HProfilesDB[pos] != null)
-            {
-                weightForce += Math.Round(schema.HProfilesDB[pos].Weight * 9.81 / 1000, 3) * schema.BeamResult.LengthsHProfile[pos];
-            }
-
-            brRes.WeightForce = Math.Round(weightForce, 3);
-            brRes.WindForce = Math.Max(Math.Abs(reaction.Hor), Math.Abs(reaction.Hor_Plus));
-
-            brRes.MomentXConsole1 = Math.Round(brRes.WeightForce * schema.Lever, 5);
-            // A section value missing in the base leaves its term out
-            brRes.StressConsole1 = Math.Round((brDB.Wx > 0 ? brRes.MomentXConsole1 / brDB.Wx * 1000 : 0)
-                + (brDB.A > 0 ? brRes.WindForce / brDB.A * 10 : 0), 1);
-
-            // Плечо анкера берётся расчётное, а без него - первое плечо кронштейна
-            double arm = brDB.ArmWeightAnker_Calc > 0 ? brDB.ArmWeightAnker_Calc : brDB.ArmWeightAnker1;
-            double weightForceY = schema.IsWeightBrackets(pos) && arm > 0
-                ? brRes.WeightForce * schema.Lever / arm / Math.Max(brDB.WeightAnkerCount, 1)
-                : 0;
-
-            brRes.AnkerForceY = Math.Round(weightForceY + brRes.WindForce / Math.Max(brDB.WindAnkerCount, 1), 2);
-
-            // Прогиб консоли F·ey³/(3EJ) (BracketCalculator.CalculateDeflect), см
-            brRes.Deflect = brDB.E > 0 && brDB.Jx > 0
-                ? Math.Round(brRes.WeightForce * Math.Pow(schema.Lever * 100, 3) * 10 / (3 * brDB.E * brDB.Jx), 3)
-                : 0;
-        }
-
-        /// <summary>
-        /// Проценты использования кронштейнов, усилия анкеров и общая проверка
-        /// </summary>
-        private static void Summarize(Schema schema, Results results)
-        {
-            var summary = results.Summary;
-            var isMain = schema.BeamResult.IsMainBrackets;
-
-            double bracket1 = 0, bracket2 = 0, anker1 = 0, anker2 = 0;
-            for (int i = 0; i < schema.BracketCount; i++)
-            {
-                double percent = BracketPercent(schema.BracketsDB[i], results.BracketResults[i]);
-                double force = results.BracketResults[i].AnkerForceY;
-                if (isMain[i])
-                {
-                    bracket1 = Math.Max(bracket1, percent);
-                    anker1 = Math.Max(anker1, force);
-                }
-                else
-                {
-                    bracket2 = Math.Max(bracket2, percent);
-                    anker2 = Math.Max(anker2, force);
-                }
-            }
-
-            summary.Bracket1Percent = bracket1;
-            summary.Bracket2Percent = bracket2;
-            SetAnker(summary.Anker1, anker1, schema.Ankers.FirstOrDefault(a => a != null));
-            SetAnker(summary.Anker2, anker2, schema.Ankers.LastOrDefault(a => a != null));
-
-            summary.AreAllAnkerNeedCorrect = summary.AllAnkersCorrect;
-            summary.AllPercent = Math.Max(summary.AllBracketPercent, summary.AllVProfilePercent);
-            summary.IsCorrectBySNIP = summary.AllPercent <= 100;
-        }
-
-        /// <summary>
-        /// Напряжение в консоли в процентах от расчётного сопротивления R
-        /// </summary>
-        public static double BracketPercent(BracketDB bracketDB, BracketResult bracketResult)
-            => bracketDB.R > 0 ? Math.Round(bracketResult.StressConsole1 / bracketDB.R * 100, 1) : 0;
-
-        /// <summary>
-        /// Вырывающее усилие и допустимое усилие анкера (0 - без ограничения)
-        /// </summary>
-        private static void SetAnker(SummaryAnker summaryAnker, double force, Anker anker)
-        {
-            summaryAnker.Force = force;
-            summaryAnker.AllowForce = anker?.ForceMax ?? 0;
-            summaryAnker.NeedCorrect = summaryAnker.AllowForce > 0;
         }
     }
 }

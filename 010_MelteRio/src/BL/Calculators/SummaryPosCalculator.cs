@@ -3,8 +3,8 @@ using MelteRio.Data;
 namespace MelteRio.BL.Calculators
 {
     /// <summary>
-    /// Проверка одной позиции кронштейна схемы: напряжение в консоли не больше R и вырывающее
-    /// усилие анкера не больше допустимого
+    /// Проверка одной позиции кронштейна схемы во всех её случаях: напряжения в консолях и в пятке не больше
+    /// расчётных сопротивлений и вырывающее усилие анкера не больше допустимого
     /// </summary>
     [Calculator]
     public sealed class SummaryPosCalculator
@@ -18,8 +18,9 @@ namespace MelteRio.BL.Calculators
             foreach (var results in schema.Results)
             {
                 var brRes = results.BracketResults[pos];
-                if (SchemaCalculator.BracketPercent(brDB, brRes) > 100) return false;
-                if (anker != null && anker.ForceMax > 0 && brRes.AnkerForceY > anker.ForceMax) return false;
+                if (brDB.R1 > 0 && brRes.StressConsole1Max > brDB.R1 || brDB.R2 > 0 && brRes.StressConsole2Max > brDB.R2) return false;
+                if (brDB.R_heel > 0 && brRes.StressHeelMax > brDB.R_heel) return false;
+                if (anker != null && anker.ForceMax > 0 && brRes.AnkerForceYMax > anker.ForceMax) return false;
             }
 
             return true;

@@ -47,13 +47,13 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
-        /// User pressure is entered in kgf/m² and converted to kN/m² before the responsibility
-        /// value is applied.
+        /// User pressure (WindData, kN/m², as the window keeps it) gets the responsibility value.
         /// </summary>
         protected void CalculateWindLinearByUser()
         {
-            var twindSquare = Math.Round((cData.WindSquare * 9.81) / 1000, 3);
+            var twindSquare = cData.WindData.InputWindCalc;
             loadResult.WindSquare = Math.Round(twindSquare * cData.ResponsibilityData.Value, 3);
+            loadResult.WindSquare_Plus = Math.Round(cData.WindData.InputWindCalc_Plus * cData.ResponsibilityData.Value, 3);
             CalculateLinearNoCorrelation();
         }
 
@@ -62,11 +62,13 @@ namespace MelteRio.BL.Calculators
             // No correlation coefficient applies here, unlike the SNIP path.
             loadResult.WindLinear = Math.Round(loadResult.WindSquare * cData.StepVProfile *
                 cData.IntermediateProfileValue, 3);
+            loadResult.WindLinear_Plus = Math.Round(loadResult.WindSquare_Plus * cData.StepVProfile *
+                cData.IntermediateProfileValue, 3);
         }
 
         protected void CalculateWindLinearDeflectByUser()
         {
-            var twindSquare = Math.Round((cData.WindSquareDeflect * 9.81) / 1000, 3);
+            var twindSquare = cData.WindData.InputWindNorm;
             // The deflection load skips the responsibility value, since it is a characteristic
             // value.
             loadResult.WindLinearDeflect = Math.Round(twindSquare * cData.StepVProfile * cData.IntermediateProfileValue, 3);
@@ -94,7 +96,7 @@ namespace MelteRio.BL.Calculators
         }
         protected void CalculateWindLinearTopCalcByUser()
         {
-            var twindSquare = Math.Round((cData.WindSquare * 9.81) / 1000, 3);
+            var twindSquare = cData.WindData.InputWindCalc;
             topResult.WindLinear = Math.Round(twindSquare * cData.StepTopWind * cData.TopData.IntermediateWindValue *
                 cData.ResponsibilityData.Value, 3);
         }
@@ -113,7 +115,7 @@ namespace MelteRio.BL.Calculators
         /// </summary>
         protected void CalculateWindLinearDeflectTopByUser()
         {
-            var twindSquare = Math.Round((cData.WindSquareDeflect * 9.81) / 1000, 3);
+            var twindSquare = cData.WindData.InputWindNorm;
             topResult.WindLinearDeflect =
                 Math.Round(twindSquare * cData.StepTopWind * cData.TopData.IntermediateWindValue, 3);
         }

@@ -56,7 +56,7 @@ namespace MelteRio.BL.Calculators
         {
             // WindDistrict is used as a zero-based index into an eight-entry table; any other
             // value throws IndexOutOfRangeException.
-            cData.WindData.DistrictValue = windDistrictValues[(int)cData.WindDistrict];
+            cData.WindData.DistrictValue = windDistrictValues[(int)cData.WindData.District];
         }
 
         void CalculateWindLinear()
@@ -129,7 +129,7 @@ namespace MelteRio.BL.Calculators
         /// Interpolates the height and pulse coefficients by Height, clamped to 5 and 480; e.g.
         /// height 15 on column 1 gives 1 + 0.25 * 5 / 10 = 1.13 after rounding to 2 places.
         /// </summary>
-        double GetCoef(TypeWindCoef typeCoef) => GetCoef(typeCoef, cData.WindLand, cData.Height);
+        double GetCoef(TypeWindCoef typeCoef) => GetCoef(typeCoef, cData.WindData.Land, cData.Height);
 
         static double GetCoef(TypeWindCoef typeCoef, WindLand windLand, double height)
         {
@@ -182,9 +182,9 @@ namespace MelteRio.BL.Calculators
 
         void SetCoefAero(WindZone zone)
         {
-            if (cData.WindMode == WindMode.ByUserCoefAero)
+            if (cData.WindData.Mode == WindMode.ByUserCoefAero)
             {
-                loadResult.WindCoefAero = cData.WindCoefAero;
+                loadResult.WindCoefAero = cData.WindData.InputCoefAero;
                 return;
             }
             switch (zone)

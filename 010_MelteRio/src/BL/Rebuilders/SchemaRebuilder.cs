@@ -178,7 +178,7 @@ namespace MelteRio.BL.Rebuilders
             }
             else
             {
-                var beamResult = new BeamResult(beamDB);
+                var beamResult = new BeamCalculator().Calculate(beamDB, schema.CommonData);
                 for (int i = 0; i < beamDB.BracketCount; i++) beamResult.IsMainBrackets[i] = SchemaCalculator.IsMainBracket(beamDB, i);
                 int other = Enumerable.Range(0, schema.BracketCount).Where(i => !schema.BeamResult.IsMainBrackets[i]).DefaultIfEmpty(-1).First();
                 newSchema = new Schema(schema.CommonData, beamDB, schema.FormulaCoefs, beamResult, null, schema.VProfilesDB.FirstOrDefault(),

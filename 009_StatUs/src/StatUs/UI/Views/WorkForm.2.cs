@@ -890,13 +890,15 @@ namespace StatUs.UI.Views
                     return;
                 }
                 double d = (double)nudSeismic.Value;
-                if (MathMethods.Is(cData.SeismicData.VertSquareValue, d))
+                if (MathMethods.Is(cData.SeismicData.VertSquareValueKgm, d))
                     return;
                 
                 SeismicData seismicData = serializer.DeepCopy(cData.SeismicData);
 
-                // One entered value sets both the vertical and the horizontal load, in kg/m.
+                // One entered value sets both the vertical and the horizontal load, in kg/m; the
+                // calculation reads the user's values in kN/m².
                 seismicData.VertSquareValueKgm = seismicData.HorSquareValueKgm = d;
+                seismicData.InputVertValue = seismicData.InputHorValue = Math.Round(d * 9.81 / 1000, 3);
 
                 SeismicDataCmd cmd = new SeismicDataCmd(seismicData, cData);
                 undoManager.Execute(cmd);

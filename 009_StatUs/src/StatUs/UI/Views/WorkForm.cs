@@ -267,7 +267,8 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void btIsSeismic_Click(bool value) {
 		try {
-			var cmd = new IsSeismicCmd(cData, value ? SeismicMode.ByNormative : SeismicMode.Off);
+			// Without a seismic code for the country the load is the user's (nudSeismic)
+			var cmd = new IsSeismicCmd(cData, !value ? SeismicMode.Off : CountryModel.IsSeismicByUser ? SeismicMode.ByUser : SeismicMode.ByNormative);
 			undoManager.Execute(cmd);
 		} catch (Exception x) {
 			Error(x);
