@@ -16,15 +16,18 @@ namespace MelteRio.Tests.Editors
         /// <summary>
         /// The work window's model on the shipped catalogue, its schemas calculated (the set-up of BL/ModelTests).
         /// </summary>
-        private static Model CatalogueModel()
+        private static Model CatalogueModel(System.Action<Model> setUp = null)
         {
-            var model = MelteRio.Tests.BL.ModelTests.CatalogueModel();
+            var model = MelteRio.Tests.BL.ModelTests.CatalogueModel(setUp);
             // The editors are behind the subscription check (Standard and up); the test starts past it.
             Settings<SettingsGlobal>.Instance.Edition = Edition.Professional;
             Settings<SettingsWarning>.Instance.NoStartSchemaEditor = true;
             Settings<SettingsWarning>.Instance.NoBeamEdit = true;
             return model;
         }
+
+        private static T Field<T>(SchemaEditorForm form, string name) =>
+            (T)typeof(SchemaEditorForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         private static void Invoke(object form, string handler, object sender, object e) =>
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { sender, e });
@@ -55,6 +58,41 @@ namespace MelteRio.Tests.Editors
                 Assert.Equal(EditorDialogResult.Save, form.EditorDialogResult);
                 Assert.Equal(schema.BeamDB.Spans[1] * 2, form.Schema.BeamDB.Spans[1], 3);
             }
+        }
+
+        /// <summary>
+        /// A schema calculated with ice and the FEM: the editor's winter view shows the winter result (the first
+        /// bracket's weight force in the grid is the ice one) and the FEM view, once the FEM alone is chosen, the FEM
+        /// result (the wind force of its reactions); no error report opens.
+        /// </summary>
+        [Fact]
+        public void WinterAndFemViewsShowTheirResults()
+        {
+            var model = CatalogueModel(m => m.CommonData.NeedIce = true);
+            var schema = model.Results1[0];
+            var messages = MelteRio.Tests.Services.Dialogs.Run(() =>
+            {
+                using (var form = new SchemaEditorForm(model, schema, InReport.Is))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var grid = Field<DataGridView>(form, "dgvBrackets");
+
+                    Invoke(form, "btWinter_Click", form, System.EventArgs.Empty);
+                    Application.DoEvents();
+                    var winter = form.Schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.Is, IsNo<Seismic>.No, IsNo<Fem>.No);
+                    Assert.True(winter.BracketResults[0].WeightForce > MelteRio.Tests.BL.ModelTests.Formulas(form.Schema).BracketResults[0].WeightForce);
+                    Assert.Equal(form.Schema.Results.Where(r => r.IsIce == IsNo<Ice>.Is).Max(r => r.BracketResults[0].WeightForce), grid[4, 0].Value);
+
+                    Invoke(form, "btFem_Click", form, System.EventArgs.Empty);
+                    Application.DoEvents();
+                    Assert.Equal(IsNo<Fem>.Is, form.IsFem);
+                    Assert.All(form.Schema.Results, r => Assert.Equal(IsNo<Fem>.Is, r.IsFem));
+                    Assert.Equal(form.Schema.Results.Where(r => r.IsIce == IsNo<Ice>.Is).Max(r => r.BracketResults[0].WindForce), grid[5, 0].Value);
+                    form.Refresh();
+                }
+            });
+            Assert.True(messages.Count == 0, string.Join("\n---\n", messages));
         }
     }
 }

@@ -82,6 +82,53 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// Ice and seismic switched in the window set what the calculation and the buttons read: ice off leaves
+        /// the schemas without a winter result, ice on gives one; seismic on gives the vertical and horizontal
+        /// seismic results and the same button takes them away. In a country without a seismic code (Canada) the
+        /// load typed into nudSeismic, 50 kg/m², is the user's load of 50 × 9.81/1000 = 0.49 kN/m² for the calculation.
+        /// </summary>
+        [Fact]
+        public void IceAndSeismicSetWhatTheCalculationReads()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 3", FileCategory.New))
+            {
+                form.CreateControl();
+                var cData = form.Model.CommonData;
+                CatalogueItems(cData);
+                cData.WindData.Mode = WindMode.ByUserWindCalc;
+                cData.WindData.InputWindCalc = 0.5;
+                bool Has(System.Func<MelteRio.Data.Results, bool> isCase) => form.Model.Results1.All(s => s.Results.Any(isCase));
+                void Click(string handler) => typeof(StatUs.UI.Views.WorkForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic,
+                    null, new[] { typeof(object), typeof(System.EventArgs) }, null).Invoke(form, new object[] { form, System.EventArgs.Empty });
+
+                Click("btNoIce_Click");
+                Assert.False(cData.NeedIce);
+                Assert.Equal(IceMode.Off, cData.IceData.Mode);
+                Assert.False(Has(r => r.IsIce == IsNo<Ice>.Is));
+                Click("btIsIce_Click");
+                Assert.True(cData.NeedIce);
+                Assert.True(Has(r => r.IsIce == IsNo<Ice>.Is));
+
+                Click("btIsSeismic_Click");
+                Assert.True(cData.NeedSeismic);
+                Assert.True(Has(r => r.IsSeismic == Seismic.Horizontal) && Has(r => r.IsSeismic == Seismic.Vertical));
+                Click("btIsSeismic_Click");
+                Assert.False(cData.NeedSeismic);
+                Assert.False(Has(r => r.IsSeismic == Seismic.Horizontal));
+
+                cData.Country = Country.Canada;
+                Click("btIsSeismic_Click");
+                Assert.Equal(SeismicMode.ByUser, cData.SeismicData.Mode);
+                Field<FNumericUpDown>(form, "nudSeismic").Value = 50;
+                Assert.Equal(0.49, cData.SeismicData.InputHorValue, 3);
+                Assert.Equal(0.49, cData.SeismicData.InputVertValue, 3);
+            }
+            });
+        }
+
+        /// <summary>
         /// The calculation is behind the licence check: the test runs past it (a confirmed licence) inside Dialogs.Run
         /// and puts the settings back.
         /// </summary>
@@ -109,6 +156,7 @@ namespace MelteRio.Tests.WorkForm
             var storage = Dal.DBStorage;
             cData.VProfilesId.Add(storage.ProfilesDB.First(p => p.SubSysIdAsVert.Contains(cData.SubSystemDB.Id)).Id);
             cData.Brackets1Id.Add(Dal.ModelBracketsDB.First(b => b.Name == "КР-150").Id);
+            cData.Brackets2Id.Add(Dal.ModelBracketsDB.First(b => b.Name == "КР-150").Id);
             cData.LengthsVProfiles.Add(3.0);
             cData.StepVProfile = 0.6;
             cData.FacingDB = storage.FacingsDB.First();

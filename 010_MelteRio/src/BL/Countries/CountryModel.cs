@@ -10,7 +10,7 @@ namespace MelteRio.BL.Countries
     /// <summary>
     /// What the codes of the country of a calculation allow: the loads calculated, the code the wind and weight are
     /// taken from, the ways of giving the wind, whether facings carry a weight coefficient and whether seismic is given
-    /// by the user's values (no seismic code for the country).
+    /// by the user's values (the country's seismic code checks a value the user gives).
     /// </summary>
     public sealed class CountryModel
     {
@@ -20,7 +20,9 @@ namespace MelteRio.BL.Countries
             LoadNormative = Normative.All.OfType<ILoadNormative>()
                 .FirstOrDefault(n => ((Normative)n).Countries.HasFlag(country))
                 ?? Normative.All.OfType<ILoadNormative>().FirstOrDefault();
-            IsSeismicByUser = !Normative.All.Any(n => n is ISeismicNormative && n.Countries.HasFlag(country));
+            // A seismic code of the SeismicNormative kind (Canada's) checks the user's load (IsValid) and has no
+            // dialog of coefficients (ButtonText is empty); codes without it (СП 14) take the dialog's coefficients.
+            IsSeismicByUser = Normative.All.OfType<SeismicNormative>().Any(n => n.Countries.HasFlag(country));
         }
 
         public static CountryModel Factory(CommonData cData) => new CountryModel(cData?.Country ?? Country.Russia);

@@ -603,6 +603,8 @@ namespace StatUs.UI.Views
         {
             try
             {
+                // As in RebuildOptimalColumn: the search can end after the editor has closed
+                if (optimizeManager == null) return;
                 // The Tag holds the same visibility flag as Visible. GetAutoHeight counts only
                 // controls whose Tag is true when it sizes the bracket grid.
                 btAllBest.Tag = btAllBest.Visible = optimizeManager.HasAnyOptimal(Schema);
