@@ -15,12 +15,16 @@ namespace MelteRio.Tests.Data
 
             var storage = Dal.DBStorage;
             var system = storage.SystemsDB.Single(s => s.Name == "АЛ-Фасад");
-            var subSystem = storage.SubSystemsDB.Single(s => s.SystemId == system.Id);
-            Assert.Equal("Вертикальная", subSystem.Name);
+            Assert.Equal(new[] { "Вертикальная", "Горизонтально-вертикальная" }, storage.SubSystemsDB.Where(s => s.SystemId == system.Id).Select(s => s.Name));
+            var subSystem = storage.SubSystemsDB.First(s => s.SystemId == system.Id);
             Assert.Equal("4,0х8 Al/St", subSystem.RivetFrame.Name);
             Assert.Equal(2, storage.ProfilesDB.Count(p => p.SubSysIdAsVert.Contains(subSystem.Id)));
+            var horizontal = storage.SubSystemsDB.Last(s => s.SystemId == system.Id);
+            Assert.Equal(HProfilesMode.HP1, horizontal.HasHProfile);
+            Assert.Contains(storage.ProfilesDB, p => p.Name == "П 40х20х1,8" && p.SubSysIdAsHor.Contains(horizontal.Id));
             // Brackets reach the model through the storage filled for it.
             Assert.Contains(storage.StorageForModel.BracketsDB, b => b.Name == "КР-150" && b.SubSystemsId.Contains(subSystem.Id));
+            Assert.Contains(storage.StorageForModel.BracketsDB, b => b.Name == "КТ-150" && b.HType == HTypeBracket.T_Form);
             Assert.Contains(storage.AnkersDB, a => a.WallText == "Бетон B15" && a.ForceMax == 2.5);
             Assert.Contains(storage.RivetsDB, r => r.Name == "4,8х10 A2/A2");
             Assert.Contains(storage.AlloysDB, a => a.Name == "АД31 Т1" && a.E == 70000);

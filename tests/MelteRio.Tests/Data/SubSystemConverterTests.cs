@@ -18,14 +18,15 @@ namespace MelteRio.Tests.Data
             Dal.Init();
             var storage = Dal.DBStorage;
             var system = storage.SystemsDB.Single(s => s.Name == "АЛ-Фасад");
-            var subSystem = storage.SubSystemsDB.Single(s => s.SystemId == system.Id);
+            var subSystem = storage.SubSystemsDB.First(s => s.SystemId == system.Id);
 
             var cell = converter.ToExcel(storage, system.Id, new[] { subSystem.Id, "unknown-id" });
             Assert.Equal("Вертикальная", cell);
 
             var separator = Settings<SettingsExcel>.Instance.SeparatorInArray;
             Assert.Equal(new[] { subSystem.Id, subSystem.Id }, (string[])converter.FromExcel(storage, system.Id, "Вертикальная" + separator + " Вертикальная "));
-            Assert.Equal(new[] { "Нет", "Вертикальная" }, converter.GetValidationList(storage, system.Id));
+            Assert.Equal(new[] { "Нет", "Вертикальная", "Вертикальная | Горизонтально-вертикальная", "Горизонтально-вертикальная" },
+                converter.GetValidationList(storage, system.Id));
         }
 
         [Fact]

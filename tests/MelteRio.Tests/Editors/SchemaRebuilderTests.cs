@@ -13,8 +13,9 @@ namespace MelteRio.Tests.Editors
     {
         /// <summary>
         /// The schema editor's span cell: the first inner span 1 m -> 1.5 m. The rebuilt schema is recalculated,
-        /// the edited one (kept by the undo command) stays as it was; the picture's FEM graphs follow the new beam. Bracket 0 now carries a1 0.5 + 1.5/2 = 1.25 m
-        /// of wind: 0.6 kN/m × 1.25 = 0.75 kN instead of 0.6.
+        /// the edited one (kept by the undo command) stays as it was; the picture's FEM graphs follow the new beam. By the
+        /// two-span reaction coefficients (0.375, 1.25) bracket 0 now carries 0.6 kN/m × (0.375 × 1.5 + 0.5) = 0.638 kN of
+        /// wind instead of 0.525, bracket 1 0.6 × 1.25 × (1.5 + 1)/2 = 0.938 kN.
         /// </summary>
         [Fact]
         public void ChangedSpanIsRecalculated()
@@ -29,9 +30,9 @@ namespace MelteRio.Tests.Editors
             Assert.Equal(3.5, newSchema.BeamDB.Beams[0], 3);
             Assert.Equal(3.5, newSchema.FemGraphs.Last().End, 5);
             Assert.NotEqual(schema.BeamDB.Notation, newSchema.BeamDB.Notation);
-            Assert.Equal(0.75, newSchema.Results[0].ReactionResults[0].Hor, 3);
-            Assert.Equal(0.75, newSchema.Results[0].ReactionResults[1].Hor, 3);
-            Assert.Equal(0.6, schema.Results[0].ReactionResults[0].Hor, 3);
+            Assert.Equal(0.638, newSchema.Results[0].ReactionResults[0].Hor, 3);
+            Assert.Equal(0.938, newSchema.Results[0].ReactionResults[1].Hor, 3);
+            Assert.Equal(0.525, schema.Results[0].ReactionResults[0].Hor, 3);
             Assert.Equal(1.0, schema.BeamDB.Spans[1]);
         }
 

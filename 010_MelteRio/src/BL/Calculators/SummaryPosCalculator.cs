@@ -1,3 +1,4 @@
+using System;
 using MelteRio.Data;
 
 namespace MelteRio.BL.Calculators
@@ -18,7 +19,7 @@ namespace MelteRio.BL.Calculators
             foreach (var results in schema.Results)
             {
                 var brRes = results.BracketResults[pos];
-                if (brDB.R1 > 0 && brRes.StressConsole1Max > brDB.R1 || brDB.R2 > 0 && brRes.StressConsole2Max > brDB.R2) return false;
+                if (brDB.R > 0 && Math.Max(brRes.StressConsole1Max, brRes.StressConsole2Max) > brDB.R) return false;
                 if (brDB.R_heel > 0 && brRes.StressHeelMax > brDB.R_heel) return false;
                 if (anker != null && anker.ForceMax > 0 && brRes.AnkerForceYMax > anker.ForceMax) return false;
             }
