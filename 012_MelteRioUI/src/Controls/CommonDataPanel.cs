@@ -255,7 +255,7 @@ namespace StatUs.UI.Controls
       {
          // On a DropDownList, setting Text selects the item with the same text, so the enum name
          // must equal the item text.
-         this.cbIce.Text = this.cData.IceDistrict.ToString();
+         this.cbIce.Text = this.cData.IceData.District.ToString();
          this.lbIce.Visible = this.cbIce.Visible = this.cData.NeedIce;
          // The area coefficient row shows only with ice, detailed ice and a Full or higher
          // edition. Its control accepts 1..10, so a stored coefficient below 1 throws here.
@@ -268,22 +268,22 @@ namespace StatUs.UI.Controls
          // Default and Aero show the district and land selectors. Square shows the calculated
          // load. Force shows the normative load. Aero also shows its coefficient. Hidden controls
          // still receive their values, so their ranges still apply.
-         bool single = this.cData.WindMode == WindMode.BySNIP || this.cData.WindMode == WindMode.ByUserCoefAero;
+         bool single = this.cData.WindData.Mode == WindMode.BySNIP || this.cData.WindData.Mode == WindMode.ByUserCoefAero;
          this.btWindMain.Visible = this.lbWindMain.Visible = single;
          this.lbWindDistrict.Visible = this.cbWindDistrict.Visible = this.lbWindLand.Visible = this.cbWindLand.Visible = single && this.btWindMain.Opened;
          // Example: district III and land B give "III B" followed by four spaces.
-         this.lbWindMain.Text = string.Format("{0} {1}    ", this.cData.WindDistrict, this.cData.WindLand);
-         this.cbWindDistrict.Text = this.cData.WindDistrict.ToString();
-         this.cbWindLand.Text = this.cData.WindLand.ToString();
+         this.lbWindMain.Text = string.Format("{0} {1}    ", this.cData.WindData.District, this.cData.WindData.Land);
+         this.cbWindDistrict.Text = this.cData.WindData.District.ToString();
+         this.cbWindLand.Text = this.cData.WindData.Land.ToString();
 
-         this.lbWind.Visible = this.nudWind.Visible = this.cData.WindMode == WindMode.ByUserWindCalc;
-         this.nudWind.Value = (decimal)this.cData.WindSquare;
+         this.lbWind.Visible = this.nudWind.Visible = this.cData.WindData.Mode == WindMode.ByUserWindCalc;
+         this.nudWind.Value = (decimal)this.cData.WindData.InputWindCalc;
 
-         this.lbWindDeflect.Visible = this.nudWindDeflect.Visible = this.cData.WindMode == WindMode.ByUserWindDeflect;
-         this.nudWindDeflect.Value = (decimal)this.cData.WindSquareDeflect;
+         this.lbWindDeflect.Visible = this.nudWindDeflect.Visible = this.cData.WindData.Mode == WindMode.ByUserWindDeflect;
+         this.nudWindDeflect.Value = (decimal)this.cData.WindData.InputWindNorm;
 
-         this.lbCoefAero.Visible = this.nudCoefAero.Visible = this.cData.WindMode == WindMode.ByUserCoefAero;
-         this.nudCoefAero.Value = (decimal)this.cData.WindCoefAero;
+         this.lbCoefAero.Visible = this.nudCoefAero.Visible = this.cData.WindData.Mode == WindMode.ByUserCoefAero;
+         this.nudCoefAero.Value = (decimal)this.cData.WindData.InputCoefAero;
       }
 
       private void RebuildWeight()
@@ -682,7 +682,7 @@ namespace StatUs.UI.Controls
             // SelectedIndex is cast straight to the enum, so the item order "Ia", "I" … "VII" must
             // follow the WindDistrict order.
             WindDistrict value = (WindDistrict)this.cbWindDistrict.SelectedIndex;
-            if (this.cData.WindDistrict == value)
+            if (this.cData.WindData.District == value)
             {
                return;
             }
@@ -707,7 +707,7 @@ namespace StatUs.UI.Controls
          {
             // Items "A", "B", "C" must follow the WindLand order.
             WindLand value = (WindLand)this.cbWindLand.SelectedIndex;
-            if (this.cData.WindLand == value)
+            if (this.cData.WindData.Land == value)
             {
                return;
             }
@@ -731,7 +731,7 @@ namespace StatUs.UI.Controls
          try
          {
             double value = (double)this.nudWind.Value;
-            if (this.cData.WindSquare == value)
+            if (this.cData.WindData.InputWindCalc == value)
             {
                return;
             }
@@ -755,7 +755,7 @@ namespace StatUs.UI.Controls
          try
          {
             double value = (double)this.nudWindDeflect.Value;
-            if (this.cData.WindSquareDeflect == value)
+            if (this.cData.WindData.InputWindNorm == value)
             {
                return;
             }
@@ -779,7 +779,7 @@ namespace StatUs.UI.Controls
          try
          {
             double value = (double)this.nudCoefAero.Value;
-            if (this.cData.WindCoefAero == value)
+            if (this.cData.WindData.InputCoefAero == value)
             {
                return;
             }
@@ -828,7 +828,7 @@ namespace StatUs.UI.Controls
          {
             // Items "I" … "V" must follow the IceDistrict order.
             IceDistrict value = (IceDistrict)this.cbIce.SelectedIndex;
-            if (this.cData.IceDistrict == value)
+            if (this.cData.IceData.District == value)
             {
                return;
             }

@@ -68,11 +68,11 @@ namespace MelteRio.UI.Services {
 
 			AddInputGroup("Ветровая нагрузка");
 
-			if(cData.WindMode == WindMode.BySNIP || cData.WindMode == WindMode.ByUserCoefAero) {
+			if(cData.WindData.Mode == WindMode.BySNIP || cData.WindData.Mode == WindMode.ByUserCoefAero) {
 				if(cData.HasAngleZone)
 					AddInputItem("Ветровая зона", schema.WindZone.DisplayName());
-				AddInputItem("Ветровой район", string.Format("{0} - {1} кН", cData.WindDistrict, cData.WindData.DistrictValue));
-				AddInputItem("Тип местности", cData.WindLand);
+				AddInputItem("Ветровой район", string.Format("{0} - {1} кН", cData.WindData.District, cData.WindData.DistrictValue));
+				AddInputItem("Тип местности", cData.WindData.Land);
 				AddInputItem("kz(z)", cData.WindHighCoef, "Коэффициент, учитывающий изменение ветрового давления для высоты z");
 				if(cData.WindPulseCoef > 0) AddInputItem("ζ(z)", cData.WindPulseCoef, "Коэффициент пульсации давления ветра для эквивалентной высоты z");
 				AddInputItem("cp", cData.WindData.CoefAero, "Пиковое значение аэродинамических коэффициентов");
@@ -86,7 +86,7 @@ namespace MelteRio.UI.Services {
 
 			if(cData.IceValue > 0) {
 				AddInputGroup("Гололедная нагрузка");
-				AddInputItem("Гололедный район", string.Format("{0} - {1} мм", cData.IceDistrict, cData.IceData.DistrictValue));
+				AddInputItem("Гололедный район", string.Format("{0} - {1} мм", cData.IceData.District, cData.IceData.DistrictValue));
 				AddInputItem("Гололедная нагрузка", string.Format("{0} кН/м²", cData.IceValue));
 			}
 		}

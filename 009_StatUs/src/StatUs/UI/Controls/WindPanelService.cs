@@ -55,20 +55,20 @@ namespace StatUs.UI.Controls
                 case WindMode.ByUserWindCalc:
                     lbWindByUser.Text = "Давление ветра, кН/м²";
                     lbWindByUserPlus.Text = "Давление ветра (положительное), кН/м²";
-                    SetValue(nudWindByUser, cData.WindSquare);
-                    SetValue(nudWindByUserPlus, cData.WindSquare_Plus);
+                    SetValue(nudWindByUser, wData.InputWindCalc);
+                    SetValue(nudWindByUserPlus, wData.InputWindCalc_Plus);
                     break;
                 case WindMode.ByUserWindDeflect:
                     lbWindByUser.Text = "Давление ветра для прогиба, кН/м²";
                     lbWindByUserPlus.Text = "Давление ветра для прогиба (положительное), кН/м²";
-                    SetValue(nudWindByUser, cData.WindSquareDeflect);
-                    SetValue(nudWindByUserPlus, cData.WindSquareDeflect_Plus);
+                    SetValue(nudWindByUser, wData.InputWindNorm);
+                    SetValue(nudWindByUserPlus, wData.InputWindNorm_Plus);
                     break;
                 case WindMode.ByUserCoefAero:
                     lbWindByUser.Text = "Аэродинамический коэффициент";
                     lbWindByUserPlus.Text = "Аэродинамический коэффициент (положительный)";
-                    SetValue(nudWindByUser, cData.WindCoefAero);
-                    SetValue(nudWindByUserPlus, cData.WindCoefAero_Plus);
+                    SetValue(nudWindByUser, wData.InputCoefAero);
+                    SetValue(nudWindByUserPlus, wData.InputCoefAero_Plus);
                     break;
             }
         }

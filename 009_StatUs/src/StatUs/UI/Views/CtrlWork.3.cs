@@ -195,7 +195,8 @@ namespace StatUs.UI.Views
             miWindOnlyMinus.Checked = wind.PlusMinusMode == WindPlusMinusMode.OnlyMinus;
             miWindPlusMinus.SetImageFromItem();
             // The district and terrain apply to the code-based and aerodynamic-coefficient modes;
-            // the user fields show the minus (and plus) value of the chosen user mode.
+            // the user fields show the minus (and plus) value of the chosen user mode, as the
+            // wind commands keep it in WindData.
             bool isSnipOrCoefAero = wind.Mode == WindMode.BySNIP || wind.Mode == WindMode.ByUserCoefAero;
             btWindMain.Visible = lbWindMain.Visible = isSnipOrCoefAero;
             lbWindLand.Visible = cbWindLand.Visible = lbWindDistrict.Visible = cbWindDistrict.Visible = isSnipOrCoefAero && btWindMain.Opened;
@@ -207,18 +208,18 @@ namespace StatUs.UI.Views
             lbWindByUserPlus.Visible = nudWindByUserPlus.Visible = isUser && wind.PlusMinusMode == WindPlusMinusMode.PlusAndMinus;
             if (wind.Mode == WindMode.ByUserWindCalc)
             {
-                nudWindByUser.Value = (decimal)cData.WindSquare;
-                nudWindByUserPlus.Value = (decimal)cData.WindSquare_Plus;
+                nudWindByUser.Value = (decimal)wind.InputWindCalc;
+                nudWindByUserPlus.Value = (decimal)wind.InputWindCalc_Plus;
             }
             if (wind.Mode == WindMode.ByUserWindDeflect)
             {
-                nudWindByUser.Value = (decimal)cData.WindSquareDeflect;
-                nudWindByUserPlus.Value = (decimal)cData.WindSquareDeflect_Plus;
+                nudWindByUser.Value = (decimal)wind.InputWindNorm;
+                nudWindByUserPlus.Value = (decimal)wind.InputWindNorm_Plus;
             }
             if (wind.Mode == WindMode.ByUserCoefAero)
             {
-                nudWindByUser.Value = (decimal)cData.WindCoefAero;
-                nudWindByUserPlus.Value = (decimal)cData.WindCoefAero_Plus;
+                nudWindByUser.Value = (decimal)wind.InputCoefAero;
+                nudWindByUserPlus.Value = (decimal)wind.InputCoefAero_Plus;
             }
             nudHeight.Value = (decimal)cData.Height;
         }

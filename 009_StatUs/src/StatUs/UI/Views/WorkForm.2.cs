@@ -683,21 +683,21 @@ namespace StatUs.UI.Views
                 // one adds no command.
                 if (cData.WindData.Mode == WindMode.ByUserWindCalc)
                 {
-                    if (cData.WindSquare == d)
+                    if (cData.WindData.InputWindCalc == d)
                         return;
                     cmd = new WindCmd(cData, d);
                 }
 
                 if (cData.WindData.Mode == WindMode.ByUserWindDeflect)
                 {
-                    if (cData.WindSquareDeflect == d)
+                    if (cData.WindData.InputWindNorm == d)
                         return;
                     cmd = new WindDeflectCmd(cData, d);
                 }
 
                 if (cData.WindData.Mode == WindMode.ByUserCoefAero)
                 {
-                    if (cData.WindCoefAero == d)
+                    if (cData.WindData.InputCoefAero == d)
                         return;
                     cmd = new WindCoefAeroCmd(cData, d);
                 }
@@ -728,19 +728,19 @@ namespace StatUs.UI.Views
 
                 if (cData.WindData.Mode == WindMode.ByUserWindCalc)
                 {
-                    if (cData.WindSquare_Plus == d)
+                    if (cData.WindData.InputWindCalc_Plus == d)
                         return;
                     cmd = new WindPlusCmd(cData, d);
                 }
                 if (cData.WindData.Mode == WindMode.ByUserWindDeflect)
                 {
-                    if (cData.WindSquareDeflect_Plus == d)
+                    if (cData.WindData.InputWindNorm_Plus == d)
                         return;
                     cmd = new WindDeflectPlusCmd(cData, d);
                 }
                 if (cData.WindData.Mode == WindMode.ByUserCoefAero)
                 {
-                    if (cData.WindCoefAero_Plus == d)
+                    if (cData.WindData.InputCoefAero_Plus == d)
                         return;
                     cmd = new WindCoefAeroPlusCmd(cData, d);
                 }
