@@ -16,6 +16,8 @@ namespace MelteRio.Tests.Editors
         public void TopSpanEditIsCalculated()
         {
             var model = MelteRio.Tests.BL.ModelTests.CatalogueModel();
+            // the editor's start tip is modal: turned off as the schema editor's tests do
+            MelteRio.Settings.Settings<MelteRio.Settings.SettingsWarning>.Instance.NoStartSchemaEditor = true;
             var modelTop = model.GetModelTop(TopMode.Top, false);
             modelTop.TopData.Length = 4.0;
             modelTop.TopData.IsWeight = true;

@@ -267,7 +267,7 @@ public sealed partial class WorkForm : Form, IWorkForm, MelteRio.UI.IFormHasFile
 	}
 	private void btIsSeismic_Click(bool value) {
 		try {
-			// Without a seismic code for the country the load is the user's (nudSeismic)
+			// A country whose seismic code takes the user's load (CountryModel.IsSeismicByUser) gets it from nudSeismic
 			var cmd = new IsSeismicCmd(cData, !value ? SeismicMode.Off : CountryModel.IsSeismicByUser ? SeismicMode.ByUser : SeismicMode.ByNormative);
 			undoManager.Execute(cmd);
 		} catch (Exception x) {
