@@ -33,9 +33,11 @@ namespace MelteRio.BL.Model
             var zones = hasAngleZone ? new[] { WindZone.Normal, WindZone.Angle } : new[] { WindZone.Normal };
             var results = zones.Select(z => new List<Schema>()).ToArray();
             int count = 0;
+            var hProfiles = HProfilesPairs();
 
             foreach (var beam in beams)
                 foreach (var vProfileDB in vProfiles)
+                  foreach (var hProfileDBs in hProfiles)
                     foreach (var bracketDB1 in brackets1)
                         foreach (var bracketDB2 in CommonData.IsSameBrackets ? new[] { bracketDB1 } : brackets2)
                             for (int z = 0; z < zones.Length; z++)
@@ -45,8 +47,8 @@ namespace MelteRio.BL.Model
                                 {
                                     count++;
                                     return calcMode == CalcMode.MaxVStep
-                                        ? CalculateVStep(spanCount, step, vProfileDB, bracketDB1, bracketDB2, zone)
-                                        : CalculateHStep(beam, step, vProfileDB, bracketDB1, bracketDB2, zone);
+                                        ? CalculateVStep(spanCount, step, vProfileDB, hProfileDBs, bracketDB1, bracketDB2, zone)
+                                        : CalculateHStep(beam, step, vProfileDB, hProfileDBs, bracketDB1, bracketDB2, zone);
                                 }));
                             }
 
@@ -88,11 +90,11 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Схема из spanCount пролётов длиной step без консолей
         /// </summary>
-        private Schema CalculateVStep(int spanCount, double step, ProfileDB vProfileDB, BracketDB bracketDB1, BracketDB bracketDB2, WindZone zone)
+        private Schema CalculateVStep(int spanCount, double step, ProfileDB vProfileDB, ProfileDB[] hProfileDBs, BracketDB bracketDB1, BracketDB bracketDB2, WindZone zone)
         {
             var beamDB = new BeamDBGenerator().Gen(spanCount, Math.Round(spanCount * step, 3), 0, 1);
             beamDB.IsMaxBracketVStep = true;
-            var schema = NewSchema(beamDB, vProfileDB, bracketDB1, bracketDB2);
+            var schema = NewSchema(beamDB, vProfileDB, hProfileDBs, bracketDB1, bracketDB2);
             SchemaCalculator.Calculate(this, schema, zone);
             return schema;
         }
@@ -100,14 +102,14 @@ namespace MelteRio.BL.Model
         /// <summary>
         /// Схема балки с шагом кронштейнов по горизонтальным профилям step (общие данные возвращаются после расчёта)
         /// </summary>
-        private Schema CalculateHStep(BeamDB beamDB, double step, ProfileDB vProfileDB, BracketDB bracketDB1, BracketDB bracketDB2, WindZone zone)
+        private Schema CalculateHStep(BeamDB beamDB, double step, ProfileDB vProfileDB, ProfileDB[] hProfileDBs, BracketDB bracketDB1, BracketDB bracketDB2, WindZone zone)
         {
             double step1 = CommonData.StepHBrackets1;
             double step2 = CommonData.StepHBrackets2;
             try
             {
                 CommonData.StepHBrackets1 = CommonData.StepHBrackets2 = step;
-                var schema = NewSchema(beamDB, vProfileDB, bracketDB1, bracketDB2);
+                var schema = NewSchema(beamDB, vProfileDB, hProfileDBs, bracketDB1, bracketDB2);
                 SchemaCalculator.Calculate(this, schema, zone);
                 return schema;
             }

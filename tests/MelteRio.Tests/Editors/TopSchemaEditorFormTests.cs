@@ -14,7 +14,7 @@ namespace MelteRio.Tests.Editors
     {
         /// <summary>
         /// The top profile model of the work window on the shipped catalogue: its top profile П 40х20х1,8, 1.0 m long, carries
-        /// the facing Керамогранит 10 мм (24 kg/m², coefficient 1.2) and a user wind of 0.4 kN/m², both on a step of 0.6 m;
+        /// the facing Керамогранит 10 мм (24 kg/m², coefficient 1.2) and a user wind of 0.4 kN/m², both on a step of 0.6 m, no ice;
         /// the editor's start tip and span question are switched off, as a user who ticked "do not show again".
         /// </summary>
         private static ModelTop TopModel()
@@ -26,6 +26,7 @@ namespace MelteRio.Tests.Editors
             model.CommonData.FacingDB = Dal.DBStorage.FacingsDB.First(f => f.Weight == 24);
             model.CommonData.WindData.Mode = WindMode.ByUserWindCalc;
             model.CommonData.WindData.InputWindCalc = 0.4;
+            model.CommonData.IceData.Mode = IceMode.Off;
 
             var modelTop = model.GetModelTop(TopMode.Top, false);
             var topData = modelTop.TopData;

@@ -30,6 +30,8 @@ namespace MelteRio.Tests.Start
             {
                 // As Program.Main: the setup, then the main window.
                 new AppBuilder(Application.ProductName).Build();
+                // The start's licence check runs once a process: another test's start may have made it with no server.
+                MelteRio.BL.Web.WebService.Ping(false, false, false);
                 using (var form = new ParentForm(new string[0]))
                 {
                     form.Show();

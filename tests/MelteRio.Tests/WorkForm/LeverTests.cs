@@ -50,10 +50,10 @@ namespace MelteRio.Tests.WorkForm
                 Assert.Equal(new[] { "Керамогранит на кляммерах", "Фиброцемент на заклёпках", "Кассеты" }, cbLever.Items.Cast<string>());
                 var grid = Field<GridResults>(form, "gridResults1");
                 cbLever.SelectedIndex = 1;
-                var small = grid.Source.Max(s => s.Summary.AllBracketPercent);
+                var small = grid.Source.Max(s => s.Results[0].BracketResults[0].MomentXConsole);
                 cbLever.SelectedIndex = 2;
                 Assert.Equal(0.05, grid.Source.First().Lever);
-                Assert.True(grid.Source.Max(s => s.Summary.AllBracketPercent) > small);
+                Assert.True(grid.Source.Max(s => s.Results[0].BracketResults[0].MomentXConsole) > small);
 
                 Field<UndoRedoManager>(form, "undoManager").Undo();
                 Assert.Equal("Фиброцемент на заклёпках", cData.SubSystemDB.LeverDB.Name);

@@ -1,10 +1,11 @@
+using System;
 using MelteRio.Data;
 
 namespace MelteRio.BL.Calculators
 {
     /// <summary>
-    /// Проверка одной позиции кронштейна схемы: напряжение в консоли не больше R и вырывающее
-    /// усилие анкера не больше допустимого
+    /// Проверка одной позиции кронштейна схемы во всех её случаях: напряжения в консолях и в пятке не больше
+    /// расчётных сопротивлений и вырывающее усилие анкера не больше допустимого
     /// </summary>
     [Calculator]
     public sealed class SummaryPosCalculator
@@ -18,8 +19,9 @@ namespace MelteRio.BL.Calculators
             foreach (var results in schema.Results)
             {
                 var brRes = results.BracketResults[pos];
-                if (SchemaCalculator.BracketPercent(brDB, brRes) > 100) return false;
-                if (anker != null && anker.ForceMax > 0 && brRes.AnkerForceY > anker.ForceMax) return false;
+                if (brDB.R > 0 && Math.Max(brRes.StressConsole1Max, brRes.StressConsole2Max) > brDB.R) return false;
+                if (brDB.R_heel > 0 && brRes.StressHeelMax > brDB.R_heel) return false;
+                if (anker != null && anker.ForceMax > 0 && brRes.AnkerForceYMax > anker.ForceMax) return false;
             }
 
             return true;

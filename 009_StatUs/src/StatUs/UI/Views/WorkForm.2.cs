@@ -683,21 +683,21 @@ namespace StatUs.UI.Views
                 // one adds no command.
                 if (cData.WindData.Mode == WindMode.ByUserWindCalc)
                 {
-                    if (cData.WindSquare == d)
+                    if (cData.WindData.InputWindCalc == d)
                         return;
                     cmd = new WindCmd(cData, d);
                 }
 
                 if (cData.WindData.Mode == WindMode.ByUserWindDeflect)
                 {
-                    if (cData.WindSquareDeflect == d)
+                    if (cData.WindData.InputWindNorm == d)
                         return;
                     cmd = new WindDeflectCmd(cData, d);
                 }
 
                 if (cData.WindData.Mode == WindMode.ByUserCoefAero)
                 {
-                    if (cData.WindCoefAero == d)
+                    if (cData.WindData.InputCoefAero == d)
                         return;
                     cmd = new WindCoefAeroCmd(cData, d);
                 }
@@ -728,19 +728,19 @@ namespace StatUs.UI.Views
 
                 if (cData.WindData.Mode == WindMode.ByUserWindCalc)
                 {
-                    if (cData.WindSquare_Plus == d)
+                    if (cData.WindData.InputWindCalc_Plus == d)
                         return;
                     cmd = new WindPlusCmd(cData, d);
                 }
                 if (cData.WindData.Mode == WindMode.ByUserWindDeflect)
                 {
-                    if (cData.WindSquareDeflect_Plus == d)
+                    if (cData.WindData.InputWindNorm_Plus == d)
                         return;
                     cmd = new WindDeflectPlusCmd(cData, d);
                 }
                 if (cData.WindData.Mode == WindMode.ByUserCoefAero)
                 {
-                    if (cData.WindCoefAero_Plus == d)
+                    if (cData.WindData.InputCoefAero_Plus == d)
                         return;
                     cmd = new WindCoefAeroPlusCmd(cData, d);
                 }
@@ -890,13 +890,15 @@ namespace StatUs.UI.Views
                     return;
                 }
                 double d = (double)nudSeismic.Value;
-                if (MathMethods.Is(cData.SeismicData.VertSquareValue, d))
+                if (MathMethods.Is(cData.SeismicData.VertSquareValueKgm, d))
                     return;
                 
                 SeismicData seismicData = serializer.DeepCopy(cData.SeismicData);
 
-                // One entered value sets both the vertical and the horizontal load, in kg/m.
+                // One entered value sets both the vertical and the horizontal load, in kg/m; the
+                // calculation reads the user's values in kN/m².
                 seismicData.VertSquareValueKgm = seismicData.HorSquareValueKgm = d;
+                seismicData.InputVertValue = seismicData.InputHorValue = Math.Round(d * 9.81 / 1000, 3);
 
                 SeismicDataCmd cmd = new SeismicDataCmd(seismicData, cData);
                 undoManager.Execute(cmd);
