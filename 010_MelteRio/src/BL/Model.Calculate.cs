@@ -166,7 +166,14 @@ namespace MelteRio.BL.Model
             if (cData.IsDistWeightToVProfile && cData.LeverData.DistProfileToFacingMassCenter <= 0) status |= CalculationStatus.NoDistWeightToVProfile;
             if (AlloyFrameSetsDBView.Length > 1 && cData.SubSystemDB.AlloyFrameSetDB == null) status |= CalculationStatus.NoMaterials;
             if (cData.FacingDB == null || cData.FacingDB.Weight <= 0) status |= CalculationStatus.Weight;
-            if (cData.LeverData.DistWallToFacing <= 0 && cData.Lever <= 0) status |= CalculationStatus.Lever;
+            if (new LeverCalculator().GetMinLever(cData, 0, 0) <= 0) status |= CalculationStatus.Lever;
+            // Минимальный вылет по линии рычагов подсистемы: выбранный рычаг (или заданный вручную)
+            var subSystem = cData.SubSystemDB;
+            if (subSystem != null && subSystem.IsMinLever && subSystem.SystemLeverDB != null)
+            {
+                if (SystemLeverDB.IsByHand(subSystem.SystemLeverDB)) { if (subSystem.LeverDBByHand <= 0) status |= CalculationStatus.LeverDBByHand; }
+                else if (subSystem.LeverDB == null) status |= CalculationStatus.LeverDB;
+            }
             if (!IsBetweenFloor && cData.SpanCount <= 0) status |= CalculationStatus.NoSpanCount;
             if (cData.CanInsetCalc && cData.BeamCount <= 0) status |= CalculationStatus.NoBeamCount;
 

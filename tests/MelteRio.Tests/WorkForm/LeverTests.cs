@@ -30,9 +30,6 @@ namespace MelteRio.Tests.WorkForm
             }
             // As the start: the lever tables are copied to the user's folder and the catalogue is loaded.
             new AppBuilder(Application.ProductName).Build();
-            // The shipped subsystem names no lever line: it gets the one line the catalogue has for it.
-            var subSystem = Dal.DBStorage.SubSystemsDB.First();
-            subSystem.SystemLeverDB = new Dal(1).GetSystemLeversView(subSystem.Id).First();
 
             try
             {
