@@ -50,6 +50,8 @@ namespace StatUs.UI.Controls
             lbWindByUser.Visible = nudWindByUser.Visible = lbWindByUserPlus.Visible = nudWindByUserPlus.Visible = byUser;
             if (!byUser) lbWindByUserError.Visible = lbWindByUserPlusError.Visible = false;
 
+            // The fields keep WindData's units: kN/m² for a pressure (the designer's "кг/м²" is the older unit), none for a coefficient.
+            nudWindByUser.MeasureUnit = nudWindByUserPlus.MeasureUnit = wData.Mode == WindMode.ByUserCoefAero ? "" : "кН/м²";
             switch (wData.Mode)
             {
                 case WindMode.ByUserWindCalc:
