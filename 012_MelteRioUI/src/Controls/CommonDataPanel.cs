@@ -304,7 +304,7 @@ namespace StatUs.UI.Controls
       private void RebuildLever()
       {
          var sys = this.cData.SubSystemDB;
-         this.nudLever.Value = (decimal)this.cData.Lever;
+         this.nudLever.Value = (decimal)this.cData.LeverData.DistWallToFacing;
          this.nudInsulation.Value = (decimal)this.cData.InsulationLever;
 
          // With a minimum lever, the header becomes a button spanning both columns, and the manual
@@ -981,7 +981,7 @@ namespace StatUs.UI.Controls
          try
          {
             double value = (double)this.nudLever.Value;
-            if (this.cData.Lever == value)
+            if (this.cData.LeverData.DistWallToFacing == value)
             {
                return;
             }
