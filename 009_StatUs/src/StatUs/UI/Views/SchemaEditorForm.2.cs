@@ -482,15 +482,11 @@ namespace StatUs.UI.Views
 
             for (int br = 0; br < Schema.BracketCount; br++)
             {
-                // Each row gets its own combo cell, so weight brackets choose from brackets1 and
-                // the others choose from brackets2.
-                dgvBrackets[colBrackets!.Index, br] = new DataGridViewComboBoxCell
-                {
-                    FlatStyle = FlatStyle.Flat,
-                    DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing,
-                    DataSource = (Schema.IsWeightBrackets(br) ? brackets1 : brackets2).Select(bracket => bracket.FullName)
-                        .ToArray()
-                };
+                // Each row's combo cell gets its own list, so weight brackets choose from brackets1 and
+                // the others choose from brackets2. The column's cell is kept: a cell set in its place
+                // is inserted before it under Mono, which shifts the row's other cells a column on.
+                ((DataGridViewComboBoxCell)dgvBrackets[colBrackets!.Index, br]).DataSource =
+                    (Schema.IsWeightBrackets(br) ? brackets1 : brackets2).Select(bracket => bracket.FullName).ToArray();
             }
 
             dgvBrackets.Invalidate();
