@@ -32,6 +32,9 @@ namespace StatUs.UI.Views
 			// Horizontal-load columns (My, horizontal deflection, rivet tension) show for a wind
 			// check or any ceiling, so a ceiling always uses them.
 			colPrFy.Visible = colPrMy.Visible = colRivetTensile.Visible = TopData.IsWind || cData.IsCeiling;
+			// Mono's grid fills its columns to its width again only on a layout, not when one is shown or hidden
+			dgvProfileResults.PerformLayout();
+			dgvRivetResults.PerformLayout();
 		}
 
 		void RebuildMenu()
