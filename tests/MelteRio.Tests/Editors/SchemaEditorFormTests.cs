@@ -47,6 +47,8 @@ namespace MelteRio.Tests.Editors
             {
                 form.Show();
                 Application.DoEvents();
+                // The lever field shows the lever the work window set (LeverData.DistWallToFacing), which the calculation reads
+                Assert.Equal(0.2m, ((NumericUpDown)Field<Control>(form, "commonDataPanel").Controls.Find("nudLever", true).Single()).Value);
                 var grid = (DataGridView)form.GetType().GetField("dgvVProfile", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 var col = (DataGridViewColumn)form.GetType().GetField("colVpSpan", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 Invoke(form, "dgvVProfile_CellValuePushed", grid, new DataGridViewCellValueEventArgs(col.Index, 1) { Value = schema.BeamDB.Spans[1] * 2 });
@@ -89,6 +91,8 @@ namespace MelteRio.Tests.Editors
                     Assert.Equal(IsNo<Fem>.Is, form.IsFem);
                     Assert.All(form.Schema.Results, r => Assert.Equal(IsNo<Fem>.Is, r.IsFem));
                     Assert.Equal(form.Schema.Results.Where(r => r.IsIce == IsNo<Ice>.Is).Max(r => r.BracketResults[0].WindForce), grid[5, 0].Value);
+                    // After the rebuilds each cell still stands under its column (the load-bearing one is a check box)
+                    Assert.IsType<DataGridViewCheckBoxCell>(grid[Field<DataGridViewColumn>(form, "colIsWeightBracket").Index, 0]);
                     form.Refresh();
                 }
             });

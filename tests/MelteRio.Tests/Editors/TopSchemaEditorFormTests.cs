@@ -89,6 +89,15 @@ namespace MelteRio.Tests.Editors
                 Assert.Equal(string.Format("{0} ≤ {1}", 0.49, 0.67), profiles.Rows[1].Cells[Field<DataGridViewColumn>(form, "colPrFz").Index].Value);
                 var rivets = Field<DataGridView>(form, "dgvRivetResults");
                 Assert.Equal(string.Format("{0} ≤ {1}", 0.216, 1.2), rivets.Rows[0].Cells[Field<DataGridViewColumn>(form, "colRivetShear").Index].Value);
+
+                // Wind switched off, the window resized, wind on again: its columns (fy, the rivet's tension) come back inside
+                // the grids' width
+                Invoke(form, "chbTopWind_CheckedChanged", form, System.EventArgs.Empty);
+                form.Width += 100;
+                Application.DoEvents();
+                Invoke(form, "chbTopWind_CheckedChanged", form, System.EventArgs.Empty);
+                foreach (var grid in new[] { profiles, rivets })
+                    Assert.True(grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) <= grid.ClientSize.Width);
             }
         }
 
