@@ -66,6 +66,7 @@ namespace StatUs.UI.Views.Data_base
             this.pnMenu.Dock = System.Windows.Forms.DockStyle.Right;
             this.pnMenu.Location = new System.Drawing.Point(700, 45);
             this.pnMenu.Name = "pnMenu";
+            this.pnMenu.Padding = new System.Windows.Forms.Padding(0, 15, 0, 0);
             this.pnMenu.Size = new System.Drawing.Size(300, 627);
             this.pnMenu.TabIndex = 11;
             // 
@@ -246,7 +247,7 @@ namespace StatUs.UI.Views.Data_base
             this.btSaveFile.LinkColor = System.Drawing.Color.FromArgb(125, 192, 255);
             this.btSaveFile.Location = new System.Drawing.Point(0, 0);
             this.btSaveFile.Name = "btSaveFile";
-            this.btSaveFile.Padding = new System.Windows.Forms.Padding(5, 20, 5, 5);
+            this.btSaveFile.Padding = new System.Windows.Forms.Padding(5);
             this.btSaveFile.Size = new System.Drawing.Size(243, 46);
             this.btSaveFile.TabIndex = 7;
             this.btSaveFile.TabStop = true;
