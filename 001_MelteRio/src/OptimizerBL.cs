@@ -393,7 +393,7 @@ namespace MelteRio
 
 		/// <summary>
 		/// Reduces one calculated model to the minimum price and bracket density among
-		/// SNIP-compliant results; an empty Results1 returns the placeholders without counting
+		/// SNIP-compliant results; an empty Results1 (or none, when the input lacks a value such as height 0) returns the placeholders without counting
 		/// progress.
 		/// </summary>
 		private OptimizeResult GetValue(string name, string id, Model model, bool isCurrent)
@@ -411,7 +411,7 @@ namespace MelteRio
                 IsCurrent = isCurrent,
 			};
 
-			if (!model.Results1.Any())
+			if (model.Results1 == null || !model.Results1.Any())
 				return result;
 
 			ProgressValue += model.CalculatedCount;

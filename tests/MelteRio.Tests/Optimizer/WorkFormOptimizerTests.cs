@@ -33,8 +33,7 @@ namespace MelteRio.Tests.Optimizer
                 form.CreateControl();
                 var cData = form.Model.CommonData;
                 WorkForm.WorkFormTests.CatalogueItems(cData);
-                cData.WindData.Mode = WindMode.ByUserWindCalc;
-                cData.WindData.InputWindCalc = 0.5;
+                // wind by the code: its heights axis begins at 0, where the calculation lacks the height (no variant)
                 cData.Height = 10;
 
                 var ui = Field<MelteRio.OptimizerUI>(form, "optimizer");
