@@ -184,7 +184,7 @@ namespace MelteRio.Data {
         public double HProfile1Percent { get; internal set; }
         public double HProfile2Percent { get; internal set; }
 
-        public double AllBracketPercent => Math.Max(this.Bracket1Percent, this.Bracket2Percent);
+        public double AllBracketPercent => double.IsNaN(this.Bracket2Percent) ? this.Bracket1Percent : Math.Max(this.Bracket1Percent, this.Bracket2Percent);
         public double Bracket1Percent { get; internal set; }
         public double Bracket2Percent { get; internal set; }
         public double ExtenderPercent { get; internal set; }

@@ -127,6 +127,21 @@ namespace MelteRio.Tests.BL
             Assert.Equal(0.22, results.BracketResults[1].AnkerForceY, 2);
         }
 
+        /// <summary>
+        /// "Крепление только в межэтажные перекрытия": a profile is one span from floor to floor, without consoles, on one
+        /// bracket, whose load is the schema's bracket load (there is no second bracket to take the larger of).
+        /// </summary>
+        [Fact]
+        public void BetweenFloorsAProfileIsOneSpanOnOneBracket()
+        {
+            var model = CatalogueModel(m => m.CommonData.SubSystemDB.ConsolesVProfile = ConsoleProfile.BetweenFloor);
+            var schema = Assert.Single(model.Results1);
+            Assert.Equal(new[] { 0, 3.0, 0 }, schema.BeamDB.Spans);
+            Assert.Equal(1, schema.BracketCount);
+            Assert.True(schema.Summary.Bracket1Percent > 0);
+            Assert.Equal(schema.Summary.Bracket1Percent, schema.Summary.AllBracketPercent);
+        }
+
         internal static Results Formulas(Schema schema) => schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.No);
 
         /// <summary> The work window's model on the shipped catalogue, its schemas calculated (also the editors' tests' set-up). </summary>
