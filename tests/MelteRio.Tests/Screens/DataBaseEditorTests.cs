@@ -1,7 +1,10 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Common.Data.Input;
 using MelteRio.Data;
 using MelteRio.Data.Files;
 using MelteRio.Services;
@@ -59,6 +62,94 @@ namespace MelteRio.Tests.Screens
             });
             Assert.Empty(messages);
             return (result, edited);
+        }
+
+        /// <summary>
+        /// Opens the anchors' table of a new user data base, lets <c>edit</c> change it, presses Ok there and closes
+        /// the data-base editor unsaved. Returns the messages shown.
+        /// </summary>
+        private static List<string> CloseAfterAnchorsEdit(Action<FrmDataTableEditor> edit) => Dialogs.Run(() =>
+        {
+            using (var frm = new FrmDataBaseEditor("Моя база данных для всех расчётов", new DBStorage(true) { DBMode = DBMode.User }, Dal.DBStorage))
+            {
+                frm.Show();
+                Application.DoEvents();
+                Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Анкеры")));
+                frm.Close();
+            }
+        },
+        form =>
+        {
+            if (!(form is FrmDataTableEditor editor)) return false;
+            edit(editor);
+            Click(Find(editor, "btOk"));
+            return true;
+        });
+
+        /// <summary>
+        /// Ok in the anchors' table with nothing changed leaves the data base as it was: closing asks nothing. A real
+        /// change still asks whether to save it.
+        /// </summary>
+        [Fact]
+        public void OnlyARealChangeAsksToSave()
+        {
+            Dal.Init();
+
+            Assert.Empty(CloseAfterAnchorsEdit(editor => { }));
+            var messages = CloseAfterAnchorsEdit(editor =>
+            {
+                Click(Find(editor, "btAdd"));
+                ((Anker)editor.Items.Last()).WallText = "Бетон";
+            });
+            Assert.Contains(messages, m => m.Contains("Сохранить изменения в базе данных"));
+        }
+
+        /// <summary>
+        /// An anchor with no wall material (the work window's anchor list shows it in its tool tip) is refused with
+        /// the editor's message; once it is filled in, the anchor is taken.
+        /// </summary>
+        [Fact]
+        public void AnchorWithoutWallMaterialIsRefused()
+        {
+            Dal.Init();
+            var step = 0;
+            DBStorage edited = null;
+            var messages = Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Моя база данных для всех расчётов", new DBStorage(true) { DBMode = DBMode.User }, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Анкеры")));
+                    edited = frm.Storage;
+                }
+            },
+            form =>
+            {
+                if (!(form is FrmDataTableEditor editor))
+                {
+                    // The refusal is shown over the table, which stays open to be mended.
+                    if (step == 1) step = 2;
+                    return false;
+                }
+                if (step == 0)
+                {
+                    Click(Find(editor, "btAdd"));
+                    ((Anker)editor.Items.Last()).Text = AnchorText;
+                    // Ok later, so that the refusal it shows is answered by Dialogs.
+                    editor.BeginInvoke((Action)(() => Click(Find(editor, "btOk"))));
+                    step = 1;
+                }
+                else if (step == 2)
+                {
+                    ((Anker)editor.Items.Last()).WallText = "Бетон";
+                    Click(Find(editor, "btOk"));
+                }
+                return true;
+            });
+
+            Assert.Contains(messages, m => m.Contains("не заполнено поле 'Материал стены'"));
+            Assert.Contains(edited.AnkersDB, a => a.Text == AnchorText && a.WallText == "Бетон");
         }
 
         /// <summary>

@@ -132,6 +132,7 @@ namespace MelteRio.Data.Service
                 AddBreak();
                 ErrorExtenders(storage.ExtendersDB);
                 AddBreak();
+                ErrorAnkers(storage.AnkersDB);
 
 
                 // Alloy and rivet name uniqueness is skipped in Admin mode.
@@ -163,11 +164,13 @@ namespace MelteRio.Data.Service
             {
                 //если нам добавляют кронштейн, то валидировать необходимо некий его эквивалент c weightAnkerCount
                 //но при этом некоторые поля будут браться из самого якря
-                var anchors = items.Select(i =>
+                var anchors = items.Select<T, object>(i =>
                 {
+                    // The editors pass their rows as ItemDB, for which the test above holds too: a row that
+                    // is no anchored bracket is checked as it stands.
                     var anchor = i as BracketAnchoringDB;
                     if (anchor == null)
-                        return null;
+                        return i;
 
                     var original = allDB.BracketsDB.FirstOrDefault(b => b.NoAnchoringFullName == anchor.BaseName);
                     // An anchor with no matching base bracket becomes a null entry in the list
@@ -209,6 +212,7 @@ namespace MelteRio.Data.Service
             ErrorProfiles(items.ConvertByType<T, ProfileDB>());
             ErrorBrackets(items.ConvertByType<T, BracketDB>());
             ErrorExtenders(items.ConvertByType<T, ExtenderDB>());
+            ErrorAnkers(items.ConvertByType<T, Anker>());
             if (mode != DBMode.Admin)
             {
                 ErrorUnicumNamesAlloys(items.ConvertByType<T, AlloyDB>());
@@ -563,6 +567,13 @@ namespace MelteRio.Data.Service
                     $"Удлинитель '{ext}' не сопоставлен ни с одним кронштейном. " +
                     $"Убедитесь, что при заполнении таблицы '{extClassAttr?.Name}' Вы добавили необходимые записи для этого удлинителя.");
             }
+        }
+
+        private void ErrorAnkers(List<Anker> ankers)
+        {
+            // The wall material is required: the anchor lists and their tool tips show it.
+            foreach (var anker in ankers)
+                AddEmpty(typeof(AnkerExcel), "анкера", anker, nameof(Anker.WallText));
         }
 
         private void ErrorUnicumNamesAlloys(List<AlloyDB> items) => ErrorUnicumNames(items, "сплавов");

@@ -77,6 +77,7 @@ namespace StatUs.UI.Services
                 }
 
                 form.Init(bracketItems, Storage, allDB);
+                var changesBefore = Storage.ItemChanges.Concat<object>(Storage.PropertyChanges).ToList();
 
                 if (form.ShowDialog(owner) == DialogResult.OK)
                 {
@@ -111,6 +112,8 @@ namespace StatUs.UI.Services
                     // the item's Changed record.
                     var tableItems = EndEdit<TDB, TExcel>(items, form.Items);
                     typeInfo.SetTable(Storage, tableItems);
+                    // Image changes are noted only in the change lists.
+                    IsChanged |= !changesBefore.SequenceEqual(Storage.ItemChanges.Concat<object>(Storage.PropertyChanges));
                 }
             }
         }
@@ -147,7 +150,7 @@ namespace StatUs.UI.Services
         /// <summary>
         /// Returns the previous list unchanged when rebuilding changes reports an error. Otherwise
         /// it returns the new items mapped back to TDB, with Ids and empty values filled in, and
-        /// sets IsChanged.
+        /// sets IsChanged when a row was added, deleted, moved or edited.
         /// </summary>
         public List<TDB> EndEdit<TDB, TExcel>(List<TDB> prevItems, List<ItemDB> newItemsDB)
             where TDB : ItemDB, new()
@@ -171,7 +174,8 @@ namespace StatUs.UI.Services
                 Storage.FillAdditionalStorages();
             }
 
-            IsChanged = true;
+            IsChanged |= prevBracketItems.Count != newBracketItems.Count
+                         || prevBracketItems.Where((p, i) => p.Id != newBracketItems[i].Id || GetChanges(newBracketItems[i], p).Any()).Any();
             return newItemsBracket;
         }
 
