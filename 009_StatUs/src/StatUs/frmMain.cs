@@ -216,11 +216,12 @@ namespace STATUS
             timerHASPCheck.Enabled = true;
             cmdHelpDeactivate.Visible = false;
             // SaveParameters first pushes the designer values into Model, and LoadParameters then
-            // reads Model back into the controls. Both start in agreement before UpdateUIState
-            // applies the per-method settings.
+            // reads Model back into the controls. UpdateUIState applies the per-method settings, and,
+            // as after a method click, SaveParameters stores its threshold and saturation.
             SaveParameters();
             LoadParameters();
             UpdateUIState();
+            SaveParameters();
         }
 
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)

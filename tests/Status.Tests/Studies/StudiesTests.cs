@@ -25,20 +25,24 @@ namespace Status.Tests.Studies
         static readonly double[] SizingError = { 0.4, -0.3, 0.5, -0.6, 0.2, 0.3, -0.4, 0.6, -0.2, -0.5, 0.3, 0.4 };
         static readonly double[] NoiseData = { 2.1, 3.4, 2.8, 4.0, 3.1, 2.5, 3.7, 2.9, 3.3, 2.2, 3.9, 3.0 };
 
-        static string Run(Methods method, float threshold, float saturation, Action start, int rows = 12, ConfidenceMethods confidence = ConfidenceMethods.Wald)
+        /// <summary>With no method, the new workspace's own parameters stay.</summary>
+        static string Run(Methods? method, float threshold, float saturation, Action start, int rows = 12, ConfidenceMethods confidence = ConfidenceMethods.Wald)
         {
             Controller.MainForm = new frmMain();
             try
             {
                 Controller.MainForm.Show();
                 Controller.New();
-                Model.DataType = DataTypes.ActualLength;
-                Model.Method = method;
-                Model.Threshold = threshold;
-                Model.Saturation = saturation;
-                Model.Gama = 95;
-                Model.ConfidenceMethod = confidence;
-                Controller.MainForm.LoadParameters();
+                if (method != null)
+                {
+                    Model.DataType = DataTypes.ActualLength;
+                    Model.Method = method.Value;
+                    Model.Threshold = threshold;
+                    Model.Saturation = saturation;
+                    Model.Gama = 95;
+                    Model.ConfidenceMethod = confidence;
+                    Controller.MainForm.LoadParameters();
+                }
                 for (int i = 0; i < rows; i++)
                 {
                     var row = Model.DataInspection.NewRow();
@@ -93,6 +97,25 @@ namespace Status.Tests.Studies
             Assert.Equal(4.43, figures["a90"], 2);
             Assert.Equal(5.20, figures["a90/95"], 2);
             AssertChartsDrawn(html, 4);
+        }
+
+        /// <summary>
+        /// A new workspace, untouched, computes with the threshold and saturation its fields show (UT: 40% and 100%,
+        /// the figures above) and saves them.
+        /// </summary>
+        [Fact]
+        public void NewWorkspaceComputesAndSavesTheThresholdAndSaturationItShows()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "new.status");
+            var html = Run(null, 0, 0, () =>
+            {
+                Controller.StartChartAhatvsA();
+                Controller.Save(file);
+            });
+            Assert.Equal(3.87, Tables(html)[0]["a50"], 2);
+            Assert.Equal(4.43, Tables(html)[0]["a90"], 2);
+            var saved = System.Xml.Linq.XDocument.Load(file).Root;
+            Assert.Equal(new[] { "40", "100" }, new[] { saved.Attribute("Threshold").Value, saved.Attribute("Saturation").Value });
         }
 
         [Fact]
