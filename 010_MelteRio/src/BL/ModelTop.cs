@@ -2,6 +2,7 @@ using MelteRio.BL.Calculators;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
 using MelteRio.Data.Files;
+using MelteRio.Services;
 using MelteRio.UI;
 using System.Linq;
 
@@ -112,6 +113,18 @@ namespace MelteRio.BL.Model
             if (TopData.IsWind && TopData.StepWind <= 0) response.CalculationStatus |= CalculationStatus.StepTopWind;
             if (TopData.IsWeight && TopData.StepWeight <= 0) response.CalculationStatus |= CalculationStatus.StepTopWeight;
             if (response.CalculationStatus != CalculationStatus.Ok) return response;
+
+            // Сплав набора облицовочных профилей (TopData.AlloyTopSetDB) ставится копии профиля каталога
+            if (TopData.AlloyTopSetDB is AlloyTopSetDB alloyTopSet)
+            {
+                string alloyName = alloyTopSet.GetAlloyName(profileDB.Id);
+                var alloy = MainModel.AllDBStorage.AlloysDB.FirstOrDefault(a => a.Name == alloyName);
+                if (alloy != null)
+                {
+                    profileDB = BinarySerializer.DeepCopy(profileDB);
+                    profileDB.SetAlloy(alloy, CommonData.SettingsCalculation?.IsSetRByThicknessMax == true);
+                }
+            }
 
             var calculator = new TopCalculator();
             Result1 = calculator.Calculate(CommonData, TopData, beamDB, profileDB, WindZone.Normal);

@@ -374,11 +374,13 @@ namespace MelteRio.Data
                 R2 = alloy.GetRy(ThicknessConsole2 > 0 ? ThicknessConsole2 : 4);
                 R1 = alloy.GetRy(ThicknessConsole1 > 0 ? ThicknessConsole1 : 4);
                 R_heel = alloy.GetRy(ThicknessHeel > 0 ? ThicknessHeel : 4);
-                // Unlike the other sections, ThicknessMid has no 4 mm fallback here, so GetRy
-                // receives 0 when the middle plate is unset.
                 R_mid = alloy.GetRy(ThicknessMid);
             }
 
+            // Without a middle plate R_mid stays 0, which the calculators and reports read as "no middle plate";
+            // the console is checked against R there, so R takes the weaker of the console sections.
+            if (ThicknessMid <= 0) R_mid = 0;
+            R = Math.Min(R1, R2);
 
             // E always comes from the alloy, whichever branch ran.
             E = AlloyDB.E;

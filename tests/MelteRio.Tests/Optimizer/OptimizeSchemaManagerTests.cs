@@ -22,22 +22,22 @@ namespace MelteRio.Tests.Optimizer
             var modelBrackets = Dal.ModelBracketsDB;
             var saved = modelBrackets.ToList();
             var catalogueBracket = saved.First(b => b.Name == "КР-150");
-            BracketDB Variant(string name, double price, double r)
+            // the section of the shipped bracket (a machine's older catalogue copy may lack it); the weak one has a
+            // thousandth of it (its strength comes from the subsystem's material set)
+            BracketDB Variant(string name, double price, double section)
             {
                 var b = catalogueBracket.DeepCopy();
                 b.Name = name;
                 b.Id = null;
                 b.SetIdIfEmpty();
                 b.Price = price;
-                b.R = r;
-                // the section of the shipped bracket (a machine's older catalogue copy may lack it)
-                b.Wx = 4.27;
-                b.A = 3.2;
+                b.Wx = 4.27 * section;
+                b.A = 3.2 * section;
                 return b;
             }
-            var current = Variant("КР-150 А", 300, catalogueBracket.R);
-            var cheaper = Variant("КР-150 Б", 200, catalogueBracket.R);
-            var weak = Variant("КР-150 В", 100, catalogueBracket.R / 1000);
+            var current = Variant("КР-150 А", 300, 1);
+            var cheaper = Variant("КР-150 Б", 200, 1);
+            var weak = Variant("КР-150 В", 100, 0.001);
             modelBrackets.Clear();
             modelBrackets.AddRange(new[] { current, cheaper, weak });
             try

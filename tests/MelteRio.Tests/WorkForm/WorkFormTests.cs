@@ -190,6 +190,40 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// The material set picked in the window's list is what the calculation applies to the profiles and brackets:
+        /// the catalogue's second set (АД33 Т1, Ry = 135 MPa against 100 of АД31 Т1) lowers their stress percentages
+        /// by 100/135, and undo brings the first set's percentages back.
+        /// </summary>
+        [Fact]
+        public void MaterialSetPickedInTheWindowChangesTheStresses()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 5", FileCategory.New))
+            {
+                form.CreateControl();
+                CatalogueItems(form.Model.CommonData);
+                Field<FNumericUpDown>(form, "nudHeight").Value = 25;
+                (double profile, double bracket) Percents()
+                {
+                    var summary = form.Model.Results1[0].Summary;
+                    return (summary.StressVProfilePercents.Max(), summary.Bracket1Percent);
+                }
+                var first = Percents();
+
+                Field<ComboBoxTextAlign>(form, "cbMaterials").SelectedIndex = 1;
+                Assert.Equal("АД33 Т1", form.Model.CommonData.SubSystemDB.AlloyFrameSetDB.Name);
+                var second = Percents();
+                Assert.Equal(first.profile * 100 / 135, second.profile, 0);
+                Assert.Equal(first.bracket * 100 / 135, second.bracket, 0);
+
+                form.Undo(1);
+                Assert.Equal(first, Percents());
+            }
+            });
+        }
+
+        /// <summary>
         /// The calculation is behind the licence check: the test runs past it (a confirmed licence) inside Dialogs.Run
         /// and puts the settings back.
         /// </summary>

@@ -22,6 +22,7 @@ namespace MelteRio.BL.Calculators
         /// </summary>
         public void Recalculate(Schema schema, int pos, bool needReFem)
         {
+            OwnItems(schema);
             Calculate(schema);
 
             if (needReFem && schema.NeedFem)
@@ -38,6 +39,7 @@ namespace MelteRio.BL.Calculators
         {
             var cData = schema.CommonData;
             if (schema.BeamDB.IsEndBeams == null) schema.BeamDB.ReloadEndBeams();
+            SetAlloys(schema);
 
             // Как Model.PreCalculate: плечо весовых анкеров по варианту настроек и коэффициенты настроек расчёта
             var settings = Settings<SettingsCalculation>.Instance;
