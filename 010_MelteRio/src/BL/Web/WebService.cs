@@ -100,12 +100,13 @@ namespace MelteRio.BL.Web
 
             if (Post("/KeepActive", data, settings, out string text))
             {
-                // Edition, expiry date, system manufacturer.
+                // Edition, expiry date, system manufacturer, the modules the licence grants ("Russia, Seismic").
                 var lines = text.Split('\n');
                 settings.LicenseStatus = LicenseStatus.Ok;
                 settings.Edition = (Edition)Enum.Parse(typeof(Edition), lines[0]);
                 settings.ExpireDate = lines.Length > 1 ? lines[1] : null;
                 settings.SystemManufacturer = lines.Length > 2 ? lines[2] : null;
+                settings.Modules = lines.Length > 3 && Enum.TryParse(lines[3], out Modules modules) ? modules : Modules.None;
             }
 
             Settings<SettingsGlobal>.Instance.Reload(settings);
