@@ -169,7 +169,7 @@ namespace MelteRio.Data
 		/// Id matches, and falls back to the common coefficient. If there is no intermediate
 		/// profile, the coefficient is kept at 1.25 but IntermediateProfileValue ignores it.
 		/// </summary>
-		void BuildIntermediaProfile()
+		internal void BuildIntermediaProfile()
 		{
 			if (this.CommonData.IntermediateProfileMode == IntermediateProfileMode.ForeachProfileIndividual)
 			{

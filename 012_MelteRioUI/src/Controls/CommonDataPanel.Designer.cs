@@ -482,7 +482,7 @@ namespace StatUs.UI.Controls
             0,
             0,
             0});
-         this.nudWindDeflect.MeasureUnit = "кг/м²";
+         this.nudWindDeflect.MeasureUnit = "кН/м²";
          this.nudWindDeflect.Name = "nudWindDeflect";
          this.nudWindDeflect.Size = new System.Drawing.Size(161, 25);
          this.nudWindDeflect.TabIndex = 1065;
@@ -527,7 +527,7 @@ namespace StatUs.UI.Controls
             0,
             0,
             0});
-         this.nudWind.MeasureUnit = "кг/м²";
+         this.nudWind.MeasureUnit = "кН/м²";
          this.nudWind.Name = "nudWind";
          this.nudWind.Size = new System.Drawing.Size(161, 25);
          this.nudWind.TabIndex = 1064;

@@ -236,9 +236,9 @@ namespace StatUs.UI.Controls
       private void RebuildResponsibility()
       {
          // The grid also needs its header opened; the numeric field needs only IsResponsibility.
-         this.btResponsibility.Visible = this.nudResponsibility.Visible = this.cData.IsResponsibility;
-         this.dgvResponsibility.Visible = this.cData.IsResponsibility && this.btResponsibility.Opened;
-         if (this.cData.IsResponsibility)
+         this.btResponsibility.Visible = this.nudResponsibility.Visible = this.cData.ResponsibilityData.IsResponsibility;
+         this.dgvResponsibility.Visible = this.cData.ResponsibilityData.IsResponsibility && this.btResponsibility.Opened;
+         if (this.cData.ResponsibilityData.IsResponsibility)
          {
             if (this.dgvResponsibility.RowCount != this.model.ResponsibilityDB.Count)
             {
@@ -247,7 +247,7 @@ namespace StatUs.UI.Controls
             }
 
             this.dgvResponsibility.Invalidate();
-            this.nudResponsibility.Value = (decimal)this.cData.ResponsibilityCoef;
+            this.nudResponsibility.Value = (decimal)this.cData.ResponsibilityData.Coef;
          }
       }
 
@@ -497,7 +497,7 @@ namespace StatUs.UI.Controls
                   return;
                }
 
-               var cmd = new IntermediateProfileCmd(this.model, value);
+               var cmd = new IntermediateProfileCmd(this.cData, value);
                this.undoManager.Execute(cmd);
             }
 
@@ -545,7 +545,7 @@ namespace StatUs.UI.Controls
                   return;
                }
 
-               var cmd = new IntermediateProfileCmd(this.model, value);
+               var cmd = new IntermediateProfileCmd(this.cData, value);
                this.undoManager.Execute(cmd);
             }
 
@@ -598,12 +598,12 @@ namespace StatUs.UI.Controls
          {
             this.updating = true;
             double coef = (double)this.nudResponsibility.Value;
-            if (this.cData.ResponsibilityCoef == coef)
+            if (this.cData.ResponsibilityData.Coef == coef)
             {
                return;
             }
 
-            var cmd = new ResponsibilityCmd(this.model, coef);
+            var cmd = new ResponsibilityCmd(this.cData, this.reportData, coef);
             this.undoManager.Execute(cmd);
          }
          catch (Exception ex)
@@ -632,7 +632,7 @@ namespace StatUs.UI.Controls
                return;
             }
 
-            var cmd = new ResponsibilityCmd(this.model, value);
+            var cmd = new ResponsibilityCmd(this.cData, this.reportData, value);
             this.undoManager.Execute(cmd);
             this.dgvResponsibility.EndEdit();
          }

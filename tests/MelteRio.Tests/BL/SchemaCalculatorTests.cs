@@ -42,7 +42,7 @@ namespace MelteRio.Tests.BL
 
             var schema = new Schema(cData, beamDB, null, new BeamCalculator().Calculate(beamDB, cData), null, vProfileDB, null, null, 1, 1,
                 bracketDB, bracketDB, null, null, null, anker, null, anker, null);
-            schema.Lever = 0.15;
+            schema.CommonData.LeverData.DistWallToFacing = 0.15;   // the lever the calculation takes (no profile heights)
             return schema;
         }
 

@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using MelteRio.BL.Calculators;
 using MelteRio.Data;
+using MelteRio.Services;
 using MelteRio.Settings;
 using StatUs.UI.Views;
 using Xunit;
@@ -59,6 +60,56 @@ namespace MelteRio.Tests.Editors
 
                 Assert.Equal(EditorDialogResult.Save, form.EditorDialogResult);
                 Assert.Equal(schema.BeamDB.Spans[1] * 2, form.Schema.BeamDB.Spans[1], 3);
+            }
+        }
+
+        /// <summary>
+        /// The editor opened as the work window opens it from a result row (copies of the schema and of its common data, a
+        /// model on the copy): Кнер, the responsibility coefficient and the lever typed in its common-data panel change the
+        /// schema's common data and its results, undo restores them, and Save hands them back with the schema.
+        /// </summary>
+        [Fact]
+        public void CommonDataTypedInThePanelIsCalculatedUndoneAndSaved()
+        {
+            var model = CatalogueModel(m =>
+            {
+                m.CommonData.IntermediateProfileMode = MelteRio.Data.Enums.IntermediateProfileMode.ForAllProfile;
+                m.CommonData.ResponsibilityData.IsResponsibility = true;
+            });
+            var schema = BinarySerializer.DeepCopy(model.Results1[0]);
+            var editorModel = new Model(model, BinarySerializer.DeepCopy(schema.CommonData));
+
+            using (var form = new SchemaEditorForm(editorModel, schema, InReport.No))
+            {
+                form.Show();
+                Application.DoEvents();
+                var panel = Field<Control>(form, "commonDataPanel");
+                NumericUpDown Nud(string name) => (NumericUpDown)panel.Controls.Find(name, true).Single();
+                BracketResult Bracket() => MelteRio.Tests.BL.ModelTests.Formulas(form.Schema).BracketResults[0];
+                double hor = form.Schema.Results[0].ReactionResults[0].Hor, weight = Bracket().WeightForce, anker = Bracket().AnkerForceY;
+
+                Nud("nudIntermediateProfile").Value = 1.1m;
+                Assert.Equal(1.1, form.Schema.CommonData.IntermediateProfileCoef);
+                Assert.Equal(1.1m, Nud("nudIntermediateProfile").Value);
+                Assert.NotEqual(hor, form.Schema.Results[0].ReactionResults[0].Hor);
+                Nud("nudResponsibility").Value = 1.2m;
+                Assert.Equal(1.2, form.Schema.CommonData.ResponsibilityData.Coef);
+                Assert.True(Bracket().WeightForce > weight);
+                anker = Bracket().AnkerForceY;
+                Nud("nudLever").Value = 0.3m;
+                Assert.True(form.Schema.Lever > 0.2 && Bracket().AnkerForceY > anker);
+
+                form.UndoManager.Undo(3);
+                Assert.Equal(1.25, form.Schema.CommonData.IntermediateProfileCoef);
+                Assert.Equal(1.25m, Nud("nudIntermediateProfile").Value);
+                Assert.Equal(hor, form.Schema.Results[0].ReactionResults[0].Hor);
+                Assert.Equal(weight, Bracket().WeightForce);
+                form.UndoManager.Redo(3);
+
+                Invoke(form, "btSave_Click", form, System.EventArgs.Empty);
+                Assert.Equal(EditorDialogResult.Save, form.EditorDialogResult);
+                var cData = form.Schema.CommonData;
+                Assert.Equal(new[] { 1.1, 1.2, 0.3 }, new[] { cData.IntermediateProfileCoef, cData.ResponsibilityData.Coef, cData.LeverData.DistWallToFacing });
             }
         }
 

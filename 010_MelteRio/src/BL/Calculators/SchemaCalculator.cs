@@ -1,4 +1,5 @@
 using MelteRio.Data;
+using MelteRio.Data.Enums;
 using MelteRio.Services;
 using MelteRio.Settings;
 using System;
@@ -45,8 +46,12 @@ namespace MelteRio.BL.Calculators
             cData.IgnoreBeamCoef = settings.IgnoreBeamCoef;
             cData.IsEqualWeight = settings.IsEqualWeight;
             cData.RivetSafetyCoef = settings.RivetSafetyCoef;
+            // Кнер для всех профилей - из общих данных (их меняют и в редакторе); индивидуальный хранит схема
+            if (cData.IntermediateProfileMode != IntermediateProfileMode.ForeachProfileIndividual) schema.BuildIntermediaProfile();
             cData.IntermediateProfileValue = schema.IntermediateProfileValue;
             new BeamCalculator().Recalculate(schema);
+            // Вылет - по общим данным и профилям схемы, как при её создании (Model.NewSchema): в редакторе их меняют
+            schema.Lever = new LeverCalculator().GetMinLever(cData, schema.VProfilesDB.Max(p => p?.LeverSize ?? 0), schema.HProfilesDB.Max(h => h?.LeverSize ?? 0));
 
             var results = new List<Results>();
             var fems = new List<Fem>();

@@ -15,9 +15,14 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
         /// Dal.IntermediateDB at construction, so later catalogue changes do not affect this
         /// command.
         /// </summary>
-        public IntermediateProfileCmd(Model model, int idValue)
+        public IntermediateProfileCmd(Model model, int idValue) : this(model.CommonData, idValue) { }
+
+        /// <summary>
+        /// On the given common data: the schema editor's panel passes its schema's.
+        /// </summary>
+        public IntermediateProfileCmd(MelteRio.Data.CommonData cData, int idValue)
         {
-            this.cData = model.CommonData;
+            this.cData = cData;
             this.idPrevValue = cData.IntermediateProfileId;
             this.prevValue = cData.IntermediateProfileCoef;
             this.idValue = idValue;
@@ -27,9 +32,11 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
         /// A user-entered coefficient. An id of -1 marks the coefficient as not coming from the
         /// catalogue.
         /// </summary>
-        public IntermediateProfileCmd(Model model, double value)
+        public IntermediateProfileCmd(Model model, double value) : this(model.CommonData, value) { }
+
+        public IntermediateProfileCmd(MelteRio.Data.CommonData cData, double value)
         {
-            this.cData = model.CommonData;
+            this.cData = cData;
             this.idPrevValue = cData.IntermediateProfileId;
             this.prevValue = cData.IntermediateProfileCoef;
             this.idValue = -1;

@@ -20,10 +20,12 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
         readonly string textPrevValue;
         readonly string namePrevValue;
 
-        public ResponsibilityCmd(Model model, int idValue)
+        public ResponsibilityCmd(Model model, int idValue) : this(model.CommonData, model.ReportData, idValue) { }
+
+        public ResponsibilityCmd(MelteRio.Data.CommonData cData, MelteRio.Data.ReportData reportData, int idValue)
         {
-            cData = model.CommonData;
-            reportData = model.ReportData;
+            this.cData = cData;
+            this.reportData = reportData;
             idPrevValue = cData.ResponsibilityId;
             prevValue = cData.ResponsibilityData.Coef;
             namePrevValue = cData.ResponsibilityData.Name;
@@ -35,10 +37,12 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
             textValue = MelteRio.Data.Dal.ResponsibilitiesDB[idValue].Name;
         }
 
-        public ResponsibilityCmd(Model model, double value)
+        public ResponsibilityCmd(Model model, double value) : this(model.CommonData, model.ReportData, value) { }
+
+        public ResponsibilityCmd(MelteRio.Data.CommonData cData, MelteRio.Data.ReportData reportData, double value)
         {
-            cData = model.CommonData;
-            reportData = model.ReportData;
+            this.cData = cData;
+            this.reportData = reportData;
             idPrevValue = cData.ResponsibilityId;
             prevValue = cData.ResponsibilityData.Coef;
             namePrevValue = cData.ResponsibilityData.Name;
