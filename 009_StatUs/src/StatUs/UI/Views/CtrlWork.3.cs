@@ -206,6 +206,8 @@ namespace StatUs.UI.Views
             bool isUser = wind.Mode == WindMode.ByUserWindCalc || wind.Mode == WindMode.ByUserWindDeflect || wind.Mode == WindMode.ByUserCoefAero;
             lbWindByUser.Visible = nudWindByUser.Visible = isUser;
             lbWindByUserPlus.Visible = nudWindByUserPlus.Visible = isUser && wind.PlusMinusMode == WindPlusMinusMode.PlusAndMinus;
+            // The fields keep WindData's units, as the top editor's: kN/m² for a pressure, none for a coefficient.
+            nudWindByUser.MeasureUnit = nudWindByUserPlus.MeasureUnit = wind.Mode == WindMode.ByUserCoefAero ? "" : "кН/м²";
             if (wind.Mode == WindMode.ByUserWindCalc)
             {
                 nudWindByUser.Value = (decimal)wind.InputWindCalc;
