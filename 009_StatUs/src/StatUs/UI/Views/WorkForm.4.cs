@@ -486,6 +486,7 @@ namespace StatUs.UI.Views
         {
             ppcMain.SelectedPanel = pnResultsAndReportsMain;
             ppcAllResultsAndAllError.SelectedPanel = pnMaxVStepResultMain;
+            lbCalculatedCount.Text = model.CalculatedCountMessage;
 
             // The panel is cleared and rebuilt inside one update scope so it is laid out once, not
             // for each added control.
