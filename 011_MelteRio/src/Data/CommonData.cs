@@ -217,6 +217,8 @@ namespace MelteRio.Data
         [Obsolete] public double StepTopWind { get; set; }
         [Obsolete] public bool IsTopIntermediaWind { get; set; }
         [Obsolete] public double TopIntermediaWindCoef { get; set; }
+        /// <summary> Коэффициент неразрезности ветровой нагрузки профиля, который считают калькуляторы профиля (TopCalculator ставит его данные под этими именами) </summary>
+        [Obsolete] public double TopIntermediateWindValue => IsTopIntermediaWind ? TopIntermediaWindCoef : 1;
         [Obsolete] public bool IsTopWeight { get; set; }
         [Obsolete] public double StepTopWeight { get; set; }
         [Obsolete] public double TopLength { get; set; }

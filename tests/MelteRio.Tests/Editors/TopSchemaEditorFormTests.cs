@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using MelteRio.BL.Calculators;
 using MelteRio.BL.Model;
 using MelteRio.Data;
 using MelteRio.Settings;
@@ -98,6 +99,36 @@ namespace MelteRio.Tests.Editors
                 Invoke(form, "chbTopWind_CheckedChanged", form, System.EventArgs.Empty);
                 foreach (var grid in new[] { profiles, rivets })
                     Assert.True(grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) <= grid.ClientSize.Width);
+            }
+        }
+
+        /// <summary>
+        /// Wind by the normative pressure (the work window's mode), typed in the editor's wind field: the profile is
+        /// calculated by the wind calculator of that mode. By hand (step 0.6 m, yn = 1): 0.8 kN/m² gives wр = 0.8·1.4 = 1.12
+        /// kN/m², 0.672 kN/m on the span (M = 0.672·1²/8 = 0.084 kN·m; the FEM view's load) and 0.48 kN/m for the deflection;
+        /// 0.5 kN/m² gives less.
+        /// </summary>
+        [Fact]
+        public void WindByNormativePressureLoadsTheProfile()
+        {
+            var modelTop = TopModel();
+            modelTop.CommonData.WindData.Mode = WindMode.ByUserWindDeflect;
+            modelTop.CommonData.WindData.InputWindCalc = 0;
+            using (var form = new TopSchemaEditorForm(modelTop))
+            {
+                form.Show();
+                Application.DoEvents();
+                var wind = Field<NumericUpDown>(form, "nudWindByUser");
+                wind.Value = 0.5m;
+                var before = form.TopSchema.Results[0].SpanResults[1];
+                wind.Value = 0.8m;
+                var span = form.TopSchema.Results[0].SpanResults[1];
+
+                Assert.Equal(0.084, span.MomentHor);
+                Assert.True(before.MomentHor > 0 && before.MomentHor < span.MomentHor);
+                Assert.True(before.DeflectHor > 0 && before.DeflectHor < span.DeflectHor);
+                new FemCalculator().Calculate(form.TopSchema);
+                Assert.All(form.TopSchema.FemGraphs, g => Assert.Equal(0.672, g.DistLoad, 6));
             }
         }
 

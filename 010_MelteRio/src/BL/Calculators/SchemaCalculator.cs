@@ -284,17 +284,18 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
-        /// Расчётное давление ветра, кН/м² (для эпюр МКЭ и текста отчёта): задано пользователем, по участку
-        /// высоты здания или по СНиП
+        /// Расчётное давление ветра, кН/м² (для эпюр МКЭ и текста отчёта): как его считают калькуляторы ветра по
+        /// заданному пользователем (с коэффициентом ответственности), по участку высоты здания или по СНиП
         /// </summary>
         public static double WindSquare(CommonData cData, bool isPlus)
         {
             var windData = cData.WindData;
             if (windData == null || windData.Mode == WindMode.Off) return 0;
 
+            if (windData.Mode == WindMode.ByUserWindDeflect) return WindCalculatorByUserWindDeflect.WindSquare(cData, isPlus);
             if (windData.Mode == WindMode.ByUserWindCalc || windData.Mode == WindMode.ByUserWindCalcAndDeflect)
             {
-                return isPlus ? windData.InputWindCalc_Plus : windData.InputWindCalc;
+                return Math.Round((isPlus ? windData.InputWindCalc_Plus : windData.InputWindCalc) * cData.ResponsibilityData.Value, 3);
             }
 
             // Участки высоты, рассчитанные для здания, а без них - по СНиП на высоте схемы

@@ -47,14 +47,10 @@ namespace MelteRio.BL.Calculators
             var topResult = new TopProfileResult(cData, schema.BeamDB, schema.ProfileDB);
             new WeightCalculator().Calculate(topResult);
 
-            // Погонная ветровая нагрузка, кН/м, по ветру схемы; нормативная - без 1.4 и коэффициента ответственности
-            if (topData.IsWind)
+            // Погонная ветровая нагрузка, кН/м, - калькулятором ветра режима ветра схемы (как Model.CalculateNormalZoneTop)
+            if (topData.IsWind && cData.WindData.Mode != WindMode.Off)
             {
-                double responsibility = cData.ResponsibilityData.Value;
-                topResult.WindLinear = Math.Round(SchemaCalculator.WindSquare(cData, false) * topData.StepWind * topData.IntermediateWindValue, 3);
-                topResult.WindLinearPlus = Math.Round(SchemaCalculator.WindSquare(cData, true) * topData.StepWind * topData.IntermediateWindValue, 3);
-                topResult.WindLinearDeflect = Math.Round(topResult.WindLinear / 1.4 / responsibility, 3);
-                topResult.WindLinearDeflectPlus = Math.Round(topResult.WindLinearPlus / 1.4 / responsibility, 3);
+                WindCalculator.Factory(cData.WindData.Mode).Calculate(topResult, cData.WindData.Zone);
             }
 
             if (cData.NeedIce)

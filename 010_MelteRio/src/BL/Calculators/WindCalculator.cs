@@ -97,7 +97,7 @@ namespace MelteRio.BL.Calculators
         protected void CalculateWindLinearTopCalcByUser()
         {
             var twindSquare = cData.WindData.InputWindCalc;
-            topResult.WindLinear = Math.Round(twindSquare * cData.StepTopWind * cData.TopData.IntermediateWindValue *
+            topResult.WindLinear = Math.Round(twindSquare * cData.StepTopWind * cData.TopIntermediateWindValue *
                 cData.ResponsibilityData.Value, 3);
         }
 
@@ -117,7 +117,7 @@ namespace MelteRio.BL.Calculators
         {
             var twindSquare = cData.WindData.InputWindNorm;
             topResult.WindLinearDeflect =
-                Math.Round(twindSquare * cData.StepTopWind * cData.TopData.IntermediateWindValue, 3);
+                Math.Round(twindSquare * cData.StepTopWind * cData.TopIntermediateWindValue, 3);
         }
         #endregion
     }

@@ -235,7 +235,7 @@ namespace MelteRio.BL.Calculators
                 topResult.WindCoefAero *
                 topResult.WindCoefCorrelation *
                 1.4 *
-                cData.StepTopWind * cData.TopData.IntermediateWindValue *
+                cData.StepTopWind * cData.TopIntermediateWindValue *
                 cData.ResponsibilityData.Value, 3);
             topResult.WindLinearPlus = Math.Round(
                 cData.WindData.DistrictValue *
@@ -244,7 +244,7 @@ namespace MelteRio.BL.Calculators
                 topResult.WindCoefAeroPlus *
                 topResult.WindCoefCorrelationPlus *
                 1.4 *
-                cData.StepTopWind * cData.TopData.IntermediateWindValue *
+                cData.StepTopWind * cData.TopIntermediateWindValue *
                 cData.ResponsibilityData.Value, 3);
         }
 

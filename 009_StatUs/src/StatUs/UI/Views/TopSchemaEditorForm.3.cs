@@ -407,18 +407,18 @@ namespace StatUs.UI.Views
                 // load or the aerodynamic coefficient depending on the current wind mode.
                 if (cData.WindData.Mode == WindMode.ByUserWindCalc)
                 {
-                    if (cData.WindSquare == wind) return;
+                    if (cData.WindData.InputWindCalc == wind) return;
                     command = new WindCmd(cData, wind);
                 }
                 if (cData.WindData.Mode == WindMode.ByUserWindDeflect)
                 {
-                    if (cData.WindSquareDeflect == wind) return;
+                    if (cData.WindData.InputWindNorm == wind) return;
                     command = new WindDeflectCmd(cData, wind);
                     
                 }
                 if (cData.WindData.Mode == WindMode.ByUserCoefAero)
                 {
-                    if (cData.WindCoefAero == wind) return;
+                    if (cData.WindData.InputCoefAero == wind) return;
                     command = new WindCoefAeroCmd(cData, wind);
                     
                 }
@@ -440,19 +440,19 @@ namespace StatUs.UI.Views
                 ICommand command = null;
                 if (cData.WindData.Mode == WindMode.ByUserWindCalc)
                 {
-                    if (cData.WindSquare_Plus == k) return;
+                    if (cData.WindData.InputWindCalc_Plus == k) return;
                     command = new WindPlusCmd(cData, k);
                     
                 }
                 if (cData.WindData.Mode == WindMode.ByUserWindDeflect)
                 {
-                    if (cData.WindSquareDeflect_Plus == k) return;
+                    if (cData.WindData.InputWindNorm_Plus == k) return;
                     command = new WindDeflectPlusCmd(cData, k);
                     
                 }
                 if (cData.WindData.Mode == WindMode.ByUserCoefAero)
                 {
-                    if (cData.WindCoefAero_Plus == k) return;
+                    if (cData.WindData.InputCoefAero_Plus == k) return;
                     command = new WindCoefAeroPlusCmd(cData, k);
                     
                 }
