@@ -63,6 +63,30 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
+        /// At the editor's own size each result header opens its grid with every row shown (Mono's scroll bars hid the rows
+        /// and toggled inside every paint: the window hung). One paint of each grid, no message loop: a fault fails, not hangs.
+        /// </summary>
+        [Fact]
+        public void ResultHeadersOpenTheirRowsWithoutScrollBars()
+        {
+            var model = CatalogueModel();
+            using (var form = new SchemaEditorForm(model, model.Results1[0], InReport.Is))
+            {
+                form.Show();
+                form.Size = new System.Drawing.Size(1361, 636);
+                Application.DoEvents();
+                foreach (var header in new[] { "btVProfile", "btBrackets", "btAnkers" })
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(Field<Control>(form, header), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                foreach (var grid in new[] { "dgvVProfile", "dgvBrackets", "dgvAnkers" }.Select(n => Field<DataGridView>(form, n)))
+                {
+                    grid.Refresh();
+                    Assert.Equal(grid.Rows.GetRowCount(DataGridViewElementStates.Visible), grid.DisplayedRowCount(false));
+                }
+            }
+        }
+
+        /// <summary>
         /// A schema calculated with ice and the FEM: the editor's winter view shows the winter result (the first
         /// bracket's weight force in the grid is the ice one) and the FEM view, once the FEM alone is chosen, the FEM
         /// result (the wind force of its reactions); no error report opens.

@@ -98,6 +98,13 @@ namespace MelteRio.Tests.Editors
                 Invoke(form, "chbTopWind_CheckedChanged", form, System.EventArgs.Empty);
                 foreach (var grid in new[] { profiles, rivets })
                     Assert.True(grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) <= grid.ClientSize.Width);
+                // At each width the rivet row stays shown (Mono's fill columns come out a pixel or two wider at some widths, and
+                // a scroll bar covered the row)
+                for (int i = 0; i < 10; i++, form.Width++)
+                {
+                    rivets.Refresh();
+                    Assert.Equal(rivets.RowCount, rivets.DisplayedRowCount(false));
+                }
             }
         }
 

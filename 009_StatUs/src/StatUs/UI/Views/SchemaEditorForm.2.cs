@@ -305,6 +305,8 @@ namespace StatUs.UI.Views
 
         private void SetDgvHeight()
         {
+            // The heights fit the rows, so the grids have no scroll bars (as the top editor's dgvProfileResults): Mono's
+            // fill columns come out wider than a squeezed grid and it toggled its bars inside every paint (the window hung)
             dgvVProfile!.SetAutoHeight(0);
             dgvHProfile.SetAutoHeight(0);
             dgvBrackets!.SetAutoHeight(GetAutoHeight(pnWeightBracketManipulation!));

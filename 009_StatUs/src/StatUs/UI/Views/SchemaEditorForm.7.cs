@@ -364,6 +364,7 @@ namespace StatUs.UI.Views
             this.dgvBrackets.Name = "dgvBrackets";
             this.dgvBrackets.RowHeadersVisible = false;
             this.dgvBrackets.RowHeadersWidth = 51;
+            this.dgvBrackets.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dgvBrackets.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvBrackets.Size = new System.Drawing.Size(780, 60);
             this.dgvBrackets.TabIndex = 24;
@@ -616,6 +617,7 @@ namespace StatUs.UI.Views
             this.dgvHProfile.Name = "dgvHProfile";
             this.dgvHProfile.RowHeadersVisible = false;
             this.dgvHProfile.RowHeadersWidth = 51;
+            this.dgvHProfile.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dgvHProfile.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvHProfile.Size = new System.Drawing.Size(815, 60);
             this.dgvHProfile.TabIndex = 21;
@@ -877,6 +879,7 @@ namespace StatUs.UI.Views
             this.dgvVProfile.Name = "dgvVProfile";
             this.dgvVProfile.RowHeadersVisible = false;
             this.dgvVProfile.RowHeadersWidth = 51;
+            this.dgvVProfile.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dgvVProfile.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvVProfile.Size = new System.Drawing.Size(815, 60);
             this.dgvVProfile.TabIndex = 18;
@@ -1046,6 +1049,7 @@ namespace StatUs.UI.Views
             this.dgvAnkers.Name = "dgvAnkers";
             this.dgvAnkers.RowHeadersVisible = false;
             this.dgvAnkers.RowHeadersWidth = 51;
+            this.dgvAnkers.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dgvAnkers.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvAnkers.Size = new System.Drawing.Size(815, 60);
             this.dgvAnkers.TabIndex = 28;

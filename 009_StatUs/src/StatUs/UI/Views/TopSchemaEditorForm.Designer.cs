@@ -411,6 +411,8 @@ namespace StatUs.UI.Views
             this.dgvRivetResults.RowHeadersWidth = 51;
             this.dgvRivetResults.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvRivetResults.Size = new System.Drawing.Size(865, 100);
+            // As dgvProfileResults: Mono's fill columns come out a pixel or two wider than the grid, and a scroll bar hid the row
+            this.dgvRivetResults.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dgvRivetResults.TabIndex = 28;
             this.dgvRivetResults.VirtualMode = true;
             this.dgvRivetResults.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvRivetResults_CellFormatting);
