@@ -67,11 +67,11 @@ namespace StatUs.UI.Controls
       private void LoadDgvMethods()
       {
          DgvService dgvService = new DgvService(this.model);
-         // The lambda reads this.editor on every call, so it follows the editor field rather than
-         // a value captured once.
+         // The lambdas read this.editor on every call, so the ticks follow the schema's common data,
+         // which the panel's commands change, rather than a value captured once.
          this.dgvIntermedia.CellValueNeeded += (s, e) => dgvService.dgvIntermediateAllOrIndividual_CellValueNeeded(s, e, this.editor);
-         this.dgvResponsibility.CellValueNeeded += dgvService.dgvResponsibility_CellValueNeeded;
-         this.dgvWeight.CellValueNeeded += dgvService.dgvWeight_CellValueNeeded;
+         this.dgvResponsibility.CellValueNeeded += (s, e) => dgvService.dgvResponsibility_CellValueNeeded(s, e, this.editor);
+         this.dgvWeight.CellValueNeeded += (s, e) => dgvService.dgvWeight_CellValueNeeded(s, e, this.editor);
       }
 
       /// <summary>

@@ -162,7 +162,7 @@ namespace MelteRio.UI.Services
                     return;
                 }
 
-                var common = model.CommonData;
+                var common = editor.Schema.CommonData;
                 switch (e.ColumnIndex) {
                     case 0:
                         // In the runtined mode the choice is the stored row index; in the external
@@ -220,13 +220,13 @@ namespace MelteRio.UI.Services
                 ReportException(ex);
             }
         }
-        public void dgvResponsibility_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
+        public void dgvResponsibility_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e, ISchemaEditor editor) {
             try {
                 if (e.RowIndex > model.ResponsibilityDB.Count - 1) {
                     return;
                 }
 
-                var common = model.CommonData;
+                var common = editor.Schema.CommonData;
                 switch (e.ColumnIndex) {
                     case 0:
                         e.Value = common.ResponsibilityId == e.RowIndex;
@@ -376,13 +376,13 @@ namespace MelteRio.UI.Services
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void dgvWeight_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e) {
+        public void dgvWeight_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e, ISchemaEditor editor) {
             try {
                 if (e.RowIndex > model.FacingsDB.Count - 1) {
                     return;
                 }
 
-                var common = model.CommonData;
+                var common = editor.Schema.CommonData;
                 var facing = model.FacingsDB[e.RowIndex];
                 switch (e.ColumnIndex) {
                     case 0:

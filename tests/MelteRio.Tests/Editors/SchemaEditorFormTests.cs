@@ -65,8 +65,9 @@ namespace MelteRio.Tests.Editors
 
         /// <summary>
         /// The editor opened as the work window opens it from a result row (copies of the schema and of its common data, a
-        /// model on the copy): Кнер, the responsibility coefficient and the lever typed in its common-data panel change the
-        /// schema's common data and its results, undo restores them, and Save hands them back with the schema.
+        /// model on the copy): Кнер, the responsibility coefficient and the lever typed in its common-data panel, and a facing
+        /// row clicked in its grid (the tick moves), change the schema's common data and its results, undo restores them, and
+        /// Save hands them back with the schema.
         /// </summary>
         [Fact]
         public void CommonDataTypedInThePanelIsCalculatedUndoneAndSaved()
@@ -85,6 +86,7 @@ namespace MelteRio.Tests.Editors
                 Application.DoEvents();
                 var panel = Field<Control>(form, "commonDataPanel");
                 NumericUpDown Nud(string name) => (NumericUpDown)panel.Controls.Find(name, true).Single();
+                var facings = (DataGridView)panel.Controls.Find("dgvWeight", true).Single();
                 BracketResult Bracket() => MelteRio.Tests.BL.ModelTests.Formulas(form.Schema).BracketResults[0];
                 double hor = form.Schema.Results[0].ReactionResults[0].Hor, weight = Bracket().WeightForce, anker = Bracket().AnkerForceY;
 
@@ -98,18 +100,24 @@ namespace MelteRio.Tests.Editors
                 anker = Bracket().AnkerForceY;
                 Nud("nudLever").Value = 0.3m;
                 Assert.True(form.Schema.Lever > 0.2 && Bracket().AnkerForceY > anker);
+                // A row clicked in the facing grid: its tick reads the schema's common data that the click changed
+                double heavier = Bracket().WeightForce;
+                Invoke(panel, "dgvWeight_CellContentClick", facings, new DataGridViewCellEventArgs(0, 1));
+                Assert.True((bool)facings[0, 1].Value && !(bool)facings[0, 0].Value && Bracket().WeightForce < heavier);
 
-                form.UndoManager.Undo(3);
+                form.UndoManager.Undo(4);
+                Assert.True((bool)facings[0, 0].Value && !(bool)facings[0, 1].Value);
                 Assert.Equal(1.25, form.Schema.CommonData.IntermediateProfileCoef);
                 Assert.Equal(1.25m, Nud("nudIntermediateProfile").Value);
                 Assert.Equal(hor, form.Schema.Results[0].ReactionResults[0].Hor);
                 Assert.Equal(weight, Bracket().WeightForce);
-                form.UndoManager.Redo(3);
+                form.UndoManager.Redo(4);
 
                 Invoke(form, "btSave_Click", form, System.EventArgs.Empty);
                 Assert.Equal(EditorDialogResult.Save, form.EditorDialogResult);
                 var cData = form.Schema.CommonData;
                 Assert.Equal(new[] { 1.1, 1.2, 0.3 }, new[] { cData.IntermediateProfileCoef, cData.ResponsibilityData.Coef, cData.LeverData.DistWallToFacing });
+                Assert.Equal(model.FacingsDB[1].Id, cData.FacingDB.Id);
             }
         }
 
