@@ -138,6 +138,59 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
+        /// The anchor grid's combo cells (bracket, wall, anchor, rivet) open on the value they show and, left unchanged,
+        /// change nothing; the other wall picked in the first row changes its anchor and its check (against 1.5 kN), the second
+        /// row's wall still opens on its own value, undo restores the first. Under Mono the grid's rebuild inserted its
+        /// cells instead of replacing them (the wall column opened an empty box and leaving it reported an error), and a
+        /// box with a list opened on the list's current item.
+        /// </summary>
+        [Fact]
+        public void AnchorGridComboCellsOpenOnTheirValuesAndPickTheOtherWall()
+        {
+            var model = CatalogueModel();
+            var messages = MelteRio.Tests.Services.Dialogs.Run(() =>
+            {
+                using (var form = new SchemaEditorForm(model, model.Results1[0], InReport.Is))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(Field<Control>(form, "btAnkers"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                    var grid = Field<DataGridView>(form, "dgvAnkers");
+                    int Col(string name) => Field<DataGridViewColumn>(form, name).Index;
+                    ComboBox Edit(string column, int row)
+                    {
+                        grid.CurrentCell = grid[Col(column), row];
+                        return (ComboBox)grid.EditingControl;
+                    }
+                    void Leave() => grid.CurrentCell = grid[0, 1];
+
+                    foreach (var column in new[] { "colBracketsInDgvAnker", "colAnkerWall", "colAnkerText", "colRivetBrackets" })
+                    {
+                        Assert.Equal(grid[Col(column), 0].Value, Edit(column, 0).SelectedItem);
+                        Leave();
+                    }
+                    Assert.Equal(0, form.UndoManager.UndoCount);
+
+                    Edit("colAnkerWall", 0).SelectedItem = "Кирпич полнотелый М100";
+                    Leave();
+                    Assert.Equal(1.5, form.Schema.Ankers[0].ForceMax);
+                    Assert.EndsWith(" 1.5", grid[Col("colAnkerNa"), 0].FormattedValue.ToString());
+                    Assert.Equal("Бетон B15", Edit("colAnkerWall", 1).SelectedItem);
+                    Leave();
+                    form.UndoManager.Undo();
+                    Assert.Equal(new[] { "Бетон B15", "Бетон B15" }, form.Schema.Ankers.Select(a => a.WallText));
+                }
+            }, f =>
+            {
+                // An error report closes without its question once it counts as sent; Dialogs then notes its text.
+                f.GetType().GetField("isSuccess", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(f, true);
+                return false;
+            });
+            Assert.True(messages.Count == 0, string.Join("\n---\n", messages));
+        }
+
+        /// <summary>
         /// A schema calculated with ice and the FEM: the editor's winter view shows the winter result (the first
         /// bracket's weight force in the grid is the ice one) and the FEM view, once the FEM alone is chosen, the FEM
         /// result (the wind force of its reactions); no error report opens.

@@ -27,16 +27,13 @@ namespace StatUs.UI.Views
             // The row count is set only when it differs, so rows that already exist are not reset.
             if(dgvAnkers.RowCount != Schema.BracketCount)
                 dgvAnkers.RowCount = Schema.BracketCount;
-            // Each row gets its own combo cell because the bracket list depends on the row: weight
-            // brackets choose from brackets1, the others from brackets2.
+            // Each row's combo cell gets its own list because the bracket list depends on the row: weight
+            // brackets choose from brackets1, the others from brackets2. The columns' cells are kept here
+            // and below: a cell set in another's place is inserted before it under Mono, which shifts the
+            // row's other cells a column on (the wall column then edited the bracket column's empty cell).
             for(var i = 0; i < Schema.BracketCount; i++)
-                dgvAnkers[colBracketsInDgvAnker.Index, i] = new DataGridViewComboBoxCell
-                {
-                    FlatStyle = FlatStyle.Flat,
-                    DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing,
-                    DataSource = (Schema.IsWeightBrackets(i) ? brackets1 : brackets2)
-                        .Select(br => br.FullName).ToArray()
-                };
+                ((DataGridViewComboBoxCell)dgvAnkers[colBracketsInDgvAnker.Index, i]).DataSource =
+                    (Schema.IsWeightBrackets(i) ? brackets1 : brackets2).Select(br => br.FullName).ToArray();
             dgvAnkers.Invalidate();
             foreach(DataGridViewRow row in dgvAnkers.Rows)
             {
@@ -51,37 +48,20 @@ namespace StatUs.UI.Views
                     foreach(var anker in Schema.Ankers)
                         if(anker != null && anker.WallText == wall)
                             set.Add(anker.ForceText);
-                    row.Cells[colAnkerText.Index] = new DataGridViewComboBoxCell
-                    {
-                        DataSource = set.ToArray(),
-                        DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing,
-                        FlatStyle = FlatStyle.Flat
-                    };
+                    ((DataGridViewComboBoxCell)row.Cells[colAnkerText.Index]).DataSource = set.ToArray();
                     row.Cells[colAnkerText.Index].ReadOnly = false;
                     // The wind anchor column is editable only for wind anchors. Other rows get a
-                    // read-only text cell, so no wind choice can be made for them.
-                    if(Schema.IsWindAnker(row.Index))
-                    {
-                        row.Cells[colAnkerWindText.Index] = new DataGridViewComboBoxCell
-                        {
-                            DataSource = set.ToArray(),
-                            DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing,
-                            FlatStyle = FlatStyle.Flat
-                        };
-                        row.Cells[colAnkerWindText.Index].ReadOnly = false;
-                    }
-                    else
-                    {
-                        row.Cells[colAnkerWindText.Index] = new DataGridViewTextBoxCell();
-                        row.Cells[colAnkerWindText.Index].ReadOnly = true;
-                    }
+                    // read-only cell with no list, so no wind choice can be made for them.
+                    var isWind = Schema.IsWindAnker(row.Index);
+                    ((DataGridViewComboBoxCell)row.Cells[colAnkerWindText.Index]).DataSource = isWind ? set.ToArray() : null;
+                    row.Cells[colAnkerWindText.Index].ReadOnly = !isWind;
                 }
                 else
                 {
                     // A row with no anchor has nothing to choose from, so both anchor columns
-                    // become read-only text cells.
-                    row.Cells[colAnkerText.Index] = new DataGridViewTextBoxCell();
-                    row.Cells[colAnkerWindText.Index] = new DataGridViewTextBoxCell();
+                    // become read-only cells with no list.
+                    ((DataGridViewComboBoxCell)row.Cells[colAnkerText.Index]).DataSource = null;
+                    ((DataGridViewComboBoxCell)row.Cells[colAnkerWindText.Index]).DataSource = null;
                     row.Cells[colAnkerText.Index].ReadOnly = row.Cells[colAnkerWindText.Index].ReadOnly = true;
                 }
                 dgvAnkers[colRivetBrackets.Index, row.Index].ToolTipText = Schema.RivetFrame?.Name;

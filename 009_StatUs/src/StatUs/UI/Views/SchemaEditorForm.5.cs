@@ -51,9 +51,20 @@ namespace StatUs.UI.Views
                 Error(ex);
             }
         }
+        /// <summary>
+        /// Mono's grid pushes a cell's value at every end of an edit, changed or not; the framework's only
+        /// after an edit. A value equal to the one the cell shows is no edit: a wall pushed again took the
+        /// wall's first anchor, an empty horizontal-profile cell pushed "" gave its row an empty profile.
+        /// </summary>
+        private static bool IsUnchanged(DataGridViewCellValueEventHandler valueNeeded, object sender, DataGridViewCellValueEventArgs e)
+        {
+            var shown = new DataGridViewCellValueEventArgs(e.ColumnIndex, e.RowIndex);
+            valueNeeded(sender, shown);
+            return $"{shown.Value}" == $"{e.Value}";
+        }
         private void dgvVProfile_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
-            if (rebuilding) return;
+            if (rebuilding || IsUnchanged(dgvVProfile_CellValueNeeded, sender, e)) return;
             try
             {
                 var col = ((DataGridView)sender).Columns[e.ColumnIndex];
@@ -172,7 +183,7 @@ namespace StatUs.UI.Views
         }
         private void dgvHProfile_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
-            if (rebuilding) return;
+            if (rebuilding || IsUnchanged(dgvHProfile_CellValueNeeded, sender, e)) return;
             try
             {
                 var pos = e.RowIndex;
@@ -308,7 +319,7 @@ namespace StatUs.UI.Views
         }
         private void dgvBrackets_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
-            if (rebuilding) return;
+            if (rebuilding || IsUnchanged(dgvBrackets_CellValueNeeded, sender, e)) return;
             try
             {
                 if (((DataGridView)sender).Columns[e.ColumnIndex] != colBrackets)
@@ -400,7 +411,7 @@ namespace StatUs.UI.Views
         }
         private void dgvAnkers_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
-            if (rebuilding) return;
+            if (rebuilding || IsUnchanged(dgvAnkers_CellValueNeeded, sender, e)) return;
             try
             {
                 var pos = e.RowIndex;
@@ -850,6 +861,10 @@ namespace StatUs.UI.Views
 
                 comboCells.Add(cellComboBox);
             }
+            // Mono opens a combo cell that has a list (DataSource) on the list's current item, not on the
+            // cell's value, and the end of the edit pushes what the box shows.
+            if (dgv?.CurrentCell != null && cellComboBox != null)
+                cellComboBox.SelectedItem = dgv.CurrentCell.Value;
         }
     }
 }
