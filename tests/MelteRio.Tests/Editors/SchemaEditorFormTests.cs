@@ -219,8 +219,10 @@ namespace MelteRio.Tests.Editors
                     Assert.Equal(IsNo<Fem>.Is, form.IsFem);
                     Assert.All(form.Schema.Results, r => Assert.Equal(IsNo<Fem>.Is, r.IsFem));
                     Assert.Equal(form.Schema.Results.Where(r => r.IsIce == IsNo<Ice>.Is).Max(r => r.BracketResults[0].WindForce), grid[5, 0].Value);
-                    // After the rebuilds each cell still stands under its column (the load-bearing one is a check box)
+                    // After the rebuilds each cell still stands under its column (the load-bearing one is a check box), none
+                    // was inserted (the optimal-bracket cell set anew at each rebuild was, under Mono)
                     Assert.IsType<DataGridViewCheckBoxCell>(grid[Field<DataGridViewColumn>(form, "colIsWeightBracket").Index, 0]);
+                    Assert.Equal(grid.ColumnCount, grid.Rows[0].Cells.Count);
                     form.Refresh();
                 }
             });

@@ -589,18 +589,18 @@ namespace StatUs.UI.Views
                 // this asynchronous callback runs.
                 if (i >= dgvBrackets.RowCount) return;
                 var index = i;
-                DataGridViewCell cell;
-                // A row that has a better option gets an orange button that applies it. Other rows
-                // get a text cell: green if already optimal, red if checked but not optimal, grey
-                // if not yet checked.
+                // A row that has a better option gets an orange cell whose click applies it
+                // (dgvBrackets_CellClick). Other rows: green if already optimal, red if checked but
+                // not optimal, grey if not yet checked. The column's own cell is kept: a button cell
+                // set in its place was inserted before it under Mono, shifting the row's other cells
+                // a column on at every search.
+                var cell = dgvBrackets[colOptimalBracket.Index, i];
                 if (optimizeManager.HasOptimal(index, Schema))
                 {
-                    dgvBrackets[colOptimalBracket.Index, i] = cell = new DataGridViewButtonCell();
                     cell.Style.BackColor = Color.Orange;
                 }
                 else
                 {
-                    dgvBrackets[colOptimalBracket.Index, i] = cell = new DataGridViewTextBoxCell();
                     if (optimizeManager.Comleted != null && optimizeManager.Comleted[index])
                         cell.Style.BackColor = optimizeManager.IsOptimal(index, Schema) ? Color.FromArgb(0x00, 0xA5, 0x50) : Color.FromArgb(0xFF, 0x14, 0x14);
                     else
