@@ -122,7 +122,9 @@ namespace MelteRio.BL.Model
                 table.Rows.Add();
                 int row = table.Rows.Count;
 
-                bool stressOk = brRes.StressConsole1 <= brDB.R;
+                // the calculators set the console stress under its unnumbered name, which StressConsole2 reads
+                double stress = brRes.StressConsole2Max;
+                bool stressOk = stress <= brDB.R;
                 bool ankerOk = anker == null || anker.ForceMax <= 0 || brRes.AnkerForceY <= anker.ForceMax;
                 isCorrect &= stressOk && ankerOk;
 
@@ -130,7 +132,7 @@ namespace MelteRio.BL.Model
                 table.Cell(row, 2).Range.Text = brDB.Text;
                 table.Cell(row, 3).Range.Text = brRes.WeightForce.ToString();
                 table.Cell(row, 4).Range.Text = brRes.WindForce.ToString();
-                WordService.SetCheckingValue(table.Cell(row, 5).Range, $"{brRes.StressConsole1} {(stressOk ? '≤' : '>')} {brDB.R}", stressOk,
+                WordService.SetCheckingValue(table.Cell(row, 5).Range, $"{stress} {(stressOk ? '≤' : '>')} {brDB.R}", stressOk,
                     $"StartMainSchema_{schemaNumber}", $"Напряжения в консоли кронштейна {brDB.Text}");
                 string allow = anker == null || anker.ForceMax <= 0 ? "" : $" {(ankerOk ? '≤' : '>')} {anker.ForceMax}";
                 WordService.SetCheckingValue(table.Cell(row, 6).Range, $"{brRes.AnkerForceY}{allow}", ankerOk,

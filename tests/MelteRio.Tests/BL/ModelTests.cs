@@ -17,7 +17,7 @@ namespace MelteRio.Tests.BL
         /// 0.5 kN/m², summer only: the first bracket carries the whole profile, (0.235 × 1.2 × 0.6 + 0.005 × 1.05) ×
         /// 3 = 0.522 kN, and 0.5 × 0.6 × (0.5 × 2.6 + 0.2) = 0.45 kN of wind; its anchor (arm 0.06 m) takes
         /// 0.522 × 0.2/0.06 + 0.45 = 2.19 kN, the second one 0.45 kN; every schema's anchors follow their own
-        /// loads; the report of the first schema is written and saved.
+        /// loads; the report of the first schema is written and saved, its bracket table with the console stress calculated.
         /// </summary>
         [Fact]
         public void CatalogueSchemaIsCalculatedAndReported()
@@ -37,12 +37,15 @@ namespace MelteRio.Tests.BL
                 Assert.Equal(res.WeightForce * s.Lever / bracket.ArmWeightAnker1 + res.WindForce, res.AnkerForceY, 2);
             }
 
-            model.AddReports(model.Results1.Take(1));
+            model.AddReports(new[] { schema });
             model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-report.stus"), null, null, null);
 
             string html = File.ReadAllText(model.ReportDocument.FullName);
             Assert.Contains("Расчет прочности монтажной схемы №1", html);
             Assert.Contains(bracket.Text, html);
+            double stress = schema.Results[0].BracketResults[0].StressConsole2Max;
+            Assert.True(stress > 0);
+            Assert.Contains($"{stress} ≤ {schema.BracketsDB[0].R}", html);
         }
 
         /// <summary>
