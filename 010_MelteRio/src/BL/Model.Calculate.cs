@@ -179,6 +179,24 @@ namespace MelteRio.BL.Model
 
             // Ветер: высота здания - по нормативу, давление (и положительное) - заданное пользователем
             if ((wind.Mode == WindMode.BySNIP || wind.Mode == WindMode.ByUserCoefAero) && cData.Height <= 0) status |= CalculationStatus.NoHeight;
+            status |= WindInputStatus(wind);
+
+            // Горизонтальные профили и шаг кронштейнов по ним (его определяет режим MaxHStep)
+            if (cData.IsHProfile1 && hProfiles1Calc.Length == 0) status |= CalculationStatus.HProfiles1;
+            if (HpState.HP2Visibility && hProfiles2Calc.Length == 0) status |= CalculationStatus.HProfiles2;
+            if (calcMode != CalcMode.MaxHStep && (cData.IsHProfile1 || (cData.IsSameBrackets && cData.IsHProfile2)) && cData.StepHBrackets1 <= 0) status |= CalculationStatus.StepHBrackets1;
+            if (calcMode != CalcMode.MaxHStep && Bracket2Visible && cData.IsHProfile2 && cData.StepHBrackets2 <= 0) status |= CalculationStatus.StepHBrackets2;
+            if (cData.HasHProfile != HProfilesMode.None && cData.StepRivetOnHProfile <= 0) status |= CalculationStatus.StepRivetOnHProfile;
+
+            return status;
+        }
+
+        /// <summary>
+        /// Флаги незаданного пользователем давления ветра (и коэффициента) - окно и редактор облицовочного профиля
+        /// </summary>
+        internal static CalculationStatus WindInputStatus(WindData wind)
+        {
+            var status = CalculationStatus.Ok;
             bool isPlus = wind.PlusMinusMode == WindPlusMinusMode.PlusAndMinus;
             if (wind.Mode == WindMode.ByUserWindCalc || wind.Mode == WindMode.ByUserWindCalcAndDeflect)
             {
@@ -195,14 +213,6 @@ namespace MelteRio.BL.Model
                 if (wind.InputCoefAero <= 0) status |= CalculationStatus.CoefAero;
                 if (isPlus && wind.InputCoefAero_Plus <= 0) status |= CalculationStatus.WindDeflect;
             }
-
-            // Горизонтальные профили и шаг кронштейнов по ним (его определяет режим MaxHStep)
-            if (cData.IsHProfile1 && hProfiles1Calc.Length == 0) status |= CalculationStatus.HProfiles1;
-            if (HpState.HP2Visibility && hProfiles2Calc.Length == 0) status |= CalculationStatus.HProfiles2;
-            if (calcMode != CalcMode.MaxHStep && (cData.IsHProfile1 || (cData.IsSameBrackets && cData.IsHProfile2)) && cData.StepHBrackets1 <= 0) status |= CalculationStatus.StepHBrackets1;
-            if (calcMode != CalcMode.MaxHStep && Bracket2Visible && cData.IsHProfile2 && cData.StepHBrackets2 <= 0) status |= CalculationStatus.StepHBrackets2;
-            if (cData.HasHProfile != HProfilesMode.None && cData.StepRivetOnHProfile <= 0) status |= CalculationStatus.StepRivetOnHProfile;
-
             return status;
         }
 

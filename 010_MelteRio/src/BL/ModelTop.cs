@@ -104,7 +104,7 @@ namespace MelteRio.BL.Model
                 return response;
             }
 
-            // Нагрузка на профиль и высота её грузовой площади (шаг профиля) - сообщения редактора
+            // Нагрузка на профиль, высота её грузовой площади (шаг профиля) и давление ветра - сообщения редактора
             if (!TopData.IsWind && !TopData.IsWeight)
             {
                 response.CalculationStatus |= CalculationStatus.TopProfileLoad;
@@ -112,6 +112,7 @@ namespace MelteRio.BL.Model
             }
             if (TopData.IsWind && TopData.StepWind <= 0) response.CalculationStatus |= CalculationStatus.StepTopWind;
             if (TopData.IsWeight && TopData.StepWeight <= 0) response.CalculationStatus |= CalculationStatus.StepTopWeight;
+            if (TopData.IsWind) response.CalculationStatus |= Model.WindInputStatus(CommonData.WindData);
             if (response.CalculationStatus != CalculationStatus.Ok) return response;
 
             // Сплав набора облицовочных профилей (TopData.AlloyTopSetDB) ставится копии профиля каталога

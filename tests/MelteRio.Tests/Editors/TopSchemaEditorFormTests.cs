@@ -140,6 +140,32 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
+        /// Wind by the code, the mode a new file starts in: the editor's wind toggle is offered and switches the wind on, and
+        /// wind district IV gives a larger wind moment than district I.
+        /// </summary>
+        [Fact]
+        public void WindByTheCodeGrowsWithTheDistrict()
+        {
+            var modelTop = TopModel();
+            modelTop.CommonData.WindData.Mode = WindMode.BySNIP;
+            modelTop.TopData.IsWind = false;
+            using (var form = new TopSchemaEditorForm(modelTop))
+            {
+                form.Show();
+                Application.DoEvents();
+                var wind = Field<ToolStripButton>(form, "btIsWind");
+                Assert.True(wind.Available);
+                wind.PerformClick();
+                var district = Field<ComboBox>(form, "cbWindDistrict");
+                district.SelectedIndex = (int)WindDistrict.I;
+                double before = form.TopSchema.Results[0].SpanResults[1].MomentHor;
+                district.SelectedIndex = (int)WindDistrict.IV;
+
+                Assert.True(before > 0 && form.TopSchema.Results[0].SpanResults[1].MomentHor > before);
+            }
+        }
+
+        /// <summary>
         /// A wind step of 0 is not calculated: the editor shows its message for the wind load's height, and Save hands back
         /// no schema (the one calculated before belongs to other input).
         /// </summary>

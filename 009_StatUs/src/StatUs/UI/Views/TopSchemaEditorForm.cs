@@ -513,8 +513,8 @@ namespace StatUs.UI.Views
         {
             var windData = cData.WindData;
             // Intermediate wind is offered only when wind is enabled, the mode is not
-            // under-window, and wind is not in Registr mode.
-            btIsIntermedia.Visible = TopData.IsWind && topMode != TopMode.UnderWindow && windData.Mode != WindMode.BySNIP;
+            // under-window, and wind is not off (WindMode.Off).
+            btIsIntermedia.Visible = TopData.IsWind && topMode != TopMode.UnderWindow && windData.Mode != WindMode.Off;
 
             nudIntermediateProfile.Value = (decimal)TopData.IntermediateWindValue;
 
@@ -536,12 +536,12 @@ namespace StatUs.UI.Views
         private void RebuildWind()
         {
             var windData = cData.WindData;
-            // In Registr mode the wind toggle is hidden and shown unchecked, even if
+            // With wind off (WindMode.Off) the wind toggle is hidden and shown unchecked, even if
             // TopData.IsWind is true.
-            var check = TopData.IsWind && windData.Mode != WindMode.BySNIP;
+            var check = TopData.IsWind && windData.Mode != WindMode.Off;
             SetChecked(btIsWind, check);
-            btIsWind.Visible = windData.Mode != WindMode.BySNIP;
-            lbTopWind.Visible = nudStepTopWind.Visible = check && windData.Mode != WindMode.BySNIP;
+            btIsWind.Visible = windData.Mode != WindMode.Off;
+            lbTopWind.Visible = nudStepTopWind.Visible = check && windData.Mode != WindMode.Off;
             nudStepTopWind.Value = (decimal)TopData.StepWind;
 
             // A new service is built on every rebuild. It gets the controls rather than the data,
