@@ -113,7 +113,7 @@ namespace MelteRio.Tests.Editors
         /// Wind by the normative pressure (the work window's mode), typed in the editor's wind field: the profile is
         /// calculated by the wind calculator of that mode. By hand (step 0.6 m, yn = 1): 0.8 kN/m² gives wр = 0.8·1.4 = 1.12
         /// kN/m², 0.672 kN/m on the span (M = 0.672·1²/8 = 0.084 kN·m; the FEM view's load) and 0.48 kN/m for the deflection;
-        /// 0.5 kN/m² gives less.
+        /// 0.5 kN/m² gives less. Undo and redo bring back the field and the results.
         /// </summary>
         [Fact]
         public void WindByNormativePressureLoadsTheProfile()
@@ -136,6 +136,13 @@ namespace MelteRio.Tests.Editors
                 Assert.True(before.DeflectHor > 0 && before.DeflectHor < span.DeflectHor);
                 new FemCalculator().Calculate(form.TopSchema);
                 Assert.All(form.TopSchema.FemGraphs, g => Assert.Equal(0.672, g.DistLoad, 6));
+
+                form.btUndo_Click(form, System.EventArgs.Empty);
+                Assert.Equal(0.5m, wind.Value);
+                Assert.Equal(before.MomentHor, form.TopSchema.Results[0].SpanResults[1].MomentHor);
+                form.btRedo_Click(form, System.EventArgs.Empty);
+                Assert.Equal(0.8m, wind.Value);
+                Assert.Equal(0.084, form.TopSchema.Results[0].SpanResults[1].MomentHor);
             }
         }
 

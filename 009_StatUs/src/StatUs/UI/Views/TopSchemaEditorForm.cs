@@ -203,9 +203,8 @@ namespace StatUs.UI.Views
         public EditorDialogResult EditorDialogResult { get; private set; }
 
         /// <summary>
-        /// Chaining runs the model-only constructor first, so ReloadCommonData there still sees
-        /// TopSchema as null and takes ModelTop.CommonData. The schema's own data is picked up only
-        /// on a later ReloadCommonData call, e.g. from Rebuild.
+        /// Chaining runs the model-only constructor first, so ReloadCommonData there copies
+        /// ModelTop.CommonData: the work window builds the model on the schema's own data.
         /// </summary>
         public TopSchemaEditorForm(ModelTop model, TopSchema topSchema) : this(model)
         {
@@ -443,9 +442,10 @@ namespace StatUs.UI.Views
 
         private void ReloadCommonData()
         {
-            // The schema's own common data takes priority. Without a schema, the model's data is
-            // used.
-            cData = TopSchema?.CommonData ?? ModelTop.CommonData;
+            // The editor works on one copy of the model's data, made at its start: its commands
+            // change it and each calculation starts from it (the schemas get copies of their own),
+            // so undo and redo restore the input and the results.
+            cData = cData ?? BinarySerializer.DeepCopy(ModelTop.CommonData);
             countryModel = CountryModel.Factory(cData);
 
             // Under-window mode works on a separate data set, UnderWindowData, and never on
