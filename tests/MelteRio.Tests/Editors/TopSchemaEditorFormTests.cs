@@ -83,7 +83,7 @@ namespace MelteRio.Tests.Editors
                 Assert.Equal(71.1, schema.StressPercent);
                 Assert.Equal(73.1, schema.DeflectWeightPercent);
                 Assert.Equal(14.9, schema.DeflectWindPercent);
-                var rivet = schema.Results.Single().RivetResults[0];
+                var rivet = schema.Results.Single(r => r.IsFem == IsNo<Fem>.No).RivetResults[0];
                 Assert.Equal(new[] { 0.216, 0.3, 0.2 }, new[] { rivet.ForceShear, rivet.ForceTensile, rivet.StressСrumple });
 
                 var profiles = Field<DataGridView>(form, "dgvProfileResults");
@@ -136,6 +136,27 @@ namespace MelteRio.Tests.Editors
                 Assert.True(before.DeflectHor > 0 && before.DeflectHor < span.DeflectHor);
                 new FemCalculator().Calculate(form.TopSchema);
                 Assert.All(form.TopSchema.FemGraphs, g => Assert.Equal(0.672, g.DistLoad, 6));
+            }
+        }
+
+        /// <summary>
+        /// The calc type "МКЭ": the editor shows the FEM results, and the FEM diagram is that of the one span on its ends, with
+        /// the formula's moment (wind 0.4·0.6 = 0.24 kN/m, M = 0.24·1²/8 = 0.03 kN·m) and a deflection.
+        /// </summary>
+        [Fact]
+        public void FemResultsAndDiagramOfTheSpanOnItsEnds()
+        {
+            using (var form = new TopSchemaEditorForm(TopModel()))
+            {
+                form.Show();
+                Application.DoEvents();
+                Invoke(form, "btFem_Click", form, System.EventArgs.Empty);
+
+                var span = form.TopSchema.Results.Single(r => r.IsFem == IsNo<Fem>.Is).SpanResults[1];
+                Assert.Equal(0.03, span.MomentHor);
+                var graphs = form.TopSchema.FemGraphs;
+                Assert.Equal(span.MomentHor, graphs.Max(g => System.Math.Max(System.Math.Abs(g.Moment1), System.Math.Abs(g.Moment2))), 3);
+                Assert.Contains(graphs, g => g.Deflect2 > 0);
             }
         }
 

@@ -34,17 +34,17 @@ namespace MelteRio.BL.Calculators
             double q = topData.IsWind
                 ? SchemaCalculator.WindSquare(cData, false) * topData.StepWind * topData.IntermediateWindValue
                 : SchemaCalculator.WeightLinear(cData, schema.ProfileDB, topData.StepWeight, cData.ResponsibilityData?.Value ?? 1);
-            schema.FemGraphs = Calculate(schema.BeamDB, i => schema.ProfileDB, q);
+            schema.FemGraphs = Calculate(schema.BeamDB, i => schema.ProfileDB, q, null, true);
         }
 
         /// <summary>
         /// Балка под единичной нагрузкой (1 кН/м) для расчёта схемы по МКЭ: коэффициенты моментов пролётов, как у
         /// формул (M = k × q × l²), и реакции кронштейнов - грузовые длины, м (как ReactionHelper.Spans)
         /// </summary>
-        public double[] CalculateUnit(BeamDB beamDB, Func<int, ProfileDB> profileOfSpan, double[] momentCoefs)
+        public double[] CalculateUnit(BeamDB beamDB, Func<int, ProfileDB> profileOfSpan, double[] momentCoefs, bool onSpanEnds = false)
         {
             var reactions = new double[beamDB.BracketCount];
-            var graphs = Calculate(beamDB, profileOfSpan, 1, reactions);
+            var graphs = Calculate(beamDB, profileOfSpan, 1, reactions, onSpanEnds);
             double x = 0;
             for (int s = 0; s < beamDB.SpanCountFull; s++)
             {
@@ -59,9 +59,10 @@ namespace MelteRio.BL.Calculators
 
         /// <summary>
         /// Кронштейн pos стоит между пролётами pos и pos + 1; на стыке балок (IsEndBeams) он держит обе балки.
-        /// С reactions к реакциям кронштейнов прибавляются реакции опор каждой балки.
+        /// С reactions к реакциям кронштейнов прибавляются реакции опор каждой балки. Верхний профиль (onSpanEnds)
+        /// лежит на концах своих пролётов, а не на кронштейнах.
         /// </summary>
-        public List<FemGraph> Calculate(BeamDB beamDB, Func<int, ProfileDB> profileOfSpan, double q, double[] reactions = null)
+        public List<FemGraph> Calculate(BeamDB beamDB, Func<int, ProfileDB> profileOfSpan, double q, double[] reactions = null, bool onSpanEnds = false)
         {
             if (beamDB.IsEndBeams == null) beamDB.ReloadEndBeams();
             var graphs = new List<FemGraph>();
@@ -71,7 +72,7 @@ namespace MelteRio.BL.Calculators
             {
                 if (!beamDB.IsEndBeams[i] && i < beamDB.SpanCountFull - 1) continue;
                 // Балка - пролёты start..i; опоры - кронштейны на её узлах
-                var beam = CalculateBeam(beamDB, start, i, x, profileOfSpan, q).ToList();
+                var beam = CalculateBeam(beamDB, start, i, x, profileOfSpan, q, onSpanEnds).ToList();
                 graphs.AddRange(beam);
                 if (reactions != null) AddReactions(beamDB, beam, reactions);
                 for (int s = start; s <= i; s++) x += beamDB.Spans[s];
@@ -81,22 +82,24 @@ namespace MelteRio.BL.Calculators
             return graphs;
         }
 
-        private static IEnumerable<FemGraph> CalculateBeam(BeamDB beamDB, int first, int last, double x0, Func<int, ProfileDB> profileOfSpan, double q)
+        private static IEnumerable<FemGraph> CalculateBeam(BeamDB beamDB, int first, int last, double x0, Func<int, ProfileDB> profileOfSpan, double q, bool onSpanEnds)
         {
             // Узлы: начало балки и концы элементов; опора - узел в конце пролёта s, если есть кронштейн s
+            // (у верхнего профиля - конец каждого пролёта, кроме последнего: его конец - край профиля или консоли)
+            Func<int, bool> isSupport = s => onSpanEnds ? s >= 0 && s < beamDB.SpanCountFull - 1 : IsBracket(beamDB, s);
             var elements = new List<FemGraph>();
-            var supported = new List<bool> { first > 0 && IsBracket(beamDB, first - 1) };
+            var supported = new List<bool> { first > 0 && isSupport(first - 1) };
             double x = x0;
             for (int s = first; s <= last; s++)
             {
                 double span = beamDB.Spans[s];
-                if (span <= 0) { supported[supported.Count - 1] |= IsBracket(beamDB, s); continue; }
+                if (span <= 0) { supported[supported.Count - 1] |= isSupport(s); continue; }
                 var profile = profileOfSpan(s);
                 double l = span / ElementsOnSpan;
                 for (int e = 0; e < ElementsOnSpan; e++)
                 {
                     elements.Add(new FemGraph { X = x + e * l, L = l, DistLoad = q, E = profile?.E ?? 0, Jx = profile?.Jx ?? 0 });
-                    supported.Add(e == ElementsOnSpan - 1 && IsBracket(beamDB, s));
+                    supported.Add(e == ElementsOnSpan - 1 && isSupport(s));
                 }
                 x += span;
             }

@@ -2,6 +2,7 @@ using MelteRio.Data;
 using MelteRio.Services;
 using MelteRio.Settings;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace MelteRio.BL.Calculators
@@ -44,7 +45,41 @@ namespace MelteRio.BL.Calculators
             cData.StepTopWeight = topData.StepWeight;
             cData.RivetSafetyCoef = Settings<SettingsCalculation>.Instance.RivetSafetyCoef;
 
-            var topResult = new TopProfileResult(cData, schema.BeamDB, schema.ProfileDB);
+            // По формулам и по МКЭ, как SchemaCalculator: по МКЭ коэффициенты моментов пролётов - от балки МКЭ
+            var fems = new List<Fem>();
+            if (schema.NeedFormula || !schema.NeedFem) fems.Add(IsNo<Fem>.No);
+            if (schema.NeedFem) fems.Add(IsNo<Fem>.Is);
+            var results = new List<TopResults>();
+            TopProfileResult topResult = null;
+            foreach (var isFem in fems)
+            {
+                topResult = Calculate(schema, isFem);
+                results.Add(ToResults(schema, topResult, IsNo<Ice>.No, isFem));
+                if (cData.NeedIce) results.Add(ToResults(schema, topResult.IceResult, IsNo<Ice>.Is, isFem));
+            }
+
+            schema.Results = results.ToArray();
+            schema.StressPercent = schema.Results.Max(r => r.StressPercent);
+            schema.DeflectWeightPercent = schema.Results.Max(r => r.DeflectWeightPercent);
+            schema.DeflectWindPercent = schema.Results.Max(r => r.DeflectWindPercent);
+            schema.Price = topResult.Price;
+            schema.PriceText = topResult.PriceText;
+            for (int i = 0; i < schema.AllowDeflects.Length; i++)
+            {
+                schema.AllowDeflects[i] = schema.BeamDB.IsConsole(i) ? topResult.AllowDeflectConsole : topResult.AllowDeflectSpan;
+            }
+            // Эпюры МКЭ схемы, которой он нужен (как SchemaCalculator.Recalculate)
+            if (schema.NeedFem) new FemCalculator().Calculate(schema);
+        }
+
+        private static TopProfileResult Calculate(TopSchema schema, Fem isFem)
+        {
+            var cData = schema.CommonData;
+            var topData = schema.TopData;
+            var beamDB = isFem ? BinarySerializer.DeepCopy(schema.BeamDB) : schema.BeamDB;
+            if (isFem) new FemCalculator().CalculateUnit(beamDB, i => schema.ProfileDB, beamDB.MomentWindCoefs, true);
+
+            var topResult = new TopProfileResult(cData, beamDB, schema.ProfileDB);
             new WeightCalculator().Calculate(topResult);
 
             // Погонная ветровая нагрузка, кН/м, - калькулятором ветра режима ветра схемы (как Model.CalculateNormalZoneTop)
@@ -65,27 +100,16 @@ namespace MelteRio.BL.Calculators
                 new TopProfileCalculator().Calculate(topResult.IceResult);
             }
 
-            schema.Results = cData.NeedIce
-                ? new[] { ToResults(schema, topResult, IsNo<Ice>.No), ToResults(schema, topResult.IceResult, IsNo<Ice>.Is) }
-                : new[] { ToResults(schema, topResult, IsNo<Ice>.No) };
-            schema.StressPercent = schema.Results.Max(r => r.StressPercent);
-            schema.DeflectWeightPercent = schema.Results.Max(r => r.DeflectWeightPercent);
-            schema.DeflectWindPercent = schema.Results.Max(r => r.DeflectWindPercent);
-            schema.Price = topResult.Price;
-            schema.PriceText = topResult.PriceText;
-            for (int i = 0; i < schema.AllowDeflects.Length; i++)
-            {
-                schema.AllowDeflects[i] = schema.BeamDB.IsConsole(i) ? topResult.AllowDeflectConsole : topResult.AllowDeflectSpan;
-            }
+            return topResult;
         }
 
         /// <summary>
         /// Результаты схемы из результата профиля: консолям - консольные значения (концы без консоли пусты),
         /// пролётам - пролётные, каждому кронштейну - усилия заклёпок
         /// </summary>
-        private static TopResults ToResults(TopSchema schema, TopProfileResult topResult, Ice isIce)
+        private static TopResults ToResults(TopSchema schema, TopProfileResult topResult, Ice isIce, Fem isFem)
         {
-            var results = new TopResults(schema, schema.TopData.IsWind, isIce, IsNo<Seismic>.No, IsNo<Fem>.No)
+            var results = new TopResults(schema, schema.TopData.IsWind, isIce, IsNo<Seismic>.No, isFem)
             {
                 StressPercent = topResult.StressPersent,
                 DeflectWeightPercent = topResult.DeflectSpanWeightPersent,

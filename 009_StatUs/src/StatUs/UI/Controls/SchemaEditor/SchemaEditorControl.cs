@@ -124,7 +124,7 @@ namespace StatUs.UI.Controls.SchemaEditor
 
         private double Length => Math.Max(spans.Sum(), 1e-6);
 
-        private float ColumnWidth => (Math.Max(Width, 200) - 2f * Margin0) / Math.Max(axes.Length, 1);
+        private float ColumnWidth => (Math.Max(strategy.IsHor ? Height : Width, 200) - 2f * Margin0) / Math.Max(axes.Length, 1);
 
         /// <summary> Axis of a fixed range (the beam itself: -1..1). </summary>
         public Axis GetAxis(double min, double max, int pos) => MakeAxis(min, max, pos);
