@@ -105,7 +105,11 @@ namespace MelteRio.Tests.Editors
                 Invoke(panel, "dgvWeight_CellContentClick", facings, new DataGridViewCellEventArgs(0, 1));
                 Assert.True((bool)facings[0, 1].Value && !(bool)facings[0, 0].Value && Bracket().WeightForce < heavier);
 
-                form.UndoManager.Undo(4);
+                // Ctrl+Z with the cursor in a field undoes a step and is handled: Mono's text box then undid the text just set
+                var ctrlZ = new KeyEventArgs(Keys.Control | Keys.Z);
+                Invoke(form, "schemaEditorForm_KeyDown", form, ctrlZ);
+                Assert.True(ctrlZ.SuppressKeyPress);
+                form.UndoManager.Undo(3);
                 Assert.True((bool)facings[0, 0].Value && !(bool)facings[0, 1].Value);
                 Assert.Equal(1.25, form.Schema.CommonData.IntermediateProfileCoef);
                 Assert.Equal(1.25m, Nud("nudIntermediateProfile").Value);

@@ -1696,6 +1696,11 @@ namespace StatUs.UI.Views
                     {
                     SelectedForm.Redo(1);
                     }
+
+                // The key is handled here: under Mono the focused text box would then run its own
+                // undo on the text the program has just set.
+                if (e.Control && (e.KeyCode == Keys.Z || e.KeyCode == Keys.W))
+                    e.SuppressKeyPress = true;
                 }
             catch (Exception ex)
                 {

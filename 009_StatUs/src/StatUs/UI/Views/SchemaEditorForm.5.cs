@@ -671,6 +671,10 @@ namespace StatUs.UI.Views
                     DialogResult = DialogResult.OK;
                     Close();
                 }
+                // The key is handled here: under Mono the focused text box would then run its own
+                // undo on the text the program has just set.
+                if (e.Control && (e.KeyCode == Keys.Z || e.KeyCode == Keys.Return))
+                    e.SuppressKeyPress = true;
             }
             catch (Exception ex)
             {
