@@ -105,6 +105,71 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The anchors' table: a click on the second row's wall cell, with the first cell in edit as the table opens, edits
+        /// that cell on its own value; the wall picked there changes that row only. Under Mono the form's binding context,
+        /// made at that first click, ended the edit (the list's first wall went into the row) and put the first cell's text
+        /// box over the clicked cell.
+        /// </summary>
+        [Fact]
+        public void WallPickedInTheSecondRowChangesThatRowOnly()
+        {
+            Dal.Init();
+            Anker[] anchors = null;
+            string edited = null;
+            CloseAfterAnchorsEdit(editor =>
+            {
+                Click(Find(editor, "btAdd"));
+                Click(Find(editor, "btAdd"));
+                anchors = editor.Items.Cast<Anker>().ToArray();
+                (anchors[0].WallText, anchors[1].WallText) = ("Железобетон", "Кирпич полнотелый");
+                var grid = (DataGridView)Find(editor, "dgv");
+                grid.CurrentCell = grid[0, 0];
+                grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Материал стены").Index, 1];
+                var box = grid.EditingControl as ComboBox;
+                edited = $"{grid.Columns[grid.CurrentCellAddress.X].HeaderText} {grid.CurrentCellAddress.Y}: {box?.SelectedItem}";
+                if (box != null) box.SelectedItem = "Кирпич пустотелый";
+                grid.CurrentCell = grid[0, 0];
+            });
+            Assert.Equal("Материал стены 1: Кирпич полнотелый", edited);
+            Assert.Equal(new[] { "Железобетон", "Кирпич пустотелый" }, anchors.Select(a => a.WallText));
+            Assert.All(anchors, a => Assert.Equal(18, a.HatDiameter));
+        }
+
+        /// <summary>
+        /// The profiles' table: a new row's family columns get the lists of its system in the row's own cells, one a column.
+        /// Under Mono a cell set in another's place was inserted before it, shifting the row's other cells a column on.
+        /// </summary>
+        [Fact]
+        public void NewProfileRowKeepsOneCellAColumn()
+        {
+            Dal.Init();
+            int cells = 0, columns = 0;
+            object list = null;
+            Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Моя база данных для всех расчётов", new DBStorage(true) { DBMode = DBMode.User }, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Профили")));
+                    frm.Close();
+                }
+            },
+            form =>
+            {
+                if (!(form is FrmDataTableEditor editor)) return false;
+                Click(Find(editor, "btAdd"));
+                var grid = (DataGridView)Find(editor, "dgv");
+                var family = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Как верт.").Index, 0];
+                (cells, columns, list) = (grid.Rows[0].Cells.Count, grid.ColumnCount, (family as DataGridViewComboBoxCell)?.DataSource);
+                editor.Close();
+                return true;
+            });
+            Assert.Equal(columns, cells);
+            Assert.NotEmpty((string[])list);
+        }
+
+        /// <summary>
         /// An anchor with no wall material (the work window's anchor list shows it in its tool tip) is refused with
         /// the editor's message; once it is filled in, the anchor is taken.
         /// </summary>

@@ -49,6 +49,11 @@ namespace StatUs.UI.Views.Data_base
             try
             {
                 InitializeComponent();
+                // Mono makes the form's BindingContext only when a combo cell's list is first opened for
+                // edit; the grid, told of it, then ends that edit (pushing the list's first item into the
+                // clicked row) and makes the first cell current again, whose text box is placed over the
+                // clicked cell. Made here, before the grid has rows, it changes nothing later.
+                BindingContext = new BindingContext();
             }
             catch (Exception ex)
             {
@@ -607,14 +612,10 @@ namespace StatUs.UI.Views.Data_base
                     {
                         try
                         {
-                            // A new cell replaces the one in the column, so this row offers only
-                            // the values valid for its own system.
-                            dgv[i, j] = new DataGridViewComboBoxCell
-                            {
-                                FlatStyle = FlatStyle.Flat,
-                                DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing,
-                                DataSource = adds
-                            };
+                            // The column's own cell gets this row's list, so this row offers only
+                            // the values valid for its own system. A cell set in its place is
+                            // inserted before it under Mono, which shifts the row's other cells.
+                            ((DataGridViewComboBoxCell)dgv[i, j]).DataSource = adds;
                         }
                         catch
                         {
@@ -979,6 +980,12 @@ namespace StatUs.UI.Views.Data_base
             {
                 if (e.RowIndex > itemsView.Length - 1)
                     return;
+                // Mono pushes a cell's value at every end of an edit, changed or not. A value equal to
+                // the one the cell shows is no edit.
+                var shown = new DataGridViewCellValueEventArgs(e.ColumnIndex, e.RowIndex);
+                dgv_CellValueNeeded(sender, shown);
+                if ($"{shown.Value}" == $"{e.Value}")
+                    return;
                 var col = dgv.Columns[e.ColumnIndex];
                 var item = itemsView[e.RowIndex];
                 if (!(col.Tag is PropertyInfo prop)) return;
@@ -1224,6 +1231,15 @@ namespace StatUs.UI.Views.Data_base
                         comboBox.DropDownStyle = ComboBoxStyle.DropDown;
                     }
                 }
+                // Mono opens a combo cell that has a list on the list's first item, not on the cell's
+                // value, and the end of the edit pushes what the box shows. A value the list lacks (none,
+                // or typed text) is put in as text, which only a box that takes typed text shows.
+                var value = dgv.CurrentCell?.Value;
+                var index = comboBox.Items.IndexOf(value ?? "");
+                if (index < 0)
+                    comboBox.Text = $"{value}";
+                else
+                    comboBox.SelectedIndex = index;
             }
             catch (Exception ex)
             {
