@@ -1756,9 +1756,10 @@ namespace MelteRio.BL.Model
 
                         // Напечатать вступительный лист
                         new IntroReporter().Print(reportNumber, localIndex++, wordDoc, reports[i], ReportData);
+                        PrintImage(reportImages, reportNumber);
 
                         // Напечатать вертикальный профиль
-                        if (reports[i].CommonData.SubSystemDB.HasHProfile != HProfilesMode.All)
+                        if (reports[i].CommonData.HasVProfile)
                         {
                             VProfileReporter.Factory(reports[i]).Print(reportNumber, localIndex++, wordDoc);
 
@@ -1872,6 +1873,7 @@ namespace MelteRio.BL.Model
                         int localIndex = 1;
 
                         new TopIntroReporter().Print(reportNumber, localIndex++, wordDoc, topReports[i], ReportData);
+                        PrintImage(topReportImages, reportNumber);
                         new TopProfileReporter().Print(reportNumber, localIndex++, wordDoc, topReports[i]);
 
                         if (topReports[i].CommonData.SubSystemDB.RivetTop != null)

@@ -75,5 +75,18 @@ namespace MelteRio.Data
 
         [NonSerialized]
         private double? intermediateProfileValue;
+
+        /// <summary>
+        /// Данные ветра и гололёда под прежними именами, которые читают репортёры отчёта в Word (прежние поля хранят
+        /// данные старых файлов, по ним конвертер строит WindData и IceData)
+        /// </summary>
+        internal void SetReportNames()
+        {
+            WindMode = WindData.Mode;
+            WindDistrict = WindData.District;
+            WindLand = WindData.Land;
+            WindCoefAero = WindData.InputCoefAero;
+            IceDistrict = IceData.District;
+        }
     }
 }

@@ -1,6 +1,10 @@
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using MelteRio.BL.Model;
 using MelteRio.Data;
+using MelteRio.Data.Service;
 using Xunit;
 using Model = MelteRio.BL.Model.Model;
 
@@ -17,7 +21,8 @@ namespace MelteRio.Tests.BL
         /// 0.5 kN/m², summer only: the first bracket carries the whole profile, (0.235 × 1.2 × 0.6 + 0.005 × 1.05) ×
         /// 3 = 0.522 kN, and 0.5 × 0.6 × (0.5 × 2.6 + 0.2) = 0.45 kN of wind; its anchor (arm 0.06 m) takes
         /// 0.522 × 0.2/0.06 + 0.45 = 2.19 kN, the second one 0.45 kN; every schema's anchors follow their own
-        /// loads; the report of the first schema is written and saved, its bracket table with the console stress calculated.
+        /// loads; the first commit's reporters print the schema's report: the user's wind 0.5 × yn 1, and the summary table's
+        /// rows of the vertical profile and of the bracket with the console stress the calculators set.
         /// </summary>
         [Fact]
         public void CatalogueSchemaIsCalculatedAndReported()
@@ -43,9 +48,37 @@ namespace MelteRio.Tests.BL
             string html = File.ReadAllText(model.ReportDocument.FullName);
             Assert.Contains("Расчет прочности монтажной схемы №1", html);
             Assert.Contains(bracket.Text, html);
+            Assert.Contains("wр = 0.5 • 1 = 0.5 кН/м²", html);
+            Assert.Contains("#StressVProfile_1", html);
             double stress = schema.Results[0].BracketResults[0].StressConsole2Max;
             Assert.True(stress > 0);
             Assert.Contains($"{stress} ≤ {schema.BracketsDB[0].R}", html);
+        }
+
+        /// <summary>
+        /// A top profile in the report is printed by the first commit's top reporters, with its picture: П 40х20х1,8 on one
+        /// 1 m span under the facing of 24 kg/m² × 1.2 on a step of 0.6 m, 0.173 kN/m, takes Mx = 0.125 × 0.173 × 1² = 0.022 kN·m.
+        /// </summary>
+        [Fact]
+        public void TopReportIsPrinted()
+        {
+            var model = CatalogueModel();
+            var modelTop = model.GetModelTop(TopMode.Top, false);
+            var topData = modelTop.TopData;
+            topData.Length = 1.0;
+            topData.IsWeight = topData.IsWind = true;
+            topData.StepWeight = topData.StepWind = 0.6;
+            topData.TopProfilesId.Add(modelTop.ProfilesView[0].Id);
+            modelTop.Calculate(new BeamDBGenerator().Gen(1, 1.0, 0, 1));
+            model.AddTopResultToReport(modelTop.Result1);
+
+            model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-top.stus"), null, new List<Bitmap> { new Bitmap(8, 8) }, null);
+
+            string text = model.ReportDocument.Text;
+            Assert.Contains("Расчет прочности схемы облицовочного профиля №1", text);
+            Assert.Contains("Mx = 0.125 • 0.173 • 1^2 = 0.022 кН•м", text);
+            Assert.Contains("Сводная таблица расчетных схем облицовочных профилей", text);
+            Assert.Equal(1, model.ReportDocument.InlineShapes.Count);
         }
 
         /// <summary>

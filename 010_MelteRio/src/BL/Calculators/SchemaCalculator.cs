@@ -151,6 +151,24 @@ namespace MelteRio.BL.Calculators
         }
 
         /// <summary>
+        /// MainResult схемы отчёта по формулам (без сейсмики), который печатают репортёры отчёта в Word
+        /// </summary>
+        internal static MainResult ReportResult(Schema report)
+        {
+            // На копии схемы: её расчёт ставит данные схемы в общие данные, а репортёры читают Кнер схемы под именами общих данных
+            var schema = BinarySerializer.DeepCopy(report);
+            new SchemaCalculator().Calculate(schema);
+            schema.CommonData.IsIntermediateProfile = schema.IsIntermediateProfile;
+            schema.CommonData.IntermediateProfileCoef = schema.IntermediateProfileCoef;
+            schema.CommonData.SetReportNames();
+            var mainResult = Calculate(schema, IsNo<Fem>.No, IsNo<Seismic>.No);
+            mainResult.Decor = schema.Decor;
+            mainResult.IgnoreReport = schema.IgnoreReport;
+            mainResult.Info = schema.Info;
+            return mainResult;
+        }
+
+        /// <summary>
         /// Реакции по МКЭ: грузовая длина кронштейна (ReactionHelper.Spans) заменяется реакцией балки под единичной нагрузкой
         /// </summary>
         private static void ToFemReactions(MainResult mainResult, double[] femSpans)

@@ -72,6 +72,18 @@ namespace MelteRio.BL.Calculators
             if (schema.NeedFem) new FemCalculator().Calculate(schema);
         }
 
+        /// <summary>
+        /// Результат профиля схемы отчёта по формулам, который печатают репортёры отчёта в Word
+        /// </summary>
+        internal static TopProfileResult ReportResult(TopSchema schema)
+        {
+            schema.CommonData.SetReportNames();
+            var topResult = Calculate(schema, IsNo<Fem>.No);
+            topResult.IgnoreReport = schema.IgnoreReport;
+            topResult.Info = schema.Info;
+            return topResult;
+        }
+
         private static TopProfileResult Calculate(TopSchema schema, Fem isFem)
         {
             var cData = schema.CommonData;

@@ -68,10 +68,10 @@ namespace MelteRio.BL.Reporters
 				}
 			}
 			else if (cData.WindMode == WindMode.ByUserWindCalc) {
-				sb.af($"{++cnt}. Расчетная ветровая нагрузка: {cData.WindSquare} кг/м²\n");
+				sb.af($"{++cnt}. Расчетная ветровая нагрузка: {cData.WindData.InputWindCalc} кН/м²\n");
 			}
 			else if (cData.WindMode == WindMode.ByUserWindDeflect) {
-				sb.af($"{++cnt}. Нормативная ветровая нагрузка: {cData.WindSquareDeflect} кг/м²\n");
+				sb.af($"{++cnt}. Нормативная ветровая нагрузка: {cData.WindData.InputWindNorm} кН/м²\n");
 			}
 			sb.af($"{++cnt}. Высота применения: {cData.Height}м\n");
 			if (cData.IceValue > 0)

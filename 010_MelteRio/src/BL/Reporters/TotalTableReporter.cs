@@ -80,7 +80,7 @@ namespace MelteRio.BL.Reporters
             PrintInputData(report);
 
             bool rowIsCorrect = true; //Ведём учёт корректности заклёпок по СНИП
-            if (report.CommonData.SubSystemDB.HasHProfile != HProfilesMode.None)
+            if (report.CommonData.HasVProfile)
             {
                 // Profiles with the same text are printed once. The checks then gather the worst
                 // values from every position that has that text.
@@ -314,7 +314,7 @@ namespace MelteRio.BL.Reporters
             bool resultCorrect = true;
             // In modes with vertical profiles, each horizontal profile gets a new row. Otherwise
             // it uses the input-data row.
-            if (report.CommonData.SubSystemDB.HasHProfile != HProfilesMode.None)
+            if (report.CommonData.HasVProfile)
             {
                 table.Rows.Add();
             }

@@ -143,7 +143,7 @@ namespace MelteRio.BL.Reporters
 
         public override string WindTable
         {
-            get { return String.Format("{0} кг/м²(расч.)", cData.WindSquare); }
+            get { return String.Format("{0} кН/м²(расч.)", cData.WindData.InputWindCalc); }
         }
 
         /// <summary>
@@ -153,9 +153,7 @@ namespace MelteRio.BL.Reporters
         {
             var load = isIce ? report.LoadIceResult : report.LoadResult;
             string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
-            // Turns kg/m² into kN/m² with g = 9.81, rounded to three places; for example 50 kg/m²
-            // gives 0.491 kN/m².
-            double windCalc = Math.Round(cData.WindSquare * 9.81 / 1000, 3);
+            double windCalc = cData.WindData.InputWindCalc;
             // The user value already counts as a design pressure, so only the responsibility
             // factor yn multiplies it.
             WordService.AddFormula(wordDoc, "wр = " + mainStr + "wр(исх) " + x + " yn, кН/м²",
@@ -172,7 +170,7 @@ namespace MelteRio.BL.Reporters
             string strKner = cData.IsTopIntermediaWind ? ("kнер " + x + " ") : "";
             string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopData.IntermediateWindValue, x) : "";
             string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
-            double windCalc = Math.Round(cData.WindSquare * 9.81 / 1000, 3);
+            double windCalc = cData.WindData.InputWindCalc;
             double lin = isIce
                 ? ((TopProfileResult)topReport.IceResult).WindLinear
                 : topReport.WindLinear;
@@ -216,7 +214,7 @@ namespace MelteRio.BL.Reporters
 
         public override string WindTable
         {
-            get { return String.Format("{0} кг/м²(норм.)", cData.WindSquareDeflect); }
+            get { return String.Format("{0} кН/м²(норм.)", cData.WindData.InputWindNorm); }
         }
 
         public override void PrintFormula(bool isPlus, bool isIce, bool isVProfile)
@@ -224,8 +222,8 @@ namespace MelteRio.BL.Reporters
             var load = isIce ? report.LoadIceResult : report.LoadResult;
             string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             // The user value is a normative pressure, so the printed chain adds the 1.4 load
-            // factor; 30 kg/m² prints as 0.294.
-            double windCalc = Math.Round(cData.WindSquareDeflect * 9.81 / 1000, 3);
+            // factor.
+            double windCalc = cData.WindData.InputWindNorm;
             WordService.AddFormula(wordDoc, "wр = " + mainStr + "wн " + x + " 1.4 " + x + " yn, кН/м²",
                 false);
             WordService.AddNormal(wordDoc,
@@ -242,7 +240,7 @@ namespace MelteRio.BL.Reporters
             double lin = isIce
                ? ((TopProfileResult)topReport.IceResult).WindLinear
                : topReport.WindLinear;
-            double windCalc = Math.Round(cData.WindSquareDeflect * 9.81 / 1000, 3);
+            double windCalc = cData.WindData.InputWindNorm;
 
             // The symbol yf in the formula line stands for the literal 1.4 in the value line
             // below.

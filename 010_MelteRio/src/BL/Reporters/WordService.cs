@@ -110,9 +110,12 @@ namespace MelteRio.BL
             return true;
         }
 
+        /// <summary>
+        /// Рисунок из файла; эскизов схем Report\BeamPictures и Report\TopPictures в программе нет: их место пусто
+        /// </summary>
         public static void AddPicture(_Document wordDoc, string fileName)
         {
-            wordDoc.InlineShapes.AddPicture(ToPath(fileName));
+            if (File.Exists(ToPath(fileName))) wordDoc.InlineShapes.AddPicture(ToPath(fileName));
         }
 
         public static void AddPageBreak(_Document wordDoc)
