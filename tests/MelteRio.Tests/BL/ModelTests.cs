@@ -82,6 +82,20 @@ namespace MelteRio.Tests.BL
         }
 
         /// <summary>
+        /// Without wind (WindMode.Off) the report is printed, its wind sections say that no wind load is taken.
+        /// </summary>
+        [Fact]
+        public void ReportWithoutWindIsPrinted()
+        {
+            var model = CatalogueModel(m => m.CommonData.WindData.Mode = WindMode.Off);
+            model.AddReports(model.Results1.Take(1));
+
+            model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-nowind.stus"), null, null, null);
+
+            Assert.Contains("Ветровая нагрузка не учитывается", model.ReportDocument.Text);
+        }
+
+        /// <summary>
         /// "Max vertical step" gives for the profile and bracket the two-span profile with the largest bracket step (to
         /// the millimetre) that holds: the same beam in the table mode holds, one millimetre more does not.
         /// </summary>

@@ -85,6 +85,8 @@ namespace MelteRio.BL.Reporters
                     return new WindByUserWindDeflectReporter(wordDoc, report);
                 case WindMode.ByUserCoefAero:
                     return new WindByUserWindCoefAeroReporter(wordDoc, report);
+                case WindMode.Off:
+                    return new WindOffReporter(wordDoc, report);
                 default:
                     throw new ArgumentException("Вариант расчета ветровой нагрузки");
             }
@@ -102,6 +104,8 @@ namespace MelteRio.BL.Reporters
                     return new WindByUserWindDeflectReporter(wordDoc, report);
                 case WindMode.ByUserCoefAero:
                     return new WindByUserWindCoefAeroReporter(wordDoc, report);
+                case WindMode.Off:
+                    return new WindOffReporter(wordDoc, report);
                 default:
                     throw new ArgumentException("Вариант расчета ветровой нагрузки");
             }

@@ -282,4 +282,40 @@ namespace MelteRio.BL.Reporters
             get { return String.Format("{0} {1} cp={2}", cData.WindDistrict, cData.WindLand, cData.WindCoefAero); }
         }
     }
+
+    /// <summary>
+    /// Без ветра (режим WindMode.Off): ветровой нагрузки нет, формулы ветра не печатаются
+    /// </summary>
+    internal sealed class WindOffReporter : WindBySNIPReporter
+    {
+        public WindOffReporter(_Document wordDoc, MainResult report)
+            : base(wordDoc, report)
+        {
+        }
+
+        public WindOffReporter(_Document wordDoc, TopProfileResult report)
+            : base(wordDoc, report)
+        {
+        }
+
+        public override bool CanPlus
+        {
+            get { return false; }
+        }
+
+        public override string WindTable
+        {
+            get { return "нет"; }
+        }
+
+        public override void PrintFormula(bool isPlus, bool isIce, bool isVProfile)
+        {
+            WordService.AddNormal(wordDoc, "Ветровая нагрузка не учитывается", false);
+        }
+
+        public override void PrintTopFormula(bool isIce, bool isPlus)
+        {
+            WordService.AddNormal(wordDoc, "Ветровая нагрузка не учитывается", false);
+        }
+    }
 }
