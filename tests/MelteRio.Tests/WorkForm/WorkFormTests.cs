@@ -4,6 +4,7 @@ using System.Reflection;
 using MelteRio.Controls;
 using MelteRio.Data;
 using MelteRio.Data.Enums;
+using MelteRio.Data.Service;
 using MelteRio.Settings;
 using MelteRio.Tests.Services;
 using MelteRio.UI;
@@ -109,6 +110,35 @@ namespace MelteRio.Tests.WorkForm
                 var report = Assert.Single(opened.Model.Reports);
                 Assert.Equal(percent, report.Summary.AllPercent);
                 Assert.Single(Field<GridReports>(opened, "gridReports").Source);
+            }
+            });
+        }
+
+        /// <summary>
+        /// A top profile added to the report shows its row on the report tab: with no main schemas in the report the
+        /// main schemas' tab is detached, and the top profiles' tab that takes its place is shown (Mono's tab control left
+        /// it hidden, so the row could not be opened or ticked).
+        /// </summary>
+        [Fact]
+        public void TopReportShowsItsRow()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 6", FileCategory.New))
+            {
+                form.Show();
+                var modelTop = form.Model.GetModelTop(TopMode.Top, false);
+                modelTop.TopData.Length = 1.0;
+                modelTop.TopData.IsWeight = true;
+                modelTop.TopData.StepWeight = 0.6;
+                modelTop.Rebuild();
+                modelTop.TopData.TopProfilesId.Add(modelTop.ProfilesView[0].Id);
+                modelTop.Calculate(new BeamDBGenerator().Gen(1, 1.0, 0, 1));
+                form.AddTopReport(modelTop.Result1);
+
+                var grid = Field<GridTopReports>(form, "gridTopReports");
+                Assert.Single(grid.Source);
+                Assert.True(grid.Visible);
             }
             });
         }

@@ -125,6 +125,10 @@ namespace StatUs.UI.Views
                         tpUnderWindowReports.Parent = null;
                     }
 
+                    // Mono's tab control keeps the selected index when the selected tab is detached and leaves
+                    // the tab that moves to that index hidden (its TabPage.Visible setter does nothing).
+                    tcReports.SelectedTab?.Show();
+
                     RebuildReportButtons();
 
                     // The splitter is shown only while the report panel button is open.
