@@ -8,8 +8,13 @@ namespace MelteRio.Data
     public partial class TopSchema
     {
         /// <summary>
-        /// Текст ветровой нагрузки по режиму ветра общих данных (как в сводной таблице отчёта)
+        /// Текст ветровой нагрузки по режиму ветра общих данных (как в сводной таблице отчёта): репортёр читает ветер под
+        /// прежними именами
         /// </summary>
-        public string WindTable() => WindReporterService.WindTable(new TopProfileResult(CommonData, BeamDB, ProfileDB));
+        public string WindTable()
+        {
+            CommonData.SetReportNames();
+            return WindReporterService.WindTable(new TopProfileResult(CommonData, BeamDB, ProfileDB));
+        }
     }
 }

@@ -20,9 +20,13 @@ namespace MelteRio.BL.Reporters
             return WindReporter.Factory(null, report).WindTable;
         }
         /// <summary>
-        /// Текст ветра схемы: он строится из общих данных, как для MainResult
+        /// Текст ветра схемы: он строится из общих данных, как для MainResult (репортёр читает ветер под прежними именами)
         /// </summary>
-        static public string WindTable(Schema schema) => WindTable(new MainResult(schema.CommonData, schema.BeamDB, false));
+        static public string WindTable(Schema schema)
+        {
+            schema.CommonData.SetReportNames();
+            return WindTable(new MainResult(schema.CommonData, schema.BeamDB, false));
+        }
         static public string WindTable(TopSchema topSchema) => topSchema.WindTable();
     }
 
