@@ -106,9 +106,9 @@ namespace MelteRio.Tests.Screens
 
         /// <summary>
         /// The anchors' table: a click on the second row's wall cell, with the first cell in edit as the table opens, edits
-        /// that cell on its own value; the wall picked there changes that row only. Under Mono the form's binding context,
-        /// made at that first click, ended the edit (the list's first wall went into the row) and put the first cell's text
-        /// box over the clicked cell.
+        /// that cell on its own value; the wall picked there changes that row only, and the cell still offers every wall.
+        /// Under Mono the form's binding context, made at that first click, ended the edit (the list's first wall went into
+        /// the row) and put the first cell's text box over the clicked cell; leaving the cell cut its list to the picked wall.
         /// </summary>
         [Fact]
         public void WallPickedInTheSecondRowChangesThatRowOnly()
@@ -116,6 +116,7 @@ namespace MelteRio.Tests.Screens
             Dal.Init();
             Anker[] anchors = null;
             string edited = null;
+            var walls = 0;
             CloseAfterAnchorsEdit(editor =>
             {
                 Click(Find(editor, "btAdd"));
@@ -128,9 +129,14 @@ namespace MelteRio.Tests.Screens
                 var box = grid.EditingControl as ComboBox;
                 edited = $"{grid.Columns[grid.CurrentCellAddress.X].HeaderText} {grid.CurrentCellAddress.Y}: {box?.SelectedItem}";
                 if (box != null) box.SelectedItem = "Кирпич пустотелый";
+                var wall = grid.CurrentCell;
+                grid.CurrentCell = grid[0, 0];
+                grid.CurrentCell = wall;
+                walls = (grid.EditingControl as ComboBox)?.Items.Count ?? 0;
                 grid.CurrentCell = grid[0, 0];
             });
             Assert.Equal("Материал стены 1: Кирпич полнотелый", edited);
+            Assert.True(walls > 2, $"{walls} walls offered after an edit");
             Assert.Equal(new[] { "Железобетон", "Кирпич пустотелый" }, anchors.Select(a => a.WallText));
             Assert.All(anchors, a => Assert.Equal(18, a.HatDiameter));
         }

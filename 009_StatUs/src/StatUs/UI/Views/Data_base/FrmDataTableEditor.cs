@@ -1233,13 +1233,13 @@ namespace StatUs.UI.Views.Data_base
                 }
                 // Mono opens a combo cell that has a list on the list's first item, not on the cell's
                 // value, and the end of the edit pushes what the box shows. A value the list lacks (none,
-                // or typed text) is put in as text, which only a box that takes typed text shows.
+                // or typed text) selects no item, else picking the first one would leave the box as it
+                // was, and is put in as text, which only a box that takes typed text shows.
                 var value = dgv.CurrentCell?.Value;
                 var index = comboBox.Items.IndexOf(value ?? "");
+                comboBox.SelectedIndex = index;
                 if (index < 0)
                     comboBox.Text = $"{value}";
-                else
-                    comboBox.SelectedIndex = index;
             }
             catch (Exception ex)
             {
@@ -1271,7 +1271,8 @@ namespace StatUs.UI.Views.Data_base
                         // combo box accepts a value it did not offer before.
                         dgv_CellValuePushed(sender, new DataGridViewCellValueEventArgs(e.ColumnIndex, e.RowIndex) { Value = e.FormattedValue });
                         List<object> values = new List<object>();
-                        foreach (var item in cell.Items)
+                        // Mono's cell leaves Items empty where its list is a DataSource.
+                        foreach (var item in cell.DataSource as System.Collections.IEnumerable ?? cell.Items)
                         {
                             values.Add(item);
                         }
