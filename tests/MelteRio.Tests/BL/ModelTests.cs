@@ -96,6 +96,28 @@ namespace MelteRio.Tests.BL
         }
 
         /// <summary>
+        /// With ice on, the anchor section checks the larger pull-out force, as the summary table shows it: the first
+        /// anchor takes 2.19 kN in summer, 2.24 kN in winter; rated 2.2 kN, it fails in winter alone.
+        /// </summary>
+        [Fact]
+        public void AnchorIsCheckedWithTheWinterForce()
+        {
+            var model = CatalogueModel(m =>
+            {
+                m.CommonData.NeedIce = true;
+                m.CommonData.Anker1 = MelteRio.Services.BinarySerializer.DeepCopy(m.CommonData.Anker1);
+                m.CommonData.Anker1.ForceMax = 2.2;
+            });
+            model.AddReports(model.Results1.Where(s => s.BeamDB.Spans.SequenceEqual(new[] { 0.2, 2.6, 0.2 })));
+
+            model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-ice.stus"), null, null, null);
+
+            string text = model.ReportDocument.Text;
+            Assert.Contains("P1 = 2.24 > 2.2, кН", text);
+            Assert.Contains("Вывод: Анкерное крепление кронштейна кронштейн КР-150 из сплава АД31 Т1 не отвечает", text);
+        }
+
+        /// <summary>
         /// "Max vertical step" gives for the profile and bracket the two-span profile with the largest bracket step (to
         /// the millimetre) that holds: the same beam in the table mode holds, one millimetre more does not.
         /// </summary>

@@ -55,6 +55,8 @@ namespace MelteRio.BL.Reporters
                 {
                     var res = report.BracketResults[pos];
                     double force = res.AnkerForceYMax;
+                    // As MainResult shows it: the larger pull-out force of summer and winter (ice results may be missing)
+                    if (report.BracketIceResults?[pos] != null) force = System.Math.Max(force, report.BracketIceResults[pos].AnkerForceYMax);
                     bool correct = anker == null || anker.ForceMax <= 0 || force <= anker.ForceMax;
                     isCorrect &= correct;
                     string allow = anker == null || anker.ForceMax <= 0 ? "" : $" {(correct ? '≤' : '>')} {anker.ForceMax}";
