@@ -26,15 +26,16 @@ namespace MelteRio.BL.Model
         private List<Bitmap> reportImages, topReportImages;
 
         /// <summary>
-        /// Печать отчёта репортёрами (PrintReportToWord) по результатам схем отчёта и профилей; imgs и
-        /// imgsTop - рисунки схем, которые печатают
+        /// Печать отчёта репортёрами (PrintReportToWord) по результатам схем отчёта (GetReports) и профилей;
+        /// профили под/над окном печатают как верхние профили, после них; imgs, imgsTop и imgsUnderWindow -
+        /// рисунки схем, которые печатают
         /// </summary>
         private void ReportToWord(string fileName, List<Bitmap> imgs, List<Bitmap> imgsTop, List<Bitmap> imgsUnderWindow, CancellationToken token)
         {
-            reports = schemaReports.Select(SchemaCalculator.ReportResult).ToList();
-            topReports = topSchemaReports.Select(TopCalculator.ReportResult).ToList();
+            reports = GetReports().Select(SchemaCalculator.ReportResult).ToList();
+            topReports = topSchemaReports.Concat(underWindowReports).Select(TopCalculator.ReportResult).ToList();
             reportImages = imgs;
-            topReportImages = imgsTop;
+            topReportImages = (imgsTop ?? new List<Bitmap>()).Concat(imgsUnderWindow ?? new List<Bitmap>()).ToList();
             PrintReportToWord(fileName, token);
         }
 

@@ -277,9 +277,9 @@ namespace MelteRio.BL.Model
         private List<TopSchema> topSchemaReports = new List<TopSchema>();
 
         /// <summary>
-        /// Схемы отчёта
+        /// Схемы отчёта; в упрощённом режиме - схема упрощённого расчёта (как InputDataPanel.WarningCutBracket)
         /// </summary>
-        public List<Schema> GetReports() => schemaReports.ToList();
+        public List<Schema> GetReports() => CommonData.CalcMode == CalcMode.Mini ? new List<Schema> { MiniResult1 } : schemaReports.ToList();
 
         public void AddReports(IEnumerable<Schema> reports) => schemaReports.AddRange(reports.Select(BinarySerializer.DeepCopy));
 

@@ -82,6 +82,51 @@ namespace MelteRio.Tests.BL
         }
 
         /// <summary>
+        /// In the simplified mode the report prints the mini result, the schema of the work, with its picture.
+        /// </summary>
+        [Fact]
+        public void MiniResultIsReported()
+        {
+            var model = CatalogueModel(m => m.CommonData.CalcMode = CalcMode.Mini);
+
+            model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-mini.stus"), new List<Bitmap> { new Bitmap(8, 8) }, null, null);
+
+            var mini = model.MiniResult1;
+            string text = model.ReportDocument.Text;
+            Assert.Contains("Расчет прочности монтажной схемы №1", text);
+            Assert.Contains(mini.BeamDB.Notation, text);
+            Assert.Contains($"{mini.Results[0].BracketResults[0].StressConsole2Max} ≤ {mini.BracketsDB[0].R}", text);
+            Assert.Equal(1, model.ReportDocument.InlineShapes.Count);
+        }
+
+        /// <summary>
+        /// Under-window profiles are printed by the top reporters, with their pictures: alone, and after the schemas and top profiles.
+        /// </summary>
+        [Fact]
+        public void UnderWindowReportIsPrinted()
+        {
+            var model = CatalogueModel();
+            var modelTop = model.GetModelTop(TopMode.UnderWindow, false);
+            var topData = modelTop.TopData;
+            topData.Length = 1.0;
+            topData.IsWeight = topData.IsWind = true;
+            topData.StepWeight = topData.StepWind = 0.6;
+            topData.TopProfilesId.Add(modelTop.ProfilesView[0].Id);
+            modelTop.Calculate(new BeamDBGenerator().Gen(1, 1.0, 0, 1));
+            model.AddUnderWindowResultToReport(modelTop.Result1);
+
+            model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-uw.stus"), null, null, new List<Bitmap> { new Bitmap(8, 8) });
+            Assert.Contains("Расчет прочности схемы облицовочного профиля №1", model.ReportDocument.Text);
+            Assert.Equal(1, model.ReportDocument.InlineShapes.Count);
+
+            model.AddReports(model.Results1.Take(1));
+            model.AddTopResultToReport(modelTop.Result1);
+            model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-all.stus"), new List<Bitmap> { new Bitmap(8, 8) }, new List<Bitmap> { new Bitmap(8, 8) }, new List<Bitmap> { new Bitmap(8, 8) });
+            Assert.Contains("Расчет прочности схемы облицовочного профиля №2", model.ReportDocument.Text);
+            Assert.Equal(3, model.ReportDocument.InlineShapes.Count);
+        }
+
+        /// <summary>
         /// Without wind (WindMode.Off) the report is printed, its wind sections say that no wind load is taken.
         /// </summary>
         [Fact]
