@@ -18,7 +18,7 @@ namespace MelteRio.Tests.Editors
         /// the facing Керамогранит 10 мм (24 kg/m², coefficient 1.2) and a user wind of 0.4 kN/m², both on a step of 0.6 m, no ice;
         /// the editor's start tip and span question are switched off, as a user who ticked "do not show again".
         /// </summary>
-        private static ModelTop TopModel()
+        private static ModelTop TopModel(TopMode mode = TopMode.Top)
         {
             Dal.Init();
             Settings<SettingsWarning>.Instance.NoStartSchemaEditor = true;
@@ -29,7 +29,7 @@ namespace MelteRio.Tests.Editors
             model.CommonData.WindData.InputWindCalc = 0.4;
             model.CommonData.IceData.Mode = IceMode.Off;
 
-            var modelTop = model.GetModelTop(TopMode.Top, false);
+            var modelTop = model.GetModelTop(mode, false);
             var topData = modelTop.TopData;
             topData.Length = 1.0;
             topData.IsWeight = topData.IsWind = true;
@@ -173,13 +173,13 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
-        /// The calc type "МКЭ": the editor shows the FEM results, and the FEM diagram is that of the one span on its ends, with
+        /// The under-window editor's calc type "МКЭ": the editor shows the FEM results, and the FEM diagram is that of the one span on its ends, with
         /// the formula's moment (wind 0.4·0.6 = 0.24 kN/m, M = 0.24·1²/8 = 0.03 kN·m) and a deflection.
         /// </summary>
         [Fact]
         public void FemResultsAndDiagramOfTheSpanOnItsEnds()
         {
-            using (var form = new TopSchemaEditorForm(TopModel()))
+            using (var form = new TopSchemaEditorForm(TopModel(TopMode.UnderWindow)))
             {
                 form.Show();
                 Application.DoEvents();
@@ -190,6 +190,28 @@ namespace MelteRio.Tests.Editors
                 var graphs = form.TopSchema.FemGraphs;
                 Assert.Equal(span.MomentHor, graphs.Max(g => System.Math.Max(System.Math.Abs(g.Moment1), System.Math.Abs(g.Moment2))), 3);
                 Assert.Contains(graphs, g => g.Deflect2 > 0);
+            }
+        }
+
+        /// <summary>
+        /// The file calculates by formulas and FEM: the top-profile editor's profile is calculated and listed by formulas only,
+        /// as the editor says; the under-window profile also by FEM.
+        /// </summary>
+        [Fact]
+        public void TopProfileByFormulasOnly()
+        {
+            foreach (var mode in new[] { TopMode.Top, TopMode.UnderWindow })
+            {
+                var modelTop = TopModel(mode);
+                modelTop.CommonData.SettingsCalculation.NeedFormula = modelTop.CommonData.SettingsCalculation.NeedFem = true;
+                using (var form = new TopSchemaEditorForm(modelTop))
+                {
+                    form.Show();
+                    Application.DoEvents();
+
+                    Assert.Equal(mode == TopMode.UnderWindow, form.TopSchema.NeedFem);
+                    Assert.Equal(mode == TopMode.UnderWindow, form.TopSchema.Results.Any(r => r.IsFem == IsNo<Fem>.Is));
+                }
             }
         }
 

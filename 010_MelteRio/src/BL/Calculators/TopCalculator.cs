@@ -45,6 +45,13 @@ namespace MelteRio.BL.Calculators
             cData.StepTopWeight = topData.StepWeight;
             cData.RivetSafetyCoef = Settings<SettingsCalculation>.Instance.RivetSafetyCoef;
 
+            // Облицовочный профиль (TopMode.Top) считается только по формулам, как говорит его редактор; по МКЭ - профиль под/над окном
+            if (topData.TopMode == TopMode.Top)
+            {
+                cData.SettingsCalculation.NeedFormula = true;
+                cData.SettingsCalculation.NeedFem = false;
+            }
+
             // По формулам и по МКЭ, как SchemaCalculator: по МКЭ коэффициенты моментов пролётов - от балки МКЭ
             var fems = new List<Fem>();
             if (schema.NeedFormula || !schema.NeedFem) fems.Add(IsNo<Fem>.No);

@@ -34,7 +34,13 @@ namespace StatUs.UI.Controls.SchemaEditor
             BackColor = Color.White;
         }
 
-        public bool IsShowValue { get; set; }
+        private bool isShowValue;
+        /// <summary> Values on the diagrams; the axes depend on it (TopStrategy), so setting it rebuilds and redraws the picture. </summary>
+        public bool IsShowValue
+        {
+            get => isShowValue;
+            set { isShowValue = value; if (strategy != null) BuildAxes(); }
+        }
         public bool IsShowBad { get; set; }
         public bool IsShowMZero { get; set; }
         public bool IsShowJx { get; set; }
