@@ -1,6 +1,8 @@
 using System.Drawing;
 using System.Linq;
 using MelteRio.BL.Calculators;
+using MelteRio.Data;
+using MelteRio.Data.Service;
 using MelteRio.Tests.BL;
 using StatUs.UI.Controls.SchemaEditor;
 using Xunit;
@@ -34,6 +36,29 @@ namespace MelteRio.Tests.Editors
             Assert.All(atSupports, g => Assert.Equal(0, g.Deflect1, 6));
             Assert.Equal(1.8, atSupports.Sum(g => g.R1), 4);
             Assert.Equal(3.0, graphs.Last().End, 5);
+        }
+
+        /// <summary>
+        /// One span 1 m of a top profile under wind (design 0.4 kN/m² × 0.6 m; normative 0.24/1.4): the FEM diagram has the
+        /// formula's moment q·l²/8 of the design load and, at mid-span, its deflection fy in cm, from the normative load about Jy.
+        /// </summary>
+        [Fact]
+        public void TopProfileDiagramHasTheFormulasMomentAndDeflection()
+        {
+            var cData = SchemaCalculatorTests.NewSchema(1.0).CommonData;
+            cData.WindData.InputWindCalc = 0.4;
+            cData.SystemDB = new SystemDB();
+            var topData = new TopData(cData, TopMode.UnderWindow) { IsWind = true, StepWind = 0.6, Length = 1.0 };
+            var profile = new ProfileDB { Weight = 1.0, E = 70000, Jx = 2, Jy = 12, Wx = 1, Wy = 3, R = 250 };
+            var schema = new TopCalculator().Calculate(cData, topData, new BeamDBGenerator().Gen(1, 1.0, 0, 1), profile, WindZone.Normal);
+
+            new FemCalculator().Calculate(schema);
+
+            var span = schema.Results[0].SpanResults[1];
+            var graphs = schema.FemGraphs;
+            Assert.Equal(span.MomentHor, graphs.Max(g => System.Math.Abs(g.Moment2)), 3);
+            Assert.Equal(span.DeflectHor, System.Math.Round(graphs[1].Deflect2, 2));
+            Assert.True(span.DeflectHor > 0);
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace MelteRio.BL.Calculators
     /// Расчёт профиля методом конечных элементов: каждая балка (профиль) - неразрезная балка на опорах-кронштейнах
     /// под равномерной нагрузкой (ветер для профиля стены, вес для профиля перекрытия и верхнего профиля).
     /// Результат - элементы FemGraphs схемы: моменты, поперечные силы, реакции опор и прогибы на концах элементов.
-    /// Единицы: нагрузка кН/м, длины м, E МПа, Jx см⁴, моменты кН·м, силы кН, прогибы мм.
+    /// Единицы: нагрузка кН/м, длины м, E МПа, Jx см⁴, моменты кН·м, силы кН, прогибы мм (у верхнего профиля - см).
     /// </summary>
     [Calculator]
     public sealed class FemCalculator
@@ -35,6 +35,17 @@ namespace MelteRio.BL.Calculators
                 ? SchemaCalculator.WindSquare(cData, false) * topData.StepWind * topData.IntermediateWindValue
                 : SchemaCalculator.WeightLinear(cData, schema.ProfileDB, topData.StepWeight, cData.ResponsibilityData?.Value ?? 1);
             schema.FemGraphs = Calculate(schema.BeamDB, i => schema.ProfileDB, q, null, true);
+
+            // Прогибы - прогибы профиля по формулам (TopProfileCalculator), см, как в таблице результатов: от нормативной
+            // нагрузки, с моментом инерции профиля под этой нагрузкой (ветер - Jy, у старых версий Jx; вес - наоборот)
+            var formula = TopCalculator.Calculate(schema, IsNo<Fem>.No);
+            var p = schema.ProfileDB;
+            bool isTurned = formula.Version == null || formula.Version < new Version("3.25.0.0");
+            double j = !topData.IsWind ? (isTurned ? p.Jy : p.Jx)
+                : isTurned ? (p.IsReduced ? p.JxBack : p.Jx) : (p.IsReduced ? p.JyBack : p.Jy);
+            double qn = topData.IsWind ? formula.WindLinearDeflect : formula.WeightLinearDeflect;
+            double k = q > 0 && j > 0 && p.Jx > 0 ? qn / q * p.Jx / j / 10 : 0;
+            foreach (var g in schema.FemGraphs) { g.Deflect1 *= k; g.Deflect2 *= k; }
         }
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace MelteRio.BL.Calculators
             return topResult;
         }
 
-        private static TopProfileResult Calculate(TopSchema schema, Fem isFem)
+        internal static TopProfileResult Calculate(TopSchema schema, Fem isFem)
         {
             var cData = schema.CommonData;
             var topData = schema.TopData;
