@@ -124,6 +124,8 @@ namespace MelteRio.BL.Model
             schemaResults2 = hasAngleZone ? order.Select(i => results2[i]).ToArray() : new Schema[0];
 
             MiniResult1 = schemaResults1.FirstOrDefault();
+            // Упрощённый режим рисует эту схему с эпюрами МКЭ (WorkForm.RebuildMiniResult), как редактор схем
+            if (MiniResult1 != null) new FemCalculator().Calculate(MiniResult1);
             MiniResult2 = schemaResults2.FirstOrDefault();
 
             CalculatedCountMessage = $"Обработано схем: {CalculatedCount:N0} | Выведено на экран схем: {schemaResults1.Length + schemaResults2.Length:N0}";

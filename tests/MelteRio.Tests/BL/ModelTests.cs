@@ -97,6 +97,8 @@ namespace MelteRio.Tests.BL
             Assert.Contains(mini.BeamDB.Notation, text);
             Assert.Contains($"{mini.Results[0].BracketResults[0].StressConsole2Max} ≤ {mini.BracketsDB[0].R}", text);
             Assert.Equal(1, model.ReportDocument.InlineShapes.Count);
+            // The work window's mini picture draws the schema with its FEM diagrams
+            Assert.NotEmpty(mini.FemGraphs);
         }
 
         /// <summary>

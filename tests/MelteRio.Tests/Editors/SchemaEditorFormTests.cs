@@ -126,6 +126,25 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
+        /// The editor opened on a copy of a result row (the work window's results, but the mini one, are calculated without
+        /// the FEM diagrams) draws the diagrams at once: its picture holds the moments a recalculation of the schema gives.
+        /// </summary>
+        [Fact]
+        public void ResultRowOpensWithItsDiagrams()
+        {
+            var model = CatalogueModel();
+            var recalculated = BinarySerializer.DeepCopy(model.Results1[1]);
+            new SchemaCalculator().Recalculate(recalculated, -1, true);
+            using (var form = new SchemaEditorForm(model, BinarySerializer.DeepCopy(model.Results1[1]), InReport.No))
+            {
+                var graphs = (System.Collections.Generic.List<MelteRio.FEM.FemGraph>)typeof(StatUs.UI.Controls.SchemaEditor.SchemaEditorControl)
+                    .GetField("graphs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Field<object>(form, "editorControl"));
+                Assert.NotEmpty(recalculated.FemGraphs);
+                Assert.Equal(recalculated.FemGraphs.Select(g => g.Moment1), graphs.Select(g => g.Moment1));
+            }
+        }
+
+        /// <summary>
         /// At the editor's own size each result header opens its grid with every row shown (Mono's scroll bars hid the rows
         /// and toggled inside every paint: the window hung). One paint of each grid, no message loop: a fault fails, not hangs.
         /// </summary>

@@ -329,9 +329,10 @@ namespace StatUs.UI.Views {
         UndoManager.CommonDataChanged += (s, e) => { Recalculate(); };
         LoadEditor(editorEnabled);
 
-        // When the finite-element mode is off, FemCalculator still runs once on the schema. This
-        // fills in results that the editor may rely on before the first recalculation.
-        if (!Schema.NeedFem) {
+        // When the finite-element mode is off, or the schema comes without its FEM diagrams (the
+        // work window's results are calculated without them), FemCalculator runs once on the
+        // schema, so the picture shows the diagrams before the first recalculation.
+        if (!Schema.NeedFem || Schema.FemGraphs == null) {
           new FemCalculator().Calculate(Schema);
         }
 
