@@ -63,14 +63,7 @@ namespace MelteRio.Tests.BL
         public void TopReportIsPrinted()
         {
             var model = CatalogueModel();
-            var modelTop = model.GetModelTop(TopMode.Top, false);
-            var topData = modelTop.TopData;
-            topData.Length = 1.0;
-            topData.IsWeight = topData.IsWind = true;
-            topData.StepWeight = topData.StepWind = 0.6;
-            topData.TopProfilesId.Add(modelTop.ProfilesView[0].Id);
-            modelTop.Calculate(new BeamDBGenerator().Gen(1, 1.0, 0, 1));
-            model.AddTopResultToReport(modelTop.Result1);
+            model.AddTopResultToReport(OneSpanProfile(model, TopMode.Top));
 
             model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-top.stus"), null, new List<Bitmap> { new Bitmap(8, 8) }, null);
 
@@ -108,21 +101,15 @@ namespace MelteRio.Tests.BL
         public void UnderWindowReportIsPrinted()
         {
             var model = CatalogueModel();
-            var modelTop = model.GetModelTop(TopMode.UnderWindow, false);
-            var topData = modelTop.TopData;
-            topData.Length = 1.0;
-            topData.IsWeight = topData.IsWind = true;
-            topData.StepWeight = topData.StepWind = 0.6;
-            topData.TopProfilesId.Add(modelTop.ProfilesView[0].Id);
-            modelTop.Calculate(new BeamDBGenerator().Gen(1, 1.0, 0, 1));
-            model.AddUnderWindowResultToReport(modelTop.Result1);
+            var profile = OneSpanProfile(model, TopMode.UnderWindow);
+            model.AddUnderWindowResultToReport(profile);
 
             model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-uw.stus"), null, null, new List<Bitmap> { new Bitmap(8, 8) });
             Assert.Contains("Расчет прочности схемы облицовочного профиля №1", model.ReportDocument.Text);
             Assert.Equal(1, model.ReportDocument.InlineShapes.Count);
 
             model.AddReports(model.Results1.Take(1));
-            model.AddTopResultToReport(modelTop.Result1);
+            model.AddTopResultToReport(profile);
             model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-all.stus"), new List<Bitmap> { new Bitmap(8, 8) }, new List<Bitmap> { new Bitmap(8, 8) }, new List<Bitmap> { new Bitmap(8, 8) });
             Assert.Contains("Расчет прочности схемы облицовочного профиля №2", model.ReportDocument.Text);
             Assert.Equal(3, model.ReportDocument.InlineShapes.Count);
@@ -264,6 +251,19 @@ namespace MelteRio.Tests.BL
         internal static Results Formulas(Schema schema) => schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.No);
 
         /// <summary> The work window's model on the shipped catalogue, its schemas calculated (also the editors' tests' set-up). </summary>
+        /// <summary> П 40х20х1,8 on one 1 m span, weight and wind on a step of 0.6 m, calculated in the given editor mode. </summary>
+        private static TopSchema OneSpanProfile(Model model, TopMode mode)
+        {
+            var modelTop = model.GetModelTop(mode, false);
+            var topData = modelTop.TopData;
+            topData.Length = 1.0;
+            topData.IsWeight = topData.IsWind = true;
+            topData.StepWeight = topData.StepWind = 0.6;
+            topData.TopProfilesId.Add(modelTop.ProfilesView[0].Id);
+            modelTop.Calculate(new BeamDBGenerator().Gen(1, 1.0, 0, 1));
+            return modelTop.Result1;
+        }
+
         internal static Model CatalogueModel(System.Action<Model> setUp = null)
         {
             Dal.Init();
