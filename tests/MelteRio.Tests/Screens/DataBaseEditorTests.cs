@@ -176,6 +176,31 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// Saving a data base with a critical error lists that error once (the save added the errors found when the
+        /// editor was built to those it found again, so each was listed twice, and more on each try).
+        /// </summary>
+        [Fact]
+        public void RefusedSaveListsEachErrorOnce()
+        {
+            Dal.Init();
+            var storage = new DBStorage(true) { DBMode = DBMode.User };
+            storage.SystemsDB.Add(new SystemDB { Text = "TestSys" });
+            var messages = Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Моя база данных для всех расчётов", storage, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Assert.False(frm.ValidateData());
+                    Assert.False(frm.ValidateData());
+                }
+            });
+
+            Assert.Equal(2, messages.Count);
+            Assert.All(messages, m => Assert.Single(m.Split('\n'), l => l.Contains("нет ни одного семейства")));
+        }
+
+        /// <summary>
         /// An anchor with no wall material (the work window's anchor list shows it in its tool tip) is refused with
         /// the editor's message; once it is filled in, the anchor is taken.
         /// </summary>

@@ -449,7 +449,7 @@ namespace StatUs.UI.Views.Data_base
 
                 DataBaseValidator validator = new DataBaseValidator(Storage + additionalDB);
                 validator.Validate(Storage);
-                error += validator.Error;
+                error = validator.Error;
                 warning = validator.Warning;
 
                 if (StringMethods.NoEmpty(error) || StringMethods.NoEmpty(warning))
