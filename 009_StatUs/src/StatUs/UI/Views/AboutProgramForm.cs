@@ -21,7 +21,12 @@ namespace StatUs.UI.Views
                 Text = $"{Application.ProductName}\nВерсия {version.Major}.{version.Minor}.{version.Build}"
             };
             var llSite = new LinkLabel { Dock = DockStyle.Bottom, Height = 30, TextAlign = ContentAlignment.MiddleCenter, Text = WebService.UrlHttps };
-            llSite.LinkClicked += (s, e) => Process.Start(WebService.UrlHttps);
+            llSite.LinkClicked += (s, e) =>
+            {
+                // As the main window's links: a site that can't be opened goes to the error report
+                try { Process.Start(WebService.UrlHttps); }
+                catch (System.Exception ex) { StatUs.UI.Services.BugService.Report(this, ex); }
+            };
 
             Controls.Add(lbInfo);
             Controls.Add(llSite);
