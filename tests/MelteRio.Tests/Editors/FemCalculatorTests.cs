@@ -39,6 +39,24 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
+        /// One span 3 m without consoles (a work window's result row "3"): its one bracket is the inter-floor one (ReactionHelper's
+        /// Betweenfloor) and carries both ends. Under 1 kN/m: the formulas' moment q·l²/8 = 1.125 kN·m, mid-span deflection
+        /// 5ql⁴/384EJ (EJ = 7 kN·m²) = 150.7 mm, the bracket's load length 3 m.
+        /// </summary>
+        [Fact]
+        public void OneSpanBeamWithoutConsolesRestsOnItsBracketAtBothEnds()
+        {
+            var beamDB = new BeamDBGenerator().Gen(1, 3.0, 0, 1);
+            var reactions = new double[beamDB.BracketCount];
+
+            var graphs = new FemCalculator().Calculate(beamDB, i => new ProfileDB { E = 70000, Jx = 10 }, 1, reactions);
+
+            Assert.Equal(beamDB.MomentWindCoefs[1] * 9, graphs.Max(g => System.Math.Abs(g.Moment2)), 4);
+            Assert.Equal(150.7, graphs[1].Deflect2, 1);
+            Assert.Equal(3.0, reactions.Single(), 4);
+        }
+
+        /// <summary>
         /// One span 1 m of a top profile under wind (design 0.4 kN/m² × 0.6 m; normative 0.24/1.4): the FEM diagram has the
         /// formula's moment q·l²/8 of the design load and, at mid-span, its deflection fy in cm, from the normative load about Jy.
         /// </summary>

@@ -133,9 +133,17 @@ namespace MelteRio.BL.Calculators
                 var end = beam.FirstOrDefault(g => g.Fixed2 && Math.Abs(g.End - x) < 1e-4);
                 reactions[b] += start?.R1 ?? end?.R2 ?? 0;
             }
+            var last = beam.LastOrDefault();
+            if (IsBreakEnd(beamDB, beamDB.SpanCountFull - 2) && last?.Fixed2 == true && Math.Abs(last.End - beamDB.Length) < 1e-4) reactions[0] += last.R2;
         }
 
-        private static bool IsBracket(BeamDB beamDB, int pos) => pos >= 0 && pos < beamDB.BracketCount;
+        private static bool IsBracket(BeamDB beamDB, int pos) => pos >= 0 && pos < beamDB.BracketCount || IsBreakEnd(beamDB, pos);
+
+        /// <summary>
+        /// Балка без консолей лежит концом последнего пролёта на межэтажном кронштейне 0 следующей балки
+        /// (у ReactionHelper он держит оба пролёта - Betweenfloor)
+        /// </summary>
+        private static bool IsBreakEnd(BeamDB beamDB, int pos) => pos == beamDB.SpanCountFull - 2 && pos >= beamDB.BracketCount && !beamDB.IsConsole(0);
 
         /// <summary>
         /// Метод перемещений: на узел прогиб и угол поворота, опора запрещает прогиб.
