@@ -254,6 +254,29 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// Mini mode ("Режим" → "Мини-режим (одна схема)") of a vertical subsystem: the result table lists the vertical
+        /// profile's stress and deflection (rows 4 and 5), so a failing profile is seen where the panel says it fails.
+        /// </summary>
+        [Fact]
+        public void MiniResultListsTheVerticalProfile()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 4", FileCategory.New))
+            {
+                form.CreateControl();
+                CatalogueItems(form.Model.CommonData);
+                Field<FNumericUpDown>(form, "nudHeight").Value = 25;
+                typeof(StatUs.UI.Views.WorkForm).GetMethod("MiMini_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "dgvMiniResult");
+                Assert.Equal(CalcMode.Mini, form.CalcMode);
+                Assert.True(grid.Rows[4].Visible && grid.Rows[5].Visible);
+            }
+            });
+        }
+
+        /// <summary>
         /// The calculation is behind the licence check: the test runs past it (a confirmed licence) inside Dialogs.Run
         /// and puts the settings back.
         /// </summary>

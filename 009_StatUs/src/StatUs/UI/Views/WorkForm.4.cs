@@ -389,7 +389,7 @@ namespace StatUs.UI.Views
             dgvMiniResult.Rows[1].Visible = schema.IsWindAnker(pos);
             dgvMiniResult.Rows[2].Visible = dgvMiniResult.Rows[8].Visible = cData.NeedAnker2ResultToMini;
             dgvMiniResult.Rows[3].Visible = cData.NeedAnker2ResultToMini && cData.IsAnkerWind && schema.Summary.Anker2Wind.Force > 0;
-            dgvMiniResult.Rows[4].Visible = dgvMiniResult.Rows[5].Visible = cData.HasHProfile != HProfilesMode.None;
+            dgvMiniResult.Rows[4].Visible = dgvMiniResult.Rows[5].Visible = cData.HasVProfile;
             // Rows 6 and 11 test the numeric value of HasHProfile, where zero counts as having no
             // H-profile.
             var hasHp = (int)cData.HasHProfile != 0;
