@@ -45,8 +45,8 @@ namespace MelteRio.BL.Model
             var response = new ResponseCalculateModel();
             DBStorage storage = AllDBStorage;
 
-            var vProfiles = storage.ProfilesDB.Where(p => CommonData.VProfilesId.Contains(p.Id)).ToArray();
-            var bracketsDB = Dal.ModelBracketsDB.Concat(CalcFileStorage?.BracketsDB ?? new List<BracketDB>()).ToArray();
+            var vProfiles = Filtered(storage.ProfilesDB.Where(p => CommonData.VProfilesId.Contains(p.Id)).ToArray());
+            var bracketsDB = Filtered(Dal.ModelBracketsDB.Concat(CalcFileStorage?.BracketsDB ?? new List<BracketDB>()).ToArray());
             var brackets1 = bracketsDB.Where(b => CommonData.Brackets1Id.Contains(b.Id)).ToArray();
             var brackets2 = CommonData.IsSameBrackets ? brackets1 : bracketsDB.Where(b => CommonData.Brackets2Id.Contains(b.Id)).ToArray();
 

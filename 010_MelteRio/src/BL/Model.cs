@@ -653,13 +653,19 @@ namespace MelteRio.BL.Model
         }
 
         /// <summary>
+        /// Элементы каталога, прошедшие фильтры пользователя своего типа (когда фильтры включены)
+        /// </summary>
+        private T[] Filtered<T>(T[] items) => !CommonData.IsFilters ? items : items.Where(i => CommonData.FiltersValue.Where(f => f.Type == typeof(T).Name)
+            .All(f => { try { return f.Compare(typeof(T).GetProperty(f.Property)?.GetValue(i)); } catch (Exception) { return false; } })).ToArray();
+
+        /// <summary>
         /// Устанавывает все данные на выбор ВП, делает выгрузку в подсчётные вертикальных профилей
         /// </summary>
         private void RebuildVProfiles()
         {
             bool hasHP = CommonData.SubSystemDB.HasHProfile != HProfilesMode.None;
 
-            VProfilesView = dal.GetVProfilesView(CommonData.SubSystemDB.Id, hasHP, CommonData.NoStandart);
+            VProfilesView = Filtered(dal.GetVProfilesView(CommonData.SubSystemDB.Id, hasHP, CommonData.NoStandart));
 
             // Если только один мы его выбираем
             if (VProfilesView.Length == 1 && !CommonData.VProfilesId.Contains(VProfilesView[0].Id)) CommonData.VProfilesId.Add(VProfilesView[0].Id);
@@ -682,7 +688,7 @@ namespace MelteRio.BL.Model
                 CommonData.SubSystemDB.AreAllWeightBrackets,
                 IsBetweenFloor);
 
-            HProfilesView = dal.GetHProfilesView(CommonData.SubSystemDB.Id, CommonData.NoStandart);
+            HProfilesView = Filtered(dal.GetHProfilesView(CommonData.SubSystemDB.Id, CommonData.NoStandart));
 
             if (CommonData.SubSystemDB.HasHProfile.HasFlag(HProfilesMode.HP1))
             {
@@ -700,7 +706,7 @@ namespace MelteRio.BL.Model
         /// </summary>
         private void RebuildHProfiles2()
         {
-            hProfiles2View = dal.GetHProfilesView(CommonData.SubSystemDB.Id, CommonData.NoStandart);
+            hProfiles2View = Filtered(dal.GetHProfilesView(CommonData.SubSystemDB.Id, CommonData.NoStandart));
 
             if (CommonData.SubSystemDB.HasHProfile.HasFlag(HProfilesMode.HP2))
             {
@@ -719,8 +725,8 @@ namespace MelteRio.BL.Model
         private void RebuildBrackets1()
         {
             bool isHProfile = CommonData.IsHProfile1;
-            Brackets1View = dal.GetBracketsView(CommonData.SubSystemDB.Id, OnlyBreak && !isHProfile,
-                isHProfile, CommonData.IsFrame, CommonData.NoStandart, true);
+            Brackets1View = Filtered(dal.GetBracketsView(CommonData.SubSystemDB.Id, OnlyBreak && !isHProfile,
+                isHProfile, CommonData.IsFrame, CommonData.NoStandart, true));
 
             // Если только один мы его выбираем
             if (Brackets1View.Length == 1 && !CommonData.Brackets1Id.Contains(Brackets1View[0].Id)) CommonData.Brackets1Id.Add(Brackets1View[0].Id);
@@ -732,8 +738,8 @@ namespace MelteRio.BL.Model
         /// </summary>
         private void RebuildBrackets2()
         {
-            Brackets2View = dal.GetBracketsView(CommonData.SubSystemDB.Id, false, CommonData.IsHProfile2,
-                CommonData.IsFrame, CommonData.NoStandart, CommonData.SubSystemDB.AreAllWeightBrackets);
+            Brackets2View = Filtered(dal.GetBracketsView(CommonData.SubSystemDB.Id, false, CommonData.IsHProfile2,
+                CommonData.IsFrame, CommonData.NoStandart, CommonData.SubSystemDB.AreAllWeightBrackets));
 
             // Если только один мы его выбираем
             if (Brackets2View.Length == 1 && !CommonData.Brackets2Id.Contains(Brackets2View[0].Id)) CommonData.Brackets2Id.Add(Brackets2View[0].Id);

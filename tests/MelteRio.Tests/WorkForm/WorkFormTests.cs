@@ -254,6 +254,62 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// With "Момент..." on, the weight offset typed into its field is the lever distance the calculation checks,
+        /// and the field still shows it after the window is rebuilt.
+        /// </summary>
+        [Fact]
+        public void WeightOffsetTypedStaysInItsField()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 6", FileCategory.New))
+            {
+                form.CreateControl();
+                CatalogueItems(form.Model.CommonData);
+                Field<System.Windows.Forms.ToolStripButton>(form, "btIsDistWeightToVProfile").PerformClick();
+                var nud = Field<FNumericUpDown>(form, "nudDistWeightToVProfile");
+                nud.Value = 0.05m;
+                Assert.Equal(0.05, form.Model.CommonData.LeverData.DistProfileToFacingMassCenter);
+                Assert.Equal(0.05m, nud.Value);
+            }
+            });
+        }
+
+        /// <summary>
+        /// A profile filter applied (Фильтр → Фильтр профилей → Применить) keeps out of the calculation the profiles it
+        /// does not pass: with "Thickness NoEqual" the chosen profile's thickness the calculation asks for a vertical profile;
+        /// undo brings the rows back.
+        /// </summary>
+        [Fact]
+        public void ProfileFilterTakesItsProfilesOutOfTheResults()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 7", FileCategory.New))
+            {
+                form.CreateControl();
+                var cData = form.Model.CommonData;
+                CatalogueItems(cData);
+                Field<FNumericUpDown>(form, "nudHeight").Value = 25;
+                var count = form.Model.Results1.Count();
+                Assert.NotEqual(0, count);
+
+                var value = new MelteRio.Data.Filter.FilterValue { Type = "ProfileDB", Property = "Thickness", Operator = MelteRio.Data.Filter.FilterOperator.NoEqual,
+                    Value = Dal.DBStorage.ProfilesDB.First(p => p.Id == cData.VProfilesId[0]).Thickness };
+                var property = new MelteRio.Data.Filter.FilterProperty { Type = "ProfileDB", Property = "Thickness" };
+                Field<StatUs.UI.UndoRedo.UndoRedoManager>(form, "undoManager").Execute(new StatUs.UI.UndoRedo.Commands.CommonData.IsFiltersCmd(cData, true),
+                    new StatUs.UI.UndoRedo.Commands.CommonData.FiltersEditCmd("ProfileDB", cData, new System.Collections.Generic.List<MelteRio.Data.Filter.FilterProperty> { property },
+                        new System.Collections.Generic.List<MelteRio.Data.Filter.FilterValue> { value }));
+                Assert.True(form.Model.Calculate(CalcMode.Standard).CalculationStatus.HasFlag(MelteRio.BL.CalculationStatus.VProfiles));
+
+                form.Undo(1);
+                Assert.Equal(MelteRio.BL.CalculationStatus.Ok, form.Model.Calculate(CalcMode.Standard).CalculationStatus);
+                Assert.Equal(count, form.Model.Results1.Count());
+            }
+            });
+        }
+
+        /// <summary>
         /// The calculation is behind the licence check: the test runs past it (a confirmed licence) inside Dialogs.Run
         /// and puts the settings back.
         /// </summary>

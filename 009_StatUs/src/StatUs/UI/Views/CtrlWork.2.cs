@@ -358,7 +358,7 @@ namespace StatUs.UI.Views {
 			lbDistWeightToVProfile.Visible = nudDistWeightToVProfile.Visible =
 					is0 && this.cData.IsDistWeightToVProfile;
 
-			this.nudDistWeightToVProfile.Value = (decimal)cData.DistWeightToVProfile;
+			this.nudDistWeightToVProfile.Value = (decimal)cData.LeverData.DistProfileToFacingMassCenter;
 
 			this.SetChecked(btIsDistWeightToVProfile, cData.IsDistWeightToVProfile);
 

@@ -456,7 +456,7 @@ namespace StatUs.UI.Views
             try
             {
                 double d = (double)nudDistWeightToVProfile.Value;
-                if (cData.DistWeightToVProfile == d)
+                if (cData.LeverData.DistProfileToFacingMassCenter == d)
                     return;
 
                 DistWeightToVProfileCmd cmd = new DistWeightToVProfileCmd(cData, d);
