@@ -124,7 +124,7 @@ namespace MelteRio.BL.Model
             {
                 if (CommonData.SubSystemDB == null || !CommonData.SubSystemDB.IsExtenders) return new ExtenderView[0];
 
-                var extenders = NoFiltersExtendersView;
+                var extenders = Filtered(NoFiltersExtendersView);
                 return Brackets1Calc.Concat(Brackets2Calc).Distinct().Select(b => new ExtenderView
                 {
                     BracketDB = b,
