@@ -118,8 +118,10 @@ namespace MelteRio.BL.Model
 
             CalculatedCount = results1.Count + results2.Count;
 
-            // Схемы по возрастанию использования; упрощённый расчёт берёт первую
-            var order = Enumerable.Range(0, results1.Count).OrderBy(i => results1[i].Summary.AllPercent).ToArray();
+            // Схемы в пределах заданного процента использования (кнопка "100%", как Model.ComposeResultsNormalZone),
+            // по его возрастанию; угловая зона - парами к ним; упрощённый расчёт берёт первую
+            var order = Enumerable.Range(0, results1.Count).Where(i => results1[i].Summary.AllPercent <= CommonData.UserParamOfSNIP)
+                .OrderBy(i => results1[i].Summary.AllPercent).ToArray();
             schemaResults1 = order.Select(i => results1[i]).ToArray();
             schemaResults2 = hasAngleZone ? order.Select(i => results2[i]).ToArray() : new Schema[0];
 

@@ -284,6 +284,8 @@ namespace MelteRio.Tests.BL
             cData.WindData.InputWindCalc = 0.5;
             cData.LeverData.DistWallToFacing = 0.2;
             cData.NeedIce = false;
+            // Rows used over 100 % are listed too (the "100%" drop-down's 1000 %)
+            cData.UserParamOfSNIP = 1000;
             setUp?.Invoke(model);
 
             var response = model.CalculateSchemas(CalcMode.Standard);

@@ -54,6 +54,7 @@ namespace MelteRio.Tests.Optimizer
                 cData.StepVProfile = 0.6;
                 cData.SpanCount = 1;
                 cData.Height = 5;
+                cData.UserParamOfSNIP = 1000;
                 model.CalculateSchemas(CalcMode.Standard);
                 var schema = model.Results1.First();
 

@@ -333,6 +333,33 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// The "100%" drop-down limits the use of the schemas listed: at 100 % the catalogue profile at height 25 is left
+        /// out and the status line counts none shown; undo back to 1000 % lists it again.
+        /// </summary>
+        [Fact]
+        public void UseLimitLeavesOutTheSchemasOverIt()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 8", FileCategory.New))
+            {
+                form.CreateControl();
+                CatalogueItems(form.Model.CommonData);
+                Field<FNumericUpDown>(form, "nudHeight").Value = 25;
+                var count = form.Model.Results1.Length;
+                Assert.NotEqual(0, count);
+
+                typeof(StatUs.UI.Views.WorkForm).GetMethod("mi100BySnip_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                Assert.Empty(form.Model.Results1);
+                Assert.EndsWith("Выведено на экран схем: 0", Field<System.Windows.Forms.Label>(form, "lbCalculatedCount").Text);
+
+                form.Undo(1);
+                Assert.Equal(count, form.Model.Results1.Length);
+            }
+            });
+        }
+
+        /// <summary>
         /// The calculation is behind the licence check: the test runs past it (a confirmed licence) inside Dialogs.Run
         /// and puts the settings back.
         /// </summary>
@@ -367,6 +394,8 @@ namespace MelteRio.Tests.WorkForm
             cData.FacingDB = storage.FacingsDB.First();
             cData.Anker1 = storage.AnkersDB.First(a => a.ForceMax == 2.5);
             cData.LeverData.DistWallToFacing = 0.2;
+            // The catalogue profile is used over 100 % (491 % at height 25): the "100%" drop-down's 1000 % lists it
+            cData.UserParamOfSNIP = 1000;
         }
     }
 }
