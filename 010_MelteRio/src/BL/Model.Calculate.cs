@@ -118,17 +118,18 @@ namespace MelteRio.BL.Model
 
             CalculatedCount = results1.Count + results2.Count;
 
-            // Схемы в пределах заданного процента использования (кнопка "100%", как Model.ComposeResultsNormalZone),
-            // по его возрастанию; угловая зона - парами к ним; упрощённый расчёт берёт первую
-            var order = Enumerable.Range(0, results1.Count).Where(i => results1[i].Summary.AllPercent <= CommonData.UserParamOfSNIP)
-                .OrderBy(i => results1[i].Summary.AllPercent).ToArray();
+            // Схемы по возрастанию использования; на экран - в пределах заданного процента (кнопка "100%", как
+            // Model.ComposeResultsNormalZone); угловая зона - парами к ним. Упрощённый расчёт (в нём кнопки нет, его
+            // панель говорит, что требования не выполняются) берёт первую из всех
+            var all = Enumerable.Range(0, results1.Count).OrderBy(i => results1[i].Summary.AllPercent).ToArray();
+            var order = all.Where(i => results1[i].Summary.AllPercent <= CommonData.UserParamOfSNIP).ToArray();
             schemaResults1 = order.Select(i => results1[i]).ToArray();
             schemaResults2 = hasAngleZone ? order.Select(i => results2[i]).ToArray() : new Schema[0];
 
-            MiniResult1 = schemaResults1.FirstOrDefault();
+            MiniResult1 = all.Select(i => results1[i]).FirstOrDefault();
             // Упрощённый режим рисует эту схему с эпюрами МКЭ (WorkForm.RebuildMiniResult), как редактор схем
             if (MiniResult1 != null) new FemCalculator().Calculate(MiniResult1);
-            MiniResult2 = schemaResults2.FirstOrDefault();
+            MiniResult2 = hasAngleZone ? all.Select(i => results2[i]).FirstOrDefault() : null;
 
             CalculatedCountMessage = $"Обработано схем: {CalculatedCount:N0} | Выведено на экран схем: {schemaResults1.Length + schemaResults2.Length:N0}";
             response.CalculationStatus = CalculationStatus.Ok;

@@ -352,6 +352,8 @@ namespace MelteRio.Tests.WorkForm
                 typeof(StatUs.UI.Views.WorkForm).GetMethod("mi100BySnip_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
                 Assert.Empty(form.Model.Results1);
                 Assert.EndsWith("Выведено на экран схем: 0", Field<System.Windows.Forms.Label>(form, "lbCalculatedCount").Text);
+                // The mini mode has no such limit: its schema is the least used of all, and its panel says it fails
+                Assert.NotNull(form.Model.MiniResult1);
 
                 form.Undo(1);
                 Assert.Equal(count, form.Model.Results1.Length);
