@@ -6,6 +6,7 @@ using LicenseServer;
 using MelteRio.BL.License;
 using MelteRio.Controls;
 using MelteRio.Settings;
+using MelteRio.Tests.Services;
 using StatUs.UI.Views;
 using Xunit;
 
@@ -50,6 +51,32 @@ namespace MelteRio.Tests.Start
                     Assert.IsType<StatUs.UI.Views.WorkForm>(tabs.SelectedForm);
                     Assert.Equal(MelteRio.UI.FileCategory.New, tabs.SelectedForm.FileCategory);
                 }
+            }
+        }
+
+        [Fact]
+        public void ExitFromTheHomePageAsksToSaveAChangedFile()
+        {
+            using (new RefusingLicenseServer())
+            {
+                new AppBuilder(Application.ProductName).Build();
+                // The question (and any warning) is closed as a person would: that cancels the exit.
+                var texts = Dialogs.Run(() =>
+                {
+                    using (var form = new ParentForm(new string[0]))
+                    {
+                        form.Show();
+                        Field<ToolStripMenuItem>(form, "miNewFile").PerformClick();
+                        var tabs = Field<FTabControl>(form, "tcWorkForm");
+                        Field<NumericUpDown>(tabs.SelectedForm, "nudHeight").Value = 25;
+                        tabs.SelectedIndex = 0;
+
+                        Field<ToolStripMenuItem>(form, "miExit").PerformClick();
+
+                        Assert.Equal(3, tabs.TabCount);
+                    }
+                });
+                Assert.Contains(texts, t => t.Contains("Сохранить изменения"));
             }
         }
     }

@@ -1719,6 +1719,10 @@ namespace StatUs.UI.Views
                 // next pass works on the next remaining file.
                 for (Int32 i = 0, tabCount = tcWorkForm.TabCount - 2; i < tabCount; i++)
                     {
+                    // From the home page the first file is selected, or nothing would be closed.
+                    if (SelectedForm == null)
+                        tcWorkForm.SelectedIndex = 1;
+
                     if (!TryCloseSelectedForm())
                         {
                         Rebuild();
