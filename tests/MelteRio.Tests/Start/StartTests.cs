@@ -79,5 +79,29 @@ namespace MelteRio.Tests.Start
                 Assert.Contains(texts, t => t.Contains("Сохранить изменения"));
             }
         }
+
+        [Fact]
+        public void AMissingRecentFileOpensWithNoErrorReport()
+        {
+            using (new RefusingLicenseServer())
+            {
+                new AppBuilder(Application.ProductName).Build();
+                var texts = new System.Collections.Generic.List<string>();
+                // Each window is answered "Yes" (the error report asks before it closes).
+                Dialogs.Run(() =>
+                {
+                    using (var form = new ParentForm(new string[0]))
+                    {
+                        form.Show();
+                        // As a click on a recent file that was moved away since.
+                        form.OpenFiles(new[] { System.IO.Path.Combine(System.IO.Path.GetTempPath(), "moved.stcalc") });
+
+                        Assert.Equal(2, Field<FTabControl>(form, "tcWorkForm").TabCount);
+                    }
+                }, f => { texts.Add(Dialogs.Text(f)); f.BeginInvoke(new System.Action(() => f.DialogResult = DialogResult.Yes)); return true; });
+                // No error report, and no message on the file (the start's warnings may show).
+                Assert.DoesNotContain(texts, t => t.Contains("Далее") || t.Contains("moved.stcalc"));
+            }
+        }
     }
 }

@@ -1247,6 +1247,12 @@ namespace StatUs.UI.Views
                 return;
                 }
 
+            // A moved recent file (shown greyed) is not opened: the serializer gives no file for it.
+            if (!System.IO.File.Exists(filePath))
+                {
+                return;
+                }
+
             IWorkForm workForm = null;
 
             try
