@@ -1247,6 +1247,12 @@ namespace StatUs.UI.Views
                 return;
                 }
 
+            // A moved recent file (shown greyed) is not opened: the serializer gives no file for it.
+            if (!System.IO.File.Exists(filePath))
+                {
+                return;
+                }
+
             IWorkForm workForm = null;
 
             try
@@ -1719,6 +1725,10 @@ namespace StatUs.UI.Views
                 // next pass works on the next remaining file.
                 for (Int32 i = 0, tabCount = tcWorkForm.TabCount - 2; i < tabCount; i++)
                     {
+                    // From the home page the first file is selected, or nothing would be closed.
+                    if (SelectedForm == null)
+                        tcWorkForm.SelectedIndex = 1;
+
                     if (!TryCloseSelectedForm())
                         {
                         Rebuild();
