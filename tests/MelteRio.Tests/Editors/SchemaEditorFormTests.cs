@@ -145,6 +145,21 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
+        /// The catalogue's vertical system: the editor lists its vertical profile (header, profile box, stress and
+        /// deflection per span); they were shown only for systems with horizontal profiles.
+        /// </summary>
+        [Fact]
+        public void VerticalSystemListsItsProfileStress()
+        {
+            var model = CatalogueModel();
+            using (var form = new SchemaEditorForm(model, model.Results1[0], InReport.Is))
+            {
+                Assert.Equal("Вертикальный профиль", Field<Control>(form, "btVProfile").Text);
+                Assert.True(Field<DataGridViewColumn>(form, "colVpStress").Visible && Field<DataGridViewColumn>(form, "colVpDeflect").Visible);
+            }
+        }
+
+        /// <summary>
         /// At the editor's own size each result header opens its grid with every row shown (Mono's scroll bars hid the rows
         /// and toggled inside every paint: the window hung). One paint of each grid, no message loop: a fault fails, not hangs.
         /// </summary>

@@ -196,9 +196,9 @@ namespace StatUs.UI.Views {
 
     private void LoadForm(MelteRio.Data.EditorEnabled editorEnabled) {
       try {
-        // In this form isVProfile means that the schema has horizontal profiles. When it is false,
-        // the vertical button relabels as a whole-schema view and spans both columns of pnResult.
-        isVProfile = Schema.CommonData.HasHProfile != HProfilesMode.None;
+        // isVProfile means that the schema has a vertical profile. When it is false (horizontal
+        // systems), the vertical button relabels as a whole-schema view and spans both columns of pnResult.
+        isVProfile = Schema.CommonData.HasVProfile;
 
         btAddToReport.Visible = inReport != InReport.Is;
         btSaveAs.Visible = btSaveInExist.Visible = inReport == InReport.Is;
