@@ -186,6 +186,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 	{
 		private readonly string prefix;
 		internal ChartNamedElementCollection(string prefix) { this.prefix = prefix; }
+		// The chart that shows the collection: a series added or removed draws it again, as the control does.
+		internal Control Owner;
 
 		public T this[string name]
 		{
@@ -208,6 +210,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
 				item.Name = prefix + n;
 			}
 			base.InsertItem(index, item);
+			Owner?.Invalidate();
+		}
+
+		protected override void ClearItems()
+		{
+			base.ClearItems();
+			Owner?.Invalidate();
 		}
 	}
 
@@ -332,6 +341,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		{
 			SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
 			BackColor = Color.White;
+			Series.Owner = this;
 		}
 
 		public ChartNamedElementCollection<ChartArea> ChartAreas { get; } = new ChartNamedElementCollection<ChartArea>("ChartArea");
@@ -439,7 +449,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			if (!Finite(axis.Minimum) && startAtZero && !axis.IsLogarithmic && low > 0)
 				low = 0;
 			if (!Finite(low)) low = 0;
-			if (!Finite(high) || high <= low) high = low + 1;
+			// A lone value (all values equal) stands inside the range, not on its edge, where a column has no height
+			if (!Finite(high) || high <= low) { if (!Finite(axis.Minimum) && values.Count > 0) low -= 0.5; high = low + 1; }
 			double step = axis.IsLogarithmic ? (axis.Interval > 0 ? axis.Interval : 1) : axis.Interval > 0 ? axis.Interval : NiceStep((high - low) / 5);
 			if (!Finite(axis.Minimum) && !axis.IsLogarithmic)
 				low = Math.Floor(low / step) * step;

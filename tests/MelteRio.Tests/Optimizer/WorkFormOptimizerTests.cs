@@ -59,5 +59,47 @@ namespace MelteRio.Tests.Optimizer
             }
             });
         }
+
+        /// <summary>
+        /// At height 25 only the lengths of 0.5 ... 1.7 m hold: the summary's price chart has that one value, and its
+        /// column can be picked; picking the other chart's column shows the lengths, and the charts are drawn again.
+        /// </summary>
+        [Fact]
+        public void ChartsShowTheOneVariantThatHoldsAndAPickedParameter()
+        {
+            Dal.Init();
+            WorkForm.WorkFormTests.PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 3", FileCategory.New))
+            {
+                WorkForm.WorkFormTests.CatalogueItems(form.Model.CommonData);
+                form.Model.CommonData.Height = 25;
+                form.Show();
+                typeof(StatUs.UI.Views.WorkForm).GetMethod("MiOptimizer_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { form, EventArgs.Empty });
+                var ui = Field<MelteRio.OptimizerUI>(form, "optimizer");
+                var watch = Stopwatch.StartNew();
+                while (Field<MelteRio.Controls.PanelPageControl.PanelPageControl>(ui, "ppcMain").SelectedPanel != Field<Panel>(ui, "pnResult") && watch.Elapsed.TotalSeconds < 150)
+                    Application.DoEvents();
+
+                var price = Field<System.Windows.Forms.DataVisualization.Charting.Chart>(ui, "grPrice");
+                var file = System.IO.Path.GetTempFileName();
+                price.SaveImage(file, System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
+                using (var image = new System.Drawing.Bitmap(file))
+                {
+                    var colour = price.Series[0].Color.ToArgb();
+                    var pixels = from x in Enumerable.Range(0, image.Width) from y in Enumerable.Range(0, image.Height)
+                                 where image.GetPixel(x, y).ToArgb() == colour select 1;
+                    Assert.True(pixels.Count() > 1000);   // the lengths' column (764), not only the legend's mark
+                }
+
+                var redrawn = false;
+                price.Invalidated += (s, e) => redrawn = true;
+                typeof(MelteRio.OptimizerUI).GetMethod("RebuildLengthsVProfiles", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(ui, new object[] { null, EventArgs.Empty });
+                Assert.True(redrawn);
+            }
+            });
+        }
     }
 }
