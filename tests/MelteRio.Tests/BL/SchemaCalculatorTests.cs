@@ -16,7 +16,7 @@ namespace MelteRio.Tests.BL
         /// sets the flags as the schema is made), summer only, formulas only. Facing 20 kg/m² × 1.1 on a 0.6 m
         /// step plus a 1 kg/m profile: 0.196 × 1.1 × 0.6 + 0.01 × 1.05 = 0.14 kN/m; wind 1 kN/m² × 0.6 m = 0.6 kN/m.
         /// </summary>
-        internal static Schema NewSchema(double ankerForceMax)
+        internal static Schema NewSchema(double ankerForceMax, BeamDB beamDB = null)
         {
             var cData = new CommonData
             {
@@ -31,7 +31,7 @@ namespace MelteRio.Tests.BL
             cData.SettingsCalculation.NeedFormula = true;
             cData.SettingsCalculation.NeedFem = false;
 
-            var beamDB = new BeamDBGenerator().Gen(2, 3.0, 0.5, 1);
+            beamDB = beamDB ?? new BeamDBGenerator().Gen(2, 3.0, 0.5, 1);
             var vProfileDB = new ProfileDB { Weight = 1.0, Wx = 1.0, A = 1.0, R = 250, Jx = 10, E = 70000 };
             var bracketDB = new BracketDB
             {

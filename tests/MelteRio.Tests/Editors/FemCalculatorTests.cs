@@ -57,6 +57,25 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
+        /// A schema's one span 3 m without consoles (row "3") under wind 1.0 kN/m² × 0.6 m: the FEM diagram keeps the design
+        /// moment q·l²/8 = 0.675 kN·m and, at mid-span, has the results table's f: 5qₙl⁴/384EJx, qₙ = 0.6/1.4, in cm.
+        /// </summary>
+        [Fact]
+        public void SchemaDiagramHasTheTablesDeflection()
+        {
+            var schema = SchemaCalculatorTests.NewSchema(5.0, new BeamDBGenerator().Gen(1, 3.0, 0, 1));
+            new SchemaCalculator().Recalculate(schema, -1, false);
+
+            new FemCalculator().Calculate(schema);
+
+            var graphs = schema.FemGraphs;
+            double f = schema.Results[0].VProfileResults[1].Deflect;
+            Assert.Equal(0.675, graphs.Max(g => System.Math.Abs(g.Moment2)), 3);
+            Assert.Equal(6.46, f, 2);
+            Assert.Equal(f, System.Math.Round(graphs[1].Deflect2, 2));
+        }
+
+        /// <summary>
         /// One span 1 m of a top profile under wind (design 0.4 kN/m² × 0.6 m; normative 0.24/1.4): the FEM diagram has the
         /// formula's moment q·l²/8 of the design load and, at mid-span, its deflection fy in cm, from the normative load about Jy.
         /// </summary>

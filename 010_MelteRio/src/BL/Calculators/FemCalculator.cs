@@ -10,7 +10,7 @@ namespace MelteRio.BL.Calculators
     /// Расчёт профиля методом конечных элементов: каждая балка (профиль) - неразрезная балка на опорах-кронштейнах
     /// под равномерной нагрузкой (ветер для профиля стены, вес для профиля перекрытия и верхнего профиля).
     /// Результат - элементы FemGraphs схемы: моменты, поперечные силы, реакции опор и прогибы на концах элементов.
-    /// Единицы: нагрузка кН/м, длины м, E МПа, Jx см⁴, моменты кН·м, силы кН, прогибы мм (у верхнего профиля - см).
+    /// Единицы: нагрузка кН/м, длины м, E МПа, Jx см⁴, моменты кН·м, силы кН, прогибы мм (на эпюрах схем - см, как в таблице результатов).
     /// </summary>
     [Calculator]
     public sealed class FemCalculator
@@ -25,6 +25,14 @@ namespace MelteRio.BL.Calculators
                 ? SchemaCalculator.WeightLinear(cData, schema.VProfilesDB.FirstOrDefault(), cData.StepVProfile, cData.ResponsibilityData?.Value ?? 1)
                 : SchemaCalculator.WindSquare(cData, false) * schema.IntermediateProfileValue * cData.StepVProfile;
             schema.FemGraphs = Calculate(schema.BeamDB, i => schema.VProfilesDB[Math.Min(i, schema.VProfilesDB.Length - 1)], q);
+
+            // Прогибы - прогибы вертикального профиля по формулам (VProfileCalculator), см, как в таблице результатов:
+            // от нормативной нагрузки, с моментом инерции профиля (у профиля с редукцией - JxBack)
+            double qn = SchemaCalculator.Calculate(schema, IsNo<Fem>.No, IsNo<Seismic>.No).LoadResult.WindLinearDeflect;
+            var p = schema.VProfilesDB.FirstOrDefault();
+            double j = p == null ? 0 : p.IsReduced ? p.JxBack : p.Jx;
+            double k = q > 0 && j > 0 && p.Jx > 0 ? qn / q * p.Jx / j / 10 : 0;
+            foreach (var g in schema.FemGraphs) { g.Deflect1 *= k; g.Deflect2 *= k; }
         }
 
         public void Calculate(TopSchema schema)

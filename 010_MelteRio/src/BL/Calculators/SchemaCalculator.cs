@@ -83,7 +83,7 @@ namespace MelteRio.BL.Calculators
         /// Цепочка калькуляторов на данных схемы, без проверок (считаются все значения); по МКЭ - на балке с
         /// коэффициентами моментов и реакциями по FemCalculator
         /// </summary>
-        private static MainResult Calculate(Schema schema, Fem isFem, Seismic isSeismic)
+        internal static MainResult Calculate(Schema schema, Fem isFem, Seismic isSeismic)
         {
             var cData = schema.CommonData;
             var beamDB = isFem ? BinarySerializer.DeepCopy(schema.BeamDB) : schema.BeamDB;
