@@ -40,6 +40,17 @@ namespace MelteRio.UI
             ForeColor = TextInputColor;
         }
 
+        protected override void OnGotFocus(EventArgs e)
+        {
+            // Mono raises Enter before the box has the focus, so OnTextChanged put the placeholder back:
+            // it is cleared again once the focus is there.
+            if (Text == PlaceholderText)
+            {
+                OnEnter(e);
+            }
+            base.OnGotFocus(e);
+        }
+
         protected override void OnLeave(EventArgs e)
         {
             if (string.IsNullOrWhiteSpace(Text))

@@ -142,6 +142,44 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The brackets' table: a yes/no column shows "Нет"/"Да", the words its list offers (not "False"/"True"), and
+        /// "Да" picked there sets the flag.
+        /// </summary>
+        [Fact]
+        public void YesPickedInAYesNoColumnSetsTheFlag()
+        {
+            Dal.Init();
+            BracketDB bracket = null;
+            string shown = null, picked = null;
+            Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Моя база данных для всех расчётов", new DBStorage(true) { DBMode = DBMode.User }, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Кронштейны")));
+                    frm.Close();
+                }
+            },
+            form =>
+            {
+                if (!(form is FrmDataTableEditor editor)) return false;
+                Click(Find(editor, "btAdd"));
+                bracket = (BracketDB)editor.Items.Last();
+                var grid = (DataGridView)Find(editor, "dgv");
+                var cell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => (c.Tag as PropertyInfo)?.Name == "CanOverturn").Index, 0];
+                shown = $"{cell.FormattedValue}";
+                cell.Value = "Да";
+                picked = $"{cell.FormattedValue}";
+                typeof(FrmDataTableEditor).GetField("isSaved", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(editor, true);
+                editor.Close();
+                return true;
+            });
+            Assert.Equal("Нет Да", $"{shown} {picked}");
+            Assert.True(bracket.CanOverturn);
+        }
+
+        /// <summary>
         /// The profiles' table: a new row's family columns get the lists of its system in the row's own cells, one a column.
         /// Under Mono a cell set in another's place was inserted before it, shifting the row's other cells a column on.
         /// </summary>

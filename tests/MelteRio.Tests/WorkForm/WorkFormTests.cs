@@ -299,6 +299,23 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// The report data's "Система" list offers the names of the calculation's system (the catalogue's АЛ-Фасад) for the
+        /// title page of the report.
+        /// </summary>
+        [Fact]
+        public void SystemListOffersTheSystemsNames()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 7", FileCategory.New))
+            {
+                form.CreateControl();
+                Assert.Contains("Навесная фасадная система АЛ-Фасад", Field<ComboBoxPlaceholder>(form, "cbSystemName").Items.Cast<string>());
+            }
+            });
+        }
+
+        /// <summary>
         /// A profile filter applied (Фильтр → Фильтр профилей → Применить) keeps out of the calculation the profiles it
         /// does not pass: with "Thickness NoEqual" the chosen profile's thickness the calculation asks for a vertical profile;
         /// undo brings the rows back.

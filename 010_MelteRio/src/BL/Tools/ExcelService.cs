@@ -37,6 +37,8 @@ namespace MelteRio.BL.Tools
                 return ToExcel(excelConverter, allDB, (item as ISystemItem)?.SystemId, excelConverter.IsGetItem ? item : value);
             }
             if (value is Enum e) return e.DisplayName();
+            // A yes/no column offers "Да"/"Нет" (the editors' bool validation)
+            if (value is bool b) return b ? "Да" : "Нет";
             return value;
         }
 
