@@ -362,6 +362,56 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// The report rows' buttons right of the report (up, down, delete, clear) stay beside the Word button made from
+        /// the report settings (it took the whole strip), so a selected row is deleted by its button.
+        /// </summary>
+        [Fact]
+        public void ReportRowIsDeletedByItsButton()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 9", FileCategory.New))
+            {
+                form.Show();
+                CatalogueItems(form.Model.CommonData);
+                Field<FNumericUpDown>(form, "nudHeight").Value = 25;
+                form.AddReport(form.Model.Results1[0]);
+                Field<GridReports>(form, "gridReports").SetFocusCell(new SourceGrid2.Position(1, 1));
+                var delete = Field<System.Windows.Forms.Button>(form, "btReportDelete");
+                Assert.Same(form, delete.FindForm());
+                delete.PerformClick();
+                Assert.Empty(form.Model.Reports);
+            }
+            });
+        }
+
+        /// <summary>
+        /// "Пересчитать схему" on a report row puts the row's input into the window; the panel then shows and edits
+        /// that input (it kept editing the replaced one, so a height typed after it changed nothing).
+        /// </summary>
+        [Fact]
+        public void PanelEditsTheInputTakenFromAReportRow()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 10", FileCategory.New))
+            {
+                form.Show();
+                CatalogueItems(form.Model.CommonData);
+                var nudHeight = Field<FNumericUpDown>(form, "nudHeight");
+                nudHeight.Value = 25;
+                form.AddReport(form.Model.Results1[0]);
+                nudHeight.Value = 50;
+                Field<GridReports>(form, "gridReports").SetFocusCell(new SourceGrid2.Position(1, 1));
+                typeof(StatUs.UI.Views.WorkForm).GetMethod("cmiCalculateFromSchema_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                Assert.Equal(25m, nudHeight.Value);
+                nudHeight.Value = 60;
+                Assert.Equal(60, form.Model.CommonData.Height);
+            }
+            });
+        }
+
+        /// <summary>
         /// The calculation is behind the licence check: the test runs past it (a confirmed licence) inside Dialogs.Run
         /// and puts the settings back.
         /// </summary>

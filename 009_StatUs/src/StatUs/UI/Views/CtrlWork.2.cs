@@ -151,8 +151,9 @@ namespace StatUs.UI.Views {
 			try
 			{
 				// Buttons are recreated on every call, so old ones are removed first to avoid
-				// duplicates.
-				this.pnReportMenu.Controls.Clear();
+				// duplicates; the report rows' buttons (up, down, delete, clear) stay.
+				foreach (var old in this.pnReportMenu.Controls.OfType<FButton>().ToArray())
+					this.pnReportMenu.Controls.Remove(old);
 				var settings = Settings<SettingsReportList>.Instance.List;
 				for(var i = 0; i < settings.Count; i++)
 				{
@@ -180,9 +181,9 @@ namespace StatUs.UI.Views {
 					};
 					bt.Click += btReportToWord_ClickAsync;
 					pnReportMenu.Controls.Add(bt);
-					// With DockStyle.Top each button is brought to front after adding, which keeps
-					// the buttons in list order from top to bottom.
-					bt.BringToFront();
+					// With DockStyle.Top the last control docks first: each button goes below the
+					// ones added before it and above the report rows' buttons, in list order.
+					pnReportMenu.Controls.SetChildIndex(bt, pnReportMenu.Controls.Count - 1 - i);
 				}
 			}
 			catch(Exception ex)

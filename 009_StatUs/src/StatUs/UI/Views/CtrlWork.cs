@@ -386,7 +386,7 @@ namespace StatUs.UI.Views
         }
         void LoadUndo()
         {
-            undoManager.CommonDataChanged += (s, e) => Rebuild();
+            undoManager.CommonDataChanged += (s, e) => { cData = model.CommonData; Rebuild(); };
             undoManager.ReportDataChanged += (s, e) => RebuildReportData();
             undoManager.ReportsChanged += (s, e) => RebuildReports();
             undoManager.Changed += (s, e) =>
