@@ -386,6 +386,31 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// With every report row unticked the Word button is off (it stayed on and wrote a report without schemas).
+        /// </summary>
+        [Fact]
+        public void UntickedReportLeavesTheWordButtonOff()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 11", FileCategory.New))
+            {
+                form.Show();
+                CatalogueItems(form.Model.CommonData);
+                Field<FNumericUpDown>(form, "nudHeight").Value = 25;
+                form.AddReport(form.Model.Results1[0]);
+                var word = Field<System.Windows.Forms.Panel>(form, "pnReportMenu").Controls.OfType<MelteRio.Controls.FButton.FButton>().Single();
+                Assert.True(word.Enabled);
+                var grid = Field<GridReports>(form, "gridReports");
+                var header = new SourceGrid2.Position(0, System.Array.IndexOf(grid.VisibleColumns, grid.ColIsReporting));
+                typeof(StatUs.UI.Views.WorkForm).GetMethod("gridReports_ValueChanged", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { grid, new SourceGrid2.ValueChangedEventArgs(header, null, false) });
+                Assert.False(word.Enabled);
+            }
+            });
+        }
+
+        /// <summary>
         /// "Пересчитать схему" on a report row puts the row's input into the window; the panel then shows and edits
         /// that input (it kept editing the replaced one, so a height typed after it changed nothing).
         /// </summary>

@@ -180,6 +180,8 @@ namespace StatUs.UI.Views {
 						Tag = set,
 					};
 					bt.Click += btReportToWord_ClickAsync;
+					// The full report (the first) is the window's Word button: it is enabled while a row is ticked.
+					if (i == 0) btReportToWord = bt;
 					pnReportMenu.Controls.Add(bt);
 					// With DockStyle.Top the last control docks first: each button goes below the
 					// ones added before it and above the report rows' buttons, in list order.
