@@ -235,5 +235,27 @@ namespace MelteRio.Tests.Editors
                 Assert.Equal(DialogResult.None, form.DialogResult);
             }
         }
+
+        /// <summary>
+        /// Wind and weight with "Показать значения": the diagrams' second pair is the weight's, its mid-span moment and
+        /// deflection those of the table (Mz 0.022 kN·m, fz 0.49 cm), not the wind's (My 0.03, fy 0.1) again.
+        /// </summary>
+        [Fact]
+        public void WindAndWeightValuesShowTheWeightsDiagrams()
+        {
+            using (var form = new TopSchemaEditorForm(TopModel()))
+            {
+                form.Show();
+                Application.DoEvents();
+                Invoke(form, "btIsShowValues_Click", form, System.EventArgs.Empty);
+
+                var control = Field<object>(form, "schemaEditorControl");
+                var axes = Field<object[]>(control, "axes");
+                var diagrams = Field<System.Collections.IDictionary>(control, "diagrams");
+                var span = form.TopSchema.Results[0].SpanResults[1];
+                System.Func<int, double> mid = a => form.TopSchema.FemGraphs.Max(g => System.Math.Abs(((System.Func<MelteRio.FEM.FemGraph, double>[])diagrams[axes[a]])[1](g)));
+                Assert.Equal(new[] { span.MomentVert, span.DeflectVert }, new[] { System.Math.Round(mid(3), 3), System.Math.Round(mid(4), 2) });
+            }
+        }
     }
 }

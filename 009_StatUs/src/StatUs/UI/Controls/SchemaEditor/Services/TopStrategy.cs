@@ -1,4 +1,7 @@
+using MelteRio.BL.Calculators;
 using MelteRio.Data;
+using MelteRio.FEM;
+using MelteRio.Services;
 
 namespace StatUs.UI.Controls.SchemaEditor.Services
 {
@@ -42,13 +45,19 @@ namespace StatUs.UI.Controls.SchemaEditor.Services
             axes[axesPos] = editor.GetAxis(g => g.Deflect1, g => g.Deflect2, axesPos);
 
             // Same flag as in CreateAxes, so the two extra axes land only in a five-slot array.
+            // The extra pair is the weight's: the same beam's diagrams under the weight alone (FemCalculator, as the table's Mz, fz).
             if (IsTopWindAndWeightValues)
             {
-                axesPos++;
-                axes[axesPos] = editor.GetAxis(g => g.Moment1, g => -g.Moment2, axesPos);
+                var weight = BinarySerializer.DeepCopy(topSchema);
+                weight.TopData.IsWind = false;
+                new FemCalculator().Calculate(weight);
+                System.Func<FemGraph, FemGraph> w = g => weight.FemGraphs[topSchema.FemGraphs.IndexOf(g)];
 
                 axesPos++;
-                axes[axesPos] = editor.GetAxis(g => g.Deflect1, g => g.Deflect2, axesPos);
+                axes[axesPos] = editor.GetAxis(g => w(g).Moment1, g => -w(g).Moment2, axesPos);
+
+                axesPos++;
+                axes[axesPos] = editor.GetAxis(g => w(g).Deflect1, g => w(g).Deflect2, axesPos);
             }
         }
     }
