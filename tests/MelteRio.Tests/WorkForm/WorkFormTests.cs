@@ -299,6 +299,31 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// The span count field shows the calculation's span count with the length grid (editions above Standard) and
+        /// follows it back on undo.
+        /// </summary>
+        [Fact]
+        public void SpanCountFieldFollowsTheDataOnUndo()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 8", FileCategory.New))
+            {
+                form.CreateControl();
+                form.Edition = Edition.Business;
+                CatalogueItems(form.Model.CommonData);
+                Field<FNumericUpDown>(form, "nudHeight").Value = 25;
+                var nud = Field<FNumericUpDown>(form, "nudSpanCount");
+                Assert.Equal(1m, nud.Value);
+                nud.Value = 2;
+                form.Undo(1);
+                Assert.Equal(1, form.Model.CommonData.SpanCount);
+                Assert.Equal(1m, nud.Value);
+            }
+            });
+        }
+
+        /// <summary>
         /// The report data's "Система" list offers the names of the calculation's system (the catalogue's АЛ-Фасад) for the
         /// title page of the report.
         /// </summary>

@@ -441,6 +441,7 @@ namespace StatUs.UI.Views {
 
 			this.lbSpanCount.Visible = this.nudSpanCount.Visible = 
 				mode != ConsoleProfile.BetweenFloor;
+			nudSpanCount.Value = cData.SpanCount;
 
 			this.sepVPConsole.Visible = this.miAnyConsole.Visible =
 				!cData.IsManyBeam;
