@@ -132,16 +132,20 @@ namespace MelteRio.BL.Tools
             using (var book = new XLWorkbook(file))
             {
                 var sheet = book.Worksheets.First();
-                var headers = sheet.Row(1).CellsUsed().ToDictionary(c => c.GetString().Trim(), c => c.Address.ColumnNumber);
+                // A name may head several columns (e.g. the areas of a bracket's sections): the n-th column of a name is read from its n-th header.
+                var headers = sheet.Row(1).CellsUsed().GroupBy(c => c.GetString().Trim()).ToDictionary(g => g.Key, g => g.Select(c => c.Address.ColumnNumber).ToList());
+                string Name(PropertyInfo column) => column.GetCustomAttribute<FPropertyAttribute>()?.Name ?? column.Name;
                 var result = new List<object>();
                 foreach (var row in sheet.RowsUsed().Skip(1))
                 {
                     var item = Activator.CreateInstance(viewType);
-                    foreach (var column in columns)
+                    for (int c = 0; c < columns.Length; c++)
                     {
-                        var name = column.GetCustomAttribute<FPropertyAttribute>()?.Name ?? column.Name;
-                        if (!headers.TryGetValue(name, out var number)) continue;
-                        var cell = row.Cell(number);
+                        var column = columns[c];
+                        var name = Name(column);
+                        var same = columns.Take(c).Count(p => Name(p) == name);
+                        if (!headers.TryGetValue(name, out var numbers) || same >= numbers.Count) continue;
+                        var cell = row.Cell(numbers[same]);
                         object value = cell.IsEmpty() ? null : cell.Value.IsNumber ? (object)cell.Value.GetNumber() : cell.GetString();
                         var imported = GetImportValue(viewType, item, column, value, allDB, name);
                         if (column.CanWrite) column.SetValue(item, imported);
