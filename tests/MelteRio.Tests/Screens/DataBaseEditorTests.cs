@@ -239,6 +239,29 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The shipped system data base, opened in the editor as the main window opens it, has no critical error:
+        /// its save is not refused.
+        /// </summary>
+        [Fact]
+        public void ShippedSystemDataBaseSaves()
+        {
+            Dal.Init();
+            var storage = BinarySerializer.Load<DBStorage>(Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb"));
+            var valid = false;
+            var messages = Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Действующая база данных АЛ-Фасад", storage, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    valid = frm.ValidateData();
+                }
+            });
+
+            Assert.True(valid, string.Join("\n", messages));
+        }
+
+        /// <summary>
         /// An anchor with no wall material (the work window's anchor list shows it in its tool tip) is refused with
         /// the editor's message; once it is filled in, the anchor is taken.
         /// </summary>
