@@ -30,6 +30,17 @@ namespace MelteRio.Controls
             ForeColor = userInputColor;
         }
 
+        protected override void OnGotFocus(EventArgs e)
+        {
+            // Mono raises Enter before the box has the focus, so OnTextChanged put the placeholder back:
+            // it is cleared again once the focus is there.
+            if (Text == Placeholder)
+            {
+                OnEnter(e);
+            }
+            base.OnGotFocus(e);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             // Return raises CalbetorTextChanged on every press, whether or not the text changed.
