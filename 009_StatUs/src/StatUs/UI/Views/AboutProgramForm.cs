@@ -20,7 +20,8 @@ namespace StatUs.UI.Views
                 TextAlign = ContentAlignment.MiddleCenter,
                 Text = $"{Application.ProductName}\nВерсия {version.Major}.{version.Minor}.{version.Build}"
             };
-            var llSite = new LinkLabel { Dock = DockStyle.Bottom, Height = 30, TextAlign = ContentAlignment.MiddleCenter, Text = WebService.UrlHttps };
+            // Sized to its text: Mono's LinkLabel places the link's area at twice the TextAlign offset, so a wider label draws nothing
+            var llSite = new LinkLabel { AutoSize = true, Text = WebService.UrlHttps };
             llSite.LinkClicked += (s, e) =>
             {
                 // As the main window's links: a site that can't be opened goes to the error report
@@ -28,9 +29,10 @@ namespace StatUs.UI.Views
                 catch (System.Exception ex) { StatUs.UI.Services.BugService.Report(this, ex); }
             };
 
-            Controls.Add(lbInfo);
             Controls.Add(llSite);
+            Controls.Add(lbInfo);
             ClientSize = new Size(360, 180);
+            llSite.Location = new Point((ClientSize.Width - llSite.Width) / 2, ClientSize.Height - (30 + llSite.Height) / 2);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
             StartPosition = FormStartPosition.CenterParent;
