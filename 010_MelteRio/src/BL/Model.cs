@@ -656,7 +656,7 @@ namespace MelteRio.BL.Model
         /// Элементы каталога, прошедшие фильтры пользователя своего типа (когда фильтры включены)
         /// </summary>
         private T[] Filtered<T>(T[] items) => !CommonData.IsFilters ? items : items.Where(i => CommonData.FiltersValue.Where(f => f.Type == typeof(T).Name)
-            .All(f => { try { return f.Compare(typeof(T).GetProperty(f.Property)?.GetValue(i)); } catch (Exception) { return false; } })).ToArray();
+            .All(f => { try { return new Data.Filter.FilterValue { Operator = f.Operator, Value = typeof(T).GetProperty(f.Property)?.GetValue(i) }.Compare(f.Value); } catch (Exception) { return false; } })).ToArray();
 
         /// <summary>
         /// Устанавывает все данные на выбор ВП, делает выгрузку в подсчётные вертикальных профилей

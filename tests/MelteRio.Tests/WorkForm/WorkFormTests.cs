@@ -342,8 +342,9 @@ namespace MelteRio.Tests.WorkForm
 
         /// <summary>
         /// A profile filter applied (Фильтр → Фильтр профилей → Применить) keeps out of the calculation the profiles it
-        /// does not pass: with "Thickness NoEqual" the chosen profile's thickness the calculation asks for a vertical profile;
-        /// undo brings the rows back.
+        /// does not pass, a row reading "the profile's value, condition, the typed value": the catalogue profile (1.8 mm)
+        /// is kept by "Thickness More 1.5" and by a part of its name with "Name Contains", and left out by "Less 1.5" and
+        /// by "Thickness NoEqual" its thickness, when the calculation asks for a vertical profile; undo brings the rows back.
         /// </summary>
         [Fact]
         public void ProfileFilterTakesItsProfilesOutOfTheResults()
@@ -358,18 +359,26 @@ namespace MelteRio.Tests.WorkForm
                 Field<FNumericUpDown>(form, "nudHeight").Value = 25;
                 var count = form.Model.Results1.Count();
                 Assert.NotEqual(0, count);
+                var profile = Dal.DBStorage.ProfilesDB.First(p => p.Id == cData.VProfilesId[0]);
 
-                var value = new MelteRio.Data.Filter.FilterValue { Type = "ProfileDB", Property = "Thickness", Operator = MelteRio.Data.Filter.FilterOperator.NoEqual,
-                    Value = Dal.DBStorage.ProfilesDB.First(p => p.Id == cData.VProfilesId[0]).Thickness };
-                var property = new MelteRio.Data.Filter.FilterProperty { Type = "ProfileDB", Property = "Thickness" };
-                Field<StatUs.UI.UndoRedo.UndoRedoManager>(form, "undoManager").Execute(new StatUs.UI.UndoRedo.Commands.CommonData.IsFiltersCmd(cData, true),
-                    new StatUs.UI.UndoRedo.Commands.CommonData.FiltersEditCmd("ProfileDB", cData, new System.Collections.Generic.List<MelteRio.Data.Filter.FilterProperty> { property },
-                        new System.Collections.Generic.List<MelteRio.Data.Filter.FilterValue> { value }));
-                Assert.True(form.Model.Calculate(CalcMode.Standard).CalculationStatus.HasFlag(MelteRio.BL.CalculationStatus.VProfiles));
+                MelteRio.BL.CalculationStatus Filter(string name, MelteRio.Data.Filter.FilterOperator op, object typed)
+                {
+                    var value = new MelteRio.Data.Filter.FilterValue { Type = "ProfileDB", Property = name, Operator = op, Value = typed };
+                    var property = new MelteRio.Data.Filter.FilterProperty { Type = "ProfileDB", Property = name };
+                    Field<StatUs.UI.UndoRedo.UndoRedoManager>(form, "undoManager").Execute(new StatUs.UI.UndoRedo.Commands.CommonData.IsFiltersCmd(cData, true),
+                        new StatUs.UI.UndoRedo.Commands.CommonData.FiltersEditCmd("ProfileDB", cData, new System.Collections.Generic.List<MelteRio.Data.Filter.FilterProperty> { property },
+                            new System.Collections.Generic.List<MelteRio.Data.Filter.FilterValue> { value }));
+                    var status = form.Model.Calculate(CalcMode.Standard).CalculationStatus;
 
-                form.Undo(1);
-                Assert.Equal(MelteRio.BL.CalculationStatus.Ok, form.Model.Calculate(CalcMode.Standard).CalculationStatus);
-                Assert.Equal(count, form.Model.Results1.Count());
+                    form.Undo(1);
+                    Assert.Equal(MelteRio.BL.CalculationStatus.Ok, form.Model.Calculate(CalcMode.Standard).CalculationStatus);
+                    Assert.Equal(count, form.Model.Results1.Count());
+                    return status;
+                }
+                Assert.True(Filter("Thickness", MelteRio.Data.Filter.FilterOperator.NoEqual, profile.Thickness).HasFlag(MelteRio.BL.CalculationStatus.VProfiles));
+                Assert.Equal(MelteRio.BL.CalculationStatus.Ok, Filter("Thickness", MelteRio.Data.Filter.FilterOperator.More, 1.5));
+                Assert.True(Filter("Thickness", MelteRio.Data.Filter.FilterOperator.Less, 1.5).HasFlag(MelteRio.BL.CalculationStatus.VProfiles));
+                Assert.Equal(MelteRio.BL.CalculationStatus.Ok, Filter("Name", MelteRio.Data.Filter.FilterOperator.Contains, profile.Name.Substring(2, 5)));
             }
             });
         }

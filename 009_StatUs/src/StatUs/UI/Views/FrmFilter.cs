@@ -135,7 +135,7 @@ namespace StatUs.UI.Views
         {
             try
             {
-                return value.Compare(item.GetType().GetProperty(value.Property)?.GetValue(item));
+                return new FilterValue { Operator = value.Operator, Value = item.GetType().GetProperty(value.Property)?.GetValue(item) }.Compare(value.Value);
             }
             catch (Exception)
             {
