@@ -214,7 +214,7 @@ namespace MelteRio.Tests.BL
         /// КТ-150 (T-shaped, two anchors 0.1 m apart) at the second position beside КР-150 (L-shaped): each is
         /// calculated by its own calculator. The T heel bends between the anchors, 0.45 × 0.1/8 = 0.0056 kN·m,
         /// 3.5 MPa on 1.6 cm³, and each of its anchors takes 0.45/2 kN; the L heel takes 0.45 × 0.02 = 0.009 kN·m,
-        /// 7.5 MPa on 1.2 cm³.
+        /// 7.5 MPa on 1.2 cm³. The report's summary and bracket tables name each bracket by its own table text.
         /// </summary>
         [Fact]
         public void EachBracketTypeTakesItsOwnCalculator()
@@ -231,6 +231,11 @@ namespace MelteRio.Tests.BL
             Assert.Equal(7.5, results.BracketResults[0].StressHeelByAnker, 1);
             Assert.Equal(3.5, results.BracketResults[1].StressHeelByAnker, 1);
             Assert.Equal(0.22, results.BracketResults[1].AnkerForceY, 2);
+
+            model.AddReports(new[] { schema });
+            model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-t.stus"), null, null, null);
+            string html = File.ReadAllText(model.ReportDocument.FullName);
+            Assert.Equal(2, html.Split(new[] { ">КТ-150</td>" }, System.StringSplitOptions.None).Length - 1);
         }
 
         /// <summary>
