@@ -180,6 +180,54 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The brackets' table: text typed into a number cell (A 1-1) and ended as Return ends it is refused with the
+        /// editor's "Введите число", and the cell leaves edit mode on the bracket's value. Under Mono the grid parsed the
+        /// text as the cell's number first and its data error kept the cell in edit mode, with no message.
+        /// </summary>
+        [Fact]
+        public void TextTypedIntoANumberCellAsksForANumber()
+        {
+            Dal.Init();
+            BracketDB bracket = null;
+            var step = 0;
+            string left = null;
+            var messages = Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Моя база данных для всех расчётов", new DBStorage(true) { DBMode = DBMode.User }, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Кронштейны")));
+                    frm.Close();
+                }
+            },
+            form =>
+            {
+                if (!(form is FrmDataTableEditor editor)) return false;
+                if (step++ > 0) return true;
+                Click(Find(editor, "btAdd"));
+                bracket = (BracketDB)editor.Items.Last();
+                bracket.A1 = 3.2;
+                var grid = (DataGridView)Find(editor, "dgv");
+                grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => (c.Tag as PropertyInfo)?.Name == "A1").Index, 0];
+                // Typed later, so that the message it shows is answered by Dialogs.
+                editor.BeginInvoke((Action)(() =>
+                {
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "abc";
+                    grid.EndEdit();
+                    left = $"{grid.IsCurrentCellInEditMode} {grid.CurrentCell.FormattedValue}";
+                    typeof(FrmDataTableEditor).GetField("isSaved", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(editor, true);
+                    editor.Close();
+                }));
+                return true;
+            });
+            Assert.Contains("Введите число", messages);
+            Assert.Equal("False 3.2", left);
+            Assert.Equal(3.2, bracket.A1);
+        }
+
+        /// <summary>
         /// The profiles' table: a new row's family columns get the lists of its system in the row's own cells, one a column.
         /// Under Mono a cell set in another's place was inserted before it, shifting the row's other cells a column on.
         /// </summary>

@@ -1193,6 +1193,13 @@ namespace StatUs.UI.Views.Data_base
             // Stops the grid's own error dialog, for example for a combo value that is not in the
             // cell's list. Errors from this editor are reported in the value handlers.
             e.ThrowException = false;
+            // Mono parses typed text as the type of the cell's value (a number) before pushing it, and
+            // keeps the cell in edit where that fails. The text goes to the value handler, which
+            // reports it; the edit ends on the value the item holds, and the keys go back to the grid.
+            if (!e.Context.HasFlag(DataGridViewDataErrorContexts.Commit) || !dgv.IsCurrentCellInEditMode) return;
+            dgv_CellValuePushed(sender, new DataGridViewCellValueEventArgs(e.ColumnIndex, e.RowIndex) { Value = dgv.CurrentCell.EditedFormattedValue });
+            dgv.CancelEdit();
+            dgv.Focus();
         }
 
         /// <summary>
