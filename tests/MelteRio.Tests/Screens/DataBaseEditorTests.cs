@@ -262,6 +262,60 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The system data base's brackets' table saved to Excel, A 1-1 of КР-150 changed in the sheet, loaded back
+        /// ("Загрузить из Excel-файла") and Ok: the bracket takes the new area and keeps the values the sheet holds no
+        /// column for (its R and E; each loaded row was a new item holding only the sheet's columns).
+        /// </summary>
+        [Fact]
+        public void BracketTableLoadedFromItsSheetKeepsWhatTheSheetDoesNotHold()
+        {
+            Dal.Init();
+            var storage = BinarySerializer.Load<DBStorage>(Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb"));
+            var before = storage.BracketsDB.Single(b => b.Name == "КР-150");
+            var (r, e) = (before.R, before.E);
+            var file = Path.Combine(Path.GetTempPath(), "brackets-loaded.xlsx");
+            File.Delete(file);
+            DBStorage edited = null;
+            var messages = Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Действующая база данных АЛ-Фасад", storage, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Кронштейны")));
+                    edited = frm.Storage;
+                }
+            },
+            form =>
+            {
+                if (Dialogs.AnswerFile(form, file)) return true;
+                if (!(form is FrmDataTableEditor editor)) return false;
+                if (editor.Tag != null) return true;
+                editor.Tag = file;
+                // Later, so that the file dialogs they open are answered by Dialogs.
+                editor.BeginInvoke((Action)(() =>
+                {
+                    Click(Find(editor, "btExport"));
+                    using (var book = new ClosedXML.Excel.XLWorkbook(file))
+                    {
+                        var sheet = book.Worksheets.First();
+                        var header = sheet.Row(1).CellsUsed();
+                        int Column(string name) => header.First(c => c.GetString() == name).Address.ColumnNumber;
+                        sheet.RowsUsed().Single(row => row.Cell(Column("Обозначение")).GetString() == "КР-150").Cell(Column("A, см²")).Value = 3.8;
+                        book.Save();
+                    }
+                    Click(Find(editor, "btImport"));
+                    Click(Find(editor, "btOk"));
+                }));
+                return true;
+            });
+
+            Assert.Empty(messages);
+            var after = edited.BracketsDB.Single(b => b.Name == "КР-150");
+            Assert.Equal((3.8, r, e), (after.A1, after.R, after.E));
+        }
+
+        /// <summary>
         /// An anchor with no wall material (the work window's anchor list shows it in its tool tip) is refused with
         /// the editor's message; once it is filled in, the anchor is taken.
         /// </summary>

@@ -51,6 +51,16 @@ namespace MelteRio.Tests.Services
             return painted ?? string.Join(" ", Descendants(window).Select(c => c.Text).Where(t => t != ""));
         }
 
+        /// <summary> Answers a file dialog (the window Mono shows for it) with this file; false for any other window. </summary>
+        public static bool AnswerFile(Form form, string file)
+        {
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            if (!(form.GetType().GetField("owner", flags)?.GetValue(form) is FileDialog dialog)) return false;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = file;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+            return true;
+        }
+
         private static IEnumerable<Control> Descendants(Control control) =>
             control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
     }

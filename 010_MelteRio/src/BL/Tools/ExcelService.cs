@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using Common.Data.Input;
+using MelteRio.BL.Services;
 using MelteRio.Data;
 using MelteRio.Data.Attributes;
 using MelteRio.Data.Export.Converters;
@@ -119,14 +120,18 @@ namespace MelteRio.BL.Tools
             }
         }
 
-        /// <summary> The items of the sheet, as rows of viewType (new items get their ids from the editor). </summary>
+        /// <summary>
+        /// The items of the sheet, as rows of viewType. A row that names one of the items (same name, system and subsystems,
+        /// as the table editor matches them) is read onto a copy of that item, so the values the sheet holds no column for
+        /// are kept; the other rows are new items (they get their ids from the editor).
+        /// </summary>
         public static List<ItemDB> Import(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, string file, IEnumerable items) =>
-            Read(mode, viewType, allDB, file).Cast<ItemDB>().ToList();
+            Read(mode, viewType, allDB, file, items).Cast<ItemDB>().ToList();
 
         public static List<ItemDB> Import<TDB>(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, string file, List<TDB> items, CyclicMode cyclicMode) =>
-            Read(mode, viewType, allDB, file).Cast<ItemDB>().ToList();
+            Read(mode, viewType, allDB, file, items).Cast<ItemDB>().ToList();
 
-        private static IEnumerable<object> Read(DBMode mode, Type viewType, DBStorage allDB, string file)
+        private static IEnumerable<object> Read(DBMode mode, Type viewType, DBStorage allDB, string file, IEnumerable items)
         {
             var columns = Columns(viewType, mode);
             using (var book = new XLWorkbook(file))
@@ -135,10 +140,8 @@ namespace MelteRio.BL.Tools
                 // A name may head several columns (e.g. the areas of a bracket's sections): the n-th column of a name is read from its n-th header.
                 var headers = sheet.Row(1).CellsUsed().GroupBy(c => c.GetString().Trim()).ToDictionary(g => g.Key, g => g.Select(c => c.Address.ColumnNumber).ToList());
                 string Name(PropertyInfo column) => column.GetCustomAttribute<FPropertyAttribute>()?.Name ?? column.Name;
-                var result = new List<object>();
-                foreach (var row in sheet.RowsUsed().Skip(1))
+                void ReadRow(IXLRow row, object item)
                 {
-                    var item = Activator.CreateInstance(viewType);
                     for (int c = 0; c < columns.Length; c++)
                     {
                         var column = columns[c];
@@ -150,10 +153,34 @@ namespace MelteRio.BL.Tools
                         var imported = GetImportValue(viewType, item, column, value, allDB, name);
                         if (column.CanWrite) column.SetValue(item, imported);
                     }
+                }
+                var result = new List<object>();
+                foreach (var row in sheet.RowsUsed().Skip(1))
+                {
+                    // The row read on its own gives the name, system and subsystems that find the item it names.
+                    var item = Activator.CreateInstance(viewType);
+                    ReadRow(row, item);
+                    var existing = items?.Cast<object>().FirstOrDefault(i => IsSameItem(i, item));
+                    if (existing != null)
+                    {
+                        item = MapperService.MapByType(viewType, existing);
+                        ReadRow(row, item);
+                    }
                     result.Add(item);
                 }
                 return result;
             }
+        }
+
+        /// <summary> Whether a sheet's row names the existing item: the same name, system, subsystems (and a profile's three subsystem sets). </summary>
+        private static bool IsSameItem(object existing, object row)
+        {
+            bool Same(string[] a, string[] b) => a == null ? b == null : b != null && a.SequenceEqual(b);
+            return existing is IHasName name && row is IHasName rowName && name.Name == rowName.Name
+                && (!(existing is ISystemItem system) || !(row is ISystemItem rowSystem) || system.SystemId == rowSystem.SystemId)
+                && (!(existing is IHasSubSystem sub) || !(row is IHasSubSystem rowSub) || Same(sub.SubSystemsId, rowSub.SubSystemsId))
+                && (!(existing is ProfileDB profile) || !(row is ProfileDB rowProfile)
+                    || Same(profile.SubSysIdAsVert, rowProfile.SubSysIdAsVert) && Same(profile.SubSysIdAsHor, rowProfile.SubSysIdAsHor) && Same(profile.SubSysIdAsTop, rowProfile.SubSysIdAsTop));
         }
 
         /// <summary> The columns of the row type shown in this storage's mode (all of them for the default storage). </summary>
