@@ -262,6 +262,43 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The system data base's anchorings table: a new anchoring on the base bracket picked in its row stands in the
+        /// model's brackets as that bracket's variant (the base was stored by its id, which no bracket's name matches).
+        /// </summary>
+        [Fact]
+        public void AnchoringOnAPickedBaseBracketReachesTheModel()
+        {
+            Dal.Init();
+            var storage = BinarySerializer.Load<DBStorage>(Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb"));
+            DBStorage edited = null;
+            var messages = Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Действующая база данных АЛ-Фасад", storage, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Дополнительные варианты анкеровок")));
+                    edited = frm.Storage;
+                }
+            },
+            form =>
+            {
+                if (!(form is FrmDataTableEditor editor)) return false;
+                Click(Find(editor, "btAdd"));
+                var grid = (DataGridView)Find(editor, "dgv");
+                grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => (c.Tag as PropertyInfo)?.Name == "BaseName").Index, 0].Value = "КР-150";
+                var anchoring = (BracketAnchoringDB)editor.Items.Last();
+                (anchoring.AnkerNote, anchoring.AllAnkerCount, anchoring.WeightAnkerCount, anchoring.WindAnkerCount) = ("2 анкера", 2, 1, 1);
+                (anchoring.ArmWeightAnker1, anchoring.ArmWeightAnker2, anchoring.ArmWeightAnker3) = (0.05, 0.05, 0.05);
+                Click(Find(editor, "btOk"));
+                return true;
+            });
+
+            Assert.Empty(messages);
+            Assert.Contains(edited.StorageForModel.BracketsDB, b => b.FullName == "КР-150[2 анкера]");
+        }
+
+        /// <summary>
         /// An anchor with no wall material (the work window's anchor list shows it in its tool tip) is refused with
         /// the editor's message; once it is filled in, the anchor is taken.
         /// </summary>

@@ -257,24 +257,24 @@ namespace StatUs.UI.Services
             }
 
             {
-                // First pass imports the tables with cycles, so the tables imported after them can
-                // already resolve references to them.
+                // First pass imports the tables with cycles without their cyclic columns (the items
+                // these name may come later), so the tables imported after them can already resolve
+                // references to them.
                 foreach (var typeInfo in DataBaseService.TypesWithCycle)
                 {
-                    ImportFile(typeInfo, CyclicMode.All);
+                    ImportFile(typeInfo, CyclicMode.NoCyclic);
                 }
 
                 foreach (var typeInfo in DataBaseService.TypesWithoutCycle)
                 {
-                    ImportFile(typeInfo, CyclicMode.NoCyclic);
+                    ImportFile(typeInfo, CyclicMode.All);
                 }
 
-                // Third pass re-imports the cyclic tables with cycles ignored, now that the tables
-                // without cycles they point to are loaded, so references resolved in the first
-                // pass are rebuilt against the final data. Each file is read up to twice.
+                // Third pass re-imports the cyclic tables with all their columns, now that the tables
+                // without cycles they point to are loaded. Each file is read up to twice.
                 foreach (var typeInfo in DataBaseService.TypesWithCycle)
                 {
-                    ImportFile(typeInfo, CyclicMode.NoCyclic);
+                    ImportFile(typeInfo, CyclicMode.All);
                 }
             }
 

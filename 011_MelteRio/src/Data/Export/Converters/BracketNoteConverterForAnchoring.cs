@@ -25,7 +25,7 @@ namespace MelteRio.Data.Export.Converters
         }
 
         /// <summary>
-        /// Writes a name but reads back an Id, so the value kind differs between export and import.
+        /// Reads back the NoAnchoringFullName that the anchoring stores (and that the base bracket is found by).
         /// </summary>
         public override object FromExcel(DBStorage data, string systemId, object value)
         {
@@ -34,7 +34,7 @@ namespace MelteRio.Data.Export.Converters
 
             var br = First(data.BracketsDB, b => b.SystemId == systemId && b.NoAnchoringFullName == nameNote.Trim(), nameNote);
 
-            return br?.Id;
+            return br?.NoAnchoringFullName;
         }
 
         public override string[] GetValidationList(DBStorage data, string systemId)
