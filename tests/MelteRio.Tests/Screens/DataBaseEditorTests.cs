@@ -317,24 +317,9 @@ namespace MelteRio.Tests.Screens
         [Fact]
         public void BracketTableLoadedFromItsSheetKeepsWhatTheSheetDoesNotHold()
         {
-            Dal.Init();
-            var storage = BinarySerializer.Load<DBStorage>(Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb"));
-            var before = storage.BracketsDB.Single(b => b.Name == "КР-150");
-            var (r, e) = (before.R, before.E);
             var file = Path.Combine(Path.GetTempPath(), "brackets-loaded.xlsx");
             File.Delete(file);
-            DBStorage edited = null;
-            var messages = Dialogs.Run(() =>
-            {
-                using (var frm = new FrmDataBaseEditor("Действующая база данных АЛ-Фасад", storage, Dal.DBStorage))
-                {
-                    frm.Show();
-                    Application.DoEvents();
-                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Кронштейны")));
-                    edited = frm.Storage;
-                }
-            },
-            form =>
+            var (edited, messages) = EditSystemTable("Кронштейны", form =>
             {
                 if (Dialogs.AnswerFile(form, file)) return true;
                 if (!(form is FrmDataTableEditor editor)) return false;
@@ -360,7 +345,50 @@ namespace MelteRio.Tests.Screens
 
             Assert.Empty(messages);
             var after = edited.BracketsDB.Single(b => b.Name == "КР-150");
-            Assert.Equal((3.8, r, e), (after.A1, after.R, after.E));
+            Assert.Equal((3.8, 100.0, 70000.0), (after.A1, after.R, after.E));
+        }
+
+        /// <summary>
+        /// The system data base's anchorings table: a new anchoring on the base bracket picked in its row stands in the
+        /// model's brackets as that bracket's variant (the base was stored by its id, which no bracket's name matches).
+        /// </summary>
+        [Fact]
+        public void AnchoringOnAPickedBaseBracketReachesTheModel()
+        {
+            var (edited, messages) = EditSystemTable("Дополнительные варианты анкеровок", form =>
+            {
+                if (!(form is FrmDataTableEditor editor)) return false;
+                Click(Find(editor, "btAdd"));
+                var grid = (DataGridView)Find(editor, "dgv");
+                grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => (c.Tag as PropertyInfo)?.Name == "BaseName").Index, 0].Value = "КР-150";
+                var anchoring = (BracketAnchoringDB)editor.Items.Last();
+                (anchoring.AnkerNote, anchoring.AllAnkerCount, anchoring.WeightAnkerCount, anchoring.WindAnkerCount) = ("2 анкера", 2, 1, 1);
+                (anchoring.ArmWeightAnker1, anchoring.ArmWeightAnker2, anchoring.ArmWeightAnker3) = (0.05, 0.05, 0.05);
+                Click(Find(editor, "btOk"));
+                return true;
+            });
+
+            Assert.Empty(messages);
+            Assert.Contains(edited.StorageForModel.BracketsDB, b => b.FullName == "КР-150[2 анкера]");
+        }
+
+        /// <summary> The shipped system data base opened in its editor, one table's link clicked; answer handles the windows it opens. </summary>
+        private static (DBStorage, List<string>) EditSystemTable(string table, Func<Form, bool> answer)
+        {
+            Dal.Init();
+            var storage = BinarySerializer.Load<DBStorage>(Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb"));
+            DBStorage edited = null;
+            var messages = Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Действующая база данных АЛ-Фасад", storage, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith(table)));
+                    edited = frm.Storage;
+                }
+            }, answer);
+            return (edited, messages);
         }
 
         /// <summary>
