@@ -364,6 +364,37 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The system data base's brackets' table: the row buttons (add, up, down, duplicate, delete, clear) stand one
+        /// under another at the window's right and the grid takes the rest of its width. Under Mono the docked panel
+        /// was measured with no width to keep to and laid them out in one row, leaving the grid a strip at the left.
+        /// </summary>
+        [Fact]
+        public void RowButtonsStandInAColumnBesideTheGrid()
+        {
+            Dal.Init();
+            var storage = BinarySerializer.Load<DBStorage>(Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb"));
+            string layout = null;
+            Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Действующая база данных АЛ-Фасад", storage, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Кронштейны")));
+                }
+            },
+            form =>
+            {
+                if (!(form is FrmDataTableEditor editor)) return false;
+                var (add, clear, grid) = (Find(editor, "btAdd"), Find(editor, "btClear"), Find(editor, "dgv"));
+                layout = $"{clear.Left == add.Left && clear.Top > add.Top} {grid.Width > editor.ClientSize.Width - 2 * add.Width}";
+                editor.Close();
+                return true;
+            });
+            Assert.Equal("True True", layout);
+        }
+
+        /// <summary>
         /// An anchor with no wall material (the work window's anchor list shows it in its tool tip) is refused with
         /// the editor's message; once it is filled in, the anchor is taken.
         /// </summary>

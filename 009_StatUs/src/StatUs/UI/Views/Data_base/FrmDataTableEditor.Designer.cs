@@ -122,6 +122,7 @@ namespace StatUs.UI.Views.Data_base
             this.pnUpDown.Controls.Add(this.chbHasMultiImage);
             this.pnUpDown.Controls.Add(this.chbHasNoMultiImage);
             this.pnUpDown.Dock = System.Windows.Forms.DockStyle.Right;
+            this.pnUpDown.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.pnUpDown.Location = new System.Drawing.Point(852, 66);
             this.pnUpDown.Margin = new System.Windows.Forms.Padding(0);
             this.pnUpDown.Name = "pnUpDown";
