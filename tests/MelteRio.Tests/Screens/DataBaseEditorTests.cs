@@ -399,19 +399,8 @@ namespace MelteRio.Tests.Screens
         [Fact]
         public void RowButtonsStandInAColumnBesideTheGrid()
         {
-            Dal.Init();
-            var storage = BinarySerializer.Load<DBStorage>(Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb"));
             string layout = null;
-            Dialogs.Run(() =>
-            {
-                using (var frm = new FrmDataBaseEditor("Действующая база данных АЛ-Фасад", storage, Dal.DBStorage))
-                {
-                    frm.Show();
-                    Application.DoEvents();
-                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Кронштейны")));
-                }
-            },
-            form =>
+            EditSystemTable("Кронштейны", form =>
             {
                 if (!(form is FrmDataTableEditor editor)) return false;
                 var (add, clear, grid) = (Find(editor, "btAdd"), Find(editor, "btClear"), Find(editor, "dgv"));
