@@ -412,6 +412,31 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The system data base's brackets' table: the second bracket (КТ-150) moved up with its Jx 1-1 cell in edit, and the
+        /// edit ended as Return ends it, keeps its Jx, and the bracket it changed places with keeps its own. The edit that
+        /// follows the moved bracket read the rows in their order before the move, so it showed the other bracket's value
+        /// and Return saved that into the moved one.
+        /// </summary>
+        [Fact]
+        public void BracketMovedUpWithItsCellInEditKeepsItsValue()
+        {
+            string moved = null;
+            EditSystemTable("Кронштейны", form =>
+            {
+                if (!(form is FrmDataTableEditor editor)) return false;
+                ((BracketDB)editor.Items[0]).Jx1 = 0;
+                var grid = (DataGridView)Find(editor, "dgv");
+                grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => (c.Tag as PropertyInfo)?.Name == "Jx1").Index, 1];
+                Click(Find(editor, "btUp"));
+                grid.EndEdit();
+                moved = string.Join(", ", editor.Items.Cast<BracketDB>().Select(b => $"{b.Name} {b.Jx1}"));
+                Click(Find(editor, "btOk"));
+                return true;
+            });
+            Assert.Equal("КТ-150 17.07, КР-150 0", moved);
+        }
+
+        /// <summary>
         /// An anchor with no wall material (the work window's anchor list shows it in its tool tip) is refused with
         /// the editor's message; once it is filled in, the anchor is taken.
         /// </summary>

@@ -905,6 +905,9 @@ namespace StatUs.UI.Views.Data_base
             var itemToMove = Items[fromIndex];
             Items[fromIndex] = Items[toIndex];
             Items[toIndex] = itemToMove;
+            // The grid reads its rows from itemsView, so it takes the new order before the current cell moves and a
+            // new edit reads the moved item's value.
+            Rebuild();
 
             dgv.RefreshEdit();
             // The current cell follows the moved item, so repeated clicks keep moving the same
