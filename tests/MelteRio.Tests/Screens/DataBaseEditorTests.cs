@@ -9,6 +9,7 @@ using MelteRio.Data;
 using MelteRio.Data.Files;
 using MelteRio.Services;
 using MelteRio.Tests.Services;
+using StatUs.UI.Services;
 using StatUs.UI.Views.Data_base;
 using Xunit;
 
@@ -370,6 +371,70 @@ namespace MelteRio.Tests.Screens
 
             Assert.Empty(messages);
             Assert.Contains(edited.StorageForModel.BracketsDB, b => b.FullName == "КР-150[2 анкера]");
+        }
+
+        /// <summary>
+        /// The system data base's table "Дополнительные варианты анкеровок кронштейнов" (45 letters, a worksheet's name
+        /// holds 31) saved with "Сохранить в Excel" writes its file (the sheet's name was refused).
+        /// </summary>
+        [Fact]
+        public void LongNamedTableSavesToExcel()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "anchorings-saved.xlsx");
+            File.Delete(file);
+            var (_, messages) = EditSystemTable("Дополнительные варианты анкеровок", form =>
+            {
+                if (Dialogs.AnswerFile(form, file)) return true;
+                // An error report closes unasked, noted as a message.
+                if (form is StatUs.UI.Views.FrmError report) typeof(StatUs.UI.Views.FrmError).GetField("isSuccess", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(report, true);
+                if (!(form is FrmDataTableEditor editor)) return false;
+                if (editor.Tag != null) return true;
+                editor.Tag = file;
+                // Later, so that the file dialog it opens is answered by Dialogs.
+                editor.BeginInvoke((Action)(() =>
+                {
+                    Click(Find(editor, "btExport"));
+                    editor.Close();
+                }));
+                return true;
+            });
+
+            Assert.Empty(messages);
+            Assert.True(File.Exists(file));
+        }
+
+        /// <summary>
+        /// "Сохранить всё в Excel" then "Загрузить всё из Excel" (DataTablesEditor, as the data-base editor calls it) on
+        /// the system data base, whose family names a washer that only the sheets hold: П 40х20х1,8 (no vertical family,
+        /// an empty list in an empty text cell, read as none) keeps its R, and the family gets the sheet's washer
+        /// (its washer column was read before the washers' sheet).
+        /// </summary>
+        [Fact]
+        public void CatalogueLoadedFromItsSheetsKeepsWhatTheSheetsDoNotHold()
+        {
+            Dal.Init();
+            var path = Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb");
+            var (storage, loaded) = (BinarySerializer.Load<DBStorage>(path), BinarySerializer.Load<DBStorage>(path));
+            var family = storage.SubSystemsDB[0];
+            var washer = new WasherDB { SystemId = family.SystemId, SubSystemsId = new[] { family.Id }, Name = "Ш-60", Wx = 1, DistEdgeToAnker = 0.03, Material = MaterialItem.Aluminum };
+            washer.SetIdIfEmpty();
+            storage.WashersDB.Add(washer);
+            family.WasherId = washer.Id;
+            var dir = Path.Combine(Path.GetTempPath(), "catalogue-sheets");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            var messages = Dialogs.Run(() =>
+            {
+                var editor = new DataTablesEditor();
+                editor.Init(null, storage, Dal.DBStorage);
+                editor.ExportToFolder(dir);
+                editor = new DataTablesEditor();
+                editor.Init(null, loaded, Dal.DBStorage);
+                editor.ImportFromFolder(dir, false);
+            });
+
+            Assert.Empty(messages);
+            Assert.Equal(100.0, loaded.ProfilesDB.Single(p => p.Name == "П 40х20х1,8").R);
+            Assert.Equal("Ш-60", loaded.WashersDB.Single(w => w.Id == loaded.SubSystemsDB.Single(f => f.Name == family.Name).WasherId).Name);
         }
 
         /// <summary> The shipped system data base opened in its editor, one table's link clicked; answer handles the windows it opens. </summary>

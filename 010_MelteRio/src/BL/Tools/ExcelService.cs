@@ -92,7 +92,8 @@ namespace MelteRio.BL.Tools
             var columns = Columns(viewType, mode);
             using (var book = new XLWorkbook())
             {
-                var sheet = book.AddWorksheet(SheetName(viewType));
+                // A worksheet's name holds at most 31 characters (the file keeps the whole name; the first sheet is read back).
+                var sheet = book.AddWorksheet(new string(SheetName(viewType).Take(31).ToArray()));
                 for (int c = 0; c < columns.Length; c++)
                     sheet.Cell(1, c + 1).Value = columns[c].GetCustomAttribute<FPropertyAttribute>()?.Name ?? columns[c].Name;
                 int row = 2;
@@ -128,12 +129,13 @@ namespace MelteRio.BL.Tools
         public static List<ItemDB> Import(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, string file, IEnumerable items) =>
             Read(mode, viewType, allDB, file, items).Cast<ItemDB>().ToList();
 
+        /// <summary> As Import; with CyclicMode.NoCyclic the [Cyclic] columns are not read (a row keeps the item's value). </summary>
         public static List<ItemDB> Import<TDB>(IWin32Window owner, DBMode mode, Type viewType, DBStorage allDB, string file, List<TDB> items, CyclicMode cyclicMode) =>
-            Read(mode, viewType, allDB, file, items).Cast<ItemDB>().ToList();
+            Read(mode, viewType, allDB, file, items, cyclicMode).Cast<ItemDB>().ToList();
 
-        private static IEnumerable<object> Read(DBMode mode, Type viewType, DBStorage allDB, string file, IEnumerable items)
+        private static IEnumerable<object> Read(DBMode mode, Type viewType, DBStorage allDB, string file, IEnumerable items, CyclicMode cyclicMode = CyclicMode.All)
         {
-            var columns = Columns(viewType, mode);
+            var columns = Columns(viewType, mode).Where(p => cyclicMode == CyclicMode.All || p.GetCustomAttribute<CyclicAttribute>() == null).ToArray();
             using (var book = new XLWorkbook(file))
             {
                 var sheet = book.Worksheets.First();
@@ -149,7 +151,7 @@ namespace MelteRio.BL.Tools
                         var same = columns.Take(c).Count(p => Name(p) == name);
                         if (!headers.TryGetValue(name, out var numbers) || same >= numbers.Count) continue;
                         var cell = row.Cell(numbers[same]);
-                        object value = cell.IsEmpty() ? null : cell.Value.IsNumber ? (object)cell.Value.GetNumber() : cell.GetString();
+                        object value = cell.Value.IsBlank ? null : cell.Value.IsNumber ? (object)cell.Value.GetNumber() : cell.GetString();
                         var imported = GetImportValue(viewType, item, column, value, allDB, name);
                         if (column.CanWrite) column.SetValue(item, imported);
                     }
