@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -308,6 +309,44 @@ namespace MelteRio.Tests.Screens
             });
 
             Assert.True(valid, string.Join("\n", messages));
+        }
+
+        /// <summary>
+        /// The system data base's editor draws its links whole: a table's link, a command and the status bar's history
+        /// link begin at their padding (Mono's LinkLabel clipped the text to a link's area that lay a second padding,
+        /// and the TextAlign offset, off it: "ронштейны", "охранить", and the history answered clicks only at its
+        /// lower right), and a two-line command draws both lines.
+        /// </summary>
+        [Fact]
+        public void SystemDataBaseEditorDrawsItsLinksWhole()
+        {
+            Dal.Init();
+            var storage = BinarySerializer.Load<DBStorage>(Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb"));
+            Rectangle drawn(LinkLabel link)
+            {
+                using (var bmp = new Bitmap(link.Width, link.Height))
+                {
+                    link.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+                    var c = link.LinkColor;
+                    var points = Enumerable.Range(0, bmp.Width * bmp.Height).Select(i => new Point(i % bmp.Width, i / bmp.Width))
+                        .Where(p => { var q = bmp.GetPixel(p.X, p.Y); return Math.Abs(q.R - c.R) + Math.Abs(q.G - c.G) + Math.Abs(q.B - c.B) < 100; }).ToList();
+                    return Rectangle.FromLTRB(points.Min(p => p.X), points.Min(p => p.Y), points.Max(p => p.X), points.Max(p => p.Y));
+                }
+            }
+            var texts = new List<string>();
+            Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Действующая база данных АЛ-Фасад", storage, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    foreach (var link in new[] { Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Кронштейны")), Find(frm, "btOpenFile"), Find(frm, "btChangesHistory") }.Cast<LinkLabel>())
+                        texts.Add($"{link.Text} {drawn(link).Left - link.Padding.Left <= 3}");
+                    var showAll = (LinkLabel)Find(frm, "btShowAll");
+                    texts.Add($"{showAll.Text} {drawn(showAll).Height > 1.5 * showAll.Font.Height}");
+                }
+            });
+            Assert.Equal(new[] { "Кронштейны (2 шт.) True", "Загрузить базу из файла True", "Открыть историю True", "Показать только заполненные таблицы True" }, texts);
         }
 
         /// <summary>

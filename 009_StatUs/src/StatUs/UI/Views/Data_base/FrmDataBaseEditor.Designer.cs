@@ -47,6 +47,7 @@ namespace StatUs.UI.Views.Data_base
             this.pnItems.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnItems.Location = new System.Drawing.Point(0, 45);
             this.pnItems.Name = "pnItems";
+            this.pnItems.Padding = new System.Windows.Forms.Padding(20, 5, 0, 0);
             this.pnItems.Size = new System.Drawing.Size(700, 627);
             this.pnItems.TabIndex = 10;
             // 
@@ -66,7 +67,7 @@ namespace StatUs.UI.Views.Data_base
             this.pnMenu.Dock = System.Windows.Forms.DockStyle.Right;
             this.pnMenu.Location = new System.Drawing.Point(700, 45);
             this.pnMenu.Name = "pnMenu";
-            this.pnMenu.Padding = new System.Windows.Forms.Padding(0, 15, 0, 0);
+            this.pnMenu.Padding = new System.Windows.Forms.Padding(5, 20, 0, 0);
             this.pnMenu.Size = new System.Drawing.Size(300, 627);
             this.pnMenu.TabIndex = 11;
             // 
@@ -79,7 +80,7 @@ namespace StatUs.UI.Views.Data_base
             this.btDuplicates.LinkColor = System.Drawing.Color.FromArgb(255, 100, 100);
             this.btDuplicates.Location = new System.Drawing.Point(0, 367);
             this.btDuplicates.Name = "btDuplicates";
-            this.btDuplicates.Padding = new System.Windows.Forms.Padding(5);
+            this.btDuplicates.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btDuplicates.Size = new System.Drawing.Size(103, 31);
             this.btDuplicates.TabIndex = 8;
             this.btDuplicates.TabStop = true;
@@ -95,7 +96,7 @@ namespace StatUs.UI.Views.Data_base
             this.btError.LinkColor = System.Drawing.Color.FromArgb(255, 100, 100);
             this.btError.Location = new System.Drawing.Point(0, 336);
             this.btError.Name = "btError";
-            this.btError.Padding = new System.Windows.Forms.Padding(5);
+            this.btError.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btError.Size = new System.Drawing.Size(82, 31);
             this.btError.TabIndex = 8;
             this.btError.TabStop = true;
@@ -111,7 +112,7 @@ namespace StatUs.UI.Views.Data_base
             this.btRating.LinkColor = System.Drawing.Color.FromArgb(125, 192, 255);
             this.btRating.Location = new System.Drawing.Point(0, 305);
             this.btRating.Name = "btRating";
-            this.btRating.Padding = new System.Windows.Forms.Padding(5);
+            this.btRating.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btRating.Size = new System.Drawing.Size(148, 31);
             this.btRating.TabIndex = 5;
             this.btRating.TabStop = true;
@@ -127,7 +128,7 @@ namespace StatUs.UI.Views.Data_base
             this.btHelp.LinkColor = System.Drawing.Color.FromArgb(125, 192, 255);
             this.btHelp.Location = new System.Drawing.Point(0, 274);
             this.btHelp.Name = "btHelp";
-            this.btHelp.Padding = new System.Windows.Forms.Padding(5);
+            this.btHelp.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btHelp.Size = new System.Drawing.Size(80, 31);
             this.btHelp.TabIndex = 5;
             this.btHelp.TabStop = true;
@@ -136,7 +137,6 @@ namespace StatUs.UI.Views.Data_base
             // 
             // btShowAll
             // 
-            this.btShowAll.AutoSize = true;
             this.btShowAll.Dock = System.Windows.Forms.DockStyle.Top;
             this.btShowAll.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btShowAll.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
@@ -144,7 +144,7 @@ namespace StatUs.UI.Views.Data_base
             this.btShowAll.Location = new System.Drawing.Point(0, 222);
             this.btShowAll.MaximumSize = new System.Drawing.Size(200, 0);
             this.btShowAll.Name = "btShowAll";
-            this.btShowAll.Padding = new System.Windows.Forms.Padding(5);
+            this.btShowAll.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btShowAll.Size = new System.Drawing.Size(181, 52);
             this.btShowAll.TabIndex = 9;
             this.btShowAll.TabStop = true;
@@ -153,7 +153,6 @@ namespace StatUs.UI.Views.Data_base
             // 
             // btSaveImagesToFiles
             // 
-            this.btSaveImagesToFiles.AutoSize = true;
             this.btSaveImagesToFiles.Dock = System.Windows.Forms.DockStyle.Top;
             this.btSaveImagesToFiles.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btSaveImagesToFiles.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
@@ -161,7 +160,7 @@ namespace StatUs.UI.Views.Data_base
             this.btSaveImagesToFiles.Location = new System.Drawing.Point(0, 170);
             this.btSaveImagesToFiles.MaximumSize = new System.Drawing.Size(200, 0);
             this.btSaveImagesToFiles.Name = "btSaveImagesToFiles";
-            this.btSaveImagesToFiles.Padding = new System.Windows.Forms.Padding(5);
+            this.btSaveImagesToFiles.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btSaveImagesToFiles.Size = new System.Drawing.Size(180, 52);
             this.btSaveImagesToFiles.TabIndex = 6;
             this.btSaveImagesToFiles.TabStop = true;
@@ -178,7 +177,7 @@ namespace StatUs.UI.Views.Data_base
             this.btImportAllFromFolder.Location = new System.Drawing.Point(0, 139);
             this.btImportAllFromFolder.MaximumSize = new System.Drawing.Size(200, 0);
             this.btImportAllFromFolder.Name = "btImportAllFromFolder";
-            this.btImportAllFromFolder.Padding = new System.Windows.Forms.Padding(5);
+            this.btImportAllFromFolder.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btImportAllFromFolder.Size = new System.Drawing.Size(176, 31);
             this.btImportAllFromFolder.TabIndex = 11;
             this.btImportAllFromFolder.TabStop = true;
@@ -196,7 +195,7 @@ namespace StatUs.UI.Views.Data_base
             this.btExportAllToFolder.Location = new System.Drawing.Point(0, 108);
             this.btExportAllToFolder.MaximumSize = new System.Drawing.Size(200, 0);
             this.btExportAllToFolder.Name = "btExportAllToFolder";
-            this.btExportAllToFolder.Padding = new System.Windows.Forms.Padding(5);
+            this.btExportAllToFolder.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btExportAllToFolder.Size = new System.Drawing.Size(173, 31);
             this.btExportAllToFolder.TabIndex = 10;
             this.btExportAllToFolder.TabStop = true;
@@ -213,7 +212,7 @@ namespace StatUs.UI.Views.Data_base
             this.btSaveToFile.LinkColor = System.Drawing.Color.FromArgb(125, 192, 255);
             this.btSaveToFile.Location = new System.Drawing.Point(0, 77);
             this.btSaveToFile.Name = "btSaveToFile";
-            this.btSaveToFile.Padding = new System.Windows.Forms.Padding(5);
+            this.btSaveToFile.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btSaveToFile.Size = new System.Drawing.Size(184, 31);
             this.btSaveToFile.TabIndex = 2;
             this.btSaveToFile.TabStop = true;
@@ -229,7 +228,7 @@ namespace StatUs.UI.Views.Data_base
             this.btOpenFile.LinkColor = System.Drawing.Color.FromArgb(125, 192, 255);
             this.btOpenFile.Location = new System.Drawing.Point(0, 46);
             this.btOpenFile.Name = "btOpenFile";
-            this.btOpenFile.Padding = new System.Windows.Forms.Padding(5);
+            this.btOpenFile.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btOpenFile.Size = new System.Drawing.Size(195, 31);
             this.btOpenFile.TabIndex = 3;
             this.btOpenFile.TabStop = true;
@@ -247,7 +246,7 @@ namespace StatUs.UI.Views.Data_base
             this.btSaveFile.LinkColor = System.Drawing.Color.FromArgb(125, 192, 255);
             this.btSaveFile.Location = new System.Drawing.Point(0, 0);
             this.btSaveFile.Name = "btSaveFile";
-            this.btSaveFile.Padding = new System.Windows.Forms.Padding(5);
+            this.btSaveFile.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btSaveFile.Size = new System.Drawing.Size(243, 46);
             this.btSaveFile.TabIndex = 7;
             this.btSaveFile.TabStop = true;
@@ -263,6 +262,7 @@ namespace StatUs.UI.Views.Data_base
             this.pnHistory.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnHistory.Location = new System.Drawing.Point(0, 672);
             this.pnHistory.Name = "pnHistory";
+            this.pnHistory.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
             this.pnHistory.Size = new System.Drawing.Size(1000, 32);
             this.pnHistory.TabIndex = 22;
             // 
@@ -273,7 +273,7 @@ namespace StatUs.UI.Views.Data_base
             this.lbChangesHistory.ForeColor = System.Drawing.Color.White;
             this.lbChangesHistory.Location = new System.Drawing.Point(755, 0);
             this.lbChangesHistory.Name = "lbChangesHistory";
-            this.lbChangesHistory.Padding = new System.Windows.Forms.Padding(5);
+            this.lbChangesHistory.Padding = new System.Windows.Forms.Padding(5, 0, 10, 5);
             this.lbChangesHistory.Size = new System.Drawing.Size(103, 30);
             this.lbChangesHistory.TabIndex = 5;
             this.lbChangesHistory.Text = "Изменений:";
@@ -286,12 +286,11 @@ namespace StatUs.UI.Views.Data_base
             this.btChangesHistory.LinkColor = System.Drawing.Color.White;
             this.btChangesHistory.Location = new System.Drawing.Point(858, 0);
             this.btChangesHistory.Name = "btChangesHistory";
-            this.btChangesHistory.Padding = new System.Windows.Forms.Padding(5);
+            this.btChangesHistory.Padding = new System.Windows.Forms.Padding(0, 0, 5, 5);
             this.btChangesHistory.Size = new System.Drawing.Size(142, 30);
             this.btChangesHistory.TabIndex = 4;
             this.btChangesHistory.TabStop = true;
             this.btChangesHistory.Text = "Открыть историю";
-            this.btChangesHistory.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btChangesHistory.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.btChangesHistory_LinkClicked);
             // 
             // lbMainTitle

@@ -73,7 +73,8 @@ namespace StatUs.UI.Views.Data_base
                 Font = new Font("Segoe UI Semibold", 14.25F),
                 LinkBehavior = LinkBehavior.HoverUnderline,
                 Location = new Point(0, 0),
-                Padding = new Padding(20, 5, 5, 5),
+                // No left or top padding (pnItems indents): Mono's LinkLabel places the link's area that padding once more off its text
+                Padding = new Padding(0, 0, 5, 5),
                 Size = new Size(111, 35),
                 Text = tableInfo.Name,
             };
@@ -86,7 +87,7 @@ namespace StatUs.UI.Views.Data_base
                 Dock = DockStyle.Top,
                 ForeColor = Color.Gray,
                 Location = new Point(0, 35),
-                Padding = new Padding(20, 0, 0, 10),
+                Padding = new Padding(0, 0, 0, 15),
                 Size = new Size(208, 30),
                 TabIndex = 26,
                 Text = tableInfo.Description
