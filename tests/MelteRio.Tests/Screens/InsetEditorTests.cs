@@ -44,5 +44,28 @@ namespace MelteRio.Tests.Screens
                 Assert.Equal(before, owner.Schema.CommonData.SubSystemDB.DistInsetToBracket, 6);
             }
         }
+
+        /// <summary>
+        /// The inset window's row buttons (add, delete, clear) stand one under another at the right of the insets' grid,
+        /// which takes the rest of the panel's width. Under Mono the auto-sized panel was measured with no width to keep to
+        /// and set them side by side, which took the grid's room.
+        /// </summary>
+        [Fact]
+        public void RowButtonsStandInAColumnBesideTheGrid()
+        {
+            var model = MelteRio.Tests.BL.ModelTests.CatalogueModel();
+            Settings<SettingsWarning>.Instance.NoStartSchemaEditor = true;
+
+            using (var owner = new SchemaEditorForm(model, model.Results1[0], InReport.Is))
+            using (var frm = new FrmInsetEditor(owner, model))
+            {
+                frm.Show();
+                Application.DoEvents();
+                Control Find(string name) => frm.Controls.Find(name, true)[0];
+                var (add, delete, grid) = (Find("btAdd"), Find("btDelete"), Find("dgvInsets"));
+                string layout = $"{delete.Left == add.Left && delete.Top > add.Top} {grid.Width > Find("pnInput").ClientSize.Width - 2 * add.Width}";
+                Assert.Equal("True True", layout);
+            }
+        }
     }
 }

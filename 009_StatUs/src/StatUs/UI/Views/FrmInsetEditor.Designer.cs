@@ -135,6 +135,7 @@ namespace StatUs.UI.Views
 			this.pnAddDelete.Controls.Add(this.btDelete);
 			this.pnAddDelete.Controls.Add(this.btClear);
 			this.pnAddDelete.Dock = System.Windows.Forms.DockStyle.Right;
+			this.pnAddDelete.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
 			this.pnAddDelete.Location = new System.Drawing.Point(360, 56);
 			this.pnAddDelete.Margin = new System.Windows.Forms.Padding(0);
 			this.pnAddDelete.Name = "pnAddDelete";
