@@ -54,6 +54,7 @@ namespace MelteRio.Tests.Screens
         public void RowButtonsStandInAColumnBesideTheGrid()
         {
             var model = MelteRio.Tests.BL.ModelTests.CatalogueModel();
+            Settings<SettingsGlobal>.Instance.Edition = Edition.Professional;
             Settings<SettingsWarning>.Instance.NoStartSchemaEditor = true;
 
             using (var owner = new SchemaEditorForm(model, model.Results1[0], InReport.Is))
