@@ -189,27 +189,13 @@ namespace MelteRio.Tests.Screens
         [Fact]
         public void TextTypedIntoANumberCellAsksForANumber()
         {
-            Dal.Init();
             BracketDB bracket = null;
-            var step = 0;
             string left = null;
-            var messages = Dialogs.Run(() =>
-            {
-                using (var frm = new FrmDataBaseEditor("Моя база данных для всех расчётов", new DBStorage(true) { DBMode = DBMode.User }, Dal.DBStorage))
-                {
-                    frm.Show();
-                    Application.DoEvents();
-                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Кронштейны")));
-                    frm.Close();
-                }
-            },
-            form =>
+            var (_, messages) = EditSystemTable("Кронштейны", form =>
             {
                 if (!(form is FrmDataTableEditor editor)) return false;
-                if (step++ > 0) return true;
-                Click(Find(editor, "btAdd"));
-                bracket = (BracketDB)editor.Items.Last();
-                bracket.A1 = 3.2;
+                if (bracket != null) return true;
+                bracket = (BracketDB)editor.Items[0];
                 var grid = (DataGridView)Find(editor, "dgv");
                 grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => (c.Tag as PropertyInfo)?.Name == "A1").Index, 0];
                 // Typed later, so that the message it shows is answered by Dialogs.
@@ -219,7 +205,6 @@ namespace MelteRio.Tests.Screens
                     grid.EditingControl.Text = "abc";
                     grid.EndEdit();
                     left = $"{grid.IsCurrentCellInEditMode} {grid.CurrentCell.FormattedValue}";
-                    typeof(FrmDataTableEditor).GetField("isSaved", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(editor, true);
                     editor.Close();
                 }));
                 return true;
