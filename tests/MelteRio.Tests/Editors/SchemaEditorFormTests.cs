@@ -64,6 +64,35 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
+        /// Text typed into a span cell and ended as Return ends it is refused with the editor's "Введите число", and the
+        /// cell leaves edit mode on the schema's span. Under Mono the grid parsed the text as the cell's number first and
+        /// its data error kept the cell in edit mode, with no message.
+        /// </summary>
+        [Fact]
+        public void TextTypedIntoASpanCellAsksForANumber()
+        {
+            var model = CatalogueModel();
+            string left = null, shown = null;
+            var messages = MelteRio.Tests.Services.Dialogs.Run(() =>
+            {
+                using (var form = new SchemaEditorForm(model, model.Results1[0], InReport.Is))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var grid = Field<DataGridView>(form, "dgvVProfile");
+                    grid.CurrentCell = grid[Field<DataGridViewColumn>(form, "colVpSpan").Index, 1];
+                    shown = $"False {grid.CurrentCell.FormattedValue}";
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "abc";
+                    grid.EndEdit();
+                    left = $"{grid.IsCurrentCellInEditMode} {grid.CurrentCell.FormattedValue}";
+                }
+            });
+            Assert.Contains("Введите число", messages);
+            Assert.Equal(shown, left);
+        }
+
+        /// <summary>
         /// The editor opened as the work window opens it from a result row (copies of the schema and of its common data, a
         /// model on the copy): Кнер, the responsibility coefficient and the lever typed in its common-data panel, and a facing
         /// row clicked in its grid (the tick moves), change the schema's common data and its results, undo restores them, and

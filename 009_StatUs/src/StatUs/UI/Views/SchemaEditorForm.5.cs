@@ -655,6 +655,17 @@ namespace StatUs.UI.Views
             // Grid data errors are suppressed so that a value missing from a combo column does not
             // raise the grid's default error dialog.
             e.ThrowException = false;
+            // Mono parses typed text as the type of the cell's value (a number) before pushing it, and
+            // keeps the cell in edit where that fails. The text goes to the grid's value handler, which
+            // reports it; the edit ends on the value the schema holds, and the keys go back to the grid.
+            var dgv = (DataGridView)sender;
+            if (!e.Context.HasFlag(DataGridViewDataErrorContexts.Commit) || !dgv.IsCurrentCellInEditMode) return;
+            DataGridViewCellValueEventHandler pushed = dgv == dgvVProfile ? dgvVProfile_CellValuePushed
+                : dgv == dgvHProfile ? dgvHProfile_CellValuePushed
+                : dgv == dgvBrackets ? dgvBrackets_CellValuePushed : dgvAnkers_CellValuePushed;
+            pushed(dgv, new DataGridViewCellValueEventArgs(e.ColumnIndex, e.RowIndex) { Value = dgv.CurrentCell.EditedFormattedValue });
+            dgv.CancelEdit();
+            dgv.Focus();
         }
         private void schemaEditorForm_KeyDown(object sender, KeyEventArgs e)
         {
