@@ -5,6 +5,7 @@ using MelteRio.BL.Calculators;
 using MelteRio.BL.Model;
 using MelteRio.Data;
 using MelteRio.Settings;
+using MelteRio.Tests.Services;
 using StatUs.UI.Views;
 using Xunit;
 
@@ -60,6 +61,34 @@ namespace MelteRio.Tests.Editors
                 Invoke(form, "dgvProfile_CellValuePushed", grid, new DataGridViewCellValueEventArgs(col.Index, 1) { Value = form.BeamDB.Spans[1] * 2 });
 
                 Assert.True(form.TopSchema.Results[0].SpanResults[1].MomentVert > before);
+            }
+        }
+
+        /// <summary>
+        /// The top profile editor: text typed into a span cell and ended as Return ends it is refused with the editor's
+        /// "Введите число", and the cell leaves edit mode on the schema's span. Under Mono the grid parsed the text as the
+        /// cell's number first and its data error kept the cell in edit mode, with no message.
+        /// </summary>
+        [Fact]
+        public void TextTypedIntoASpanAsksForANumber()
+        {
+            using (var form = new TopSchemaEditorForm(TopModel()))
+            {
+                string left = null;
+                var messages = Dialogs.Run(() =>
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var grid = Field<DataGridView>(form, "dgvProfileResults");
+                    grid.CurrentCell = grid[Field<DataGridViewColumn>(form, "colPrSpan").Index, 1];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "abc";
+                    grid.EndEdit();
+                    left = $"{grid.IsCurrentCellInEditMode} {grid.CurrentCell.FormattedValue}";
+                });
+
+                Assert.Contains("Введите число", messages);
+                Assert.Equal($"False {form.BeamDB.Spans[1]}", left);
             }
         }
 

@@ -867,8 +867,15 @@ namespace StatUs.UI.Views
         }
         private void dgv_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            // Grid data errors are dropped silently instead of raising an exception dialog.
+            // Stops the grid's own error dialog. Mono parses a span typed into dgvProfileResults as the type of
+            // the cell's value (a number) before pushing it, and keeps the cell in edit where that fails. The
+            // text goes to the value handler, which reports it; the edit ends on the value the schema holds, and
+            // the keys go back to the grid. The rivets' grid is read-only and has no value handler.
             e.ThrowException = false;
+            if (sender != dgvProfileResults || !e.Context.HasFlag(DataGridViewDataErrorContexts.Commit) || !dgvProfileResults.IsCurrentCellInEditMode) return;
+            dgvProfile_CellValuePushed(sender, new DataGridViewCellValueEventArgs(e.ColumnIndex, e.RowIndex) { Value = dgvProfileResults.CurrentCell.EditedFormattedValue });
+            dgvProfileResults.CancelEdit();
+            dgvProfileResults.Focus();
         }
         private void TopSchemaEditorForm_KeyDown(object sender, KeyEventArgs e)
         {

@@ -534,6 +534,7 @@ namespace StatUs.UI.Views
             this.dgvProfileResults.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvProfileResults_CellFormatting);
             this.dgvProfileResults.CellValueNeeded += new System.Windows.Forms.DataGridViewCellValueEventHandler(this.dgvProfile_CellValueNeeded);
             this.dgvProfileResults.CellValuePushed += new System.Windows.Forms.DataGridViewCellValueEventHandler(this.dgvProfile_CellValuePushed);
+            this.dgvProfileResults.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgv_DataError);
             this.dgvProfileResults.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgv_EditingControlShowing);
             // 
             // colPrNum
