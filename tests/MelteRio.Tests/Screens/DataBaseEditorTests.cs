@@ -300,7 +300,8 @@ namespace MelteRio.Tests.Screens
         /// The system data base's editor draws its links whole: a table's link, a command and the status bar's history
         /// link begin at their padding (Mono's LinkLabel clipped the text to a link's area that lay a second padding,
         /// and the TextAlign offset, off it: "ронштейны", "охранить", and the history answered clicks only at its
-        /// lower right), and a two-line command draws both lines.
+        /// lower right), and a two-line command draws both lines. After one change, the history window's links begin at
+        /// their padding too (they lost half their first letter, and "Развернуть всё" was not drawn).
         /// </summary>
         [Fact]
         public void SystemDataBaseEditorDrawsItsLinksWhole()
@@ -314,7 +315,8 @@ namespace MelteRio.Tests.Screens
                     link.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
                     var c = link.LinkColor;
                     var points = Enumerable.Range(0, bmp.Width * bmp.Height).Select(i => new Point(i % bmp.Width, i / bmp.Width))
-                        .Where(p => { var q = bmp.GetPixel(p.X, p.Y); return Math.Abs(q.R - c.R) + Math.Abs(q.G - c.G) + Math.Abs(q.B - c.B) < 100; }).ToList();
+                        .Where(p => { var q = bmp.GetPixel(p.X, p.Y); return Math.Abs(q.R - c.R) + Math.Abs(q.G - c.G) + Math.Abs(q.B - c.B) < 100; })
+                        .DefaultIfEmpty(new Point(link.Width, link.Height)).ToList();
                     return Rectangle.FromLTRB(points.Min(p => p.X), points.Min(p => p.Y), points.Max(p => p.X), points.Max(p => p.Y));
                 }
             }
@@ -329,9 +331,30 @@ namespace MelteRio.Tests.Screens
                         texts.Add($"{link.Text} {drawn(link).Left - link.Padding.Left <= 3}");
                     var showAll = (LinkLabel)Find(frm, "btShowAll");
                     texts.Add($"{showAll.Text} {drawn(showAll).Height > 1.5 * showAll.Font.Height}");
+                    Click(Find(frm, "pnItems").Controls.OfType<LinkLabel>().Single(l => l.Text.StartsWith("Кронштейны")));
+                    Click(Find(frm, "btChangesHistory"));
                 }
+            },
+            form =>
+            {
+                if (form is FrmDataTableEditor editor)
+                {
+                    // One change, so that the history window shows its links.
+                    ((BracketDB)editor.Items[0]).A1 = 3.3;
+                    Click(Find(editor, "btOk"));
+                }
+                else if (form is FrmDataBaseHistory history)
+                {
+                    foreach (var link in Find(history, "pnMenu").Controls.OfType<LinkLabel>().OrderBy(l => l.Top))
+                        texts.Add($"{link.Text} {drawn(link).Left - link.Padding.Left <= 3}");
+                    history.Close();
+                }
+                else return false;
+                return true;
             });
-            Assert.Equal(new[] { "Кронштейны (2 шт.) True", "Загрузить базу из файла True", "Открыть историю True", "Показать только заполненные таблицы True" }, texts);
+            Assert.Equal(new[] { "Кронштейны (2 шт.) True", "Загрузить базу из файла True", "Открыть историю True", "Показать только заполненные таблицы True",
+                "Развернуть всё True", "Свернуть всё True", "Скрыть форматирование True", "Показать авторов True", "Показать дату изменений True",
+                "Скрыть линии True", "Сортировать изменения по убыванию даты True" }, texts);
         }
 
         /// <summary>

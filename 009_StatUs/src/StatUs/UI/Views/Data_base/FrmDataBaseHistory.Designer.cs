@@ -82,6 +82,7 @@ namespace StatUs.UI.Views.Data_base
             this.pnMenu.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(136)))), ((int)(((byte)(191)))), ((int)(((byte)(236)))));
             this.pnMenu.Location = new System.Drawing.Point(434, 0);
             this.pnMenu.Name = "pnMenu";
+            this.pnMenu.Padding = new System.Windows.Forms.Padding(5, 20, 0, 0);
             this.pnMenu.Size = new System.Drawing.Size(250, 461);
             this.pnMenu.TabIndex = 1;
             // 
@@ -94,7 +95,7 @@ namespace StatUs.UI.Views.Data_base
             this.btOrderByDateAskOrDesc.Location = new System.Drawing.Point(0, 201);
             this.btOrderByDateAskOrDesc.MinimumSize = new System.Drawing.Size(0, 30);
             this.btOrderByDateAskOrDesc.Name = "btOrderByDateAskOrDesc";
-            this.btOrderByDateAskOrDesc.Padding = new System.Windows.Forms.Padding(5);
+            this.btOrderByDateAskOrDesc.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btOrderByDateAskOrDesc.Size = new System.Drawing.Size(250, 55);
             this.btOrderByDateAskOrDesc.TabIndex = 7;
             this.btOrderByDateAskOrDesc.TabStop = true;
@@ -111,7 +112,7 @@ namespace StatUs.UI.Views.Data_base
             this.btIsShowLines.Location = new System.Drawing.Point(0, 170);
             this.btIsShowLines.MinimumSize = new System.Drawing.Size(0, 30);
             this.btIsShowLines.Name = "btIsShowLines";
-            this.btIsShowLines.Padding = new System.Windows.Forms.Padding(5);
+            this.btIsShowLines.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btIsShowLines.Size = new System.Drawing.Size(134, 31);
             this.btIsShowLines.TabIndex = 6;
             this.btIsShowLines.TabStop = true;
@@ -128,7 +129,7 @@ namespace StatUs.UI.Views.Data_base
             this.btIsShowDate.Location = new System.Drawing.Point(0, 139);
             this.btIsShowDate.MinimumSize = new System.Drawing.Size(0, 30);
             this.btIsShowDate.Name = "btIsShowDate";
-            this.btIsShowDate.Padding = new System.Windows.Forms.Padding(5);
+            this.btIsShowDate.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btIsShowDate.Size = new System.Drawing.Size(122, 31);
             this.btIsShowDate.TabIndex = 5;
             this.btIsShowDate.TabStop = true;
@@ -145,7 +146,7 @@ namespace StatUs.UI.Views.Data_base
             this.btIsShowAuthor.Location = new System.Drawing.Point(0, 108);
             this.btIsShowAuthor.MinimumSize = new System.Drawing.Size(0, 30);
             this.btIsShowAuthor.Name = "btIsShowAuthor";
-            this.btIsShowAuthor.Padding = new System.Windows.Forms.Padding(5);
+            this.btIsShowAuthor.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btIsShowAuthor.Size = new System.Drawing.Size(148, 31);
             this.btIsShowAuthor.TabIndex = 4;
             this.btIsShowAuthor.TabStop = true;
@@ -162,7 +163,7 @@ namespace StatUs.UI.Views.Data_base
             this.btIsFormat.Location = new System.Drawing.Point(0, 77);
             this.btIsFormat.MinimumSize = new System.Drawing.Size(0, 30);
             this.btIsFormat.Name = "btIsFormat";
-            this.btIsFormat.Padding = new System.Windows.Forms.Padding(5);
+            this.btIsFormat.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btIsFormat.Size = new System.Drawing.Size(214, 31);
             this.btIsFormat.TabIndex = 8;
             this.btIsFormat.TabStop = true;
@@ -179,7 +180,7 @@ namespace StatUs.UI.Views.Data_base
             this.btCollapseAll.Location = new System.Drawing.Point(0, 46);
             this.btCollapseAll.MinimumSize = new System.Drawing.Size(0, 30);
             this.btCollapseAll.Name = "btCollapseAll";
-            this.btCollapseAll.Padding = new System.Windows.Forms.Padding(5);
+            this.btCollapseAll.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btCollapseAll.Size = new System.Drawing.Size(114, 31);
             this.btCollapseAll.TabIndex = 3;
             this.btCollapseAll.TabStop = true;
@@ -196,7 +197,7 @@ namespace StatUs.UI.Views.Data_base
             this.btExpandAll.Location = new System.Drawing.Point(0, 0);
             this.btExpandAll.MinimumSize = new System.Drawing.Size(0, 30);
             this.btExpandAll.Name = "btExpandAll";
-            this.btExpandAll.Padding = new System.Windows.Forms.Padding(5, 20, 5, 5);
+            this.btExpandAll.Padding = new System.Windows.Forms.Padding(0, 0, 5, 10);
             this.btExpandAll.Size = new System.Drawing.Size(128, 46);
             this.btExpandAll.TabIndex = 2;
             this.btExpandAll.TabStop = true;
