@@ -64,6 +64,29 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
+        /// A rivet count typed into nз of the anchor grid is stored and calculated: the bracket's rivets share the same
+        /// force, so Ns of that row falls to 2/3 with 3 rivets instead of the bracket's 2.
+        /// </summary>
+        [Fact]
+        public void RivetCountTypedIntoNzChangesItsNs()
+        {
+            var model = CatalogueModel();
+            using (var form = new SchemaEditorForm(model, model.Results1[0], InReport.Is))
+            {
+                form.Show();
+                Application.DoEvents();
+                double before = form.Schema.Results[0].BracketRivetResults[0].ForceShear;
+                Assert.Equal(2, form.Schema.BracketRivetCount[0]);
+                var col = Field<DataGridViewColumn>(form, "colRivetBracketsCount");
+                Invoke(form, "dgvAnkers_CellValuePushed", Field<DataGridView>(form, "dgvAnkers"), new DataGridViewCellValueEventArgs(col.Index, 0) { Value = "3" });
+
+                Assert.Equal(3, form.Schema.BracketRivetCount[0]);
+                // The forces are rounded to 3 places (0.431 to 0.287)
+                Assert.Equal(before * 2 / 3, form.Schema.Results[0].BracketRivetResults[0].ForceShear, 2);
+            }
+        }
+
+        /// <summary>
         /// Text typed into a span cell and ended as Return ends it is refused with the editor's "Введите число", and the
         /// cell leaves edit mode on the schema's span. Under Mono the grid parsed the text as the cell's number first and
         /// its data error kept the cell in edit mode, with no message.

@@ -120,23 +120,30 @@ namespace MelteRio.BL.Calculators
             if (needIce) new ReactionCalculator().Calculate(mainResult, true);
             if (isFem) ToFemReactions(mainResult, femSpans);
 
+            // Заклёпки считаются на число из схемы (nз редактора): калькулятор берёт данный ему результат (единичный расчёт);
+            // заклёпки облицовочного горизонтального профиля - по одной на шаг, как считает калькулятор
+            bool hProfileCount = cData.SubSystemDB.HasHProfile != HProfilesMode.OnlyHProfiles;
             for (int i = 0; i < schema.BracketCount; i++)
             {
                 if (schema.BeamResult.IsHProfile[i])
                 {
                     mainResult.HProfileResults[i] = new HProfileCalculator().Calculate(mainResult, i, false);
-                    mainResult.HProfileRivetResults[i] = new RivetCalculator().CalculateHProfile(mainResult, i, false);
+                    mainResult.HProfileRivetResults[i] = new RivetResult { RivetCount = schema.HProfileRivetCount[i] };
+                    mainResult.HProfileRivetResults[i] = new RivetCalculator().CalculateHProfile(mainResult, i, false, hProfileCount);
                     if (needIce) mainResult.HProfileIceResults[i] = new HProfileCalculator().Calculate(mainResult, i, false, true);
-                    if (needIce) mainResult.HProfileRivetIceResults[i] = new RivetCalculator().CalculateHProfile(mainResult, i, true);
+                    if (needIce) mainResult.HProfileRivetIceResults[i] = new RivetResult { RivetCount = schema.HProfileRivetCount[i] };
+                    if (needIce) mainResult.HProfileRivetIceResults[i] = new RivetCalculator().CalculateHProfile(mainResult, i, true, hProfileCount);
                 }
 
                 var bracketDB = schema.BracketsDB[i];
                 mainResult.BracketResults[i] = BracketCalculator.Factory(bracketDB).Calculate(mainResult, i, false);
-                mainResult.BracketRivetResults[i] = new RivetCalculator().CalculateBracket(mainResult, i, false);
+                mainResult.BracketRivetResults[i] = new RivetResult { RivetCount = schema.BracketRivetCount[i] };
+                mainResult.BracketRivetResults[i] = new RivetCalculator().CalculateBracket(mainResult, i, false, true);
                 AnkerCalculator.Factory(bracketDB, mainResult).Calculate(mainResult, i, false);
                 if (!needIce) continue;
                 mainResult.BracketIceResults[i] = BracketCalculator.Factory(bracketDB).Calculate(mainResult, i, false, true);
-                mainResult.BracketRivetIceResults[i] = new RivetCalculator().CalculateBracket(mainResult, i, true);
+                mainResult.BracketRivetIceResults[i] = new RivetResult { RivetCount = schema.BracketRivetCount[i] };
+                mainResult.BracketRivetIceResults[i] = new RivetCalculator().CalculateBracket(mainResult, i, true, true);
                 AnkerCalculator.Factory(bracketDB, mainResult).Calculate(mainResult, i, false, true);
             }
 
