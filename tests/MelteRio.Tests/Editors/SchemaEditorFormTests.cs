@@ -34,6 +34,16 @@ namespace MelteRio.Tests.Editors
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { sender, e });
 
         /// <summary>
+        /// A shortcut as the message loop hands it to the focused control (its ProcessCmdKey, which passes it up to the form)
+        /// once it has read the modifiers; true when a control took it, and the key then goes no further.
+        /// </summary>
+        private static bool ProcessCmdKey(Control focused, Keys keyData)
+        {
+            var args = new object[] { Message.Create(focused.Handle, 0x100 /* WM_KEYDOWN */, (System.IntPtr)(keyData & Keys.KeyCode), System.IntPtr.Zero), keyData };
+            return (bool)typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(focused, args);
+        }
+
+        /// <summary>
         /// The work window opens the editor on a schema, the user types a longer first span in the profile grid, the editor
         /// recalculates (bracket 0 takes more wind) and draws the schema; Save carries the edited schema back.
         /// </summary>
@@ -65,10 +75,12 @@ namespace MelteRio.Tests.Editors
 
         /// <summary>
         /// A rivet count typed into nз of the anchor grid is stored and calculated: the bracket's rivets share the same
-        /// force, so Ns of that row falls to 2/3 with 3 rivets instead of the bracket's 2.
+        /// force, so Ns of that row falls to 2/3 with 3 rivets instead of the bracket's 2. With the cell in edit again (the
+        /// grid edits on enter), Ctrl+Z undoes that step, shown in the cell, and Ctrl+Shift+Z redoes it: under Mono the
+        /// cell's edit box kept the key from the form's KeyDown, and nothing was undone.
         /// </summary>
         [Fact]
-        public void RivetCountTypedIntoNzChangesItsNs()
+        public void RivetCountTypedIntoNzChangesItsNsAndCtrlZInTheCellUndoesIt()
         {
             var model = CatalogueModel();
             using (var form = new SchemaEditorForm(model, model.Results1[0], InReport.Is))
@@ -78,11 +90,21 @@ namespace MelteRio.Tests.Editors
                 double before = form.Schema.Results[0].BracketRivetResults[0].ForceShear;
                 Assert.Equal(2, form.Schema.BracketRivetCount[0]);
                 var col = Field<DataGridViewColumn>(form, "colRivetBracketsCount");
-                Invoke(form, "dgvAnkers_CellValuePushed", Field<DataGridView>(form, "dgvAnkers"), new DataGridViewCellValueEventArgs(col.Index, 0) { Value = "3" });
+                var grid = Field<DataGridView>(form, "dgvAnkers");
+                Invoke(form, "dgvAnkers_CellValuePushed", grid, new DataGridViewCellValueEventArgs(col.Index, 0) { Value = "3" });
 
                 Assert.Equal(3, form.Schema.BracketRivetCount[0]);
                 // The forces are rounded to 3 places (0.431 to 0.287)
-                Assert.Equal(before * 2 / 3, form.Schema.Results[0].BracketRivetResults[0].ForceShear, 2);
+                double after = form.Schema.Results[0].BracketRivetResults[0].ForceShear;
+                Assert.Equal(before * 2 / 3, after, 2);
+
+                grid.CurrentCell = grid[col.Index, 0];
+                grid.BeginEdit(true);
+                Assert.True(ProcessCmdKey(grid.EditingControl, Keys.Control | Keys.Z), "Ctrl+Z in the nз cell in edit was not taken by the editor");
+                Assert.Equal((2, before, 0, "2"), (form.Schema.BracketRivetCount[0], form.Schema.Results[0].BracketRivetResults[0].ForceShear, form.UndoManager.UndoCount, grid.EditingControl.Text));
+                grid.BeginEdit(true);
+                Assert.True(ProcessCmdKey(grid.EditingControl, Keys.Control | Keys.Shift | Keys.Z));
+                Assert.Equal((3, after), (form.Schema.BracketRivetCount[0], form.Schema.Results[0].BracketRivetResults[0].ForceShear));
             }
         }
 
@@ -157,10 +179,9 @@ namespace MelteRio.Tests.Editors
                 Invoke(panel, "dgvWeight_CellContentClick", facings, new DataGridViewCellEventArgs(0, 1));
                 Assert.True((bool)facings[0, 1].Value && !(bool)facings[0, 0].Value && Bracket().WeightForce < heavier);
 
-                // Ctrl+Z with the cursor in a field undoes a step and is handled: Mono's text box then undid the text just set
-                var ctrlZ = new KeyEventArgs(Keys.Control | Keys.Z);
-                Invoke(form, "schemaEditorForm_KeyDown", form, ctrlZ);
-                Assert.True(ctrlZ.SuppressKeyPress);
+                // Ctrl+Z with the cursor in a field undoes a step and goes no further: Mono's text box then undid the text just set
+                Assert.True(ProcessCmdKey(Nud("nudIntermediateProfile").Controls.OfType<TextBox>().Single(), Keys.Control | Keys.Z));
+                Assert.Equal(heavier, Bracket().WeightForce);
                 form.UndoManager.Undo(3);
                 Assert.True((bool)facings[0, 0].Value && !(bool)facings[0, 1].Value);
                 Assert.Equal(1.25, form.Schema.CommonData.IntermediateProfileCoef);

@@ -1702,16 +1702,25 @@ namespace StatUs.UI.Views
                     {
                     SelectedForm.Redo(1);
                     }
-
-                // The key is handled here: under Mono the focused text box would then run its own
-                // undo on the text the program has just set.
-                if (e.Control && (e.KeyCode == Keys.Z || e.KeyCode == Keys.W))
-                    e.SuppressKeyPress = true;
                 }
             catch (Exception ex)
                 {
                 Error(ex);
                 }
+            }
+
+        /// <summary>
+        /// The shortcuts act here, before the focused control sees them: a text box would run its own undo on
+        /// the text just set, and a grid cell in edit keeps the key from the form's KeyDown. The key
+        /// goes no further, so no flag is left that swallows the characters typed after it.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+            {
+            var e = new KeyEventArgs(keyData);
+            if (!e.Control || e.KeyCode != Keys.Z && e.KeyCode != Keys.W)
+                return base.ProcessCmdKey(ref msg, keyData);
+            parentForm_KeyDown(this, e);
+            return true;
             }
         #endregion
 

@@ -682,15 +682,27 @@ namespace StatUs.UI.Views
                     DialogResult = DialogResult.OK;
                     Close();
                 }
-                // The key is handled here: under Mono the focused text box would then run its own
-                // undo on the text the program has just set.
-                if (e.Control && (e.KeyCode == Keys.Z || e.KeyCode == Keys.Return))
-                    e.SuppressKeyPress = true;
             }
             catch (Exception ex)
             {
                 Error(ex);
             }
+        }
+        /// <summary>
+        /// The shortcuts act here, before the focused control sees them: a text box would run its own undo on
+        /// the text just set, and a grid cell in edit keeps the key from the form's KeyDown. The key
+        /// goes no further, so no flag is left that swallows the characters typed after it.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            var e = new KeyEventArgs(keyData);
+            if (!e.Control || e.KeyCode != Keys.Z && e.KeyCode != Keys.Return)
+                return base.ProcessCmdKey(ref msg, keyData);
+            schemaEditorForm_KeyDown(this, e);
+            // A cell in edit then shows the value undone or redone: the text it kept was pushed back on Return.
+            if (e.KeyCode == Keys.Z)
+                (FromHandle(msg.HWnd) as IDataGridViewEditingControl)?.EditingControlDataGridView.RefreshEdit();
+            return true;
         }
         private void btAllSeismic_Click(object sender, EventArgs e)
         {

@@ -895,15 +895,27 @@ namespace StatUs.UI.Views
                     DialogResult = DialogResult.OK;
                     Close();
                 }
-                // The key is handled here: under Mono the focused text box would then run its own
-                // undo on the text the program has just set.
-                if (e.Control && (e.KeyCode == Keys.Z || e.KeyCode == Keys.Return && isCalculated))
-                    e.SuppressKeyPress = true;
             }
             catch (Exception ex)
             {
                 Error(ex);
             }
+        }
+        /// <summary>
+        /// The shortcuts act here, before the focused control sees them: a text box would run its own undo on
+        /// the text just set, and a span cell in edit keeps the key from the form's KeyDown. The key
+        /// goes no further, so no flag is left that swallows the characters typed after it.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            var e = new KeyEventArgs(keyData);
+            if (!e.Control || e.KeyCode != Keys.Z && (e.KeyCode != Keys.Return || !isCalculated))
+                return base.ProcessCmdKey(ref msg, keyData);
+            TopSchemaEditorForm_KeyDown(this, e);
+            // A span cell in edit shows the span the undo or redo has left; its old text would be pushed again on leaving.
+            if (e.KeyCode == Keys.Z)
+                dgvProfileResults.RefreshEdit();
+            return true;
         }
 
         private void BtSummerWinter_Click(object sender, EventArgs e)
