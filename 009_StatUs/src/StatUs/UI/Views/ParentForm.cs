@@ -1711,8 +1711,8 @@ namespace StatUs.UI.Views
 
         /// <summary>
         /// The shortcuts act here, before the focused control sees them: a text box would run its own undo on
-        /// the text just set, and a grid cell in edit keeps the key from the form's KeyDown. The key
-        /// goes no further, so no flag is left that swallows the characters typed after it.
+        /// the text just set. The key goes no further, so no flag is left that swallows the characters
+        /// typed after it.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
             {
