@@ -93,6 +93,31 @@ namespace MelteRio.Tests.Editors
         }
 
         /// <summary>
+        /// The top profile editor: a span cell left with its value is no edit. Mono's grid pushes the value at every end of an
+        /// edit, and the span pushed again added an undo step, so the redo of the span undone before it was lost.
+        /// </summary>
+        [Fact]
+        public void SpanCellLeftUnchangedKeepsTheRedo()
+        {
+            using (var form = new TopSchemaEditorForm(TopModel()))
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = Field<DataGridView>(form, "dgvProfileResults");
+                var col = Field<DataGridViewColumn>(form, "colPrSpan");
+                double span = form.BeamDB.Spans[1];
+                Invoke(form, "dgvProfile_CellValuePushed", grid, new DataGridViewCellValueEventArgs(col.Index, 1) { Value = span * 2 });
+                form.btUndo_Click(form, System.EventArgs.Empty);
+                grid.CurrentCell = grid[col.Index, 1];
+                grid.BeginEdit(true);
+                grid.EndEdit();
+                form.btRedo_Click(form, System.EventArgs.Empty);
+
+                Assert.Equal(span * 2, form.BeamDB.Spans[1]);
+            }
+        }
+
+        /// <summary>
         /// The editor calculates the profile with the first version's calculators and shows stresses, deflections and rivets.
         /// By hand (one span l = 1.0 m, ql²/8): q = 0.235·1.2·0.6 + 0.004·1.05 = 0.173 kN/m, w = 0.4·0.6 = 0.24 kN/m,
         /// M = 0.022 and 0.03 kN·m; σ = 0.022/0.42·1000 + 0.03/1.6·1000 = 71.1 MPa of R = 100;

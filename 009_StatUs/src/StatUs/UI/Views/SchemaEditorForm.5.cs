@@ -54,9 +54,10 @@ namespace StatUs.UI.Views
         /// <summary>
         /// Mono's grid pushes a cell's value at every end of an edit, changed or not; the framework's only
         /// after an edit. A value equal to the one the cell shows is no edit: a wall pushed again took the
-        /// wall's first anchor, an empty horizontal-profile cell pushed "" gave its row an empty profile.
+        /// wall's first anchor, an empty horizontal-profile cell pushed "" gave its row an empty profile. The top-profile
+        /// editor's spans take the same rule: a span pushed again asked the formula question and added an undo step.
         /// </summary>
-        private static bool IsUnchanged(DataGridViewCellValueEventHandler valueNeeded, object sender, DataGridViewCellValueEventArgs e)
+        internal static bool IsUnchanged(DataGridViewCellValueEventHandler valueNeeded, object sender, DataGridViewCellValueEventArgs e)
         {
             var shown = new DataGridViewCellValueEventArgs(e.ColumnIndex, e.RowIndex);
             valueNeeded(sender, shown);

@@ -652,7 +652,7 @@ namespace StatUs.UI.Views
 
         private void dgvProfile_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
-            if (updating) return;
+            if (updating || SchemaEditorForm.IsUnchanged(dgvProfile_CellValueNeeded, sender, e)) return;
             try
             {
                 if (e.ColumnIndex == colPrSpan.Index)
