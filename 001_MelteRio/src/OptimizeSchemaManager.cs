@@ -57,7 +57,16 @@ namespace MelteRio
 
             // Waits for a previous run that has not finished, so two rebuilds never write results
             // and Comleted at the same time. Its cancellation was already requested just above.
-            if (taskRebuild != null && taskRebuild.Status != TaskStatus.RanToCompletion) await taskRebuild;
+            if (taskRebuild != null && taskRebuild.Status != TaskStatus.RanToCompletion)
+            {
+                try
+                {
+                    await taskRebuild;
+                }
+                catch
+                {
+                }
+            }
 
             using (taskRebuild = Task.Factory.StartNew(() => RebuildTask(result, token), token))
             {
@@ -116,7 +125,7 @@ namespace MelteRio
                         // the given catalogs, so the schema references catalog instances rather
                         // than deserialized copies.
                         optimal.BracketsDB[i] = ((IEnumerable<BracketDB>)brackets).GetById(results[i].BracketsDB[i].Id);
-                        if (optimal.BeamResult.IsHProfile[i])
+                        if (results[i].BeamResult.IsHProfile[i])
                         {
                             optimal.HProfilesDB[i] = ((IEnumerable<ProfileDB>)hProfiles).GetById(results[i].HProfilesDB[i].Id);
                         }
