@@ -32,6 +32,7 @@ namespace MelteRio
 		public event EventHandler ProgressCompleted = (b, e) => { };
 
 		private CancellationTokenSource tokenSourse;
+		private Task rebuildTask;
 		private readonly SettingsOptimization settings = Settings<SettingsOptimization>.Instance;
 
 		public OptimizerBL(IOptimizerUI ui, Model model)
@@ -109,13 +110,18 @@ namespace MelteRio
 		}
 
 		/// <summary>
-		/// Each call replaces the cancellation source; only the latest one is cancelled by Dispose.
+		/// Each call cancels the previous run and starts after it ends; Dispose cancels the latest one.
 		/// </summary>
 		public Task Rebuild()
 		{
+			tokenSourse?.Cancel();
 			tokenSourse = new CancellationTokenSource();
 			var token = tokenSourse.Token;
-			return Task.Factory.StartNew(() => Rebuild(token), token);
+			var previous = rebuildTask;
+			rebuildTask = previous == null
+				? Task.Factory.StartNew(() => Rebuild(token), token)
+				: previous.ContinueWith(_ => Rebuild(token));
+			return rebuildTask;
 		}
 
 		/// <summary>

@@ -21,6 +21,7 @@ namespace MelteRio
     private readonly SettingsOptimization settings = Settings<SettingsOptimization>.Instance;
 
     private CancellationTokenSource tokenSourse;
+    private Task rebuildTask;
 
     public event EventHandler Progress = delegate { };
     public event EventHandler ProgressCompleted = delegate { };
@@ -85,13 +86,18 @@ namespace MelteRio
     }
 
     /// <summary>
-    /// Each call makes a new token source; Dispose cancels only the latest one.
+    /// Each call cancels the previous run and starts after it ends; Dispose cancels the latest one.
     /// </summary>
     public Task Rebuild()
     {
+      tokenSourse?.Cancel();
       tokenSourse = new CancellationTokenSource();
       var token = tokenSourse.Token;
-      return Task.Factory.StartNew(() => Rebuild(token), token);
+      var previous = rebuildTask;
+      rebuildTask = previous == null
+        ? Task.Factory.StartNew(() => Rebuild(token), token)
+        : previous.ContinueWith(_ => Rebuild(token));
+      return rebuildTask;
     }
 
     /// <summary>
