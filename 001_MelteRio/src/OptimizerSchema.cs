@@ -156,6 +156,7 @@ namespace MelteRio
 				// equally priced bracket whose note contains "с" is preferred.
 				if (!schema.IsWeightBrackets(pos) && r0AnkerNote.NoEmpty() && r0AnkerNote.Contains("в"))
 				{
+					Results[pos] = null;
 					for (var j = 0; j < results.Count; j++)
 					{
 						var rAnkerNote = results[j].BracketsDB[pos].AnkerNote;
