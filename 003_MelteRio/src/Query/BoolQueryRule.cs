@@ -14,9 +14,9 @@ namespace MelteRio.Query
         public override object RightValue
         {
             get { return rightValue; }
-            // Parsing goes through ToString, so the strings True and False parse but the shown
-            // choices Да and Нет throw FormatException.
-            set { rightValue = bool.Parse(value.ToString()); }
+            // Parsing goes through ToString; the shown choices Да and Нет map to true and false,
+            // and other strings such as True and False go through bool.Parse.
+            set { var s = value.ToString(); rightValue = s == YES || (s != NO && bool.Parse(s)); }
         }
 
         /// <summary>
