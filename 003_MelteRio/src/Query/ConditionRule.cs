@@ -35,9 +35,9 @@ namespace MelteRio.Query
         public override object RightValue
         {
             get => rightValue;
-            // Parses the value's text, so it takes true/false (any case), not the shown YES/NO
-            // strings; null or other text throws.
-            set => rightValue = bool.Parse(value.ToString());
+            // Takes the shown YES/NO strings, or parses the value's text as true/false (any case);
+            // null or other text throws.
+            set => rightValue = YES.Equals(value) || (!NO.Equals(value) && bool.Parse(value.ToString()));
         }
 
         public override ConditionRuleOperator[] AvailableOperators => new[] {ConditionRuleOperator.Equals};
