@@ -63,7 +63,7 @@ namespace MelteRio.Services
                     var result = Calculate(sum);
                     // Result is put back as text, so its string form must parse again in the
                     // recursive call.
-                    txt = pre + result + post;
+                    txt = pre + result.ToString("0." + new string('#', 339)) + post;
                     continue;
                 }
 
@@ -78,9 +78,9 @@ namespace MelteRio.Services
                         if (i == 0) // if it is starting '-'
                             continue;
                         var left = txt.Substring(0, i).Trim();
-                        // With an earlier '-' present, the split moves to that one, e.g. "5*-2-1"
-                        // splits at the second '-'.
-                        if (left.Contains("-")) // if operator '-' is there somewhere in the string - continue subtraction from this place
+                        // With a '-' directly before this one, the split moves to that one, e.g. "3--2"
+                        // splits at the first '-'.
+                        if (left.EndsWith("-")) // if operator '-' directly precedes this one - continue subtraction from this place
                         {
                             i = left.LastIndexOf("-", StringComparison.Ordinal);
                         }
