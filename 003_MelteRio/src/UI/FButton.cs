@@ -759,6 +759,7 @@ namespace MelteRio.Controls.FButton
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            base.OnMouseDown(e);
             // Focus is taken on every press, even when IsButton is false.
             this.Select();
             if (IsButton && Enabled)
@@ -778,6 +779,7 @@ namespace MelteRio.Controls.FButton
 
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
             if (IsButton && Enabled)
             {
                 mouseState = MouseStateEnum.In;
@@ -795,6 +797,7 @@ namespace MelteRio.Controls.FButton
 
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
             if (IsButton && Enabled)
             {
                 mouseState = MouseStateEnum.Out;
@@ -810,6 +813,7 @@ namespace MelteRio.Controls.FButton
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
+            base.OnMouseUp(e);
             if (IsButton && Enabled)
             {
                 // On release the cursor is still over the control, so the state returns to hover,
