@@ -81,8 +81,8 @@ namespace MelteRio.Controls
             }
             isLoaded = true;
             // This loops on the calling thread, about 33 repaints a second, until the control is
-            // disposing or IsClosed is set. isLoaded makes any later call return at once.
-            while (!Disposing && !IsClosed)
+            // disposing or disposed, or IsClosed is set. isLoaded makes any later call return at once.
+            while (!Disposing && !IsDisposed && !IsClosed)
             {
                 Thread.Sleep(30);
                 // Wraps to zero before the increment so the counter never overflows.
