@@ -32,6 +32,7 @@ namespace MelteRio.UI
             if (Text == PlaceholderText)
             {
                 Text = string.Empty;
+                _oldText = string.Empty;
             }
             else
             {
