@@ -11,7 +11,7 @@ namespace Common.Data.Enums
         
         public static Mono FactoryExcludeZero(IEnumerable<int> values) => FactoryExcludeZero(values.Select(v => (double)v));
 
-        public static Mono FactoryExcludeZero(IEnumerable<double> values) => Factory(values, false);
+        public static Mono FactoryExcludeZero(IEnumerable<double> values) => Factory(values, true);
         
         /// <summary>
         /// Default Factory drops zeros and negatives before comparing, so 0, 5, 5 gives Is.

@@ -143,10 +143,9 @@ namespace MelteRio.Data
         public static Mono Factory(System.Collections.Generic.IEnumerable<int> values) => Factory(values.Select(v => (double)v));
         public static Mono FactoryExcludeZero(System.Collections.Generic.IEnumerable<int> values) => FactoryExcludeZero(values.Select(v => (double)v));
         /// <summary>
-        /// The public name says exclude zero but passes false, so zeros are kept here while Factory
-        /// drops them.
+        /// Drops zeros and negatives before comparing, as Factory does.
         /// </summary>
-        public static Mono FactoryExcludeZero(System.Collections.Generic.IEnumerable<double> values) => Factory(values, false);
+        public static Mono FactoryExcludeZero(System.Collections.Generic.IEnumerable<double> values) => Factory(values, true);
         public static Mono Factory(System.Collections.Generic.IEnumerable<double> values) => Factory(values, true);
 
         /// <summary>
