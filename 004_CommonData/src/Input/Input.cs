@@ -162,6 +162,7 @@ namespace Common.Data.Input
                     memoryStream.WriteByte(b);
                 }
 
+                memoryStream.Position = 0;
                 var image = Image.FromStream(memoryStream);
                 if (isPreview)
                 {
