@@ -49,7 +49,7 @@ namespace Common.Data.Settings
 
         public void Save()
         {
-            serializer.SaveSafelyToAppData(appFileName, this);
+            serializer.SaveSafelyToAppData(appFileName, this as T);
         }
         
         public T CopyDefault => new T();
@@ -86,8 +86,8 @@ namespace Common.Data.Settings
                         return false;
                     for (var i = 0; i < array.Length; i++)
                     {
-                        // A null element throws here rather than comparing unequal.
-                        if (!array.GetValue(i).Equals(value.GetValue(i)))
+                        // A null element equals only null.
+                        if (!Equals(array.GetValue(i), value.GetValue(i)))
                         {
                             return false;
                         }
@@ -102,9 +102,9 @@ namespace Common.Data.Settings
 
                     var instanceValue = pInfo.GetValue(this, null);
                     var defaultValue = pInfo.GetValue(deflt, null);
-                    // A null property value on this instance throws instead of counting as
-                    // different.
-                    if (!instanceValue.Equals(defaultValue))
+                    // A null property value on this instance counts as different from a non-null
+                    // default.
+                    if (!Equals(instanceValue, defaultValue))
                     {
                         return false;
                     }
@@ -129,9 +129,9 @@ namespace Common.Data.Settings
                     continue;
                 if (pInfo.GetCustomAttribute<NoNeedCheckAttribute>() != null)
                     continue;
-                // Throws if obj has a null property value; no array handling here, so array
+                // A null property value equals only null; no array handling here, so array
                 // properties compare by reference.
-                if (!pInfo.GetValue(obj).Equals(pInfo.GetValue(env)))
+                if (!Equals(pInfo.GetValue(obj), pInfo.GetValue(env)))
                 {
                     return false;
                 }
@@ -194,7 +194,7 @@ namespace Common.Data.Settings
 
         /// <summary>
         /// Reads properties of fromObj's type from toObj as well, so toObj must have the same type
-        /// or a derived one. A null value in toObj throws.
+        /// or a derived one. A null value equals only null.
         /// </summary>
         public static bool AreEquals(object fromObj, object toObj)
         {
@@ -206,7 +206,7 @@ namespace Common.Data.Settings
                     continue;
                 if (pInfo.GetCustomAttribute<NoNeedCheckAttribute>() != null)
                     continue;
-                if (!pInfo.GetValue(toObj).Equals(pInfo.GetValue(fromObj)))
+                if (!Equals(pInfo.GetValue(toObj), pInfo.GetValue(fromObj)))
                     return false;
             }
             return true;
