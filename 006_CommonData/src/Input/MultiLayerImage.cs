@@ -109,12 +109,15 @@ namespace Common.Data.Input
     {
         private System.Drawing.Image imagePreview;
 
+        [NonSerialized]
+        private System.Drawing.Image imagePreviewSource;
+
         public string Name { get; set; }
 
         public System.Drawing.Image Image { get; set; }
 
         /// <summary>
-        /// Built on first access and kept for later calls. It is 500 px wide with the aspect ratio
+        /// Built on first access and kept until Image is replaced. It is 500 px wide with the aspect ratio
         /// kept; a 2000×1000 image gives 500×250.
         /// </summary>
         public System.Drawing.Image ImagePreview
@@ -123,8 +126,9 @@ namespace Common.Data.Input
             {
                 if (Image == null)
                     return null;
-                if (imagePreview == null)
+                if (imagePreview == null || !ReferenceEquals(imagePreviewSource, Image))
                 {
+                    imagePreviewSource = Image;
                     var w = 500;
                     var h = (int)(Image.Height * w / (double)Image.Width);
                     // The abort callback never cancels.
