@@ -65,7 +65,7 @@ namespace Common.Data.Settings
         /// </summary>
         public void Save()
         {
-            serializer.SaveSafelyToAppData(appFileName, this);
+            serializer.SaveSafelyToAppData(appFileName, this as T);
         }
 
         public T CopyDefault => new T();
