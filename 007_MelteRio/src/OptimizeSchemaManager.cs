@@ -78,7 +78,15 @@ namespace MelteRio
 
             // Waits for the earlier run so two runs never write to results at the same time.
             if (taskRebuild != null && taskRebuild.Status != TaskStatus.RanToCompletion)
-                await taskRebuild;
+            {
+                try
+                {
+                    await taskRebuild;
+                }
+                catch
+                {
+                }
+            }
 
             using (taskRebuild = Task.Factory.StartNew(() => RebuildTask(result, token), token))
             {
@@ -151,7 +159,7 @@ namespace MelteRio
                 // Items are looked up by Id in the supplied catalogs, so the copy refers to those
                 // entries and not to the optimizer's objects.
                 cloneResult.BracketsDB[i] = brackets.GetById(results[i].BracketsDB[i].Id);
-                if (cloneResult.BeamResult.IsHProfile[i])
+                if (results[i].BeamResult.IsHProfile[i])
                     cloneResult.HProfilesDB[i] = hProfiles.GetById(results[i].HProfilesDB[i].Id);
                 else
                     cloneResult.HProfilesDB[i] = null;
