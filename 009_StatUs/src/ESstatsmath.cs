@@ -116,7 +116,7 @@ public class ESstatsmath
 
    public static double NormalCDF(double x, double mu, double sigma)
    {
-     return 0.5*(1+ Errorfunct((x-mu)/(sigma*Math.Sqrt(2))));  
+     return NormalCDF((x-mu)/sigma);  
    } 
 
     /// <summary>
@@ -239,7 +239,7 @@ public class ESstatsmath
 
     public static double ComplementaryErrorfunction(double x) 
     {
-     return 1 - Errorfunct(x);
+     return 1 - Math.Sign(x) * Errorfunct(x);
     }
 
     public static double InverseComplementaryErrorFunction(double x)
@@ -808,18 +808,18 @@ public class ESstatsmath
     check = 0;
     i = 0; 
     
-    // Caps the iteration at 1000 steps; dev, dp and dist hold m+1 slots because step i writes
-    // index i+1.
+    // Caps the iteration at 1000 steps; dev, dp and dist hold m+2 slots because step i writes
+    // index i+1 and i reaches m.
     m = 1000;
 
     // 10e-7 equals 1e-6, not 1e-7.
     epsilon = 10e-7;
      
-    dev = new double[m + 1];
+    dev = new double[m + 2];
     dev[i] = mu;
-    dp = new double[m + 1];
+    dp = new double[m + 2];
     dp[i] = theta;
-    dist = new double[m + 1];
+    dist = new double[m + 2];
     dist[i] = sigma;
    
     // sums is a product of per-point likelihood terms, not a log-likelihood, so with many points
@@ -1157,9 +1157,9 @@ while (check < 1 && i < m)
   i = 0;
   m = 1000;   //number of maximal loop runs
     
-  devector = new double[m + 1];
+  devector = new double[m + 2];
   devector[0] = (beta0);  //mu 
-  dpvector = new double[m + 1];
+  dpvector = new double[m + 2];
   dpvector[0] = beta1;
   
   L = new double[datSize];
@@ -1290,9 +1290,8 @@ while (check < 1 && i < m)
         // NaN.
         logValue = Math.Log(value, Math.Exp(1));
         Z_beta[d-1] = beta0 + beta1 * value;
-        // The POD column goes through the normal CDF even though the fit above uses a logistic
-        // link.
-        Pzb[d-1] = NormalCDF(Z_beta[d-1]);    //probability in dependency of the signal
+        // The POD column goes through the logistic function used by the fit above.
+        Pzb[d-1] = 1 / (1 + Math.Exp(-Z_beta[d-1]));    //probability in dependency of the signal
 
         result[d-1, 1] = Pzb[d-1];
    
@@ -1352,9 +1351,9 @@ while (check < 1 && i < m)
   i = 0;
   m = 1000;
 
-  devector = new double[m + 1];
+  devector = new double[m + 2];
   devector[0] = beta0;
-  dpvector = new double[m + 1];
+  dpvector = new double[m + 2];
   dpvector[0] = beta1;
   
   L = new double[datSize];
@@ -1549,9 +1548,9 @@ while (check < 1 && i < m)
   i = 0;
   m = 1000;
 
-  devector = new double[m + 1];
+  devector = new double[m + 2];
   devector [0] = beta0;
-  dpvector = new double[m + 1];
+  dpvector = new double[m + 2];
   dpvector[0] = beta1;
   
   L = new double[datSize];
@@ -1688,7 +1687,7 @@ while (check < 1 && i < m)
         logValue = Math.Log(value, Math.Exp(1));
        
         Z_beta[d - 1] = beta0 + beta1 * value; //calc z-value
-        Pzb[d - 1] = NormalCDF(Z_beta[d - 1]);   //calc the probability in dependency of the signal
+        Pzb[d - 1] = Math.Exp(-Math.Exp(-Z_beta[d - 1]));   //calc the probability in dependency of the signal
 
         result[d - 1, 1] = Pzb[d - 1];   //2nd col Hit/Miss probability
         
@@ -1747,9 +1746,9 @@ while (check < 1 && i < m)
   i = 0;
   m = 1000;
 
-  devector = new double[m + 1];
+  devector = new double[m + 2];
   devector [0] = beta0;
-  dpvector = new double[m + 1];
+  dpvector = new double[m + 2];
   dpvector[0] = beta1;
   
   L = new double[datSize];
@@ -1887,7 +1886,7 @@ while (check < 1 && i < m)
         logValue = Math.Log(value, Math.Exp(1));
        
         Z_beta[d - 1] = beta0 + beta1 * value; //calc z-value
-        Pzb[d - 1] = NormalCDF(Z_beta[d - 1]);   //calc the probability in dependency of the signal
+        Pzb[d - 1] = 1 - Math.Exp(-Math.Exp(Z_beta[d - 1]));   //calc the probability in dependency of the signal
 
         result[d - 1, 1] = Pzb[d - 1];   //2nd col Hit/Miss probability
         
@@ -1914,7 +1913,7 @@ while (check < 1 && i < m)
         List<double> xincr = new List<double>();
         xincr.Add((x.Min()));
         int i = 0;
-        while (xincr[i] <= (x.Max()))
+        while (increment > 0 && xincr[i] <= (x.Max()))
         {
             xincr.Add(xincr[i] + increment);
             i += 1;
@@ -2028,7 +2027,7 @@ while (check < 1 && i < m)
                 i += 1;
             }
         }
-        else
+        else if (increment < 0)
         {
             while (xincr[i] <= xmax)
             {
@@ -2063,7 +2062,7 @@ while (check < 1 && i < m)
         List<double> xincr = new List<double>();
         xincr.Add((x.Min()));
         int i = 0;
-        while (xincr[i] <= (x.Max()))
+        while (increment > 0 && xincr[i] <= (x.Max()))
         {
             xincr.Add(xincr[i] + increment);
             i += 1;
