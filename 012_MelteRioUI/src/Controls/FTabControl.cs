@@ -302,7 +302,7 @@ namespace MelteRio.Controls
 
         private bool ClickOnClose()
         {
-            for (int i = 0; i < TabCount; i++)
+            for (int i = 1; i < TabCount - 1; i++)
             {
                 if (RectangleToScreen(GetCloseButtonRectangle(i)).Contains(MousePosition))
                 {

@@ -232,7 +232,7 @@ namespace MelteRio.Controls
 	    /// </summary>
 	    private bool ClickOnClose()
 	    {
-	        for (var i = 0; i < this.TabCount; i++)
+	        for (var i = 1; i < this.TabCount - 1; i++)
 	        {
 	            if (this.RectangleToScreen(this.GetCloseButtonRectangle(i)).Contains(Control.MousePosition))
 	            {
