@@ -271,12 +271,11 @@ namespace MelteRio.UI
 
 			PaintSection();
 
-			// The row count comes from the loaded section's zones, while the cells are read from
-			// reducedSection. The guard in CellValueNeeded covers rows beyond the current
-			// iteration's zones.
-			if (dgvReductionZone.RowCount != section.ReductionZones.Count)
+			// The row count and the cells both come from reducedSection. The guard in
+			// CellValueNeeded covers rows beyond the current iteration's zones.
+			if (dgvReductionZone.RowCount != reducedSection.ReductionZones.Count)
 			{
-				dgvReductionZone.RowCount = section.ReductionZones.Count;
+				dgvReductionZone.RowCount = reducedSection.ReductionZones.Count;
 			}
 			dgvReductionZone.Invalidate();
 			dgvReductionZone.RowCount++;
@@ -388,7 +387,7 @@ namespace MelteRio.UI
 			{
 				if (updating) return;
 				section.N = (double) nudN.Value;
-				Rebuild(false);
+				Rebuild();
 			}
 			catch (Exception ex)
 			{
@@ -403,7 +402,7 @@ namespace MelteRio.UI
 			{
 				if (updating) return;
 				section.IsMomentByXY = true;
-				Rebuild(false);
+				Rebuild();
 			}
 			catch (Exception ex)
 			{
@@ -418,7 +417,7 @@ namespace MelteRio.UI
 			{
 				if (updating) return;
 				section.MomentX = (double) nudMx.Value;
-				Rebuild(false);
+				Rebuild();
 			}
 			catch (Exception ex)
 			{
@@ -432,7 +431,7 @@ namespace MelteRio.UI
 			{
 				if (updating) return;
 				section.MomentY = (double) nudMy.Value;
-				Rebuild(false);
+				Rebuild();
 			}
 			catch (Exception ex)
 			{
@@ -446,7 +445,7 @@ namespace MelteRio.UI
 			{
 				if (updating) return;
 				section.IsMomentByXY = false;
-				Rebuild(false);
+				Rebuild();
 			}
 			catch (Exception ex)
 			{
@@ -460,7 +459,7 @@ namespace MelteRio.UI
 			{
 				if (updating) return;
 				section.MomentU = (double) nudMu.Value;
-				Rebuild(false);
+				Rebuild();
 			}
 			catch (Exception ex)
 			{
@@ -474,7 +473,7 @@ namespace MelteRio.UI
 			{
 				if (updating) return;
 				section.MomentV = (double) nudMv.Value;
-				Rebuild(false);
+				Rebuild();
 			}
 			catch (Exception ex)
 			{
