@@ -48,10 +48,10 @@ namespace MelteRio.UI
                 var windForce = Math.Max(brSumRess[convertedIndex].WindForce, brWinRess[convertedIndex].WindForce);
                 dgv[j++, i].Style.BackColor = painter.GetColorByLoad(windForce, 0, 2, LoadMode.Force, false);
 
-                // This colour uses only AnkerForceYMax. The value shown in the same cell also
-                // takes AnkerForceYOverturn into account, so the colour can show a lower load than
-                // the number.
+                // Like the value shown in the same cell, this colour uses the larger of
+                // AnkerForceYMax and AnkerForceYOverturn.
                 var r = Math.Max(brSumRess[convertedIndex].AnkerForceYMax, brWinRess[convertedIndex].AnkerForceYMax);
+                r = Math.Max(r, Math.Max(brSumRess[convertedIndex].AnkerForceYOverturn, brWinRess[convertedIndex].AnkerForceYOverturn));
                 // When the anchor has a positive ForceMax, the cell is coloured as a check against
                 // that limit. Otherwise a fixed scale of 0 to 6 is used in the non-check mode.
                 if (anker != null && anker.ForceMax > 0)
