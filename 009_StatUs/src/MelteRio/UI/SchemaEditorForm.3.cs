@@ -27,7 +27,7 @@ namespace MelteRio.UI
             {
                 if (e.ColumnIndex == colOptimalBracket.Index)
                 {
-                    int index = Result.BeamDB.PosBracketForShemaEditor(e.RowIndex);
+                    int index = IsShort ? Result.BeamDB.PosBracketForShemaEditor(e.RowIndex) : e.RowIndex;
                     if (!optimizeManager.HasOptimal(index, Result))
                         return;
 
