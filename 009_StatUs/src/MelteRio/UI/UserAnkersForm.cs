@@ -87,8 +87,9 @@ namespace MelteRio.UI {
 		public bool IsFileSaved { get; private set; }
 
 		void ReloadAnkers(string filePath) {
+			var loaded = serializer.Load<List<Anker>>(filePath);
 			Ankers.Clear();
-			Ankers.AddRange(serializer.Load<List<Anker>>(filePath));
+			Ankers.AddRange(loaded);
 			walls = new HashSet<string>(
 				from a in Ankers
 				select a.WallText into t
@@ -126,6 +127,7 @@ namespace MelteRio.UI {
 				foreach(string wall in walls) {
 					menuWall.Items.Add(wall).Click += (s, e) => {
 						Ankers[dgvAnkers.CurrentCell.RowIndex].WallText = wall;
+						IsFileSaved = false;
 						dgvAnkers.RowCount++;
 						dgvAnkers.RowCount--;
 					};
@@ -134,6 +136,7 @@ namespace MelteRio.UI {
 				foreach(string info in infos) {
 					menuInfo.Items.Add(info).Click += (s, e) => {
 						Ankers[dgvAnkers.CurrentCell.RowIndex].Text = info;
+						IsFileSaved = false;
 						dgvAnkers.Invalidate();
 					};
 				}
