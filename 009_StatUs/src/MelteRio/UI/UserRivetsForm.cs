@@ -59,8 +59,9 @@ namespace MelteRio.UI
 
 		private void Reload(string filePath)
 		{
+			var loaded = serializer.Load<List<RivetDB>>(filePath);
 			Rivets.Clear();
-			Rivets.AddRange(serializer.Load<List<RivetDB>>(filePath));
+			Rivets.AddRange(loaded);
 			// Blank names and texts are left out of the context-menu suggestions.
 			names = new HashSet<string>(Rivets.Select(a => a.Name).Where(t => !string.IsNullOrWhiteSpace(t)));
 			texts = new HashSet<string>(Rivets.Select(a => a.Text).Where(t => !string.IsNullOrWhiteSpace(t)));
@@ -91,6 +92,7 @@ namespace MelteRio.UI
 					menuName.Items.Add(name).Click += (s, e) =>
 					{
 						Rivets[dgvRivets.CurrentCell.RowIndex].Name = name;
+						IsFileSaved = false;
 						dgvRivets.Invalidate();
 					};
 				menuText.Items.Clear();
@@ -98,6 +100,7 @@ namespace MelteRio.UI
 					menuText.Items.Add(text).Click += (s, e) =>
 					{
 						Rivets[dgvRivets.CurrentCell.RowIndex].Text = text;
+						IsFileSaved = false;
 						dgvRivets.Invalidate();
 					};
 				// Adding and removing one row leaves the count unchanged but still makes the grid
