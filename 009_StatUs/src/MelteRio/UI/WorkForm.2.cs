@@ -58,13 +58,17 @@ namespace MelteRio.UI
                 ReloadDesignSettings(this, EventArgs.Empty);
                 // Any change to the calculation settings, the settings list or the global settings
                 // re-applies them and starts a new calculation.
-                Settings<SettingsCalculation>.Instance.Reloaded += (s, e) =>
-                    { ReloadCalcSettings(s, e); CalculateAsync(); };
-                Settings<SettingsCalculationList>.Instance.Reloaded += (s, e) =>
-                    { ReloadCalcSettings(s, e); CalculateAsync(); };
+                Settings<SettingsCalculation>.Instance.Reloaded += CalcSettingsReloaded;
+                Settings<SettingsCalculationList>.Instance.Reloaded += CalcSettingsReloaded;
                 ReloadCalcSettings(this, EventArgs.Empty);               
-                Settings<SettingsGlobal>.Instance.Reloaded += (s, e) =>
-                    { ReloadBySettings(); CalculateAsync(); };
+                Settings<SettingsGlobal>.Instance.Reloaded += GlobalSettingsReloaded;
+                FormClosed += (s, e) =>
+                {
+                    Settings<SettingsDesign>.Instance.Reloaded -= ReloadDesignSettings;
+                    Settings<SettingsCalculation>.Instance.Reloaded -= CalcSettingsReloaded;
+                    Settings<SettingsCalculationList>.Instance.Reloaded -= CalcSettingsReloaded;
+                    Settings<SettingsGlobal>.Instance.Reloaded -= GlobalSettingsReloaded;
+                };
 
                 dgvService = new DgvService(model);
                 // Undo events are wired before any data is loaded, so that commands run during
@@ -127,6 +131,18 @@ namespace MelteRio.UI
                 + Settings<SettingsDesign>.Instance.WeightBracketTextMany.ToLower();
             btOneWeightBrackets.Text = "Один " + Settings<SettingsDesign>.Instance.WeightBracketText.ToLower() + 
                 ", остальные " + Settings<SettingsDesign>.Instance.WindBracketTextMany.ToLower();
+        }
+
+        private void CalcSettingsReloaded(object sender, EventArgs e)
+        {
+            ReloadCalcSettings(sender, e);
+            CalculateAsync();
+        }
+
+        private void GlobalSettingsReloaded(object sender, EventArgs e)
+        {
+            ReloadBySettings();
+            CalculateAsync();
         }
 
         void ReloadCalcSettings(object sender, EventArgs e)
@@ -543,13 +559,12 @@ namespace MelteRio.UI
             updating = true;
             try
             {
-                // Anchors are rebuilt before cData is taken from the model, so at this point they
-                // still read the previous cData reference.
-                RebuildAnkers();
                 // cData is re-read here because the model may now hold a different CommonData
                 // object after an undo or redo. Every Rebuild call after this line reads the
                 // current instance.
                 cData = model.CommonData;
+                // Anchors are rebuilt right after cData is taken from the model.
+                RebuildAnkers();
                 RebuildSystem();
                 RebuildSubsystems();
                 // The calculation is started before the remaining controls are refreshed, so it
