@@ -94,10 +94,9 @@ namespace MelteRio.UI
                     {
                         foreach (DataGridViewCell cell in dgvAnker1Wind.Rows[i].Cells)
                         {
-                            // Tooltips here are indexed into the full anchor list, not the
-                            // filtered array, so row i gets the tooltip of the i-th anchor
-                            // overall.
-                            cell.ToolTipText = model.AllAnkers[i].ToolTip + moreAncherInfo;
+                            // Tooltips here are indexed into the filtered array, so row i gets
+                            // the tooltip of the i-th anchor with the matching wall text.
+                            cell.ToolTipText = allAnkers[i].ToolTip + moreAncherInfo;
                         }
                     }
                     dgvAnker1Wind.Invalidate();
@@ -135,8 +134,8 @@ namespace MelteRio.UI
                             foreach (DataGridViewCell cell in dgvAnker2Wind.Rows[i].Cells)
                             {
                                 // Like the first wind list, row i takes its tooltip from the i-th
-                                // anchor of the full list, not from the filtered array.
-                                cell.ToolTipText = model.AllAnkers[i].ToolTip + moreAncherInfo;
+                                // anchor of the filtered array.
+                                cell.ToolTipText = allAnkers[i].ToolTip + moreAncherInfo;
                             }
                         }
                         dgvAnker2Wind.Invalidate();
