@@ -23,8 +23,8 @@ namespace MelteRio.UndoRedo
 		{
 			this.model = model;
 
-			// The null checks cover only the undo snapshots; the loops below still enumerate
-			// Reports and TopReports directly.
+			// The null checks cover the undo snapshots; the loops below enumerate those
+			// snapshots rather than Reports and TopReports directly.
 			if ( model.Reports != null )
 			{
 				preReports.AddRange( model.Reports );
@@ -36,7 +36,7 @@ namespace MelteRio.UndoRedo
 
 			BinarySerializer reportSerializer = new BinarySerializer();
 			SingleCalculator singleCalculator = new SingleCalculator();
-			foreach ( MainResult report in model.Reports )
+			foreach ( MainResult report in preReports )
 			{
 				// Each result is deep-copied before calculation so the originals held in
 				// preReports stay untouched for undo.
@@ -46,7 +46,7 @@ namespace MelteRio.UndoRedo
 			}
             
 			TopProfileCalculator topProfileCalculator = new TopProfileCalculator();
-			foreach ( TopProfileResult report in model.TopReports )
+			foreach ( TopProfileResult report in preTopReports )
 			{
 				TopProfileResult cloneCopy = reportSerializer.DeepCopy( report );
 				topProfileCalculator.Calculate( cloneCopy );

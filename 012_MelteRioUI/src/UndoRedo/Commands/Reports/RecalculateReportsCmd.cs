@@ -30,8 +30,8 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
         public RecalculateReportsCmd(Model model)
         {
             this.model = model;
-            // The null checks apply only to the snapshots. The loops below still enumerate Reports
-            // and TopReports directly.
+            // The null checks cover the snapshots; the loops below enumerate those snapshots rather
+            // than Reports and TopReports directly.
             if (model.Reports != null)
                 preReports.AddRange(model.Reports);
             if (model.TopReports != null)
@@ -39,7 +39,7 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
 
             var calculator = new SchemaCalculator();
             
-            foreach (Schema report in model.Reports)
+            foreach (Schema report in preReports)
             {
                 // Recalculates a deep copy so the originals stay untouched and undo can restore
                 // them.
@@ -49,7 +49,7 @@ namespace StatUs.UI.UndoRedo.Commands.Reports
             }
 
             var topCalculator = new TopCalculator();
-            foreach (TopSchema report in model.TopReports)
+            foreach (TopSchema report in preTopReports)
             {
                 TopSchema rep1 = BinarySerializer.DeepCopy(report);
                 topCalculator.Calculate(rep1);
