@@ -182,7 +182,7 @@ namespace STATUS
                         {
                             MainForm.html.P("Not enough data.");
                         }
-                        else if (modelAssisted != null && modelAssisted.LastResults.DataList.Count == 0)
+                        else if (modelAssisted != null && modelAssisted.LastResults.DataList != null && modelAssisted.LastResults.DataList.Count == 0)
                         {
                             MainForm.html.P("Failed to converge.");
                             modelAssisted.GenerateReport(MainForm.html);
