@@ -115,12 +115,12 @@ namespace STATUS.ModelAssistedPOD
         }
         
         /// <summary>
-        /// The bounds are mean plus and minus sd, so the true SD of the result is sd/sqrt(3), not
-        /// sd. Example: mean 10 and sd 2 give [8, 12].
+        /// The bounds are mean plus and minus sd*sqrt(3), so the SD of the result is sd.
+        /// Example: mean 10 and sd 2 give about [6.536, 13.464].
         /// </summary>
         public static ContinuousUniform FitUniform(double mean, double sd, System.Random randomSource=null)
         {
-            return new ContinuousUniform(mean - sd, mean + sd, randomSource);
+            return new ContinuousUniform(mean - sd * Math.Sqrt(3.0), mean + sd * Math.Sqrt(3.0), randomSource);
         }
 
         public static Normal FitNormal(double mean, double sd, System.Random randomSource = null)
