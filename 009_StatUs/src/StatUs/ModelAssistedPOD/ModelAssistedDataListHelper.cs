@@ -256,9 +256,9 @@ namespace STATUS.ModelAssistedPOD
             // When no run converges, DataList stays an empty list and ModelResults stays empty.
             if (modelResults.Any())
             {
-                // The kept data set is the one with the largest AIC among the converged runs, and
+                // The kept data set is the one with the smallest AIC among the converged runs, and
                 // its points become DataList for the report.
-                var bestRes = modelResults.MaxBy(x => x.Item2.AIC);
+                var bestRes = modelResults.MinBy(x => x.Item2.AIC);
                 _lastResults.DataList = bestRes.Item1.ProcessorData;
                 _lastResults.ModelResults = modelResults.Select(tup => tup.Item2).ToList();
             }
