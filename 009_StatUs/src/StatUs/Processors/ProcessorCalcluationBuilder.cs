@@ -35,9 +35,8 @@ namespace STATUS.Processors
       calc.Likelihood = delegate (ProcessorDataOptions dataOptions, Vector<double> Theta, double x, double y, double yC)
       {
         double delta = Theta[2];
-        // The sign on Theta[1] * x differs from the mean b0 + b1*x used in UpdateIteration, so the
-        // two do not evaluate the same z.
-        double z = (yC - Theta[0] + Theta[1] * x) / delta;
+        // Uses the same mean b0 + b1*x as UpdateIteration, so the two evaluate the same z.
+        double z = (yC - Theta[0] - Theta[1] * x) / delta;
         // Below threshold the point is a non-detect and contributes the probability mass under the
         // threshold; at or above saturation, the mass beyond it.
         if (y < dataOptions.DataThreshold)
@@ -59,14 +58,14 @@ namespace STATUS.Processors
         var retval = Sqrt(2 / PI) * gaussianPDF / erf;
 
         // For large negative t both the pdf and 1 + Erf underflow toward 0, and the ratio becomes
-        // NaN or infinite. An asymptotic series in t and Exp(t*t/2) replaces it there.
+        // NaN or infinite. An asymptotic series in t replaces it there.
         if (double.IsNaN(retval) || double.IsInfinity(retval))
         {
           var tsqrd = (t * t);
           var tcubed = (t * t * t);
           var pisqrt = Sqrt(2 / PI);
 
-          erf = -pisqrt / t + pisqrt / tcubed - 3 * pisqrt / tcubed + 2 * Exp(tsqrd / 2);
+          erf = -pisqrt / t + pisqrt / tcubed - 3 * pisqrt / tcubed;
           retval = pisqrt / erf;
         }
 
@@ -174,8 +173,8 @@ namespace STATUS.Processors
         newIter.FillH_Lower();
 
         newIter.H_Upper = -newIter.H_Upper;
-        // Newton step: with H negated to the information matrix I, DeltaTheta = -I^-1 U.
-        newIter.DeltaTheta = -newIter.H_Upper.Inverse() * newIter.U;
+        // Newton step: with H negated to the information matrix I, DeltaTheta = I^-1 U.
+        newIter.DeltaTheta = newIter.H_Upper.Inverse() * newIter.U;
       };
 
       calc.CalcDistributionParams = delegate (ProcessorDataOptions dataOpt, ProcessorIteration lastIter)
@@ -238,7 +237,7 @@ namespace STATUS.Processors
       calc.Likelihood = delegate (ProcessorDataOptions dataOptions, Vector<double> Theta, double x, double y, double yC)
       {
         double delta = Theta[2];
-        double z = (yC - Theta[0] + Theta[1] * x) / delta;
+        double z = (yC - Theta[0] - Theta[1] * x) / delta;
         if (y <= dataOptions.DataThreshold)
           return Normal.CDF(0, 1, z); //this is the censored equivalent of equation 50
 
@@ -253,7 +252,7 @@ namespace STATUS.Processors
         var erf = 1 + SpecialFunctions.Erf(t / Sqrt(2));
         var retval = Sqrt(2 / PI) * gaussianPDF / erf;
 
-        if (double.IsNaN(retval))
+        if (double.IsNaN(retval) || double.IsInfinity(retval))
         {
           var tsqrd = (t * t);
           var tcubed = (t * t * t);
@@ -354,7 +353,7 @@ namespace STATUS.Processors
             h = newIter.H_Upper;
             h[2, 2] -= (-1 / (delta * delta) - yC * yC);
 
-            llik = Normal.CDF(0, 1, zTilde) * delta;
+            llik = Normal.PDF(0, 1, zTilde) * delta;
 
           }
           else
@@ -457,7 +456,7 @@ namespace STATUS.Processors
 
           correctionMat[1, 0] = 0;
           correctionMat[1, 1] = delta;
-          correctionMat[1, 2] = b1;
+          correctionMat[1, 2] = -b1;
 
           correctionMat[2, 0] = 0;
           correctionMat[2, 1] = 0;
@@ -548,6 +547,12 @@ namespace STATUS.Processors
         newIter.Likelihood *= (Math.Pow(p, y) * Math.Pow(1 - p, (1 - y)));
       };
 
+      calc.Likelihood = delegate (ProcessorDataOptions dataOptions, Vector<double> Theta, double x, double y, double yC)
+      {
+        double p = Math.Exp(-Math.Exp(-(Theta[0] + Theta[1] * x)));
+        return (Math.Pow(p, y) * Math.Pow(1 - p, (1 - y)));
+      };
+
       calc.Calc_PodToZhat = param => (pod) => -(Math.Log(-Math.Log(pod)));
       calc.Calc_ZhatToPod = param => (x) => Math.Exp(-Math.Exp(-x));
 
@@ -580,6 +585,12 @@ namespace STATUS.Processors
         newIter.H_Upper[1, 1] += x * x * ddev;
 
         newIter.Likelihood *= (Math.Pow(p, y) * Math.Pow(1 - p, (1 - y)));
+      };
+
+      calc.Likelihood = delegate (ProcessorDataOptions dataOptions, Vector<double> Theta, double x, double y, double yC)
+      {
+        double p = 1 - Math.Exp(-Math.Exp(Theta[0] + Theta[1] * x));
+        return (Math.Pow(p, y) * Math.Pow(1 - p, (1 - y)));
       };
 
       calc.Calc_PodToZhat = param => (pod) => Math.Log(- Math.Log(1 - pod));
@@ -618,6 +629,12 @@ namespace STATUS.Processors
         newIter.Likelihood *= (Math.Pow(F, y) * Math.Pow(1 - F, (1 - y)));
       };
 
+      calc.Likelihood = delegate (ProcessorDataOptions dataOptions, Vector<double> Theta, double x, double y, double yC)
+      {
+        double F = ESstatsmath.NormalCDF(Theta[0] + Theta[1] * x);
+        return (Math.Pow(F, y) * Math.Pow(1 - F, (1 - y)));
+      };
+
       calc.Calc_PodToZhat = param => (pod) => Normal.InvCDF(0,1,pod);
       calc.Calc_ZhatToPod = param => (x) => Normal.CDF(0,1,x);
 
@@ -626,7 +643,7 @@ namespace STATUS.Processors
 
     /// <summary>
     /// Shared parts for the hit/miss links. Each link overrides UpdateIteration and the pod/zhat
-    /// conversions; the rest stays as set here.
+    /// conversions, and the non-logit links also override Likelihood; the rest stays as set here.
     /// </summary>
     public static ProcessorCalculations HitMissGeneric(AllProcessorData all)
     {
@@ -635,7 +652,7 @@ namespace STATUS.Processors
       calc.Likelihood = delegate (ProcessorDataOptions dataOptions, Vector<double> Theta, double x, double y, double yC)
       {
         double mu = Theta[0] + Theta[1] * x;
-        // The likelihood here always uses the logit link, whichever link the caller later sets.
+        // The likelihood here uses the logit link; the other links set their own.
         double p = 1 / (1 + Math.Exp(-mu));
 
         double lik = (Math.Pow(p, y) * Math.Pow(1 - p, (1 - y)));
