@@ -93,6 +93,7 @@ namespace STATUS.Processors
 
         protected virtual void CopyTo(ProcessorDataItem item)
         {
+            item.Id = Id;
             item.Amplitude = Amplitude;
             item.Noise = Noise;
             item.X = X;
@@ -103,9 +104,9 @@ namespace STATUS.Processors
             item.ActualLength = ActualLength;
             item.ActualDepth = ActualDepth;
             
-            item.ActualHeight = ActualHeight;
-            item.ActualLength = ActualLength;
-            item.ActualDepth = ActualDepth;
+            item.InspectionHeight = InspectionHeight;
+            item.InspectionLength = InspectionLength;
+            item.InspectionDepth = InspectionDepth;
         }
 
         /// <summary>
