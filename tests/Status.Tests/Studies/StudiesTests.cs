@@ -204,6 +204,18 @@ namespace Status.Tests.Studies
         }
 
         [Fact]
+        public void SizingAccuracyReportsTenUnfilteredRows()
+        {
+            // 12 rows pass the row count check; with two filtered out, 10 points reach the study.
+            var html = Run(Methods.UT, 40, 100, () =>
+            {
+                Model.DataInspection.Rows[0]["Filtered"] = Model.DataInspection.Rows[1]["Filtered"] = true;
+                Controller.StartChartSizingAccuracy();
+            });
+            Assert.Contains("<B>Confidence Band</B>", html);
+        }
+
+        [Fact]
         public void SizingOptimizationTunesTheLinearCalibration()
         {
             var html = Run(Methods.UT, 40, 100, () => Controller.StartChartSizingOptimization());

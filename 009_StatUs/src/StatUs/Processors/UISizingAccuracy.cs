@@ -70,10 +70,9 @@ namespace STATUS.Processors
             double Slope = ESstatsmath.LregressionSlope(actualSize, inspectionSize);
             double intercept = ESstatsmath.LregressionIntercept(actualSize, inspectionSize);
             double R2 = ESstatsmath.R_Squered(actualSize, inspectionSize);
-            // The standard error is taken at actualSize[10], the eleventh point, so this line
-            // throws IndexOutOfRangeException when there are fewer than 11 points. It runs before
-            // any output, so a short data set produces no section at all.
-            double CB = ESstatsmath.Normsinv(Model.Gama / 100f) * ESstatsmath.estimatestandarderror(actualSize, inspectionSize, actualSize[10]);
+            // The standard error is taken at the mean actual size, so the reported band does not
+            // depend on any single point being present.
+            double CB = ESstatsmath.Normsinv(Model.Gama / 100f) * ESstatsmath.estimatestandarderror(actualSize, inspectionSize, MeanOfActual);
             double[] regline = new double[inspectionSize.Length];
             
             //Regression
