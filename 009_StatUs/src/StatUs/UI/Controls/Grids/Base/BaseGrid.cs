@@ -264,6 +264,7 @@ namespace StatUs.UI.Controls.Grids.Base
             if (SelectedRowIndex >= 0 && isDragStart && Math.Abs(e.Y - startDragPoint.Y) > 10)
             {
                 TItem dragSection = Source[SelectedRowIndex];
+                isDragStart = false;
                 DoDragDrop(dragSection, DragDropEffects.Copy);
             }
         }
