@@ -120,6 +120,9 @@ namespace StatUs.UI.Controls.Grids
         private readonly CheckBoxCell checkBoxCell;
         private readonly ComboBoxCell comboBoxCell;
 
+        private Font boldFont;
+        private Font boldFontBase;
+
         public GridTopReports()
         {
             // The array order is the column display order. ColIsReporting is built here rather
@@ -170,7 +173,7 @@ namespace StatUs.UI.Controls.Grids
 
         public void Reload(List<TopSchema> source)
         {
-            Source = source.ToArray();
+            Source = source?.ToArray();
 
             if (Source == null)
             {
@@ -529,7 +532,7 @@ namespace StatUs.UI.Controls.Grids
 
         /// <summary>
         /// The whole row is drawn bold when its rivets fail the code check, marking the scheme in
-        /// every column. A new Font is created on each call for such rows.
+        /// every column. A bold copy of the grid font is kept and reused for such rows.
         /// </summary>
         public Font GetFont(Position p_CellPosition)
         {
@@ -539,7 +542,13 @@ namespace StatUs.UI.Controls.Grids
 
                 if (!s.IsCorrectRivetsBySNIP)
                 {
-                    return new Font(Font, FontStyle.Bold);
+                    if (boldFont == null || !ReferenceEquals(boldFontBase, Font))
+                    {
+                        boldFont?.Dispose();
+                        boldFontBase = Font;
+                        boldFont = new Font(Font, FontStyle.Bold);
+                    }
+                    return boldFont;
                 }
 
                 return Font;
