@@ -229,7 +229,7 @@ namespace StatUs.UI.Controls.InputData
             this.miCollapseAll});
             this.menu.Name = "menuCommonDataPanel";
             this.menu.Size = new System.Drawing.Size(200, 48);
-            this.menu.Click += new System.EventHandler(this.miExpandAll_Click);
+            this.miExpandAll.Click += new System.EventHandler(this.miExpandAll_Click);
 
             // 
             // miExpandAll
