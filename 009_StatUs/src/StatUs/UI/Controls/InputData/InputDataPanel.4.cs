@@ -335,9 +335,9 @@ namespace StatUs.UI.Controls.InputData
                             }
                         }
 
-                        // CheckConsoles overwrites values with its own output, and returning false
-                        // cancels the edit.
-                        if (!CheckConsoles(out values)) return;
+                        // CheckConsoles takes the typed values by ref and may change them;
+                        // returning false cancels the edit.
+                        if (!CheckConsoles(ref values)) return;
                         LengthsConsolesCmd command = new LengthsConsolesCmd(cData, values);
                         undoManager.Execute(command);
 
