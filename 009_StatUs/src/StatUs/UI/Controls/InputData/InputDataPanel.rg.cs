@@ -636,6 +636,10 @@ namespace StatUs.UI.Controls.InputData
             {
                 OnError(ex);
             }
+            finally
+            {
+                updating = false;
+            }
         }
 
         void nudKnerTop_ValueChanged(object sender, EventArgs e)
