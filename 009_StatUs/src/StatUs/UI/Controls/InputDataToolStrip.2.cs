@@ -305,10 +305,12 @@ namespace StatUs.UI.Controls
                 // shows the short form.
                 btFemFormula.Text = Editor.IsFem == IsNo<Fem>.YesAndNo ? "Формулы+МКЭ" : Editor.IsFem == IsNo<Fem>.Is ? "МКЭ" : "Формулы";
 #pragma warning restore CS0612 // Используется устаревший тип или член
+                btFemFormula.Enabled = true;
+                btFemFormula.ToolTipText = "Выберите способ расчёта";
                 if (topVM != null)
                 {
                     // The top-profile mode supports only formula calculation, so the selector is
-                    // disabled. Nothing here re-enables it when another mode is selected.
+                    // disabled. It is enabled again above on each rebuild in another mode.
                     if (topVM.TopData.TopMode == TopMode.TopProfile)
                     {
                         btFemFormula.Enabled = false;
