@@ -65,7 +65,7 @@ namespace StatUs.UI.Controls
         {
             // Without a work form the global edition is used, so schema editors still have an
             // edition to test against.
-            get => mainVM?.WorkForm.Edition ?? Settings<SettingsGlobal>.Instance.Edition;
+            get => mainVM?.WorkForm?.Edition ?? Settings<SettingsGlobal>.Instance.Edition;
             set
             {
                 // Setting the edition has no effect when no work form is attached.
@@ -408,6 +408,7 @@ namespace StatUs.UI.Controls
             {
                 RebuildSystem();
                 RebuildKner();
+                RebuildKnerTop();
                 RebuildHProfiles();
                 RebuildWind();
                 RebuildWeight();
@@ -508,7 +509,7 @@ namespace StatUs.UI.Controls
 
                 foreach (var item in btHasHProfile.DropDownItems)
                 {
-                    if (!(item is ToolStripMenuItem tsmi)) continue;
+                    if (!(item is ToolStripMenuItem tsmi) || tsmi == btHProfileNo) continue;
                     // Without variable horizontal profiles only the checked item stays enabled, so
                     // the current mode shows but cannot change.
                     tsmi.Enabled = tsmi.Checked | cData.SubSystemDB.IsVariableHProfile;

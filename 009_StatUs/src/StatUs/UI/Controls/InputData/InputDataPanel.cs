@@ -35,7 +35,7 @@ namespace StatUs.UI.Controls.InputData
         private Edition Edition {
             // Without a work form view model, as in the schema editors, the edition comes from
             // global settings. Setting it then has no effect.
-            get => mainVM?.WorkForm.Edition ?? Settings<SettingsGlobal>.Instance.Edition;
+            get => mainVM?.WorkForm?.Edition ?? Settings<SettingsGlobal>.Instance.Edition;
             set { if (mainVM?.WorkForm != null) mainVM.WorkForm.Edition = value; }
         }
         private Model model;
