@@ -997,7 +997,9 @@ namespace StatUs.UI.Controls
                 var filePath = fileDialog[0];
                 using (var fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
-                    var image = Image.FromStream(fileStream);
+                    Image image;
+                    using (var source = Image.FromStream(fileStream))
+                        image = new Bitmap(source);
                     // System images must be exactly 100×48 pixels. Other item types accept any
                     // size.
                     if (item is SystemDB && (image.Width != 100 || image.Height != 48))

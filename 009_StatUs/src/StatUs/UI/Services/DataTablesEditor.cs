@@ -287,7 +287,9 @@ namespace StatUs.UI.Services
                 var system = Storage.SystemsDB[0];
                 using (var fs = new FileStream(logoFile.FullName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
-                    var image = Image.FromStream(fs);
+                    Image image;
+                    using (var source = Image.FromStream(fs))
+                        image = new Bitmap(source);
                     // The logo must be exactly 100 by 48 pixels. Any other size shows an error and
                     // is not stored.
                     if (image.Width != 100 || image.Height != 48)
@@ -526,8 +528,8 @@ namespace StatUs.UI.Services
                     }
 
                     // A null new value against a non-null previous value, other than empty string,
-                    // is not reported, because the comparison runs on the new value only.
-                    return value?.Equals(prevValue) == false;
+                    // is reported as a change.
+                    return !Equals(value, prevValue);
                 }
             }
 
