@@ -28,9 +28,9 @@ namespace StatUs.UI.Services.Warning
             Message = "Сохраняемый файл был создан в более ранней версии.\nПри сохранении этот файл будет преобразован и может некорректно отображаться в предыдущих версиях." +
                       "\nПредыдущая версия файла будет доступна по пути:\n" + copyFileName + "\n\nПродолжить?";
             var result = Show();
-            // Saving should proceed only on true. A suppressed warning returns OK, which gives
-            // false.
-            return (result == DialogResult.Yes);
+            // Saving should proceed only on true. A suppressed warning returns OK, which also
+            // gives true.
+            return (result == DialogResult.Yes || result == DialogResult.OK);
         }
     }
 }
