@@ -34,6 +34,7 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
             this.cDatas = cDatas;
             this.prevValue = cDatas.Select(c => c.WindData).ToArray();
             this.valueCommonData = value;
+            this.value = value.WindData;
             this.prevValueCommonData = BinarySerializer.DeepCopy(cDatas);
         }
 
