@@ -819,6 +819,7 @@ namespace StatUs.UI.Views
                         // Images wider than 480 pixels are scaled down to 480 wide before they are
                         // stored. Narrower images are kept at their own size.
                         if (img.Width > 480) img = img.Resize(480);
+                        else img = new Bitmap(img);
 
                         var cData = new LogoCompanyCmd(reportData, img);
                         undoManager.Execute(cData);
