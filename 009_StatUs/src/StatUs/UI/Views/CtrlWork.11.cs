@@ -652,9 +652,12 @@ namespace StatUs.UI.Views
                 IsConvertedFile = false;
             }
 
-            // GetFile returns null if building the snapshot fails, and that null is what gets
-            // passed to the serializer.
+            // GetFile returns null if building the snapshot fails, and then nothing is written.
             StatUsFile file = GetFile();
+            if ( file == null )
+            {
+                return false;
+            }
 
             BinarySerializer.Save(filePath, file);
 
