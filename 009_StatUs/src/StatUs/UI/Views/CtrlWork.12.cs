@@ -97,14 +97,13 @@ namespace StatUs.UI.Views
                     "Пересчитать схему в новом файле";
                 cmiDensityCopy.Text = "Скопировать в буфер обмена расход элементов в схеме";
                 // An edition below Standard always disables editing and density copy. Otherwise
-                // they are passed to SetIsOneSelected only when the selection is not exactly one
-                // row. With exactly one row they keep whatever state they already had.
+                // they are passed to SetIsOneSelected, so they follow the single-row rule.
                 if (Edition < SEdition.Standard)
                 {
                     Disable(cmiEditSchema);
                     Disable(cmiDensityCopy);
                 }
-                else if (!isOneSelected)
+                else
                 {
                     SetIsOneSelected(cmiEditSchema, isOneSelected);
                     SetIsOneSelected(cmiDensityCopy, isOneSelected);
