@@ -220,6 +220,44 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// A height over 100 m picked in the optimizer (40 m typed before) asks about ice for the picked height, and Yes
+        /// switches ice on.
+        /// </summary>
+        [Fact]
+        public void HeightPickedInTheOptimizerAsksForIceAtThatHeight()
+        {
+            // The ice question may have been switched off by another test's "don't show again".
+            var warnings = Settings<SettingsWarning>.Instance;
+            var noIsIce = warnings.NoIsIce;
+            warnings.NoIsIce = false;
+            try
+            {
+            Dialogs.Run(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 5", FileCategory.New))
+            {
+                form.CreateControl();
+                var cData = form.Model.CommonData;
+                cData.IceData.Mode = IceMode.Off;
+                Field<FNumericUpDown>(form, "nudHeight").Value = 40;
+                Field<OptimizerUI>(form, "optimizer").HeightsChange("150");
+                Assert.Equal(150, cData.Height);
+                Assert.Equal(IceMode.ByUser, cData.IceData.Mode);
+            }
+            }, form =>
+            {
+                if (!(form is MessageForm) || !Dialogs.Text(form).Contains("гололедные")) return false;
+                form.DialogResult = System.Windows.Forms.DialogResult.Yes;
+                return true;
+            });
+            }
+            finally
+            {
+                warnings.NoIsIce = noIsIce;
+            }
+        }
+
+        /// <summary>
         /// The material set picked in the window's list is what the calculation applies to the profiles and brackets:
         /// the catalogue's second set (АД33 Т1, Ry = 135 MPa against 100 of АД31 Т1) lowers their stress percentages
         /// by 100/135, and undo brings the first set's percentages back.

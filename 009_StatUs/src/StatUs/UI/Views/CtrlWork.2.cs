@@ -87,7 +87,7 @@ namespace StatUs.UI.Views {
 					// Ice is switched on only when the user answers Yes to the warning checked
 					// against the height.
 					if(
-						WarningService.CheckIceMore100m(this, cData, cData.Height) ==
+						WarningService.CheckIceMore100m(this, cData, value) ==
 							DialogResult.Yes)
 					{
 						cmds.Add(new IsIceCmd(cData, true));
