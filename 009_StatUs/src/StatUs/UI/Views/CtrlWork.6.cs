@@ -288,6 +288,9 @@ namespace StatUs.UI.Views
 			catch (Exception ex) {
 				Error(ex);
 			}
+			finally {
+				updating = false;
+			}
 		}
 
 		private void cbInset_SelectedIndexChanged(object sender, EventArgs e)
