@@ -596,6 +596,7 @@ namespace StatUs.UI.Views
 
         private void RebuildOptimizer()
         {
+            if (optimizer == null) LoadOptimizer();
             optimizer.IsAllWeight = cData.AreAllWeightBrackets;
             OptimizerOptions options = 0;
 
