@@ -475,10 +475,10 @@ namespace MelteRio.UI.Views {
 				pnMaxVStepResult.Controls.Add(label, 1, 0);
 			}
 			if (cData.HasHProfile != HProfilesMode.CornerPlateH) {
-				// Results are grouped by VProfilesDB[1], and each group stays sorted by price, so
+				// Results are grouped by VProfilesDB[0], and each group stays sorted by price, so
 				// its first element is its cheapest. Groups are ordered by their cheapest price.
-				var dic1 = model.Results1.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[1]);
-				var dic2 = cData.HasAngleZone ? model.Results2.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[1]) : null;
+				var dic1 = model.Results1.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[0]);
+				var dic2 = cData.HasAngleZone ? model.Results2.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[0]) : null;
 				foreach(var vprofile in dic1.OrderBy(rr => rr.Min(r => r.Decor.Price)).Select(r => r.Key)) {
 					// A lookup returns an empty sequence for a key it lacks, so a profile with no
 					// corner result gets an empty array, not null.

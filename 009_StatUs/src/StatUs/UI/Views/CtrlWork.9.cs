@@ -86,13 +86,13 @@ namespace StatUs.UI.Views
                 {
                     ILookup<ProfileDB, Schema> groupsN, groupsA;
                     // Each lookup keeps the price order inside every group because ToLookup
-                    // preserves source order. Groups are keyed by VProfilesDB[1], so two variants
+                    // preserves source order. Groups are keyed by VProfilesDB[0], so two variants
                     // land in one group only when that element is the same key.
-                    groupsN = Model.Results1.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[1]);
+                    groupsN = Model.Results1.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[0]);
                     // Angle-zone results are grouped by the same key so that groupsA[profileDB]
                     // pairs with the ordinary-zone group. A key missing from Results2 yields an
                     // empty sequence, not an exception.
-                    groupsA = hasAngleZone ? Model.Results2.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[1]) : null;
+                    groupsA = hasAngleZone ? Model.Results2.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[0]) : null;
                     // Groups are ordered by their cheapest member. For example, a group with
                     // prices 120 and 300 comes before one whose cheapest is 150.
                     var profilesDB = groupsN.OrderBy(rr => rr.Min(r => r.Decor.Price)).Select(r => r.Key);

@@ -505,12 +505,12 @@ namespace StatUs.UI.Views
                 }
                 if (cData.HasHProfile != HProfilesMode.None)
                 {
-                    // Schemes are grouped by the second vertical profile; groups are ordered by
+                    // Schemes are grouped by the vertical profile the header names; groups are ordered by
                     // their cheapest price and schemes by price inside each group.
-                    var groups1 = model.Results1.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[1]);
+                    var groups1 = model.Results1.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[0]);
                     // Corner-zone groups are looked up by the normal-zone key; a key absent from
                     // groups2 gives an empty array.
-                    var groups2 = !hasAngle ? null : model.Results2.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[1]);
+                    var groups2 = !hasAngle ? null : model.Results2.OrderBy(r => r.Decor.Price).ToLookup(r => r.VProfilesDB[0]);
 
                     var groups1SortByGroupMinPrice = from rr in groups1
                                                      orderby rr.Min(r => r.Decor.Price)
