@@ -839,6 +839,7 @@ namespace StatUs.UI.Views.Data_base
         {
             var item = itemsView[dgv.CurrentCell.RowIndex];
             Items.Remove(item);
+            isSaved = false;
             Rebuild();
         }
 
@@ -848,6 +849,7 @@ namespace StatUs.UI.Views.Data_base
         private void btClear_Click(object sender, EventArgs e)
         {
             Items.Clear();
+            isSaved = false;
             Rebuild();
         }
 
@@ -877,6 +879,8 @@ namespace StatUs.UI.Views.Data_base
 
         private void btDuplicate_Click(object sender, EventArgs e)
         {
+            if (itemsView.Length != Items.Count)
+                return;
             var item = itemsView[dgv.CurrentCell.RowIndex];
             var copyItem = BinarySerializer.DeepCopy(item);
             Items.Insert(dgv.CurrentCell.RowIndex, copyItem);
@@ -1112,7 +1116,10 @@ namespace StatUs.UI.Views.Data_base
 
                 using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
-                    var image = Image.FromStream(stream);
+                    var memory = new MemoryStream();
+                    stream.CopyTo(memory);
+                    memory.Position = 0;
+                    var image = Image.FromStream(memory);
                     // Images for SystemDB items must be exactly 100 by 48 pixels. Any other size
                     // is rejected before anything is stored.
                     if (item is SystemDB && (image.Width != 100 || image.Height != 48))
@@ -1181,6 +1188,7 @@ namespace StatUs.UI.Views.Data_base
                 string targetSystemId = (item as ISystemItem)?.SystemId;
                 ImageChanges.Add(new PropertyChange(tableInfo.Type.Name, targetSystemId, item.Id));
                 dgv.InvalidateRow(row);
+                isSaved = false;
             }
             catch (Exception ex)
             {
