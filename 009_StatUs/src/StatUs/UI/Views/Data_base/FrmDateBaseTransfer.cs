@@ -51,6 +51,7 @@ namespace StatUs.UI.Views.Data_base
 			try
 			{
 				InitializeComponent();
+				this.FormClosing += FrmExportDateBase_FormClosing;
 			}
 			catch (System.Exception ex)
 			{ Error(ex); }
@@ -373,6 +374,32 @@ namespace StatUs.UI.Views.Data_base
 					}
 					Rebuild();
 				}
+			}
+		}
+
+		private void FrmExportDateBase_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			if (canClosed) return;
+			try
+			{
+				if (States.Any(s => s.IsChange))
+				{
+					var answer = MessageService.Question("Сохранить изменения?", MessageBoxButtons.YesNoCancel);
+					if (answer == DialogResult.Cancel)
+					{
+						e.Cancel = true;
+						return;
+					}
+					if (answer == DialogResult.Yes)
+					{
+						btOk_Click(sender, EventArgs.Empty);
+					}
+				}
+				canClosed = true;
+			}
+			catch (Exception ex)
+			{
+				Error(ex);
 			}
 		}
 
