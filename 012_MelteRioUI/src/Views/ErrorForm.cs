@@ -63,9 +63,8 @@ namespace MelteRio.UI.Views
                 fromPath = Path.Combine(appDataPath, "MelteRio");
                 tempPath = Path.Combine(appDataPath, @"Temp\MelteRio");
                 docPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "MelteRio");
-                // The folder is deleted and recreated, so a package from an earlier failure never
-                // mixes with this one.
-                if (Directory.Exists(docPath)) Directory.Delete(docPath, true);
+                // The package's files replace those of an earlier failure; other files in the
+                // folder are left untouched.
                 Directory.CreateDirectory(docPath);
                 settingsPath = Path.Combine(docPath, "Настройки StatUs.zip");
                 screenPath = Path.Combine(docPath, "Снимок экрана StatUs.png");

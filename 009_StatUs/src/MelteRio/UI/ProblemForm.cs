@@ -45,12 +45,8 @@ namespace MelteRio.UI
                 fromPath = Path.Combine(appData, "MelteRio");
                 tempPath = Path.Combine(appData, @"Temp\MelteRio");
                 docPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"MelteRio");
-                if (Directory.Exists(docPath))
-                {
-                    // Anything already in this folder is removed each time the dialog opens, so
-                    // the package holds only the files for this failure.
-                    Directory.Delete(docPath, true);
-                }
+                // The package's files replace those of an earlier failure; other files in this
+                // folder are left untouched.
                 Directory.CreateDirectory(docPath);
                 settingsPath = Path.Combine(docPath, @"Настройки StatUs.zip");
                 screenPath = Path.Combine(docPath, @"Снимок экрана StatUs.png");

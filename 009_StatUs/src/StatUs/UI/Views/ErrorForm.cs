@@ -72,20 +72,21 @@ namespace StatUs.UI.Views
         }
 
         /// <summary>
-        /// Builds the report paths and log. It deletes and recreates docPath, so the folder opened
-        /// by btSendOther holds only this report's files.
+        /// Builds the report paths and log. It creates docPath if missing and removes earlier
+        /// report files of the same names, leaving other files in the folder untouched.
         /// </summary>
         void Init(StatUsFile file, Exception ex)
         {
             fromPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
                 "MelteRio");
             docPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "MelteRio");
-            if (Directory.Exists(docPath))
-                Directory.Delete(docPath,true);
             Directory.CreateDirectory(docPath);
             settingsPath = Path.Combine(docPath, "Настройки StatUs.zip");
             screenPath = Path.Combine(docPath, "Снимок экрана StatUs.png");
             logPath = Path.Combine(docPath, "Отладочная информация StatUs.txt");
+            foreach (string reportPath in new[] { settingsPath, screenPath, logPath })
+                if (File.Exists(reportPath))
+                    File.Delete(reportPath);
             // Runs from the constructor, before the form is shown, so the capture shows the screen
             // as it was when the error happened, not this dialog.
             CreateScreenShot();

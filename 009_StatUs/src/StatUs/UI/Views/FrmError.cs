@@ -287,15 +287,13 @@ namespace StatUs.UI.Views
         {
             try
             {
-                // The Documents copy is recreated each time. File.Copy without overwrite therefore
-                // cannot meet an existing file.
+                // The report's files replace those of an earlier report in the Documents folder;
+                // other files there are left untouched.
                 string targetDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "MelteRio");
-                if (Directory.Exists(targetDir))
-                    Directory.Delete(targetDir, true);
                 Directory.CreateDirectory(targetDir);
 
                 foreach (FileInfo file in new DirectoryInfo(tempDir).GetFiles())
-                    File.Copy(file.FullName, Path.Combine(targetDir, file.Name));
+                    File.Copy(file.FullName, Path.Combine(targetDir, file.Name), true);
 
                 // Starting a folder path opens it in Explorer so the user can attach the files by
                 // hand.
