@@ -32,7 +32,7 @@ namespace StatUs.UI.Views
         {
             bool isShowWidthFacade = loadService.NeedChangeWidthFacade(cDatas);
             bool isShowHeightUsed = loadService.NeedChangeHeightUsed(cDatas);
-            bool isShowHeightBuilding = loadService.NeedChangeWidthFacade(cDatas);
+            bool isShowHeightBuilding = loadService.NeedChangeHeightBuilding(cDatas);
 
             // Returns null when none of the three fields is needed; callers must check for null
             // before showing the form.

@@ -38,7 +38,7 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
             // UnExecute always touch the same fields.
             this.needWidthFacade = LoadServiceMethods.NeedChangeWidthFacade(loadService, this.prevValue);
             this.needHeightUsed = LoadServiceMethods.NeedChangeHeightUsed(loadService, this.prevValue);
-            this.needHeightBuilding = LoadServiceMethods.NeedChangeWidthFacade(loadService, this.prevValue);
+            this.needHeightBuilding = LoadServiceMethods.NeedChangeHeightBuilding(loadService, this.prevValue);
         }
 
         public CommandCategories Category => CommandCategories.CommonData;
