@@ -466,11 +466,12 @@ namespace StatUs.UI.Views
 			try {
 				if (!isSaved) {
 					var dResult = MessageService.Question("Сохранить изменения?", MessageBoxButtons.YesNoCancel);
-					// Cancel keeps the form open. Yes saves before closing, and No closes without
-					// saving.
+					// Cancel keeps the form open. Yes saves before closing, and a save that fails
+					// keeps the form open too. No closes without saving.
 					e.Cancel = dResult == DialogResult.Cancel;
 					if (dResult == DialogResult.Yes) {
 						Save();
+						e.Cancel = !isSaved;
 					}
 				}
 			}
