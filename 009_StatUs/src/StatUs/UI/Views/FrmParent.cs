@@ -507,7 +507,7 @@ public class FrmParent : Form
                     Visible = true
                 };
                 notify.Click += (s, e) => notify.ShowBalloonTip(120000);
-                notify.BalloonTipClicked += (s, e) => Process.Start($"{WebService.UrlHttps}/Support/History?version={nowVersion.ToShortString()}#download");
+                notify.BalloonTipClicked += (s, e) => GoToUrl($"{WebService.UrlHttps}/Support/History?version={nowVersion.ToShortString()}#download");
 
                 Application.ApplicationExit += (s, e) =>
                 {
@@ -720,7 +720,17 @@ public class FrmParent : Form
         using (new UpdateControlService(panel))
         {
             var filter = tbSearchRecentFile.Text == tbSearchRecentFile.PlaceholderText ? "" : tbSearchRecentFile.Text.ToUpper();
+            var oldControls = panel.Controls.Cast<Control>().ToArray();
             panel.Controls.Clear();
+            BeginInvoke(new Action(() =>
+            {
+                foreach (var old in oldControls)
+                {
+                    var oldFont = old is FButton ? old.Font : null;
+                    old.Dispose();
+                    oldFont?.Dispose();
+                }
+            }));
             var files = RecentFilesService.Files.Where(predicate).Where(f => string.IsNullOrEmpty(filter) || f.FileText.ToUpper().Contains(filter)).OrderByDescending(f => f.ChangeDate).ToArray();
             if (files.Any())
             {
@@ -1483,6 +1493,8 @@ public class FrmParent : Form
         {
             var countTabs = tcWorkForm.TabCount - TAB_COUNT_NO_FILES;
             for (int i = 0; i < countTabs; i++)
+            {
+                tcWorkForm.SelectedIndex = 1;
                 if (!TryCloseSelectedForm())
                 {
                     Rebuild();
@@ -1490,6 +1502,7 @@ public class FrmParent : Form
                     isClosing = false;
                     return;
                 }
+            }
         }
         catch (Exception ex)
         {
@@ -1959,7 +1972,7 @@ public class FrmParent : Form
     {
         try
         {
-            Process.Start(url);
+            Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
         }
         catch (Exception ex)
         {
