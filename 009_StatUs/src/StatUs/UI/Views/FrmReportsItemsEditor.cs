@@ -209,6 +209,7 @@ namespace StatUs.UI.Views
                         ItemDB reportItem = items[i];
                         if (reportItem == null)
                         {
+                            r.ItemNumbers[i] = -1;
                             continue;
                         }
 
