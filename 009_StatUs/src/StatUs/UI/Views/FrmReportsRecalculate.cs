@@ -31,7 +31,7 @@ namespace StatUs.UI.Views
                 InitializeComponent();
 
                 // Every command run through undoManager, and every undo or redo, rebuilds the
-                // grids. That makes the rebuild the single point where selected schemes are
+                // grids. That makes the rebuild the single point where schemes are
                 // recalculated.
                 undoManager.Changed += (s, e) => Rebuild();
                 btOld.OpeningControls = () => new System.Windows.Forms.Control[] { gridOld, splitterOldNew };
@@ -89,7 +89,7 @@ namespace StatUs.UI.Views
         }
 
         /// <summary>
-        /// Runs after every undo, redo or execute through undoManager.Changed. Selected schemes are
+        /// Runs after every undo, redo or execute through undoManager.Changed. All new schemes are
         /// recalculated before the grids reload, so commands only need to change the inputs. The
         /// finally block sets needRecalculate back to true. That way only Init, which has already
         /// recalculated every scheme, skips this pass.
@@ -103,9 +103,9 @@ namespace StatUs.UI.Views
                 updating = true;
                 if (needRecalculate)
                 {
-                    // GetSelected reads the selection of gridNew before Reload clears it. With
-                    // nothing selected, it warns and nothing is recalculated.
-                    foreach (var item in GetSelected())
+                    // Every new scheme is recalculated, because the grid selection does not survive
+                    // Reload and cannot tell which schemes an undo or redo touched.
+                    foreach (var item in NewReports)
                     {
                         SchemaCalculator.Recalculate(Model, item, -1, true);
                     }
@@ -167,7 +167,7 @@ namespace StatUs.UI.Views
                         if (data.Any())
                         {
                             // Applying a settings group goes through undoManager, so it can be
-                            // undone. The Changed event then recalculates the selected schemes.
+                            // undone. The Changed event then recalculates the new schemes.
                             undoManager.Execute(new SettingsCalculateCmd(vm.Settings, data));
                         }
                     }
