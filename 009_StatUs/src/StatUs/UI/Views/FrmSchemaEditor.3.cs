@@ -331,6 +331,8 @@ namespace StatUs.UI.Views
             else
             {
                 btInsets.Visible = tpInsets.Visible = true;
+                if (!tcLeft.TabPages.Contains(tpInsets))
+                    tcLeft.TabPages.Add(tpInsets);
 
                 // Окраска вкладки "Вставки"
                 btInsets.BackColor = painter.GetColorByLoad(Schema.Summary.InsetPercent, 0, 100, LoadMode.Stress, true);
