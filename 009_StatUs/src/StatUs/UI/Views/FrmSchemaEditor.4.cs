@@ -355,12 +355,12 @@ namespace StatUs.UI.Views {
                 if (s == colBracketStressConsole) {
                     double stress1 = ress.Max(r => r.BracketResults[pos].StressConsole1Max);
                     double stress2 = ress.Max(r => r.BracketResults[pos].StressConsole2Max);
-                    // A single combined stress against R2 is shown when either console has zero
+                    // A single combined stress against the loaded console's resistance is shown when either console has zero
                     // stress or both resistances match; otherwise both are shown as "console1
                     // (console2)".
                     if (stress1.Is(0) || stress2.Is(0) || bracketDB.R2.Is(bracketDB.R1)) {
                         double stress = ress.Max(r => Math.Max(r.BracketResults[pos].StressConsole1Max, r.BracketResults[pos].StressConsole2Max));
-                        e.Value = GetCheckingStress(stress, bracketDB.R2);
+                        e.Value = GetCheckingStress(stress, stress2.Is(0) && stress1.No(0) ? bracketDB.R1 : bracketDB.R2);
                     } else {
                         string s1 = GetCheckingStress(stress1, bracketDB.R1);
                         string s2 = GetCheckingStress(stress2, bracketDB.R2);
