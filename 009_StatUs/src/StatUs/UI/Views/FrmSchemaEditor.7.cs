@@ -196,6 +196,7 @@ namespace StatUs.UI.Views
                     e.Cancel = res == DialogResult.Cancel;
                     if (res == DialogResult.Yes)
                     {
+                        RecalculateMini();
                         EditorDialogResult = EditorDialogResult.Save;
                         DialogResult = DialogResult.OK;
                     }
