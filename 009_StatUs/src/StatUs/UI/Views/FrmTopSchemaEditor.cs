@@ -276,9 +276,8 @@ public partial class FrmTopSchemaEditor : Form, ITopSchemaEditor, ISchemaEditorB
             else if (col == colPrFz)
             {
                 // Console deflection cannot be found by formulas, so without FEM the cell shows a
-                // message instead of a number. The cast throws if IsFem is not plain yes or no,
-                // and that error goes to Error.
-                if (!(bool)IsFem && TopSchema.BeamDB.IsConsole(row)) e.Value = "Не известно (нужен расчёт по МКЭ)";
+                // message instead of a number. When FEM results are included, the value is shown.
+                if (IsFem == IsNo<Fem>.No && TopSchema.BeamDB.IsConsole(row)) e.Value = "Не известно (нужен расчёт по МКЭ)";
                 else
                 {
                     double value = spans.Max(r => r.DeflectVert);
@@ -288,7 +287,7 @@ public partial class FrmTopSchemaEditor : Form, ITopSchemaEditor, ISchemaEditorB
             }
             else if (col == colPrFy)
             {
-                if (!(bool)IsFem && TopSchema.BeamDB.IsConsole(row)) e.Value = "Не известно (нужен расчёт по МКЭ)";
+                if (IsFem == IsNo<Fem>.No && TopSchema.BeamDB.IsConsole(row)) e.Value = "Не известно (нужен расчёт по МКЭ)";
                 else
                 {
                     double value = spans.Max(r => new[] { r.DeflectHor, r.DeflectHor_Plus }.Max());
