@@ -572,7 +572,7 @@ namespace StatUs.UI.Views
 
         // The factory may return no view, and then nothing is shown. A returned view is disposed
         // once its modal dialog ends.
-        if (FrmBuildingDimensions.Factory(service, CommonData) is { } view)
+        if (!e.Cancel && DialogResult == DialogResult.OK && FrmBuildingDimensions.Factory(service, CommonData) is { } view)
         {
           using (view)
           {
