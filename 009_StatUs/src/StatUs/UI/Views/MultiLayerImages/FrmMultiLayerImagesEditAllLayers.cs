@@ -393,7 +393,7 @@ namespace StatUs.UI.Views.MultiLayerImages
                 btCopyConditions_Click(sender, e);
             }
 
-            if (e.Control && e.KeyCode == Keys.V)
+            if (e.Control && e.KeyCode == Keys.V && conditionClipboard != null)
             {
                 btPasteConditions_Click(sender, e);
             }
