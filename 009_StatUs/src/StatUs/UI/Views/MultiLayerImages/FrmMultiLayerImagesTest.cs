@@ -405,8 +405,8 @@ namespace StatUs.UI.Views.MultiLayerImages
             base.Dispose(disposing);
 
             // viewModels is null if Init was never called or threw before its first line, and then
-            // this loop throws.
-            foreach (var viewModel in viewModels)
+            // this loop is skipped.
+            foreach (var viewModel in viewModels ?? Enumerable.Empty<ViewModel>())
             {
                 viewModel.Dispose();
             }
