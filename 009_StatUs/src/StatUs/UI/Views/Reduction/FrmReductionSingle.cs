@@ -619,7 +619,7 @@ namespace StatUs.UI.Views.Reduction {
 
 	private void dgvReductionGeometryParams_CellClick(object sender, DataGridViewCellEventArgs e) {
 	    try {
-		if (e.RowIndex > calculateModel.DataBaseDirections.Count - 1)
+		if (e.RowIndex < 0 || e.RowIndex > calculateModel.DataBaseDirections.Count - 1)
 		    return;
 		var column = dgvReductionGeometryParams.Columns[e.ColumnIndex];
 		var reductionDirection = calculateModel.DataBaseDirections[e.RowIndex];
