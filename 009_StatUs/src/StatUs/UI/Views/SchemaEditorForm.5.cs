@@ -342,7 +342,7 @@ namespace StatUs.UI.Views
         private bool TryChangeBracket(int pos, string brName, Schema newResult)
         {
             var br = allBrackets.First(b => b.FullName == brName);
-            if (Schema.IsWeightBrackets(pos) && br.NoWeight)
+            if (newResult.IsWeightBrackets(pos) && br.NoWeight)
             {
                 MessageService.Error("Кронштейн " + br.Text + " не может быть использован в качестве несущего кронштейна");
                 // The rebuilding flag is set so that the rebuild after the error does not fire the
@@ -350,7 +350,7 @@ namespace StatUs.UI.Views
                 rebuilding = true;
                 return false;
             }
-            if (!Schema.IsWeightBrackets(pos) && br.NoWind)
+            if (!newResult.IsWeightBrackets(pos) && br.NoWind)
             {
                 MessageService.Error("Кронштейн " + br.Text + " не может быть использован в качестве опорного кронштейна");
                 rebuilding = true;
