@@ -170,6 +170,7 @@ namespace StatUs.UI.Views
                     e.Cancel = result == DialogResult.Cancel;
                     if (result == DialogResult.Yes)
                     {
+                        RecalculateMini();
                         EditorDialogResult = EditorDialogResult.Save;
                         DialogResult = DialogResult.OK;
                     }
@@ -230,7 +231,7 @@ namespace StatUs.UI.Views
             tempS.BeamResult.AllowDeflectHProfiles[to] = Schema.BeamResult.AllowDeflectHProfiles[from];
             tempS.BracketsDB[to] = Schema.BracketsDB[from];
             tempS.BeamResult.IsWeightBrackets[to] = Schema.BeamResult.IsWeightBrackets[from];
-            tempS.BeamResult.IsMainBrackets[to] = Schema.BeamResult.IsWeightBrackets[from];
+            tempS.BeamResult.IsMainBrackets[to] = Schema.BeamResult.IsMainBrackets[from];
             tempS.BracketRivetCount[to] = Schema.BracketRivetCount[from];
             tempS.HProfileRivetCount[to] = Schema.HProfileRivetCount[from];
             tempS.Ankers[to] = Schema.Ankers[from];
@@ -240,7 +241,7 @@ namespace StatUs.UI.Views
             tempS.BeamResult.AllowDeflectHProfiles[from] = Schema.BeamResult.AllowDeflectHProfiles[to];
             tempS.BracketsDB[from] = Schema.BracketsDB[to];
             tempS.BeamResult.IsWeightBrackets[from] = Schema.BeamResult.IsWeightBrackets[to];
-            tempS.BeamResult.IsMainBrackets[from] = Schema.BeamResult.IsWeightBrackets[to];
+            tempS.BeamResult.IsMainBrackets[from] = Schema.BeamResult.IsMainBrackets[to];
             tempS.BracketRivetCount[from] = Schema.BracketRivetCount[to];
             tempS.HProfileRivetCount[from] = Schema.HProfileRivetCount[to];
             tempS.Ankers[from] = Schema.Ankers[to];
