@@ -310,6 +310,7 @@ namespace StatUs.UI.Views.Settings
                 }
 
                 this.Rebuild();
+                this.ctrlSettings.Rebuild();
                 // Rebuild can change the layout height; this keeps the reset button visible after
                 // the click.
                 this.ScrollControlIntoView(this.btToDefault);
