@@ -205,7 +205,6 @@ namespace StatUs.UI.Views.Settings.Export
 					Need = Can = false;
 
 				}
-				Need = Can = false;
 			}
 			else
 			{
