@@ -154,14 +154,20 @@ namespace MelteRio.UI.Settings
         }
 
         /// <summary>
-        /// Shared by the one-character mark boxes. Any key, including arrows and Backspace, clears
-        /// a non-empty box before the key is processed, so typing replaces the mark. Example: the
-        /// box holds "/" and "-" is typed. The stored value becomes "" and then "-".
+        /// Shared by the one-character mark boxes. Any key except Tab, arrows and modifier keys,
+        /// Backspace included, clears a non-empty box before the key is processed, so typing
+        /// replaces the mark. Example: the box holds "/" and "-" is typed. The stored value becomes
+        /// "" and then "-".
         /// </summary>
         private void TextBoxSingleChar_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
             var tb = (Control)sender;
-            if (tb.Text.Length >= 1)
+            var navigationKey = e.KeyCode == Keys.Tab
+                || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right
+                || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down
+                || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.ControlKey
+                || e.KeyCode == Keys.Menu;
+            if (tb.Text.Length >= 1 && !navigationKey)
                 tb.Text = string.Empty;
         }
 

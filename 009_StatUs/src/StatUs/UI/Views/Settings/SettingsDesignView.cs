@@ -227,8 +227,8 @@ namespace StatUs.UI.Views.Settings
         #endregion
 
         /// <summary>
-        /// Shared by the one-character symbol boxes. Any key, even an arrow, clears a non-empty box
-        /// before the key is handled. For example, box "x" plus key "+" gives "+". Clearing fires
+        /// Shared by the one-character symbol boxes. Any key except Tab, arrows and modifier keys
+        /// clears a non-empty box before the key is handled. For example, box "x" plus key "+" gives "+". Clearing fires
         /// TextChanged, so the setting briefly becomes empty.
         /// </summary>
         private void TextBoxSingleChar_PreviewKeyDown(
@@ -236,7 +236,13 @@ namespace StatUs.UI.Views.Settings
         {
             Control ctrl = (Control)sender;
 
-            if (ctrl.Text.Length >= 1)
+            bool navigationKey = e.KeyCode == Keys.Tab
+                || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right
+                || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down
+                || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.ControlKey
+                || e.KeyCode == Keys.Menu;
+
+            if (ctrl.Text.Length >= 1 && !navigationKey)
             {
                 ctrl.Text = string.Empty;
             }
