@@ -58,6 +58,7 @@ namespace StatUs.UI.Views
 				btHorSeismic.Checked = IsSeismic == Seismic.Horizontal;
 				btVertSeismic.Checked = IsSeismic == Seismic.Vertical;
 				btNoSeismic.Checked = IsSeismic == IsNo<Seismic>.No;
+				btAllSeismic.Enabled = btHorSeismic.Enabled = btVertSeismic.Enabled = true;
 
 				// The horizontal seismic option is hidden for a ceiling.
 				btHorSeismic.Visible = !cData.IsCeiling;
