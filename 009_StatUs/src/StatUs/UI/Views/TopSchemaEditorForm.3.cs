@@ -45,8 +45,15 @@ namespace StatUs.UI.Views
 
         private void Editor_ZeroingConsole2(object sender, EventArgs e)
         {
-            var newBeamDB = new SchemaRebuilder().ZeroingConsole2(BeamDB);
-            undoManager.Execute(new BeamCmd(this, newBeamDB));
+            try
+            {
+                var newBeamDB = new SchemaRebuilder().ZeroingConsole2(BeamDB);
+                undoManager.Execute(new BeamCmd(this, newBeamDB));
+            }
+            catch (Exception ex)
+            {
+                Error(ex);
+            }
         }
 
         private void Editor_ChangingSpanCount(int spanCount)
