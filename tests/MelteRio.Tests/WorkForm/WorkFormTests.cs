@@ -362,6 +362,29 @@ namespace MelteRio.Tests.WorkForm
         }
 
         /// <summary>
+        /// The coefficient a row already has, typed again into the intermediate-profile grid, changes nothing: the field typed
+        /// next is still taken.
+        /// </summary>
+        [Fact]
+        public void FieldTypedAfterAnUnchangedIntermediateProfileCoefficientIsTaken()
+        {
+            PastLicence(() =>
+            {
+            using (var form = new StatUs.UI.Views.WorkForm("Расчёт 9", FileCategory.New))
+            {
+                form.CreateControl();
+                CatalogueItems(form.Model.CommonData);
+                var cData = form.Model.CommonData;
+                cData.IntermediateProfileCoefs = new[] { new MelteRio.Data.Input.SelectedValue { Id = cData.VProfilesId[0], Value = 1 } };
+                typeof(StatUs.UI.Views.WorkForm).GetMethod("gridKnerIndividual_ValueChanged", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { form, new SourceGrid2.ValueChangedEventArgs(new SourceGrid2.Position(1, 1), null, "1") });
+                Field<FNumericUpDown>(form, "nudHeight").Value = 25;
+                Assert.Equal(25, cData.Height);
+            }
+            });
+        }
+
+        /// <summary>
         /// The report data's "Система" list offers the names of the calculation's system (the catalogue's АЛ-Фасад) for the
         /// title page of the report.
         /// </summary>

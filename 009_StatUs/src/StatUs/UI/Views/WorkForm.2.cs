@@ -309,6 +309,10 @@ namespace StatUs.UI.Views
             {
                 Error(ex);
             }
+            finally
+            {
+                updating = false;
+            }
         }
 
         #endregion
