@@ -487,7 +487,7 @@ public sealed partial class WorkForm : Form, IWorkForm, IFormHasFile
 			// The console size check runs only when the selection differs from the stored lengths;
 			// if the check is declined, the grid is rebuilt from the stored data so the rejected
 			// selection is not left on screen.
-			if ((cells.Count == 0 && cData.LengthsConsoles.Count == 0) || equals
+			if (cells.Count == 0 || equals
 				|| WarningService.CheckConsoleSize(this, cData, cells.Max()) == false)
 			{
 				var prev = updating;
