@@ -313,6 +313,8 @@ namespace StatUs.UI.Views
 
         private void RebuildOptimizer()
         {
+            if (optimizer == null)
+                LoadOptimizer();
             optimizer.IsAllWeight = cData.AreAllWeightBrackets;
             // Options start empty and gain one flag for each axis that is shown; titles are set
             // only for axes whose flag is on.
@@ -367,8 +369,8 @@ namespace StatUs.UI.Views
             }
 
             ppcMain.SelectedPanel = pnOptimizer;
-            // Properties are assigned to optimizer above, so this null check comes after they are
-            // used.
+            // The optimizer is already loaded at the start of this method before its properties
+            // are assigned.
             if (optimizer == null)
                 LoadOptimizer();
             optimizer.ReloadAsync(model, options);
