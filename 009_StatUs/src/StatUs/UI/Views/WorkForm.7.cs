@@ -308,7 +308,9 @@ namespace StatUs.UI.Views {
                 }
                 using (var stream = new FileStream(filePaths[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
-                    Image img = Image.FromStream(stream);
+                    var memory = new MemoryStream();
+                    stream.CopyTo(memory);
+                    Image img = Image.FromStream(memory);
                     var cmd = new UndoRedo.Commands.ReportData.LogoCompanyCmd(reportData, img);
 
                     undoManager.Execute(cmd);
@@ -508,6 +510,10 @@ namespace StatUs.UI.Views {
         public bool TrySaveFile(string filePath)
         {
             var file = GetFile();
+            if (file == null)
+            {
+                return false;
+            }
 
             serializer.Save(filePath, file);
 
