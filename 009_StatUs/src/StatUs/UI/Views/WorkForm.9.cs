@@ -384,8 +384,8 @@ namespace StatUs.UI.Views{
             this.pnReport.Name = "pnReport";
             this.pnReport.Size = new System.Drawing.Size(970, 277);
             this.pnReport.TabIndex = 2;
-            this.pnReport.DragDrop += new DragEventHandler(dgvReport_DragDrop);
-            this.pnReport.DragEnter += new DragEventHandler(dgvReport_DragEnter);
+            this.gridReports.DragDrop += new DragEventHandler(dgvReport_DragDrop);
+            this.gridReports.DragEnter += new DragEventHandler(dgvReport_DragEnter);
             // 
             // tcReports
             // 
