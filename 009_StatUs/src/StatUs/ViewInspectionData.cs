@@ -220,7 +220,7 @@ namespace STATUS
 
             // split out different rows of data into rows
             // and split rows of data into individual cells..
-            string[] rows = data.Split('\n');
+            string[] rows = data.Replace("\r\n", "\n").Split('\n');
 
             // Key is the pasted line index, value the GUID of the grid row it lands on. A line
             // that lands on or past the last grid row (the "add new row") gets null, so a table
@@ -232,15 +232,14 @@ namespace STATUS
             for (int i = 0; i<rows.Count(); i++)
                 if (i + dg.CurrentCell.RowIndex >= dg.Rows.Count - 1) rgs[i] = null;
                 else if (dg.Rows[i + dg.CurrentCell.RowIndex].Cells["GUID"].Value == null) rgs[i] = null;
-                else rgs[i] = (string)dg.Rows[i + dg.CurrentCell.RowIndex].Cells["GUID"].Value;
+                else rgs[i] = dg.Rows[i + dg.CurrentCell.RowIndex].Cells["GUID"].Value.ToString();
 
             foreach (var guid in rgs)
             {
                 int i = guid.Key;
                 var guidValue = guid.Value;
-                // Blank lines are skipped, such as the empty piece after a trailing '\n'. Lines
-                // are split on '\n' only, so CRLF text leaves '\r' at the end of each line's last
-                // cell.
+                // Blank lines are skipped, such as the empty piece after a trailing '\n'. CRLF
+                // line ends are turned into '\n' before the split.
                 if (string.IsNullOrWhiteSpace(rows[i])) continue;
                 DataRow foundRow = null;
                 if (!validateOnly)
