@@ -210,6 +210,12 @@ namespace STATUS
             ViewInspectionDG.RowHeadersVisible = false;
             viewInspection.UpdateGroupCaptions();
 
+            if (SheetDG.ColumnCount == 0 || SheetDG.RowCount == 0)
+            {
+                panel2.Controls.Clear();
+                return;
+            }
+
             int left = SheetDG.GetCellDisplayRectangle(0, 0, false).Left;
             int right = SheetDG.Right;
             int width = right - left;
@@ -302,7 +308,14 @@ namespace STATUS
             else
             {
                 Range rng = sh.UsedRange;
-                object[,] sheetView = (object[,])rng.Value[XlRangeValueDataType.xlRangeValueDefault];
+                object rawValue = rng.Value[XlRangeValueDataType.xlRangeValueDefault];
+                object[,] sheetView = rawValue as object[,];
+                if (sheetView is null && rawValue != null)
+                {
+                    // A single-cell range returns its value directly rather than an array.
+                    sheetView = new object[1, 1];
+                    sheetView[0, 0] = rawValue;
+                }
                 if (sheetView is null) 
                 {
                     _sheetData = null;
