@@ -165,6 +165,13 @@ namespace MelteRio.BL.Calculators
                 return;
             }
 
+            // A single bracket carries the whole beam.
+            if (bracketCount == 1)
+            {
+                lenghtsWeightToBracket[0] = beamDB.LenghtBeam;
+                return;
+            }
+
             // An end bracket takes its console plus half the next span. Example: console 0.3, span
             // 1.2 gives 0.9.
             lenghtsWeightToBracket[0] = Math.Round(beamDB.Spans[0] + beamDB.Spans[1] / 2, 3);
