@@ -27,7 +27,7 @@ namespace MelteRio.BL.Calculators {
             // The thickness comes from the H profile at this position if there is one, otherwise
             // from the V profile.
             this.thickness = mainResult.BeamResult.IsHProfile[pos] ? mainResult.HProfilesDB[pos].Thickness : mainResult.VProfilesDB[pos].Thickness;
-            this.rivDB = cData.SubSystemDB.RivetFrame;
+            this.rivDB = mainResult.RivetFrame;
 
             BracketDB bracketDB = mainResult.BracketsDB[pos];
 
@@ -41,9 +41,11 @@ namespace MelteRio.BL.Calculators {
                         RivetCount = bracketDB.RivetCount
                     };
                 } else {
-                    // The stored entry may be null if it was never filled, and that null would
-                    // fail below.
-                    rivRes = isIce ? mainResult.BracketRivetIceResults[pos] : mainResult.BracketRivetResults[pos];
+                    // The stored entry may be null if it was never filled, so a new result is
+                    // made in that case.
+                    rivRes = (isIce ? mainResult.BracketRivetIceResults[pos] : mainResult.BracketRivetResults[pos]) ?? new RivetResult {
+                        RivetCount = bracketDB.RivetCount
+                    };
                 }
             }
             // Иначе создай новый результат
@@ -99,7 +101,9 @@ namespace MelteRio.BL.Calculators {
                         RivetCount = isVProfile ? 2 : 1
                     };
                 } else {
-                    rivRes = isIce ? mainResult.HProfileRivetIceResults[pos] : mainResult.HProfileRivetResults[pos];
+                    rivRes = (isIce ? mainResult.HProfileRivetIceResults[pos] : mainResult.HProfileRivetResults[pos]) ?? new RivetResult {
+                        RivetCount = isVProfile ? 2 : 1
+                    };
                 }
             } else {
                 rivRes = new RivetResult {
