@@ -102,9 +102,8 @@ namespace MelteRio.BL.Calculators
             beamDB = mainResult.BeamDB;
             beamResult = mainResult.BeamResult;
             bracketCount = mainResult.BracketCount;
-            // When all brackets are weight brackets, the position keeps its current value, which
-            // is zero on a new instance. On a reused instance it keeps the position from the last
-            // run.
+            // When all brackets are weight brackets, the position stays zero.
+            firstWeighBracketPosition = 0;
             if (!cData.SubSystemDB.AreAllWeightBrackets)
             {
                 for (int i = 0; i < bracketCount; i++)
