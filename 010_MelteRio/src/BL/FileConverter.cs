@@ -296,6 +296,10 @@ namespace MelteRio.BL
         private void FillDB(ReadOnlyCollection<SystemDB> systemsDB)
         {
             this.systemsDB = systemsDB;
+            allSubSystems.Clear();
+            convSubSystems.Clear();
+            convProfiles.Clear();
+            convBrackets.Clear();
 
             foreach (var sys in systemsDB)
             {
