@@ -969,10 +969,9 @@ namespace MelteRio.BL.Model
 
                         foreach (int h2 in Enumerable.Range(0, HProfiles2CalcCount))
                         {
-                            // result still refers to the last scheme, so a failed earlier stage
-                            // keeps this inner loop skipping each h2 while still advancing the
-                            // index.
-                            if (result.CorrectByUserParams == false)
+                            // A failed earlier stage in the current slot skips this h2 while
+                            // still advancing the index.
+                            if (results1[mainIndex] != null && results1[mainIndex].CorrectByUserParams == false)
                             {
                                 mainIndex++;
                                 continue;
