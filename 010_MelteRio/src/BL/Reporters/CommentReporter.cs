@@ -50,9 +50,9 @@ namespace MelteRio.BL.Reporters
         private void PrintBracketsComment()
         {
             var comments = new HashSet<string>();
-            // Max over bools is true if any included report has all-weight brackets; it throws if
-            // every report is ignored.
-            var haveCombinedSS = reports.Where(r => !r.IgnoreReport).Max(r => r.CommonData.SubSystemDB.AreAllWeightBrackets);
+            // True if any included report has all-weight brackets; false if every report is
+            // ignored.
+            var haveCombinedSS = reports.Where(r => !r.IgnoreReport).Any(r => r.CommonData.SubSystemDB.AreAllWeightBrackets);
             var settings = Settings<SettingsDesign>.Instance;
 
             foreach (var result in reports)
@@ -84,15 +84,14 @@ namespace MelteRio.BL.Reporters
 
         private void PrintHProfileComment()
         {
-            // The section is skipped unless every included report has a horizontal profile at
-            // every position.
-            if (!reports.Where(r => !r.IgnoreReport).Select(r => r.BeamResult.IsHProfile.Min()).Min())
+            // The section is skipped unless some included report has a horizontal profile at
+            // some position.
+            if (!reports.Where(r => !r.IgnoreReport).Any(r => r.BeamResult.IsHProfile.Any(h => h)))
                 return;
 
             WordService.AddHeading1(wordDoc, "Условные обозначения горизонтальных несущих профилей:");
 
-            // True if any report mixes present and absent profiles, yet the check above already
-            // requires all present.
+            // True if any report mixes present and absent profiles.
             if (reports.Where(r => !r.IgnoreReport).Max(r => r.BeamResult.IsHProfile.Min() != r.BeamResult.IsHProfile.Max()))
                 WordService.AddHeading3(wordDoc,
                     $"{Settings<SettingsDesign>.Instance.NoHProfileMark} - профиль отсутствует");
