@@ -39,10 +39,12 @@ namespace MelteRio.BL.Reporters
 
             //Момент от веса выводится один раз
             bool isMonoWeight = true;
-            // The weight check always reads summer loads, even in the winter pass.
-            double lastWeight = report.LoadResult.WeightHProfileReactions[positions[0]];
+            // The weight check reads the loads and span lengths of the current pass.
+            LoadResult loadRes = isIce ? report.LoadIceResult : report.LoadResult;
+            var hpRes = isIce ? report.HProfileIceResults : report.HProfileResults;
+            double lastWeight = loadRes.WeightHProfileReactions[positions[0]];
             foreach (var c in positions)
-                if (report.LoadResult.WeightHProfileReactions[c] != lastWeight)
+                if (loadRes.WeightHProfileReactions[c] != lastWeight || hpRes[c].LenghtSpan != hpRes[positions[0]].LenghtSpan)
                     isMonoWeight = false;
 
             if (hasWeight)
@@ -107,12 +109,12 @@ namespace MelteRio.BL.Reporters
                 WordService.AddLegend(wordDoc, "где: l - длина пролета горизонтального профиля, м");
             }
 
-            // Wind uniformity is judged on summer reactions and is reused for the positive-wind
-            // moment and deflection loops.
+            // Wind uniformity is judged on summer reactions and span lengths and is reused for the
+            // positive-wind moment and deflection loops.
             bool isMonoWind = true;
             double lastWind = report.LoadResult.WindHProfileReactions[positions[0]];
             foreach (var c in positions)
-                if (report.LoadResult.WindHProfileReactions[c] != lastWind)
+                if (report.LoadResult.WindHProfileReactions[c] != lastWind || hpRes[c].LenghtSpan != hpRes[positions[0]].LenghtSpan)
                     isMonoWind = false;
 
             foreach (var pos in positions)
