@@ -187,6 +187,7 @@ namespace MelteRio.BL.Reporters
         private void PrintMomentsAndStresses(bool needMoment, bool isIce)
         {
             string position = hasIce ? (isIce ? " в зимний период" : " в летний период") : "";
+            var isFirst = helper.IsFirst;
             if (needMoment)
             {
                 WordService.AddHeading3(wordDoc, Clause(isIce) + " Определяем по таблицам Справочника проектировщика изгибающий момент" + helper.OnSpan_OnBracketText + helper.Plus_MinusTextTo + position + ":");
@@ -222,10 +223,9 @@ namespace MelteRio.BL.Reporters
                 }
             }
             WordService.AddHeading3(wordDoc, Clause(isIce) + " Нормальные напряжения" + helper.OnSpan_OnBracketText + " в" + helper.SectionText + " сечении направляющей" + helper.Plus_MinusTextTo + position + ":");
-            // This formula is printed only while IsFirst is still true, and the moment branch
-            // above sets IsFirst to false when it runs. Where both run, the stress formula is
-            // therefore skipped.
-            if (!isIce && helper.IsFirst)
+            // This formula is printed only when IsFirst was true on entry, before the moment
+            // branch above sets IsFirst to false, so the first summer call prints it.
+            if (!isIce && isFirst)
             {
                 WordService.AddFormula(wordDoc, "σ = Mx/Wx " + x + " 1000 + Nz/A " + x + " 10 < R " + x + " yc, МПа", true);
             }
