@@ -153,16 +153,16 @@ namespace MelteRio.BL.Reporters
 			// When every shear force is equal, one line without a bracket position stands for all
 			// brackets and the loops stop after the first printed entry. The same flag also gates
 			// the crushing loop, even though it was computed from shear values.
-			bool isMono = rivRess.Select(r => r.ForceShear).Max() == rivRess.Select(r => r.ForceShear).Min();
+			bool isMono = rivRess.Where(r => r != null).Select(r => r.ForceShear).Max() == rivRess.Where(r => r != null).Select(r => r.ForceShear).Min();
 			for (int i = 0; i < report.BracketCount; i++)
-				if (!IsMiddleBracket(i))
+				if (!IsMiddleBracket(i) && (isBrackets || report.BeamResult.IsHProfile[i]))
 				{
 					PrintValueShearZY(i, isIce, isMono);
 					if (isMono)
 						break;
 				}
 
-			if (rivRess.Any(r => r.StressСrumple > 0))
+			if (rivRess.Any(r => r != null && r.StressСrumple > 0))
 			{
 				WordService.AddHeading3(wordDoc, $"{Clause(isIce)} Расчет на смятие от вертикальной и горизонтальной нагрузки:");
 				if (!isIce)
@@ -173,7 +173,7 @@ namespace MelteRio.BL.Reporters
 					WordService.AddLegend(wordDoc, "где: d - диаметр отверстия для заклёпки (самореза), см\n\tt - толщина стенки направляющей, см\n\tRrp - расчётное сопротивление смятию элементов, соединяемых заклёпками, МПа");
 				}
 				for (int i = 0; i < report.BracketCount; i++)
-					if (!IsMiddleBracket(i))
+					if (!IsMiddleBracket(i) && (isBrackets || report.BeamResult.IsHProfile[i]))
 					{
 						PrintValueСrumpleZY(i, isIce, isMono, isBrackets);
 						if (isMono)
