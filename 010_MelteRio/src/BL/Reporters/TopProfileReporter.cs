@@ -254,10 +254,18 @@ namespace MelteRio.BL.Reporters
                 }
             }
             if (cData.IsTopWeight) PrintDeflectWeight(isIce);
-            if (cData.IsTopWind) PrintDeflectWind(isIce);
-            // The second wind-deflection call reads the same helper flags as the first. Which
-            // pressure it shows depends on IsPlus as left by the stress steps above.
-            if (cData.IsTopWind && helper.NeedPlus) PrintDeflectWind(isIce);
+            if (cData.IsTopWind)
+            {
+                helper.IsPlus = false;
+                PrintDeflectWind(isIce);
+            }
+            // The second wind-deflection call reads the same helper flags as the first. IsPlus is
+            // set before each call so the negative pressure prints first and the positive follows.
+            if (cData.IsTopWind && helper.NeedPlus)
+            {
+                helper.IsPlus = true;
+                PrintDeflectWind(isIce);
+            }
         }
 
         #endregion // print
@@ -378,7 +386,7 @@ namespace MelteRio.BL.Reporters
             // uses the outer W on span and the inner W otherwise. The wind W depends on both
             // position and pressure sign, so the side in compression is the one checked.
             var wW = !helper.IsReduced || helper.IsOnSpan ? W_weight : W_weight_back;
-            var mWi = !helper.IsReduced || !helper.IsOnSpan ? r.MomentWindSpan : r.MomentWindSpanOnSpan;
+            var mWi = !helper.IsReduced ? r.MomentWindSpan : helper.IsPlus ? (helper.IsOnSpan ? r.MomentWindSpanOnSpanPlus : r.MomentWindSpanPlus) : (helper.IsOnSpan ? r.MomentWindSpanOnSpan : r.MomentWindSpan);
             var wWi = !helper.IsReduced ? W_wind : helper.IsPlus ? (helper.IsOnSpan ? W_wind : W_wind_back) : (helper.IsOnSpan ? W_wind_back : W_wind);
             var res = !helper.IsReduced ? r.StressSpan : helper.IsPlus ? (helper.IsOnSpan ? r.StressSpanOnSpanPlus : r.StressSpanPlus) : (helper.IsOnSpan ? r.StressSpanOnSpan : r.StressSpan);
             // The pass mark compares the stress with R directly. The printed "× 1" is the working
@@ -396,16 +404,16 @@ namespace MelteRio.BL.Reporters
             WordService.AddHeading3(wordDoc, "Изгибающий момент от ветровой нагрузки в консоли" + SeasoneText(isIce) + ":");
             var r = isIce ? report.IceResult : report;
             var m = isPlus ? r.MomentWindConsolePlus : r.MomentWindConsole;
-            WordService.AddNormal(wordDoc, $@"M{windAx} = {beamDB.MomentWindCoefs[0]} {x} {r.WindLinear} {x} {r.LenghtConsole}^2 = {m} кН{x}м", true);
+            var q = isPlus ? r.WindLinearPlus : r.WindLinear;
+            WordService.AddNormal(wordDoc, $@"M{windAx} = {beamDB.MomentWindCoefs[0]} {x} {q} {x} {r.LenghtConsole}^2 = {m} кН{x}м", true);
         }
 
         private void PrintStressConsoles(bool isIce, bool isPlus)
         {
             WordService.AddHeading3(wordDoc, "Напряжения в консоли" + SeasoneText(isIce) + ":");
             var r = isIce ? report.IceResult : report;
-            // The console stress is the same StressConsole value for both pressure signs. Only the
-            // moment and W shown in the wind term change with isPlus.
-            var res = r.StressConsole;
+            // The console stress, and the moment and W shown in the wind term, change with isPlus.
+            var res = isPlus ? r.StressConsolePlus : r.StressConsole;
             var resSate = res <= profileDB.R;
             var resSateS = resSate ? '≤' : '>';
             var m = isPlus ? r.MomentWindConsolePlus : r.MomentWindConsole;
@@ -414,6 +422,8 @@ namespace MelteRio.BL.Reporters
             var w = helper.IsReduced & isPlus ? W_wind_back : W_wind;
             var windPart = cData.IsTopWind ? $" + ({m})/({w}) {x} 1000" : "";
             WordService.AddSummary(wordDoc, $@"σ = ({r.MomentWeightConsole})/({W_weight}) {x} 1000{windPart} = {res} {resSateS} {profileDB.R} {x} 1, МПа", resSate, true);
+            if (res == stressMax)
+                WordService.AddBookMark(wordDoc, $"StressTopProfile_{schemaNumber}");
         }
 
         #endregion
@@ -475,7 +485,7 @@ namespace MelteRio.BL.Reporters
             {
                 WordService.AddFormula(wordDoc, $@"f{weightAx} = (k {x} wн м.п. {x} l^4)/(I{windAx} {x} E {x} 10) < (l)/({cData.SettingsCalculation.DeflectCoef}) см", true);
             }
-            var resState = r.DeflectSpanWind <= r.AllowDeflectSpan;
+            var resState = (helper.IsPlus ? r.DeflectSpanWindPlus : r.DeflectSpanWind) <= r.AllowDeflectSpan;
             var resStateS = resState ? '≤' : '>';
             // The inner-section inertia is used for deflection only when the section is reduced
             // and the pressure is positive.
