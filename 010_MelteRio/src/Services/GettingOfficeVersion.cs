@@ -7,12 +7,16 @@ namespace MelteRio.Services
     public class GettingOfficeVersion
     {
         /// <summary>
-        /// Throws a NullReferenceException when Word is not found, because GetFileVersionInfo then
+        /// Returns null when Word is not found, because GetFileVersionInfo then
         /// returns null.
         /// </summary>
         public static string GetVersion()
         {
             FileVersionInfo fvinfo = GetFileVersionInfo(GetComponentPath());
+            if (fvinfo == null)
+            {
+                return null;
+            }
             return fvinfo.ProductName + " v" + fvinfo.ProductVersion;
         }
 
