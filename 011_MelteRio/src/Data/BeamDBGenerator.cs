@@ -355,8 +355,13 @@ namespace MelteRio.Data
 		/// <returns>Возращает аргумент @double[]  с значениями как-где зачем:)</returns>
 		private double[] GenMomentsZero()
 		{
-			// Product below 2 would give a negative index; Gen calls this only when InsetCount >
+			// A single total span has no zero-moment points; Gen calls this only when InsetCount >
 			// 0.
+			if (beamDB.InsetCount * beamDB.SpanCount < 2)
+			{
+				return new double[0];
+			}
+
 			if (beamDB.InsetCount * beamDB.SpanCount < 6)
 			{
 				return momentsZero[beamDB.InsetCount * beamDB.SpanCount - 2];
