@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Xml.Serialization;
 using Common.Data.Conditions;
 using MelteRio.Services;
@@ -14,6 +15,9 @@ namespace MelteRio.Data.Conditions
             OrderInView = 20;
             Descr = "Текущий слой будет включен если включен хотя бы один слой, имя которого соответствует условию";
         }
+
+        [ThreadStatic]
+        private static HashSet<object> _layersInEvaluation;
 
         /// <summary>
         /// True as soon as one layer has a matching name and its own conditions pass; false if
@@ -37,10 +41,22 @@ namespace MelteRio.Data.Conditions
                         if (conditionRule.Condition(source))
                         {
                             // Only matching layers are evaluated, and the first visible one ends
-                            // the search.
-                            if (layer.Conditions.Condition(source))
+                            // the search; a layer already being evaluated on this thread is
+                            // skipped so that cycles end.
+                            if (_layersInEvaluation == null)
+                                _layersInEvaluation = new HashSet<object>();
+                            if (!_layersInEvaluation.Add(layer))
+                                continue;
+                            try
                             {
-                                return true;
+                                if (layer.Conditions.Condition(source))
+                                {
+                                    return true;
+                                }
+                            }
+                            finally
+                            {
+                                _layersInEvaluation.Remove(layer);
                             }
                         }
                     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Xml.Serialization;
 using Common.Data.Conditions;
 using MelteRio.Services;
@@ -14,6 +15,9 @@ namespace MelteRio.Data.Conditions
             OrderInView = 21;
             Descr = "Текущий слой будет включен если выключены все слои, имя которых соответствует условию";
         }
+
+        [ThreadStatic]
+        private static HashSet<object> _layersInEvaluation;
 
         /// <summary>
         /// True only when no layer whose name matches the operator and value is itself shown. With
@@ -38,11 +42,22 @@ namespace MelteRio.Data.Conditions
                         };
                         if (conditionRule.Condition(source))
                         {
-                            // A layer's own conditions are evaluated recursively, so layers whose
-                            // conditions refer to each other could loop without end.
-                            if (layer.Conditions.Condition(source))
+                            // A layer's own conditions are evaluated recursively; a layer already
+                            // being evaluated on this thread is skipped so that cycles end.
+                            if (_layersInEvaluation == null)
+                                _layersInEvaluation = new HashSet<object>();
+                            if (!_layersInEvaluation.Add(layer))
+                                continue;
+                            try
                             {
-                                return false;
+                                if (layer.Conditions.Condition(source))
+                                {
+                                    return false;
+                                }
+                            }
+                            finally
+                            {
+                                _layersInEvaluation.Remove(layer);
                             }
                         }
                     }
