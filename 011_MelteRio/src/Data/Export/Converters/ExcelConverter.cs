@@ -123,9 +123,9 @@ namespace MelteRio.Data.Export.Converters
                             if ((keyValue ?? "").NoEmpty())
                                 keyValue += sep;
 
-                            // The key lists indices as digits, so i = 5 gives "02"; ordering by
-                            // key puts "0" before "01" before "1".
-                            keyIDX += j;
+                            // The key lists indices as two-digit numbers, so i = 5 gives "0002";
+                            // ordering by key puts "00" before "0001" before "01".
+                            keyIDX += j.ToString("D2");
                             keyValue += list[j];
                         }
                     }
