@@ -32,6 +32,7 @@ namespace MelteRio.Tests.Data
         [Fact]
         public void NoneAndBlankCellsAreNoValueAndNoSubSystems()
         {
+            Assert.Equal("Нет", converter.ToExcel(Dal.DBStorage, "AL-Fasad", null));
             Assert.Null(converter.FromExcel(Dal.DBStorage, "AL-Fasad", "Нет"));
             Assert.Empty((string[])converter.FromExcel(Dal.DBStorage, "AL-Fasad", " "));
         }

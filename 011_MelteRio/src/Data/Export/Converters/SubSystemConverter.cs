@@ -24,7 +24,7 @@ namespace MelteRio.Data.Export.Converters
         public override object ToExcel(DBStorage data, string systemId, object value)
         {
             var values = value as string[];
-            if (values == null) return null;
+            if (values == null) return NONE;
 
             var subSystems = data.SubSystemsDB
                 .Where(sub => sub.SystemId == systemId && values.Contains(sub.Id))
