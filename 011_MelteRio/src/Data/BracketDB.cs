@@ -673,6 +673,7 @@ namespace MelteRio.Data
             // Restores the value the user entered. After this step the object ends with value in
             // place, so prop must not be set again afterwards.
             prop.SetValue(this, value);
+            Id = null;
             SetIdIfEmpty();
 
             string id1 = Id;

@@ -334,6 +334,7 @@ namespace MelteRio.Data
             SetIdIfEmpty();
             var prevId = Id;
             Name = str;
+            Id = null;
             SetIdIfEmpty();
             var id = Id;
 

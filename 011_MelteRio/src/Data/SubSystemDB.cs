@@ -90,12 +90,12 @@ namespace MelteRio.Data
             if (newValue == null)
                 return;
             // The old Name is put back first, so that SetIdIfEmpty can fill the old Id if it was
-            // empty; the new Name follows. If Id is already set, SetIdIfEmpty may leave it, and
-            // then prevId equals the new Id.
+            // empty; the new Id is then built afresh from the new Name.
             Name = oldValue;
             SetIdIfEmpty();
             var prevId = Id;
             Name = newValue;
+            Id = null;
             SetIdIfEmpty();
             ChangeId(storage, prevId);
         }
