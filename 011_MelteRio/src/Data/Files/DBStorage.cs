@@ -217,6 +217,7 @@ namespace MelteRio.Data.Files
                 var prevChanges = ItemChanges.Where(x => !x.OfficialDate.HasValue)
                     .Where(x => x.SaveDate.HasValue && x.SaveDate.Value.Date == DateTime.Today)
                     .Where(x => x.Mode == nsc.Mode)
+                    .Where(x => x.Type == nsc.Type && x.SystemId == nsc.SystemId)
                     .Where(x => x.Id == nsc.Id).ToArray();
 
                 if (prevChanges.Any())
@@ -234,6 +235,7 @@ namespace MelteRio.Data.Files
                 var prevChanges = PropertyChanges.Where(p => !p.OfficialDate.HasValue)
                     .Where(p => p.SaveDate.HasValue && p.SaveDate.Value.Date == DateTime.Today)
                     .Where(p => p.Type == nspc.Type)
+                    .Where(p => p.SystemId == nspc.SystemId)
                     .Where(p => p.Id == nspc.Id)
                     .Where(p => p.Name == nspc.Name)
                     .OrderBy(p=> p.Date).ToArray();
