@@ -65,9 +65,9 @@ namespace MelteRio.Data.Files
 
             void Add(ItemDB[] items)
             {
-                // Compares ItemsIds with the items' Id values exactly as stored.
+                // Compares ItemsIds with the items' Id values as stored and with the combined type and id keys.
                 result.AddRangeIfNoEmpty(images
-                    .Where(i => items.Any(x => i.ItemsIds.Contains(x.Id))));
+                    .Where(i => items.Any(x => i.ItemsIds.Contains(x.Id) || i.Contains(x.GetType(), x.Id))));
             }
         }
 
