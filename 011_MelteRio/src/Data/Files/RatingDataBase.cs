@@ -44,7 +44,8 @@ namespace MelteRio.Data.Files
                              MathMethods.No(br.NyMax, 0.0));
             // Moment checks weigh twice as much as force checks. With 10 brackets, 6 with Mx and 9
             // with Ny, the result is (12+9)/30 = 0.7.
-            BracketResearchPercent = (bracketsWithMx*2.0 + bracketsWithNy)/
+            BracketResearchPercent = storage.StorageForModel.BracketsDB.Count == 0 ? 0.0 :
+                                 (bracketsWithMx*2.0 + bracketsWithNy)/
                                  (storage.StorageForModel.BracketsDB.Count *3.0);
 
             //
@@ -59,7 +60,7 @@ namespace MelteRio.Data.Files
                         pr.AFull > pr.A || pr.AFull > pr.ABack ||
                         pr.JxFull > pr.A || pr.JxFull > pr.JxBack ||
                         pr.WxFull > pr.A || pr.WxFull > pr.WxBack));
-            ReductionPercent = (double) reducedProfilesCount/ProfilesCount;
+            ReductionPercent = ProfilesCount == 0 ? 0.0 : (double) reducedProfilesCount/ProfilesCount;
 
             var profilesWithHxCount = storage.ProfilesDB
                 .Count(pr => pr.SubSysIdAsVert != null
