@@ -20,9 +20,9 @@ namespace MelteRio.Data
 
         public int GetHashCode(ProfileDB obj)
         {
-            // The hash uses Id even when it is empty, so two profiles with empty ids and the same
-            // Name hash apart while Equals says they match.
-            return (obj.Id ?? obj.Name).GetHashCode();
+            // Equals may match on Id or on Name, so profiles that match can differ in either field;
+            // only a constant hash stays consistent with Equals.
+            return 0;
         }
     }
 }
