@@ -819,6 +819,7 @@ namespace MelteRio.Data
 			var prevId = Id;
 
 			Name = currName;
+			Id = null;
 			SetIdIfEmpty();
 			var currId = Id;
 

@@ -24,6 +24,21 @@ namespace MelteRio.Tests.CommonDataTests
         }
 
         [Fact]
+        public void RenamingAProfileToAShorterNameMovesItsLinks()
+        {
+            var storage = new DBStorage();
+            var profile = new ProfileDB { SystemId = "S", Name = "P10" };
+            profile.SetIdIfEmpty();
+            var link = new User_SubSystem_ProfileDB { ProfileId = "S_P10" };
+            storage.User_SubSystem_ProfilesDB.Add(link);
+
+            profile.ChangeProperty(typeof(ProfileDB).GetProperty(nameof(ProfileDB.Name)), "P10", "P1", storage);
+
+            Assert.Equal("S_P1", profile.Id);
+            Assert.Equal("S_P1", link.ProfileId);
+        }
+
+        [Fact]
         public void OnlyANameChangeRewritesIdsAndAnEmptyKeyDropsItsSeparator()
         {
             var storage = new DBStorage();
