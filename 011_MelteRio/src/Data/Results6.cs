@@ -76,9 +76,9 @@ namespace MelteRio.Data {
 
         /// <summary>
         /// Takes the worst of the support, on-span and "plus" stresses; Stress1, Stress2,
-        /// Stress_Plus and Stress1_Plus are not included.
+        /// Stress1_Plus and Stress2_Plus are not included.
         /// </summary>
-        public double StressMax => new [] { this.Stress, this.Stress_OnSpan, this.Stress2_Plus, this.Stress_OnSpanPlus }.Max();
+        public double StressMax => new [] { this.Stress, this.Stress_OnSpan, this.Stress_Plus, this.Stress_OnSpanPlus }.Max();
         public double Stress { get; internal set; }
         public double Stress1 { get; internal set; }
         public double Stress2 { get; internal set; }
