@@ -241,12 +241,13 @@ namespace MelteRio.Data.Service
 
 
         /// <summary>
-        /// Caps spanCount at 5, the number of rows in the concentrated-load tables, and returns the
-        /// shared table row itself.
+        /// Caps spanCount at 5, the number of rows in the concentrated-load tables, for concentrated
+        /// load and at the distributed table row count otherwise, and returns the shared table row itself.
         /// </summary>
         public double[] GetMomentCoefs(int spanCount, Distribution isDistr, OnSpan onSpan)
         {
-            if (spanCount > 5) spanCount = 5;
+            if (spanCount > 5 && !(bool)(IsNo<Distribution>)isDistr) spanCount = 5;
+            if (spanCount > momentCoefs.Length) spanCount = momentCoefs.Length;
             // The explicit casts go through IsNo conversions to decide between distributed and
             // concentrated load and between support and span values.
             if ((bool)(IsNo<Distribution>)isDistr)
