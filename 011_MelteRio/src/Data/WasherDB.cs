@@ -111,6 +111,7 @@ namespace MelteRio.Data
 			var prevId = Id;
 
 			Name = currName;
+			Id = null;
 			SetIdIfEmpty();
 			var currId = Id;
 
