@@ -297,8 +297,7 @@ namespace MelteRio.Settings
             PropertyInfo[] fromProperties = typeof(T).GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty | BindingFlags.SetProperty);
             foreach (var pi in fromProperties)
             {
-                // Only read-write, comparable properties count; a null value in this instance
-                // throws at Equals.
+                // Only read-write, comparable properties count; null values compare safely.
                 if (pi.CanRead && pi.CanWrite && pi.GetCustomAttribute<NoComparableAttribute>() == null)
                 {
                     var thisArray = pi.GetValue(this) as Array;
@@ -308,9 +307,8 @@ namespace MelteRio.Settings
 
                         for (int i = 0; i < thisArray.Length; i++)
                         {
-                            // Arrays are compared element by element with Equals; a null element
-                            // throws.
-                            if (thisArray.GetValue(i).Equals(toArray.GetValue(i)) == false)
+                            // Arrays are compared element by element; null elements compare safely.
+                            if (Equals(thisArray.GetValue(i), toArray.GetValue(i)) == false)
                             {
                                 return false;
                             }
@@ -327,7 +325,7 @@ namespace MelteRio.Settings
 
                     var fromValue = pi.GetValue(this, null);
                     var toValue = pi.GetValue(deflt, null);
-                    if (fromValue.Equals(toValue) == false)
+                    if (Equals(fromValue, toValue) == false)
                     {
                         return false;
                     }
@@ -422,8 +420,8 @@ namespace MelteRio.Settings
                 if (fromPi.CanRead && fromPi.CanWrite && fromPi.GetCustomAttribute<NoComparableAttribute>() == null)
                 {
                     var toValue = fromPi.GetValue(toObj);
-                    // Takes properties from fromObj's type; a null value on toObj throws.
-                    if (toValue.Equals(fromPi.GetValue(fromObj)) == false) return false;
+                    // Takes properties from fromObj's type; null values compare safely.
+                    if (Equals(toValue, fromPi.GetValue(fromObj)) == false) return false;
                 }
             }
 
