@@ -66,6 +66,7 @@ namespace MelteRio.Settings
             IsBracketMxMz = true;
             IsBracketMomentZConsole = true;
             IsRivetShearAndTensileTogether = true;
+            IsAnkerShift = true;
             MaxSpanCount = 5;
             MaxVStepInterval = 1;
         }
