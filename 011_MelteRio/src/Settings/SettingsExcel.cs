@@ -10,7 +10,7 @@ namespace MelteRio.Settings
         //Свойства определяются из окна с общими свойствами
 
         [CheckBox("Выводить всплывающие подсказки в заголовках столбцов", IsNegative = true)]
-        public double IgnoreToolTipTextInHeader { get; set; }
+        public bool IgnoreToolTipTextInHeader { get; set; }
 
         /// <summary>
         /// IsNegative means the check box shows the opposite of the stored value: checked means the
