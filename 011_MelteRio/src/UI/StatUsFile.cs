@@ -124,6 +124,8 @@ namespace MelteRio.UI
                 List<Version> versions = new List<Version>();
                 ISchema[] reports = Reports?.ToArray();
                 Handle(reports, versions);
+                reports = TopReports?.ToArray();
+                Handle(reports, versions);
                 reports = UnderWindowReports?.ToArray();
                 Handle(reports, versions);
                 Handle(new ISchema[]{MiniResult1}, versions);
