@@ -350,7 +350,7 @@ namespace MelteRio.Controls
 
             // при нажатии левой кнопки мыши начинаем процесс перетаскивания страницы
             // при правой - клонирование
-            if (GetTabRect(TabCount - 1).X > e.X)
+            if (GetTabRect(TabCount - 1).X > e.X && !GetTabRect(0).Contains(e.X, e.Y))
             {
                 isBeforeDrag = true;
                 dragStartPoint = new Point(e.X, e.Y);
