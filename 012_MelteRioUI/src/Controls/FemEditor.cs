@@ -441,7 +441,7 @@ namespace MelteRio.UI.Controls
 
                                     graphs[j].Jx = curJx;
                                 }
-                                MoveBreakToMZeroTop(this, EventArgs.Empty);
+                                MovingBreakToMZeroTop(this, EventArgs.Empty);
                             }
                         }
                         else if (Schema.VProfilesDB[cvProfilePos - 1] != Schema.VProfilesDB[cvProfilePos])
@@ -459,7 +459,7 @@ namespace MelteRio.UI.Controls
                                     if (graphs[j].Fixed1)
                                         break;
                                 }
-                                MoveBreakToMZeroBottom(this, EventArgs.Empty);
+                                MovingBreakToMZeroBottom(this, EventArgs.Empty);
                             }
                         }
                     }
