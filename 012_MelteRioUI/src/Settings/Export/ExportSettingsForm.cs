@@ -315,7 +315,14 @@ namespace MelteRio.UI.Settings.Export
             string[] filePaths = this.fileManager.GetOpeningFilePathsByDialog();
             if (filePaths == null)
                 return;
-            OpenImports(filePaths[0]);
+            try
+            {
+                OpenImports(filePaths[0]);
+            }
+            catch (Exception ex)
+            {
+                this.messageService.ShowError("Не удалось загрузить файл: " + ex.Message);
+            }
         }
         private void OpenImports(string filePath)
         {
@@ -334,7 +341,7 @@ namespace MelteRio.UI.Settings.Export
             this.imports.Add(new ExpDB<UserSubsystemPrice[]>(exportFile.UserSubsystemPrices));
             this.imports.Add(new ExpDB<Anker[]>(exportFile.Ankers));
             this.imports.Add(new ExpDB<RivetDB[]>(exportFile.RivetsDB));
-            this.imports.Add(new ExpDB<LeverDB[]>(exportFile.LeversDB));
+            this.imports.Add(new ExpDB<LeverDB[], SystemLeverDB[]>(exportFile.LeversDB, exportFile.SystemLeversDB));
             this.importFile = exportFile;
 
             this.lvImports.Nodes.Clear();

@@ -83,6 +83,8 @@ namespace MelteRio.UI.Settings.Export {
 		}
 
 		public ExpDB(T db, T2 db2) {
+			FilePath = Path.Combine(appDataPath, filePaths[typeof(T)] + ".xml");
+			FilePath2 = Path.Combine(appDataPath, filePaths[typeof(T2)] + ".xml");
 			Settings = db;
 			Settings2 = db2;
 
