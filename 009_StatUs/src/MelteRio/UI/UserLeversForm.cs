@@ -1006,7 +1006,8 @@ namespace MelteRio.UI
                     return;
                 }
 
-                // Only the levers file is written here; system levers are written by TrySaveFile.
+                // Both files are written, so the levers never refer to subsystems that are not saved.
+                serializer.Save(sysPath, allSystemLeversDB);
                 serializer.Save(leversPath, allLeversDB);
                 DialogResult = DialogResult.OK;
                 Close();

@@ -137,6 +137,7 @@ namespace MelteRio.UI.Views.Data_base
             dgvSystems.MovingRow += (s, e) =>
             {
                 MoveSystem(e.From, e.To);
+                ReloadSystemLevers();
                 Rebuild();
             };
         }
@@ -1001,6 +1002,7 @@ namespace MelteRio.UI.Views.Data_base
             {
                 if (IsErrors()) return;
 
+                serializer.Save(sysPath, allSystemLeversDB);
                 serializer.Save(leversPath, allLeversDB);
 
                 DialogResult = DialogResult.OK;
