@@ -94,6 +94,11 @@ namespace MelteRio.UI.Views
             }
             catch (Exception exc)
             {
+                if (ppcMain != null)
+                {
+                    lbEx.Text = $"Тип ошибки: {ex?.GetType().Name}";
+                    ppcMain.SelectedPanel = pnNewError;
+                }
                 messageService.ReportException(exc, isDebug);
             }
         }
