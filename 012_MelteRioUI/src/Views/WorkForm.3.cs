@@ -351,7 +351,7 @@ namespace MelteRio.UI.Views
                     if (dgvAnker1Wind.RowCount != model_data.Length) dgvAnker1Wind.RowCount = model_data.Length;
                     for (int r = 0; r < dgvAnker1Wind.RowCount; r++)
                         foreach (DataGridViewCell cell in dgvAnker1Wind.Rows[r].Cells)
-                            cell.ToolTipText = model.AllAnkers[r].ToolTip + "\n\nДля редактирования списка анкеров наведите на кнопку сворачивания/разворачивания панели анкеров и нажмите на кнопку «...»\nДля редактирования списка анкеров по умолчанию используйте меню «Сервис -> Моя база данных -> Анкера»";
+                            cell.ToolTipText = model_data[r].ToolTip + "\n\nДля редактирования списка анкеров наведите на кнопку сворачивания/разворачивания панели анкеров и нажмите на кнопку «...»\nДля редактирования списка анкеров по умолчанию используйте меню «Сервис -> Моя база данных -> Анкера»";
                     
                     dgvAnker1Wind.Invalidate();
                     DgvMethods.SetAutoHeight(dgvAnker1Wind);
@@ -382,7 +382,7 @@ namespace MelteRio.UI.Views
                         if (dgvAnker2Wind.RowCount != model_data.Length) dgvAnker2Wind.RowCount = model_data.Length;
                         for (int r = 0; r < dgvAnker2Wind.RowCount; r++)
                             foreach (DataGridViewCell cell in dgvAnker2Wind.Rows[r].Cells)
-                                cell.ToolTipText = model.AllAnkers[r].ToolTip + "\n\nДля редактирования списка анкеров наведите на кнопку сворачивания/разворачивания панели анкеров и нажмите на кнопку «...»\nДля редактирования списка анкеров по умолчанию используйте меню «Сервис -> Моя база данных -> Анкера»";
+                                cell.ToolTipText = model_data[r].ToolTip + "\n\nДля редактирования списка анкеров наведите на кнопку сворачивания/разворачивания панели анкеров и нажмите на кнопку «...»\nДля редактирования списка анкеров по умолчанию используйте меню «Сервис -> Моя база данных -> Анкера»";
                         
                         dgvAnker2Wind.Invalidate();
                         DgvMethods.SetAutoHeight(dgvAnker2Wind);
