@@ -307,7 +307,7 @@ namespace MelteRio.UI.Views
 					}
 				}
 
-				if ((lengthConsoles.Count == 0 && cData.LengthsConsoles.Count == 0) 
+				if (lengthConsoles.Count == 0 
 					|| isEqualsConsoles 
 					|| !warningService.CheckConsoleSize(this, cData, lengthConsoles.Max()))
 				{
