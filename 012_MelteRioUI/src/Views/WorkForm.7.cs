@@ -488,7 +488,9 @@ namespace MelteRio.UI.Views {
 				// In this mode all results go into one panel, sorted by price.
 				var dic1 = model.Results1.OrderBy(r => r.Decor.Price);
 				var dic2 = cData.HasAngleZone ? model.Results2.OrderBy(r => r.Decor.Price) : null;
-				AddMaxStepPanel(dic1.ToArray(), dic2 == null ? null : dic2.ToArray());
+				if(model.Results1.Count > 0) {
+					AddMaxStepPanel(dic1.ToArray(), dic2 == null ? null : dic2.ToArray());
+				}
 			}
 		}
 
@@ -505,7 +507,7 @@ namespace MelteRio.UI.Views {
 				style.SizeType = SizeType.AutoSize;
 			}
 			var v1 = new MaxBracketVStepControl(menuSchema, ShowSchemaEditor) { Dock = DockStyle.Left };
-			v1.DragDrop += (s, e) => {
+			v1.DragDroping += (s, e) => {
 				var sc = s as Schema;
 				if(sc != null) {
 					DoDragDrop(sc, DragDropEffects.Copy);

@@ -527,7 +527,8 @@ namespace StatUs.UI.Views
                 {
                     var schems1 = model.Results1.OrderBy(r => r.Decor.Price);
                     var schems2 = !hasAngle ? null : model.Results2.OrderBy(r => r.Decor.Price);
-                    AddMaxStepPanel(schems1.ToArray(), schems2?.ToArray());
+                    if (model.Results1.Length > 0)
+                        AddMaxStepPanel(schems1.ToArray(), schems2?.ToArray());
                 }
                 foreach (RowStyle seleRowStyle in pnMaxVStepResult.RowStyles)
                 {
