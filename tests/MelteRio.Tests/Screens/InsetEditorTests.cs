@@ -1,5 +1,3 @@
-// Staged (helper "screens", issue 13): moves to tests/MelteRio.Tests/Screens/ once FrmInsetEditor and SchemaEditorForm are in
-// the real build (they come in with WorkForm and the editors, see /work/scratch/notes/screens.md).
 using System.Reflection;
 using System.Windows.Forms;
 using MelteRio.Controls;

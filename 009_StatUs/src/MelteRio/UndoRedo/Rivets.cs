@@ -47,7 +47,7 @@ namespace MelteRio.UndoRedo
     }
 
     // Kept out of the build: IsProfileInsetCmd sets SubSystemDB.InsetProfile, which the built data model derives from
-    // InsetDB (read only); NoStandartCmd is built as NoStandardCmd, the others from their T1/T2 copies of the same name.
+    // InsetDB (read only); NoStandartCmd is built as NoStandardCmd, the others from their StatUs.UI.UndoRedo.Commands copies of the same name.
 #if T3_UNDOREDO_REPEATS
     public class RivetFrameCmd : ICommand
     {

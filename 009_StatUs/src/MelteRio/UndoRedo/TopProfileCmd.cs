@@ -5,7 +5,7 @@ using StatUs.UI.UndoRedo;
 
 namespace MelteRio.UndoRedo
 {
-    // Repeats kept out of the build: these commands are built from their T1/T2 copies (StatUs.UI.UndoRedo.Commands),
+    // Repeats kept out of the build: these commands are built from their copies in StatUs.UI.UndoRedo.Commands,
     // TopIntermediaWindCoefCmd from 012 UndoRedo/Commands/Top/TopIntermediaWindCoefCmd.cs.
 #if T3_UNDOREDO_REPEATS
     /// <summary>
@@ -434,7 +434,7 @@ namespace MelteRio.UndoRedo
     }
 
     // Kept out of the build: HasTopProfileCmd sets SubSystemDB.HasTopProfiles, which the built data model derives
-    // from the profile table (read only); the commands after it are repeats of the built T1/T2 commands of those names.
+    // from the profile table (read only); the commands after it are repeats of the built StatUs.UI.UndoRedo.Commands of those names.
 #if T3_UNDOREDO_REPEATS
     public class HasTopProfileCmd : ICommand
     {
