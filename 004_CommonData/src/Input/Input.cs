@@ -256,7 +256,7 @@ namespace Common.Data.Input
 
     // Repeats kept out of the build: ItemsImage is built from 011 Data/Files/ItemsImage.cs, ItemDB and
     // HasIdMethods from 011 Common/Data/Input/HasId.cs, Converter from 006 Input/Converter.cs.
-#if COMMON_DATA_004_REPEATS
+#if COMMON_DATA_INPUT_REPEATS
     [Serializable]
     public class ItemsImage
     {

@@ -51,7 +51,7 @@ namespace Common.Data.Settings
     }
 
     // Repeat kept out of the build: ICanDefault is built from 011 Settings/ICanDefault.cs (MelteRio.Settings).
-#if COMMON_DATA_006_REPEATS
+#if COMMON_DATA_SETTINGS_REPEATS
     /// <summary>
     /// Lets settings tell whether they still hold their default values.
     /// </summary>

@@ -10,7 +10,7 @@ namespace MelteRio.UI
     }
 
     // Repeat kept out of the build: DocumentInfoSystemDB is built from 011 FSI/Statics/DocumentInfo.cs (MelteRio.Data).
-#if T3_DOCUMENTINFO_REPEATS
+#if MELTERIO_UI_DOCUMENTINFO_REPEATS
     public class DocumentInfoSystemDB : IDocumentInfo
     {
         public string NewDocText => "Новая база данных систем";

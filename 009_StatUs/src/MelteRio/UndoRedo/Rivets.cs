@@ -48,7 +48,7 @@ namespace MelteRio.UndoRedo
 
     // Kept out of the build: IsProfileInsetCmd sets SubSystemDB.InsetProfile, which the built data model derives from
     // InsetDB (read only); NoStandartCmd is built as NoStandardCmd, the others from their StatUs.UI.UndoRedo.Commands copies of the same name.
-#if T3_UNDOREDO_REPEATS
+#if MELTERIO_UNDOREDO_REPEATS
     public class RivetFrameCmd : ICommand
     {
         private Data.CommonData cData;

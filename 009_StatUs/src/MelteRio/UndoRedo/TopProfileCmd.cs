@@ -7,7 +7,7 @@ namespace MelteRio.UndoRedo
 {
     // Repeats kept out of the build: these commands are built from their copies in StatUs.UI.UndoRedo.Commands,
     // TopIntermediaWindCoefCmd from 012 UndoRedo/Commands/Top/TopIntermediaWindCoefCmd.cs.
-#if T3_UNDOREDO_REPEATS
+#if MELTERIO_UNDOREDO_REPEATS
     /// <summary>
     /// Each command in this file records its prior value in the constructor. Build it before the
     /// change is applied.
@@ -435,7 +435,7 @@ namespace MelteRio.UndoRedo
 
     // Kept out of the build: HasTopProfileCmd sets SubSystemDB.HasTopProfiles, which the built data model derives
     // from the profile table (read only); the commands after it are repeats of the built StatUs.UI.UndoRedo.Commands of those names.
-#if T3_UNDOREDO_REPEATS
+#if MELTERIO_UNDOREDO_REPEATS
     public class HasTopProfileCmd : ICommand
     {
         private Data.CommonData cData;
