@@ -8,7 +8,7 @@ using StatUs.UI.Services;
 namespace StatUs.UI.Views
 {
     // Part of the missing core of WorkForm: the members that the other pieces use and that neither WorkForm nor its
-    // newer version CtrlWork (CtrlWork.cs/.2/.3/.4, joined into this class) declares.
+    // newer version CtrlWork (joined into this class: WorkForm.Load/.Rebuild/.RebuildInputs/.RebuildBrackets.cs) declares.
     public sealed partial class WorkForm
     {
         /// <summary> Height of a one-line menu item and the row of the second user wind field on the common-data panel. </summary>

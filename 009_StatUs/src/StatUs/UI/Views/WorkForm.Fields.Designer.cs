@@ -1,6 +1,6 @@
 namespace StatUs.UI.Views
 {
-    // Part of the missing core of WorkForm: the control fields that InitializeComponent (WorkForm.8.cs and its
+    // Part of the missing core of WorkForm: the control fields that InitializeComponent (WorkForm.InitializeComponent.Designer.cs and its
     // Part2-Part9 pieces) constructs, one for each `this.x = new T()` line there, with that type.
     public sealed partial class WorkForm
     {
