@@ -1928,7 +1928,7 @@ namespace MelteRio.BL.Model
             // Если ничего не нашли, то вставляем СП 20.13330.2016
             if (!isAppended)
             {
-                WordService.AddToBookMark(wordDoc, "Normative", ((MelteRio.Data.Normative)new SP20_13330_2016()).Name);
+                WordService.AddToBookMark(wordDoc, "Normative", new SP20_13330_2016().Name);
             }
         }
 

@@ -44,7 +44,7 @@ namespace MelteRio.Tests.Controls
                 for (int c = 0; c < ColumnsCount; c++) Columns[c].AutoSizeMode = Cols[c].AutoSizeMode;
             }
 
-            public override ICellVirtual GetCell(int row, int col) => row == 0 ? Cols[col] : col == 1 ? valueCell : (ICellVirtual)nameCell;
+            public override ICellVirtual GetCell(int row, int col) => row == 0 ? Cols[col] : col == 1 ? valueCell : nameCell;
 
             public void Type(char key) => OnKeyPress(new KeyPressEventArgs(key));
         }

@@ -600,7 +600,7 @@ namespace StatUs.UI.Controls
 
                         // Top pressure plates take their set list from a different query than the
                         // other set types.
-                        collection = ((AlloyIndividualDB)set).Type == AlloySetType.Top
+                        collection = set.Type == AlloySetType.Top
                             ? converter.GetValidationListTop(allDB, systemItem.SystemId)
                             : converter.GetValidationList(allDB, systemItem.SystemId);
                     }
@@ -614,14 +614,14 @@ namespace StatUs.UI.Controls
                             // The current material is looked up among brackets, extenders or
                             // profiles according to the set type. It is matched by ItemId and is
                             // null if not found.
-                            if (((AlloyIndividualDB)individual).Type == AlloySetType.Brackets) allIndividuals.AddRange(allDB.BracketsDB);
-                            else if (((AlloyIndividualDB)individual).Type == AlloySetType.Extenders) allIndividuals.AddRange(allDB.ExtendersDB);
+                            if (individual.Type == AlloySetType.Brackets) allIndividuals.AddRange(allDB.BracketsDB);
+                            else if (individual.Type == AlloySetType.Extenders) allIndividuals.AddRange(allDB.ExtendersDB);
                             else allIndividuals.AddRange(allDB.ProfilesDB);
 
                             var materialCurrent = allIndividuals.FirstOrDefault(h =>
                             {
                                 var m = h as ItemDB;
-                                return m != null && m.Id == ((AlloyIndividualDB)individual).ItemId;
+                                return m != null && m.Id == individual.ItemId;
                             });
 
                             collection = itemConverter.GetValidationList(allDB, systemItem.SystemId, materialCurrent);
@@ -638,7 +638,7 @@ namespace StatUs.UI.Controls
 
                         // Set types not handled in this switch leave the collection null, so the
                         // cell is not changed.
-                        switch (((AlloyIndividualDB)item).Type)
+                        switch (item.Type)
                         {
                             case AlloySetType.Profiles:
                                 collection = alloyIndividualItemConverter.GetValidationList(allDB, systemItem.SystemId);

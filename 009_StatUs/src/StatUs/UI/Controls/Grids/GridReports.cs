@@ -88,7 +88,7 @@ namespace StatUs.UI.Controls.Grids
         [Browsable(false)]
         public FColumn<Schema> ColPercent { get; } = new FColumn<Schema>("%", "Наибольшая загрузка элементов схемы в процентах от допустимой")
         {
-            GetCellValue = s => s.Summary == null ? (object)null : Math.Round(s.Summary.AllPercent)
+            GetCellValue = s => s.Summary == null ? null : Math.Round(s.Summary.AllPercent)
         };
 
         [Browsable(false)]

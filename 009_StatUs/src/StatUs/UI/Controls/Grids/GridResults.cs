@@ -105,7 +105,7 @@ namespace StatUs.UI.Controls.Grids
                 Size = new Size(WidthColumns, HeightRows);
         }
 
-        public override ICellVirtual GetCell(int p_iRow, int p_iCol) => p_iRow == 0 ? (ICellVirtual)VisibleColumns[p_iCol] : cell;
+        public override ICellVirtual GetCell(int p_iRow, int p_iCol) => p_iRow == 0 ? VisibleColumns[p_iCol] : cell;
 
         public override Color GetCellBackColor(Position p_CellPosition, DrawCellStatus p_Status)
         {

@@ -68,7 +68,7 @@ namespace StatUs.UI.Controls.SchemaEditor
             var cData = schema.CommonData;
             strategy = cData.IsCeiling ? new CeilingStrategy(this)
                 : cData.WindData?.Mode == WindMode.Off ? new SchemaWindOffStrategy(this)
-                : (Strategy)new SchemaStrategy(this);
+                : new SchemaStrategy(this);
             Load(schema.BeamDB, schema.FemGraphs);
         }
 
