@@ -81,23 +81,22 @@ namespace MelteRio.BL.Reporters
             };
             if (hasIce)
             {
-                // The winter values come from IceResult and are cast to TopProfileResult. This
-                // assumes that whenever IceValue is above zero, IceResult is set and is of that
-                // type.
+                // The winter values come from IceResult. This assumes that whenever IceValue is above
+                // zero, IceResult is set.
                 stressArray = stressArray.Concat(new[]
                 {
-                    ((TopProfileResult)report.IceResult).StressConsole,
-                    ((TopProfileResult)report.IceResult).StressConsolePlus,
-                    ((TopProfileResult)report.IceResult).StressSpan,
-                    ((TopProfileResult)report.IceResult).StressSpanOnSpan,
-                    ((TopProfileResult)report.IceResult).StressSpanOnSpanPlus,
-                    ((TopProfileResult)report.IceResult).StressSpanPlus
+                    report.IceResult.StressConsole,
+                    report.IceResult.StressConsolePlus,
+                    report.IceResult.StressSpan,
+                    report.IceResult.StressSpanOnSpan,
+                    report.IceResult.StressSpanOnSpanPlus,
+                    report.IceResult.StressSpanPlus
                 }).ToArray();
                 deflectArray = deflectArray.Concat(new[]
                 {
-                    ((TopProfileResult)report.IceResult).DeflectSpanWeight,
-                    ((TopProfileResult)report.IceResult).DeflectSpanWind,
-                    ((TopProfileResult)report.IceResult).DeflectSpanWindPlus
+                    report.IceResult.DeflectSpanWeight,
+                    report.IceResult.DeflectSpanWind,
+                    report.IceResult.DeflectSpanWindPlus
                 }).ToArray();
             }
             // The overall maxima cover both seasons when icing applies. Each printed stress or
@@ -504,7 +503,7 @@ namespace MelteRio.BL.Reporters
         {
             // The profile passes only if every percentage, for summer and for winter when
             // IceResult is present, is at most 100. Any single one above 100 prints the "не" form.
-            var isPass = report.StressPersent <= 100 && report.DeflectSpanWeightPersent <= 100 && report.DeflectSpanWindPersent <= 100 && (report.IceResult == null || ((TopProfileResult)report.IceResult).StressPersent <= 100 && ((TopProfileResult)report.IceResult).DeflectSpanWeightPersent <= 100 && ((TopProfileResult)report.IceResult).DeflectSpanWindPersent <= 100);
+            var isPass = report.StressPersent <= 100 && report.DeflectSpanWeightPersent <= 100 && report.DeflectSpanWindPersent <= 100 && (report.IceResult == null || report.IceResult.StressPersent <= 100 && report.IceResult.DeflectSpanWeightPersent <= 100 && report.IceResult.DeflectSpanWindPersent <= 100);
             var isPassText = isPass ? "" : "не ";
             WordService.AddTotalSummary(wordDoc, "Вывод: Направляющая " + profileDB.Text + " " + isPassText + "отвечает требованиям прочности.", isPass);
         }

@@ -115,7 +115,7 @@ namespace MelteRio.BL.Reporters
 
             // Модиф. переменной correct при неправильном введ. пользователем параметре
             correct = correct && report.CorrectRivetsBySNIP
-                && (report.CommonData.IceValue <= 0 || ((TopProfileResult)report.IceResult).CorrectRivetsBySNIP);
+                && (report.CommonData.IceValue <= 0 || report.IceResult.CorrectRivetsBySNIP);
 
             PrintCorrectBySNIP(rowIndexStart, correct);
         }

@@ -97,11 +97,9 @@ namespace MelteRio.BL.Reporters
             string strKner = cData.IsTopIntermediaWind ? ("kнер " + x + " ") : "";
             string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopData.IntermediateWindValue, x) : "";
             string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
-            // IceResult is cast to TopProfileResult to reach the positive-pressure linear load, so
-            // the ice result has to be of that type.
             double lin = isPlus
-                ? (isIce ? ((TopProfileResult) topReport.IceResult).WindLinearPlus : topReport.WindLinearPlus)
-                : (isIce ? ((TopProfileResult)topReport.IceResult).WindLinear : topReport.WindLinear);
+                ? (isIce ? topReport.IceResult.WindLinearPlus : topReport.WindLinearPlus)
+                : (isIce ? topReport.IceResult.WindLinear : topReport.WindLinear);
 
             WordService.AddFormula(wordDoc, "wр м.п. = " + mainStr + strKner + "w0 " + x + " kz (z) " + x + " (1 + ζ(z)) " + x +
                                             " cp " + x + " v " + x + " lz " + x + " yf " + x + " yn, кН/м", false);
@@ -172,7 +170,7 @@ namespace MelteRio.BL.Reporters
             string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             double windCalc = cData.WindData.InputWindCalc;
             double lin = isIce
-                ? ((TopProfileResult)topReport.IceResult).WindLinear
+                ? topReport.IceResult.WindLinear
                 : topReport.WindLinear;
 
             WordService.AddFormula(wordDoc, "wр м.п. = " + mainStr + strKner + "wр(исх) " + x + " lz " + x + " yn, кН/м",
@@ -238,7 +236,7 @@ namespace MelteRio.BL.Reporters
             string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopData.IntermediateWindValue, x) : "";
             string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";
             double lin = isIce
-               ? ((TopProfileResult)topReport.IceResult).WindLinear
+               ? topReport.IceResult.WindLinear
                : topReport.WindLinear;
             double windCalc = cData.WindData.InputWindNorm;
 
