@@ -344,7 +344,7 @@ namespace STATUS
       _rootElement.AddAttribute("OutputData", _OutputData);
 
       XmlElement _elementData = _xmlDocument.CreateElement("Data");
-      _rootElement.AppendChild((XmlNode)_elementData);
+      _rootElement.AppendChild(_elementData);
       foreach (System.Data.DataRow _dataRow in _dataInspection.Rows)
       {
         System.Xml.XmlElement _elementDataItem = _xmlDocument.CreateElement("DataItem");
@@ -364,16 +364,16 @@ namespace STATUS
         _elementDataItem.AddAttribute("Side", _dataRow.GetString("Side", ""));
         _elementDataItem.AddAttribute("Zone", _dataRow.GetString("Zone", ""));
         _elementDataItem.AddAttribute("Type", _dataRow.GetString("Type", ""));
-        _elementData.AppendChild((XmlNode)_elementDataItem);
+        _elementData.AppendChild(_elementDataItem);
       }
       _elementData = _xmlDocument.CreateElement("DataNoise");
-      _rootElement.AppendChild((XmlNode)_elementData);
+      _rootElement.AppendChild(_elementData);
       foreach (System.Data.DataRow _dataRow in _dataNoise.Rows)
       {
         System.Xml.XmlElement _elementDataItem = _xmlDocument.CreateElement("NoiseDataItem");
         _elementDataItem.AddAttribute("IndicationID", _dataRow.GetString("IndicationID", ""));
         _elementDataItem.AddAttribute("Noise", _dataRow.GetFloat("Noise", 0));
-        _elementData.AppendChild((XmlNode)_elementDataItem);
+        _elementData.AppendChild(_elementDataItem);
       }
 
       // IsDirty is cleared only after the file write succeeds; if Save throws, the model stays

@@ -124,7 +124,7 @@ namespace STATUS
 
         static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
-            ErrorMessage.ShowException((Exception)e.Exception, "", "support@vendor.example");
+            ErrorMessage.ShowException(e.Exception, "", "support@vendor.example");
         }
     }
 

@@ -188,7 +188,7 @@ namespace StatUs.UI.Controls
       {
          // Beam count shows only for many-beam data, but its value is written even when hidden.
          this.lbBeamCount.Visible = this.nudBeamCount.Visible = this.cData.IsManyBeam;
-         this.nudBeamCount.Value = (decimal)this.cData.BeamCount;
+         this.nudBeamCount.Value = this.cData.BeamCount;
       }
 
       private void RebuildIntermediateProfile()

@@ -106,7 +106,7 @@ namespace StatUs.UI.Controls
             }
             catch (Exception ex)
             {
-                BugService.Report(((IWin32Window)FindForm()), ex, null);
+                BugService.Report(FindForm(), ex, null);
             }
         }
 

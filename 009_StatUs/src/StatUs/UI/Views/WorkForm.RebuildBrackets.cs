@@ -142,8 +142,8 @@ namespace StatUs.UI.Views
                 {
                     nudLenthConsoles.Value = 0;
                 }
-                nudSpanCount.Value = (decimal)cData.SpanCount;
-                nudBeamCount.Value = (decimal)cData.BeamCount;
+                nudSpanCount.Value = cData.SpanCount;
+                nudBeamCount.Value = cData.BeamCount;
             }
             // Without vertical profiles, the same buttons stand for cladding height and cladding
             // consoles. Only the labels change; the values are the same.
@@ -225,7 +225,7 @@ namespace StatUs.UI.Views
             // The schema label reads "spans x step", for example "3 x 0.6".
             tbStepHBrackets1.Text = string.Format("{0} x {1}", spanCount1, cData.StepHBrackets1);
             toolTip.SetToolTip(tbStepHBrackets1, string.Format("{0} {1} по {2} метра", spanCount1, StringMethods.GetCount(cData.HProfiles1SpanCount, "пролёт"), cData.StepHBrackets1));
-            nudHProfiles1SpanCount.Value = (decimal)cData.HProfiles1SpanCount;
+            nudHProfiles1SpanCount.Value = cData.HProfiles1SpanCount;
 
             bool onBracket2 = Model.Bracket2Visible && cData.IsHProfile2 && cData.CalcMode != CalcMode.MaxHStep;
             pnStepHBrackets2.Visible = lbStepHBrackets2.Visible = tbStepHBrackets2.Visible = onBracket2;
@@ -251,7 +251,7 @@ namespace StatUs.UI.Views
                 : cData.HProfiles2SpanCount.ToString();
             tbStepHBrackets2.Text = string.Format("{0} x {1}", spanCount2, cData.StepHBrackets2);
             toolTip.SetToolTip(tbStepHBrackets2, string.Format("{0} {1} по {2} метра", spanCount2, StringMethods.GetCount(cData.HProfiles2SpanCount, "пролёт"), cData.StepHBrackets2));
-            nudHProfiles2SpanCount.Value = (decimal)cData.HProfiles2SpanCount;
+            nudHProfiles2SpanCount.Value = cData.HProfiles2SpanCount;
         }
 
         // Обновление грани с удлинителями

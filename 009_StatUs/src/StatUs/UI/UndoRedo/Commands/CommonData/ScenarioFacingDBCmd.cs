@@ -42,8 +42,8 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
         public void Execute()
         {
             cData.ScenarioFacingDB = value;
-            // The scenario itself is cast to FacingDB and stored as the current facing.
-            cData.FacingDB = (FacingDB)value;
+            // The scenario itself is stored as the current facing.
+            cData.FacingDB = value;
             cData.LeverData.DistProfileToFacing = value.DistProfileToFacing;
             cData.LeverData.DistProfileToFacingMassCenter = value.DistProfileToFacingMassCenter;
             cData.StepVProfile = value.StepVProfile;
