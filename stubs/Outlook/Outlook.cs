@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Office.Interop.Outlook: Microsoft Outlook is a host program that can't be had here.
 // It gives the part of Outlook's object model the error report uses (Application.CreateItem, the mail item
-// with Subject, HTMLBody, Recipients, Attachments and Display). The types the program's own 012 Outlook.cs
+// with Subject, HTMLBody, Recipients, Attachments and Display). The types the program's own Outlook.cs (MelteRio/UI/Microsoft/Office/Interop/Outlook)
 // declares (_MailItem, Attachment(s), Recipient(s), OlItemType) are compiled into this project from that file;
 // this file holds only what implements them: MailItem and Application with its mail item. A mail item
 // keeps what is written to it (attachments are read when added, as Outlook copies them), and Display
