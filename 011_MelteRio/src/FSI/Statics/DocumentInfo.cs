@@ -75,7 +75,7 @@ namespace MelteRio.Data
         public string Filter => "Файлы для расчёта редукции группы сечений (*.reducts)|*.reducts";
     }
 
-    // Repeat of 003 UI/ReducedSectionDocumentInfo.cs (MelteRio.UI), which is the one built.
+    // Repeat of MelteRio/UI/ReducedSectionDocumentInfo.cs (MelteRio.UI), which is the one built.
 #if FSI_DOCUMENTINFO_REPEATS
     public class ReducedSectionDebugDocumentInfo : IDocumentInfo
     {
