@@ -255,7 +255,7 @@ namespace Common.Data.Input
     }
 
     // Repeats kept out of the build: ItemsImage is built from 011 Data/Files/ItemsImage.cs, ItemDB and
-    // HasIdMethods from 011 Common/Data/Input/HasId.cs, Converter from 006 Input/Converter.cs.
+    // HasIdMethods from 011 Common/Data/Input/HasId.cs, Converter from Common/Data/Input/Converter.cs.
 #if COMMON_DATA_INPUT_REPEATS
     [Serializable]
     public class ItemsImage
