@@ -9,7 +9,7 @@ namespace MelteRio.UI
         public string Filter => $"Расчеты StatUs (*{Ext})|*{Ext}";
     }
 
-    // Repeat kept out of the build: DocumentInfoSystemDB is built from 011 FSI/Statics/DocumentInfo.cs (MelteRio.Data).
+    // Repeat kept out of the build: DocumentInfoSystemDB is built from FSI/Statics/DocumentInfo.cs (MelteRio.Data).
 #if MELTERIO_UI_DOCUMENTINFO_REPEATS
     public class DocumentInfoSystemDB : IDocumentInfo
     {

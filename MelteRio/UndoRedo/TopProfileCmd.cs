@@ -6,7 +6,7 @@ using StatUs.UI.UndoRedo;
 namespace MelteRio.UndoRedo
 {
     // Repeats kept out of the build: these commands are built from their copies in StatUs.UI.UndoRedo.Commands,
-    // TopIntermediaWindCoefCmd from 012 UndoRedo/Commands/Top/TopIntermediaWindCoefCmd.cs.
+    // TopIntermediaWindCoefCmd from MelteRio/UI/UndoRedo/Commands/Top/TopIntermediaWindCoefCmd.cs.
 #if MELTERIO_UNDOREDO_REPEATS
     /// <summary>
     /// Each command in this file records its prior value in the constructor. Build it before the

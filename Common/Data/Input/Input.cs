@@ -254,8 +254,8 @@ namespace Common.Data.Input
         }
     }
 
-    // Repeats kept out of the build: ItemsImage is built from 011 Data/Files/ItemsImage.cs, ItemDB and
-    // HasIdMethods from 011 Common/Data/Input/HasId.cs, Converter from Common/Data/Input/Converter.cs.
+    // Repeats kept out of the build: ItemsImage is built from MelteRio/Data/Files/ItemsImage.cs, ItemDB and
+    // HasIdMethods from Common/Data/Input/HasId.cs, Converter from Common/Data/Input/Converter.cs.
 #if COMMON_DATA_INPUT_REPEATS
     [Serializable]
     public class ItemsImage

@@ -50,7 +50,7 @@ namespace Common.Data.Settings
         double ArithmeticTolerance { get; }
     }
 
-    // Repeat kept out of the build: ICanDefault is built from 011 Settings/ICanDefault.cs (MelteRio.Settings).
+    // Repeat kept out of the build: ICanDefault is built from MelteRio/Settings/ICanDefault.cs (MelteRio.Settings).
 #if COMMON_DATA_SETTINGS_REPEATS
     /// <summary>
     /// Lets settings tell whether they still hold their default values.

@@ -39,7 +39,7 @@ namespace MelteRio.Data.Query.BracketRules {
   #endregion
  }
 
- // Repeats kept out of the build: BracketWeightRule and BracketWindRule are built from 011 Data/Conditions/BracketDB.
+ // Repeats kept out of the build: BracketWeightRule and BracketWindRule are built from MelteRio/Data/Conditions/BracketDB.
 #if DATA_QUERY_REPEATS
  [Serializable]
  public class BracketWeightRule : BoolConditionRule<Schema> {
