@@ -816,6 +816,7 @@ namespace STATUS
             Model.Gama = valGama.Value;
             Model.ModelAssisted = chkModelAssisted.Checked;
             Model.ModelAssistedNumIterations = (int)valNumMAIterations.Value;
+            Model.ModelAssistedMaxIterations = (int)valNumMAIterationsHardMax.Value;
             Model.ModelAssistedNumPointsToGenerate = (int)valNumMAPointsToGenerate.Value;
             Model.ModelAssistedNumValuesPerPoint = (int)valNumMAValsPerPoint.Value;
             Model.ModelAssistedDistribution = DistributionOptions.ParseDistribution(cmbMAPODDistribution.SelectedItem, DistributionOptions.Distribution.Uniform);

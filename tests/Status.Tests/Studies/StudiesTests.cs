@@ -243,5 +243,24 @@ namespace Status.Tests.Studies
             Assert.True(int.Parse(converged.Groups[1].Value) >= 20, converged.Value);
             Assert.InRange(Tables(html)[0]["a90"], 1, 12);
         }
+
+        /// <summary>Counting only converged runs, the study stops at the Max Iterations set on the panel.</summary>
+        [Fact]
+        public void ModelAssistedPodStopsAtTheMaxIterationsSet()
+        {
+            var html = Run(Methods.UT, 40, 100, () =>
+            {
+                T Field<T>(string name) => (T)typeof(frmMain).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Controller.MainForm);
+                Field<System.Windows.Forms.CheckBox>("chkModelAssisted").Checked = true;
+                Field<System.Windows.Forms.CheckBox>("chkModelAssistedOnlyConvergedIterations").Checked = true;
+                Field<ICC.UI.Graphite.SpinSlider>("valNumMAIterations").Value = 20;
+                Field<ICC.UI.Graphite.SpinSlider>("valNumMAIterationsHardMax").Value = 5;
+                Controller.MainForm.SaveParameters();
+                try { Controller.StartChartAhatvsA(); }
+                finally { Model.ModelAssisted = Model.ModelAssistedOnlyCountConverged = false; }
+            });
+            var runs = Regex.Match(html, @"Number Converged:(\d+), NumberNonConverged:(\d+)");
+            Assert.True(int.Parse(runs.Groups[1].Value) + int.Parse(runs.Groups[2].Value) <= 5, runs.Value);
+        }
     }
 }
