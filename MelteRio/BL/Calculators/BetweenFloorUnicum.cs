@@ -22,13 +22,13 @@ public class BetweenFloorUnicum : IEquatable<BetweenFloorUnicum>
     }
 
     /// <summary>
-    /// hProfileId is excluded from equality but included in the hash; keep both in line with how
-    /// instances are compared.
+    /// hProfileId takes part in equality as in the hash; keep both in line with how instances are
+    /// compared.
     /// </summary>
     public bool Equals(BetweenFloorUnicum other)
     {
-        return vProfileId == other.vProfileId && bracketId == other.bracketId && beamLenght == other.beamLenght
-                                                                              && insetCount == other.insetCount;
+        return vProfileId == other.vProfileId && hProfileId == other.hProfileId && bracketId == other.bracketId
+                                              && beamLenght == other.beamLenght && insetCount == other.insetCount;
     }
 
     public override int GetHashCode()

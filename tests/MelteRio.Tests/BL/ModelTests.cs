@@ -253,6 +253,23 @@ namespace MelteRio.Tests.BL
             Assert.Equal(schema.Summary.Bracket1Percent, schema.Summary.AllBracketPercent);
         }
 
+        /// <summary>
+        /// The key that drops repeated three-span between-floor schemas: a repeat matches, another horizontal profile
+        /// does not, by equality as by hash.
+        /// </summary>
+        [Fact]
+        public void BetweenFloorRepeatsDifferByTheHorizontalProfile()
+        {
+            var beamDB = new BeamDBGenerator().Gen(1, 3.0, 0, 1);
+            var key = new MelteRio.BL.Calculators.BetweenFloorUnicum("v", "h1", "b", beamDB);
+            var repeat = new MelteRio.BL.Calculators.BetweenFloorUnicum("v", "h1", "b", beamDB);
+            var otherHProfile = new MelteRio.BL.Calculators.BetweenFloorUnicum("v", "h2", "b", beamDB);
+
+            Assert.True(key.Equals(repeat));
+            Assert.Equal(key.GetHashCode(), repeat.GetHashCode());
+            Assert.False(key.Equals(otherHProfile));
+        }
+
         internal static Results Formulas(Schema schema) => schema.GetResults(IsNo<Wind>.Is, IsNo<Ice>.No, IsNo<Seismic>.No, IsNo<Fem>.No);
 
         /// <summary> The work window's model on the shipped catalogue, its schemas calculated (also the editors' tests' set-up). </summary>
