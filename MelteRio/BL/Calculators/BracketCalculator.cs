@@ -265,7 +265,7 @@ internal abstract class BracketCalculator
                 return;
 
             brRes.MomentHeelByWasherWithWind = Math.Round(brRes.MomentHeelByAnker +
-                brRes.WindForce * brDB.DistWindToHatAnker_Calc, 5);
+                brRes.WindForce * brDB.DistWindToWasher_Calc, 5);
             brRes.StressHeelByWasherWithWind = Math.Round(brRes.MomentHeelByWasherWithWind / brDB.W_heel * 1000 +
                 brRes.WeightForce / brDB.A * 10, 1);
         }

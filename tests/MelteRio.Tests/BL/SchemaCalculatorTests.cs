@@ -102,6 +102,41 @@ namespace MelteRio.Tests.BL
         }
 
         /// <summary>
+        /// NewSchema's brackets made G brackets with a 30 mm washer and the given heel resistance, on no horizontal
+        /// profile (no wind offset), calculated by their calculator.
+        /// </summary>
+        private static MainResult GBracketsWithWasher(double rHeel)
+        {
+            var schema = NewSchema(0);
+            schema.HProfilesDB = schema.BracketsDB.Select(b => (ProfileDB)new HProfileDBNull()).ToArray();
+            schema.WasherDB = new WasherDB { Wx = 0.5 };
+            new SchemaCalculator().Recalculate(schema, -1, false);
+            var mainResult = SchemaCalculator.Calculate(schema, IsNo<Fem>.No, IsNo<Seismic>.No);
+            for (int i = 0; i < schema.BracketCount; i++)
+            {
+                var bracketDB = schema.BracketsDB[i];
+                bracketDB.VType = VTypeBracket.G_hor_Form;
+                bracketDB.WasherWidth = 0.03;
+                bracketDB.R_heel = rHeel;
+                mainResult.BracketResults[i] = BracketCalculator.Factory(bracketDB).Calculate(mainResult, i, false);
+            }
+            return mainResult;
+        }
+
+        /// <summary>
+        /// With the wind the G bracket's washer edge takes the console's 0.021 kN·m plus the wind over its own lever
+        /// 0.02 + 0.009 - 0.015 = 0.014 m, 0.021 + 0.525 × 0.014 = 0.02835 kN·m; the anchor edge takes it over 0.02 m,
+        /// 0.0315 kN·m.
+        /// </summary>
+        [Fact]
+        public void GBracketWasherTakesTheWindOverItsOwnLever()
+        {
+            var res = GBracketsWithWasher(200).BracketResults[0];
+            Assert.Equal(0.0315, res.MomentHeelByAnkerWithWind, 5);
+            Assert.Equal(0.02835, res.MomentHeelByWasherWithWind, 5);
+        }
+
+        /// <summary>
         /// Only the first bracket carries weight (the subsystem's rule): it takes the whole 3 m, 0.42 kN. The user
         /// makes the last bracket load-bearing in the editor: the flag stays through the recalculation and that
         /// bracket now carries 3 m too.
