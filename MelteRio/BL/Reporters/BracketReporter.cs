@@ -771,16 +771,19 @@ namespace MelteRio.BL.Reporters
         /// </summary>
         private void PrintStressHeelByWasher(bool isIce)
         {
+            // A G bracket prints, compares and marks its washer stress under weight and wind.
+            Func<BracketResult, double> printedStress = r => isG_form ? r.StressHeelByWasherWithWind : r.StressHeelByWasher;
             bool isOne = true;
-            double stressHeelByWasher = report.BracketResults[positions[0]].StressHeelByWasher;
+            double stressHeelByWasher = printedStress(report.BracketResults[positions[0]]);
             foreach (int i in positions)
-                if (report.BracketResults[i].StressHeelByWasher != stressHeelByWasher)
+                if (printedStress(report.BracketResults[i]) != stressHeelByWasher)
                     isOne = false;
 
             foreach (int i in positions)
             {
                 var res = isIce ? report.BracketIceResults[i] : report.BracketResults[i];
-                var isSmaller = res.StressHeelByWasher <= brDB.R_heel;
+                var stress = printedStress(res);
+                var isSmaller = stress <= brDB.R_heel;
                 var symbol = isSmaller ? '≤' : '>';
                 var pos = isOne ? "" : beamDB.BracketPos(i);
                 if (!isG_form)
@@ -789,7 +792,7 @@ namespace MelteRio.BL.Reporters
                 else
                     WordService.AddSummary(wordDoc, string.Format("σ{0} = ({1})/({2}) {3} 1000 + ({4})/({5}) = {6} {7} {8} {9} 1, МПа",
                         pos, res.MomentHeelByWasherWithWind, brDB.W_heel, x, res.WeightForce, brDB.A, res.StressHeelByWasherWithWind, symbol, brDB.R_heel, x), isSmaller, true);
-                PrintStressHeelBookMark(res.StressHeelByWasher);
+                PrintStressHeelBookMark(stress);
                 if (isOne)
                     break;
             }

@@ -137,6 +137,28 @@ namespace MelteRio.Tests.BL
         }
 
         /// <summary>
+        /// The report's washer check of a G bracket prints the stress under weight and wind of each position, 29 MPa at
+        /// the end, 32.2 MPa in the middle, and compares it with the heel resistance of 20 MPa; the largest heel stress
+        /// carries the heel's bookmark.
+        /// </summary>
+        [Fact]
+        public void GBracketWasherStressIsCheckedAsPrinted()
+        {
+            var mainResult = GBracketsWithWasher(20);
+            var app = new Microsoft.Office.Interop.Word.Application();
+            object template = null, newTemplate = false, type = Microsoft.Office.Interop.Word.WdNewDocumentType.wdNewBlankDocument, visible = true;
+            var doc = app.Documents.Add(ref template, ref newTemplate, ref type, ref visible);
+
+            var bracketDB = mainResult.BracketsDB[0];
+            MelteRio.BL.Reporters.BracketReporter.Factory(bracketDB).Print(1, 1, doc, mainResult, bracketDB.Text);
+
+            double stress = mainResult.BracketResults[0].StressHeelByWasherWithWind;
+            Assert.True(stress > 20);
+            Assert.Contains($"= {stress} > 20", doc.Text);
+            Assert.True(doc.Bookmarks.Exists("StressHeelBracket__1"));
+        }
+
+        /// <summary>
         /// Only the first bracket carries weight (the subsystem's rule): it takes the whole 3 m, 0.42 kN. The user
         /// makes the last bracket load-bearing in the editor: the flag stays through the recalculation and that
         /// bracket now carries 3 m too.
