@@ -91,9 +91,10 @@ namespace MelteRio.BL.Reporters
         public override void PrintTopFormula(bool isIce, bool isPlus)
         {
             // The coefficients are always read from the summer top result, even when isIce is set;
-            // only the final linear load switches to the ice result.
-            double coef = topReport.WindCoefAero;
-            double coef1 = topReport.WindCoefCorrelation;
+            // only the final linear load switches to the ice result. isPlus switches the
+            // coefficients and the load to the positive-pressure ones.
+            double coef = isPlus ? topReport.WindCoefAeroPlus : topReport.WindCoefAero;
+            double coef1 = isPlus ? topReport.WindCoefCorrelationPlus : topReport.WindCoefCorrelation;
             string strKner = cData.IsTopIntermediaWind ? ("kнер " + x + " ") : "";
             string strKnerExp = cData.IsTopIntermediaWind ? String.Format("{0} {1} ", cData.TopData.IntermediateWindValue, x) : "";
             string mainStr = isIce ? String.Format("{0} {1} ", cData.SettingsCalculation.WindPercentWithIce, x) : "";

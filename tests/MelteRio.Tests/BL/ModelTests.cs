@@ -75,6 +75,32 @@ namespace MelteRio.Tests.BL
         }
 
         /// <summary>
+        /// A reduced top profile under wind by SNIP (district I, terrain B, 10 m, corner zone) is also reported under the positive
+        /// pressure: that pass prints the positive aerodynamic and correlation coefficients that make its load.
+        /// </summary>
+        [Fact]
+        public void TopReportPrintsThePositivePressureWithItsCoefficients()
+        {
+            var model = CatalogueModel(m =>
+            {
+                m.CommonData.Height = 10;
+                m.CommonData.WindData.Mode = WindMode.BySNIP;
+                m.CommonData.WindData.District = WindDistrict.I;
+                m.CommonData.WindData.Land = WindLand.B;
+            });
+            model.GetModelTop(TopMode.Top).ProfilesView[0].IsReduced = true;
+            var profile = OneSpanProfile(model, TopMode.Top);
+            profile.CommonData.WindData.Zone = WindZone.Angle;
+            model.AddTopResultToReport(profile);
+
+            model.ReportToWord(Path.Combine(Path.GetTempPath(), "bl010-top-plus.stus"), null, new List<Bitmap> { new Bitmap(8, 8) }, null);
+
+            var result = MelteRio.BL.Calculators.TopCalculator.Calculate(profile, IsNo<Fem>.No);
+            Assert.NotEqual(result.WindCoefAero, result.WindCoefAeroPlus);
+            Assert.Contains($"(1 + {result.CommonData.WindPulseCoef}) • {result.WindCoefAeroPlus} • {result.WindCoefCorrelationPlus} • ", model.ReportDocument.Text);
+        }
+
+        /// <summary>
         /// In the simplified mode the report prints the mini result, the schema of the work, with its picture.
         /// </summary>
         [Fact]
