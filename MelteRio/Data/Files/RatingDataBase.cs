@@ -58,8 +58,8 @@ namespace MelteRio.Data.Files
             var reducedProfilesCount = storage.ProfilesDB
                 .Count(pr => pr.IsReduced && (
                         pr.AFull > pr.A || pr.AFull > pr.ABack ||
-                        pr.JxFull > pr.A || pr.JxFull > pr.JxBack ||
-                        pr.WxFull > pr.A || pr.WxFull > pr.WxBack));
+                        pr.JxFull > pr.Jx || pr.JxFull > pr.JxBack ||
+                        pr.WxFull > pr.Wx || pr.WxFull > pr.WxBack));
             ReductionPercent = ProfilesCount == 0 ? 0.0 : (double) reducedProfilesCount/ProfilesCount;
 
             var profilesWithHxCount = storage.ProfilesDB

@@ -274,6 +274,22 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// The data base's rating counts a reduced profile whose full inertia is above its reduced one, although its
+        /// area is not reduced and is larger than the inertia.
+        /// </summary>
+        [Fact]
+        public void RatingCountsAProfileReducedInInertia()
+        {
+            var storage = new DBStorage(true) { DBMode = DBMode.SystemDB };
+            storage.ProfilesDB.Add(new ProfileDB
+            {
+                IsReduced = true, A = 5, AFull = 5, ABack = 5, Jx = 2, JxFull = 4, JxBack = 4, Wx = 1, WxFull = 1, WxBack = 1
+            });
+
+            Assert.Equal(1, new RatingDataBase(storage).ReductionPercent);
+        }
+
+        /// <summary>
         /// The shipped system data base, opened in the editor as the main window opens it, has no critical error:
         /// its save is not refused.
         /// </summary>
