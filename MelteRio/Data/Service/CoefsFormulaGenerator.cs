@@ -218,16 +218,16 @@ namespace MelteRio.Data.Service
         };
 
         /// <summary>
-        /// Concentrated-load tables have fewer rows than the distributed ones, and some rows are
-        /// shorter than their span count suggests.
+        /// Concentrated-load tables have fewer rows than the distributed ones; row n - 1 holds
+        /// n + 2 values, as in the distributed tables.
         /// </summary>
         private static readonly double[][] concentratedMomentCoefs =
         {
             new double[]{0,0,0},
             new double[]{0,0.188,0.188,0},
             new double[]{0,0.15,0.15,0.15,0},
-            new double[]{0,0.161,0.161,0},
-            new double[]{0,0.158,0},
+            new double[]{0,0.161,0.161,0.161,0.161,0},
+            new double[]{0,0.158,0.158,0.118,0.158,0.158,0},
         };
 
         private static readonly double[][] concentratedMomentOnSpanCoefs =

@@ -159,6 +159,18 @@ namespace MelteRio.Tests.BL
         }
 
         /// <summary>
+        /// A horizontal profile's support moment coefficients under concentrated loads hold, as for two and three
+        /// spans, one value for each end and span: the larger support moment at the span's ends.
+        /// </summary>
+        [Fact]
+        public void ConcentratedLoadSupportCoefficientsCoverEverySpan()
+        {
+            var generator = new CoefsFormulaGenerator();
+            Assert.Equal(new[] { 0, 0.161, 0.161, 0.161, 0.161, 0 }, generator.GetMomentCoefs(4, IsNo<Distribution>.No, IsNo<OnSpan>.No));
+            Assert.Equal(new[] { 0, 0.158, 0.158, 0.118, 0.158, 0.158, 0 }, generator.GetMomentCoefs(5, IsNo<Distribution>.No, IsNo<OnSpan>.No));
+        }
+
+        /// <summary>
         /// Only the first bracket carries weight (the subsystem's rule): it takes the whole 3 m, 0.42 kN. The user
         /// makes the last bracket load-bearing in the editor: the flag stays through the recalculation and that
         /// bracket now carries 3 m too.
