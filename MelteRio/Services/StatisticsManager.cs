@@ -84,7 +84,7 @@ namespace MelteRio.Services
                 {
                     var compId = Settings<SettingsGlobal>.Instance.ComputerId;
                     var regCode = Settings<SettingsGlobal>.Instance.RegistrationCode;
-                    var url = "http://telemetry.example/statistics/get";
+                    var url = "https://telemetry.example/statistics/get";
 
                     var stringPayload = $"{{\n" +
                                         $"  \"CompId\":\"{compId}\",\n" +
