@@ -33,14 +33,16 @@ namespace MelteRio.UI
         bool updating = true;
 
         /// <summary>
-        /// Every step reports its own failure and still builds the form, so fields after a failing
-        /// step stay null. The updating flag starts true, so the designer's Text assignment does
-        /// not trigger the TextChanged handler.
+        /// The form is built first, so a failing step is reported and the form still shows; fields
+        /// after a failing step stay null. The updating flag starts true, so the designer's Text
+        /// assignment does not trigger the TextChanged handler.
         /// </summary>
         public ProblemForm(StatUsFile file, string fileName, Exception ex)
         {
             try
             {
+                InitializeComponent();
+
                 string appData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
                 fromPath = Path.Combine(appData, "MelteRio");
                 tempPath = Path.Combine(appData, @"Temp\MelteRio");
@@ -52,8 +54,8 @@ namespace MelteRio.UI
                 screenPath = Path.Combine(docPath, @"Снимок экрана StatUs.png");
                 logPath = Path.Combine(docPath, @"Журнал событий StatUs.txt");
 
-                // The screenshot is taken before the dialog is built or shown. It covers the
-                // primary screen only.
+                // The screenshot is taken before the dialog is shown. It covers the primary
+                // screen only.
                 CreateScreenShot();
 
                 // The log text is built here but written to disk only by GenPackage.
@@ -71,8 +73,6 @@ namespace MelteRio.UI
                 {
                     filePath = Path.Combine(docPath, Path.GetFileName(fileName));
                 }
-
-                InitializeComponent();
 
                 PaintEmail();
 
