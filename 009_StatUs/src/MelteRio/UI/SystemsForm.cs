@@ -108,6 +108,7 @@ namespace MelteRio.UI
 					manager.AddSystemsDB(files);
 					// Kept on the form so the opener can read it after the dialog closes.
 					ReloadedSystems = manager.ReloadedSystems;
+					systemsDB = manager.SystemsDB;
 					Rebuild(this, EventArgs.Empty);
 				}
 			}
