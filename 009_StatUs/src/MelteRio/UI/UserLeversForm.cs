@@ -1236,8 +1236,8 @@ namespace MelteRio.UI
                         // Re-reading the system rebuilds its sub-system columns before the lever
                         // columns and rows.
                         ReloadSystem(systemView.Id);
+                        ReloadSystemLevers();
                     }
-                    ReloadSystemLevers();
                     Rebuild();
                 }
             }

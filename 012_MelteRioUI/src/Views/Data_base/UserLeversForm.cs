@@ -1240,9 +1240,12 @@ namespace MelteRio.UI.Views.Data_base
                 }
                 Directory.Delete(tempFilesDirInfo.FullName, true);
 
-                // Subsystem columns are rebuilt only while a system is shown.
-                if (systemView !=  null) ReloadSystem(systemView.Id);
-                ReloadSystemLevers();
+                // Subsystem and lever columns are rebuilt only while a system is shown.
+                if (systemView !=  null)
+                {
+                    ReloadSystem(systemView.Id);
+                    ReloadSystemLevers();
+                }
                 Rebuild();
             }
             catch (Exception exception)
