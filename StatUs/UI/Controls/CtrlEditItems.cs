@@ -230,7 +230,7 @@ namespace StatUs.UI.Controls
 
                 if (storage.DBMode == DBMode.SystemDB)
                 {
-                    systemManufacturer = storage.SystemsDB.GetById(systemManufacturer.Id);
+                    systemManufacturer = storage.SystemsDB[0];
                 }
 
                 //Формируемые элементы изображений

@@ -655,5 +655,30 @@ namespace MelteRio.Tests.Screens
             Assert.Equal(DialogResult.OK, result);
             Assert.Contains(edited.AnkersDB, a => a.Text == AnchorText);
         }
+
+        /// <summary>
+        /// The item grid (the reports' items editor's) on the shipped system data base: its anchors get their columns
+        /// and rows, with no error shown.
+        /// </summary>
+        [Fact]
+        public void ItemGridOfASystemDataBaseIsBuilt()
+        {
+            Dal.Init();
+            var storage = BinarySerializer.Load<DBStorage>(Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb"));
+            var anchors = storage.AnkersDB.Select(MelteRio.BL.Services.MapperService.Map<MelteRio.Data.Export.AnkerExcel>).ToList();
+            using (var grid = new StatUs.UI.Controls.CtrlEditItems())
+            {
+                var messages = Dialogs.Run(() => grid.Init(MelteRio.Data.Service.DataBaseService.Tables.First(t => t.Type == typeof(Anker)), anchors, storage, Dal.DBStorage),
+                    // An error report closes unasked, noted as a message.
+                    form =>
+                    {
+                        if (form is StatUs.UI.Views.FrmError report) typeof(StatUs.UI.Views.FrmError).GetField("isSuccess", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(report, true);
+                        return false;
+                    });
+
+                Assert.Empty(messages);
+                Assert.Equal(anchors.Count, grid.ItemsView.Length);
+            }
+        }
     }
 }
