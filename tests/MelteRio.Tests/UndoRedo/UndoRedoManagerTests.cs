@@ -52,6 +52,20 @@ namespace MelteRio.Tests.UndoRedo
             Assert.Equal(0, reports + schemaEditor);
         }
 
+        /// <summary> Ice by the code switched off ("no ice") and undone is ice by the code again, not the user's ice. </summary>
+        [Fact]
+        public void IceSwitchedOffIsUndoneToTheEarlierIceMode()
+        {
+            var cData = new MelteRio.Data.CommonData();
+            cData.IceData.Mode = IceMode.ByNormative;
+            var manager = new UndoRedoManager();
+
+            manager.Execute(new IsIceCmd(cData, false));
+            Assert.Equal(IceMode.Off, cData.IceData.Mode);
+            manager.Undo();
+            Assert.Equal(IceMode.ByNormative, cData.IceData.Mode);
+        }
+
         [Fact]
         public void TopSchemaAddedToTheReportIsTakenOutAndPutBack()
         {

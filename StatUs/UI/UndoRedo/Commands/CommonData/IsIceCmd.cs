@@ -9,14 +9,13 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
     {
         readonly MelteRio.Data.CommonData cData;
         readonly bool value;
-        readonly bool prevValue;
+        readonly IceMode prevValue;
 
         public IsIceCmd(MelteRio.Data.CommonData cData, bool value)
         {
             this.cData = cData;
-            // The mode is reduced to a bool: any mode other than Off counts as true. Undo
-            // maps true back to ByUser, so a different earlier mode comes back as ByUser.
-            this.prevValue = cData.IceData.Mode != IceMode.Off;
+            // The earlier mode is kept as it is, so undo brings back that mode itself.
+            this.prevValue = cData.IceData.Mode;
             this.value = value;
         }
 
@@ -32,7 +31,7 @@ namespace StatUs.UI.UndoRedo.Commands.CommonData
 
         public void UnExecute()
         {
-            cData.IceData.Mode = prevValue ? IceMode.ByUser : IceMode.Off;
+            cData.IceData.Mode = prevValue;
         }
     }
 }
