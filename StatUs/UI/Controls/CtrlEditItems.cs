@@ -445,7 +445,7 @@ namespace StatUs.UI.Controls
                             // The export-then-import round trip is done only to make invalid
                             // values throw InvalidDataException. Its result is discarded.
                             var value = ExcelService.GetExportValue(tableInfo.ViewType, item, allDB, propertyInfo);
-                            var v = ExcelService.GetImportValue(tableInfo.ViewType, item, propertyInfo, value, allDB, prop.Name);
+                            var v = ExcelService.GetImportValue(tableInfo.ViewType, item, propertyInfo, value, allDB, prop?.Name ?? propertyInfo.Name);
                         }
                         catch (InvalidDataException ex)
                         {

@@ -357,7 +357,7 @@ namespace StatUs.UI.Views.Data_base
                         try
                         {
                             var val = ExcelService.GetExportValue(tableInfo.ViewType, item, allDB, p);
-                            ExcelService.GetImportValue(tableInfo.ViewType, item, p, val, allDB, propertyAttribute.Name);
+                            ExcelService.GetImportValue(tableInfo.ViewType, item, p, val, allDB, propertyAttribute?.Name ?? p.Name);
                         }
                         catch (InvalidDataException ex)
                         {
