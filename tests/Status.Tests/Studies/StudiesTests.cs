@@ -248,6 +248,7 @@ namespace Status.Tests.Studies
         [Fact]
         public void ModelAssistedPodStopsAtTheMaxIterationsSet()
         {
+            var maxIterations = Model.ModelAssistedMaxIterations;
             var html = Run(Methods.UT, 40, 100, () =>
             {
                 T Field<T>(string name) => (T)typeof(frmMain).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Controller.MainForm);
@@ -257,7 +258,7 @@ namespace Status.Tests.Studies
                 Field<ICC.UI.Graphite.SpinSlider>("valNumMAIterationsHardMax").Value = 5;
                 Controller.MainForm.SaveParameters();
                 try { Controller.StartChartAhatvsA(); }
-                finally { Model.ModelAssisted = Model.ModelAssistedOnlyCountConverged = false; }
+                finally { Model.ModelAssisted = Model.ModelAssistedOnlyCountConverged = false; Model.ModelAssistedMaxIterations = maxIterations; }
             });
             var runs = Regex.Match(html, @"Number Converged:(\d+), NumberNonConverged:(\d+)");
             Assert.True(int.Parse(runs.Groups[1].Value) + int.Parse(runs.Groups[2].Value) <= 5, runs.Value);
