@@ -128,7 +128,7 @@ namespace MelteRio.Data
 
 			beamDB = new BeamDB
 			{
-				SpanCount = spanCount,
+				Spans = new double[spanCount + 2],
 				InsetCount = insetCount,
 				LenghtBeam = lengthBeam
 			};
@@ -148,8 +148,8 @@ namespace MelteRio.Data
 			beamDB.ReactionCoefs = GenReactionCoefs();
 			// One bracket per support; the first support is dropped when there is no left console
 			// and no inset, so 2 spans without consoles give 3 - 1 = 2 brackets.
-			beamDB.BracketCount = beamDB.ReactionCoefs.Length -
-				(beamDB.Consoles[0] || insetCount > 0 ? 0 : 1);
+			beamDB.BracketCounts = new[] { beamDB.ReactionCoefs.Length -
+				(beamDB.Consoles[0] || insetCount > 0 ? 0 : 1) };
 
 			if (beamDB.InsetCount > 0)
 			{
