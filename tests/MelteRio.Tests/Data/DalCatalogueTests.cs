@@ -1,6 +1,8 @@
 using System.IO;
 using System.Linq;
 using MelteRio.Data;
+using MelteRio.Data.Files;
+using MelteRio.Services;
 using Xunit;
 
 namespace MelteRio.Tests.Data
@@ -32,6 +34,30 @@ namespace MelteRio.Tests.Data
 
             // The shipped system database is copied to the local folder Reload reads.
             Assert.True(File.Exists(Path.Combine(Constants.SystemsDBDirectoryPath, system.Id + new DocumentInfoSystemDB().Ext)));
+        }
+
+        [Fact]
+        public void MigratedUserProfilesTakeTheirMaterialFromTheModulus()
+        {
+            Dal.Init();
+            var subSystem = Dal.DBStorage.SubSystemsDB.First(s => s.Name == "Вертикальная");
+            var user = new DBStorage(true) { DBMode = Common.Data.Input.DBMode.User };
+            user.ProfilesDB.Add(new ProfileDB { Name = "Steel", E = 210000, SubSysIdAsVert = new[] { subSystem.Id } });
+            user.ProfilesDB.Add(new ProfileDB { Name = "Alu", E = 70000, SubSysIdAsVert = new[] { subSystem.Id } });
+            BinarySerializer.Save(Constants.UserDBFilePath, user);
+            try
+            {
+                Dal.Init(true);
+
+                var migrated = BinarySerializer.Load<DBStorage>(Constants.UserDBFilePath).ProfilesDB;
+                Assert.All(migrated, p => Assert.Equal(subSystem.SystemId, p.SystemId));
+                Assert.Equal(new[] { Common.Data.Input.MaterialItem.GalvanizedOrStainless, Common.Data.Input.MaterialItem.Aluminum }, migrated.Select(p => p.Material).ToArray());
+            }
+            finally
+            {
+                File.Delete(Constants.UserDBFilePath);
+                Dal.Init();
+            }
         }
     }
 }
