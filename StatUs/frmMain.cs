@@ -576,10 +576,11 @@ namespace STATUS
                     sb.AppendLine(string.Format("{0}\t{1}", point.XValue, ICC.Extensions.StringExtensions.Join(values, "\t")));
                 }
             }
-            // Clipboard.SetText throws on an empty string, so a chart with no points raises an
-            // exception here.
+            // Clipboard.SetText throws on an empty string, so a chart with no points leaves the
+            // clipboard empty.
             Clipboard.Clear();
-            Clipboard.SetText(sb.ToString());
+            if (sb.Length > 0)
+                Clipboard.SetText(sb.ToString());
         }
 
         public void CopyChartSeriesToClipboard(Series series)

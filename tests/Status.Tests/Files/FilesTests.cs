@@ -136,6 +136,23 @@ namespace Status.Tests.Files
                 Model.DataInspection.Rows.Cast<DataRow>().Select(r => r["IndicationID"] + ";" + r["Operator"] + ";" + r["Amplitude"]));
         }
 
+        /// <summary>Edit > Copy Chart Data copies a line per chart point; a chart with no points copies no text.</summary>
+        [Fact]
+        public void CopyChartDataCopiesALinePerPoint()
+        {
+            ToolStripMenuItem copy = Field<ToolStripMenuItem>("mnuEditCopyChartData");
+            Controller.ShowNoProcessor();
+            copy.PerformClick();
+            Assert.False(Clipboard.ContainsText());
+
+            Controller.Import(Path.Combine(DataFolder, "inspection.xls"));
+            Controller.StartChartAhatvsA();
+            copy.PerformClick();
+            int points = Controller.MainForm.html.Chart.Series.Sum(s => s.Points.Count);
+            Assert.True(points > 0);
+            Assert.Equal(points, Clipboard.GetText().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).Length);
+        }
+
         /// <summary>
         /// A workbook that is not in the program's own layout goes to the column mapping: sheet columns are dropped on
         /// the grid's columns; a column whose text doesn't fit the grid column is refused (its button turns red) and
