@@ -244,6 +244,23 @@ namespace Status.Tests.Studies
             Assert.InRange(Tables(html)[0]["a90"], 1, 12);
         }
 
+        /// <summary>The panel's distribution list shows the distribution the parameters hold, so saving the panel keeps it.</summary>
+        [Fact]
+        public void ModelAssistedPanelKeepsTheDistributionLoaded()
+        {
+            try
+            {
+                Run(null, 0, 0, () =>
+                {
+                    Model.ModelAssistedDistribution = STATUS.ModelAssistedPOD.DistributionOptions.Distribution.Weibull;
+                    Controller.MainForm.LoadParameters();
+                    Controller.MainForm.SaveParameters();
+                });
+                Assert.Equal(STATUS.ModelAssistedPOD.DistributionOptions.Distribution.Weibull, Model.ModelAssistedDistribution);
+            }
+            finally { Model.ModelAssistedDistribution = STATUS.ModelAssistedPOD.DistributionOptions.Distribution.Uniform; }
+        }
+
         /// <summary>Counting only converged runs, the study stops at the Max Iterations set on the panel.</summary>
         [Fact]
         public void ModelAssistedPodStopsAtTheMaxIterationsSet()
