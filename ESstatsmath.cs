@@ -2211,9 +2211,7 @@ while (check < 1 && i < m)
             var B = k0;
             var C = k1;
             var D = dd;
-            // c is fixed at 0.9 inside the closure, so the second argument x does not enter the
-            // result; only gamma, k0, k1, k2 and n do.
-            var c = (0.9);
+            var c = x;
             var f1 = Math.Sqrt(A) * Math.Sqrt(A * B * B + 4 * D * B * c + 4 * D * C + 4 * D * D);
             // f2 is the smaller root and is not returned.
             var f2 = (-f1 + A * B + 2 * D * c) / (2 * D);

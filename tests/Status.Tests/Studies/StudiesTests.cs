@@ -172,6 +172,16 @@ namespace Status.Tests.Studies
             Assert.Equal(a9095, figures["a90/95"], 2);
         }
 
+        // Identity Fisher matrix, b1 1, mu 0, sigma 1, n 10: k0 = k2 = 0.1, k1 = 0; for gamma 2 the closed form's
+        // larger root of 0.01 (t - x)^2 = 2 (0.1 t + 0.01) is 21.0830 at x 0.5 and 21.8545 at x 0.9.
+        [Fact]
+        public void ChengIlesClosedFormTakesTheXGiven()
+        {
+            var bound = ESstatsmath.ChengIlesX(MathNet.Numerics.LinearAlgebra.Matrix<double>.Build.DenseIdentity(2), 1, 0, 1, 10);
+            Assert.Equal(21.0830, bound(2, 0.5), 3);
+            Assert.Equal(21.8545, bound(2, 0.9), 3);
+        }
+
         [Fact]
         public void NoiseStudyFitsTheNoiseDistributions()
         {
