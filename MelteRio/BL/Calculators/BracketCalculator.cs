@@ -258,7 +258,7 @@ internal abstract class BracketCalculator
             brRes.MomentHeelByAnkerWithWind = Math.Round(brRes.MomentHeelByAnker +
                 brRes.WindForce * brDB.DistWindToHatAnker_Calc, 5);
             brRes.StressHeelByAnkerWithWind = Math.Round(brRes.MomentHeelByAnkerWithWind /
-                (brDB.W_heel + W_I_2) * 1000 + brRes.WeightForce / brDB.A * 10, 1);
+                W_I_2 * 1000 + brRes.WeightForce / brDB.A * 10, 1);
 
             // Zero W_I_2 means no washer section is present, so the washer case is not computed.
             if (W_I_2 == 0)

@@ -137,6 +137,16 @@ namespace MelteRio.Tests.BL
         }
 
         /// <summary>
+        /// Without a wind offset the G bracket's anchor edge takes its 0.0315 kN·m under weight and wind over the heel
+        /// with one washer, 1 + 0.5 = 1.5 cm³: 0.0315/1.5 × 1000 + 0.14/2 × 10 = 21.7 MPa.
+        /// </summary>
+        [Fact]
+        public void GBracketHeelWithWindTakesTheHeelModulusOnce()
+        {
+            Assert.Equal(21.7, GBracketsWithWasher(200).BracketResults[0].StressHeelByAnkerWithWind, 1);
+        }
+
+        /// <summary>
         /// The report's washer check of a G bracket prints the stress under weight and wind of each position, 29 MPa at
         /// the end, 32.2 MPa in the middle, and compares it with the heel resistance of 20 MPa; the largest heel stress
         /// carries the heel's bookmark.
