@@ -918,11 +918,13 @@ namespace MelteRio.BL.Reporters
             // middle check then passes.
             var is_midSmaller = brDB.R_mid <= 0 || results.Max(b => b.StressMidByAnker) <= brDB.R_mid;
 
-            // The verdict uses the maxima over both seasons and all positions of this bracket;
-            // wind-combined G stresses are not part of it.
+            // The verdict uses the maxima over both seasons and all positions of this bracket,
+            // wind-combined G stresses included.
             bool isSmaller =
                 (results.Max(b => b.StressConsole) <= brDB.R && results.Max(b => b.StressHeelByAnker) <= brDB.R_heel
                 && results.Max(b => b.StressHeelByWasher) <= brDB.R_heel && is_midSmaller)
+                && results.Max(b => b.StressConsoleWithWind) <= brDB.R && results.Max(b => b.StressHeelByAnkerWithWind) <= brDB.R_heel
+                && results.Max(b => b.StressHeelByWasherWithWind) <= brDB.R_heel
                 && results.Max(b => b.Deflect) <= report.AllowDeflectBracket;
             var state = isSmaller ? "" : "не ";
             WordService.AddTotalSummary(wordDoc, "Вывод: Кронштейн " + brDB.Text + " " + state + "отвечает требованиям прочности.", isSmaller);

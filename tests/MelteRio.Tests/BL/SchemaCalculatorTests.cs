@@ -169,6 +169,26 @@ namespace MelteRio.Tests.BL
         }
 
         /// <summary>
+        /// With a heel resistance of 25 MPa the G bracket's plain checks pass (console 23.6 of 200, heel 21.7), but the
+        /// washer under weight and wind takes 32.2 MPa in the middle: the report's conclusion says the bracket fails.
+        /// </summary>
+        [Fact]
+        public void GBracketConclusionCountsTheWindChecks()
+        {
+            var mainResult = GBracketsWithWasher(25);
+            var app = new Microsoft.Office.Interop.Word.Application();
+            object template = null, newTemplate = false, type = Microsoft.Office.Interop.Word.WdNewDocumentType.wdNewBlankDocument, visible = true;
+            var doc = app.Documents.Add(ref template, ref newTemplate, ref type, ref visible);
+
+            var bracketDB = mainResult.BracketsDB[0];
+            MelteRio.BL.Reporters.BracketReporter.Factory(bracketDB).Print(1, 1, doc, mainResult, bracketDB.Text);
+
+            Assert.Equal(21.7, mainResult.BracketResults[1].StressHeelByAnker, 1);
+            Assert.Contains("= 32.2 > 25", doc.Text);
+            Assert.Contains("КР-1 не отвечает требованиям прочности", doc.Text);
+        }
+
+        /// <summary>
         /// A horizontal profile's support moment coefficients under concentrated loads hold, as for two and three
         /// spans, one value for each end and span: the larger support moment at the span's ends.
         /// </summary>
