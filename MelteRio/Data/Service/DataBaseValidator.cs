@@ -298,7 +298,7 @@ namespace MelteRio.Data.Service
                     {
                         AddProxyEmpty("RivetFrame", nameof(SubSystemExcel.RivetFrameName), subSystem);
                         AddProxyEmpty("RivetTop", nameof(SubSystemExcel.RivetTopName), subSystem);
-                        AddProxyEmpty("RivetTop", nameof(SubSystemExcel.RivetTopCount), subSystem);
+                        AddProxyEmpty("RivetTopCount", nameof(SubSystemExcel.RivetTopCount), subSystem);
                     }
                 }
             }

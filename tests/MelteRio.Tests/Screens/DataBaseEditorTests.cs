@@ -274,6 +274,30 @@ namespace MelteRio.Tests.Screens
         }
 
         /// <summary>
+        /// A family whose brackets are riveted needs its number of facing rivets: saving with none is refused.
+        /// </summary>
+        [Fact]
+        public void RivetedFamilyWithoutTopRivetCountIsRefused()
+        {
+            Dal.Init();
+            var storage = new DBStorage(true) { DBMode = DBMode.User };
+            storage.SystemsDB.Add(new SystemDB { Name = "TestSys" });
+            storage.SubSystemsDB.Add(new SubSystemDB { SystemId = "TestSys", Name = "Fam", RivetTop = new RivetDB(), RivetTopCount = 0 });
+            storage.BracketsDB.Add(new BracketDB { Name = "КР-1", SubSystemsId = new[] { "TestSys_Fam" }, RivetCount = 2 });
+            var messages = Dialogs.Run(() =>
+            {
+                using (var frm = new FrmDataBaseEditor("Моя база данных для всех расчётов", storage, Dal.DBStorage))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    Assert.False(frm.ValidateData());
+                }
+            });
+
+            Assert.Contains(messages, m => m.Contains("не заполнено поле 'nз облиц, шт'"));
+        }
+
+        /// <summary>
         /// The data base's rating counts a reduced profile whose full inertia is above its reduced one, although its
         /// area is not reduced and is larger than the inertia.
         /// </summary>
