@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using MelteRio.Data;
 using MelteRio.Services;
 using MelteRio.Settings;
+using MelteRio.Tests.Services;
+using MelteRio.UI;
 using StatUs.UI.Views;
 using StatUs.UI.Views.Settings;
 using Xunit;
@@ -40,6 +42,35 @@ namespace MelteRio.Tests.Screens
 
                 Assert.False(new CommonData().SettingsCalculation.IsRivetShearAndTensileTogether);
                 Assert.False(XMLSerializer.LoadFromAppData<SettingsCalculationList>(typeof(SettingsCalculationList).Name).Current.IsRivetShearAndTensileTogether);
+            }
+            finally
+            {
+                Settings<SettingsCalculationList>.Instance.Reload(saved);
+            }
+        }
+
+        /// <summary>
+        /// A new work window's settings list shows the correlation setting on its correlation row, not the reduced
+        /// moment from weight.
+        /// </summary>
+        [Fact]
+        public void SettingsListShowsTheCorrelationSetting()
+        {
+            Dal.Init();
+            var saved = BinarySerializer.DeepCopy(Settings<SettingsCalculationList>.Instance);
+            try
+            {
+                Settings<SettingsCalculationList>.Instance.Current.CoefCorrelationCalculated = true;
+                Settings<SettingsCalculationList>.Instance.Current.IsLowerMomentWeightToVProfile = false;
+                Dialogs.Run(() =>
+                {
+                    using (var form = new StatUs.UI.Views.WorkForm("Расчёт 1", FileCategory.New))
+                    {
+                        form.CreateControl();
+                        var lvSettings = Descendants(form).OfType<ListView>().Single(l => l.Name == "lvSettings");
+                        Assert.Equal("Да", lvSettings.Items.Cast<ListViewItem>().Single(i => i.Text == "  Коэффициент корреляции").SubItems[1].Text);
+                    }
+                });
             }
             finally
             {
