@@ -407,7 +407,7 @@ namespace StatUs.UI.Views.Data_base
                     if (!tableInfo.HasImage)
                         continue;
 
-                    string tableName = tableInfo.ViewType.GetCustomAttribute<FClassAttribute>()?.Name;
+                    string tableName = tableInfo.ViewType.GetCustomAttribute<FClassAttribute>()?.Name ?? tableInfo.Type.Name;
                     foreach (char invalidChar in Path.GetInvalidFileNameChars())
                         tableName = tableName.Replace(invalidChar.ToString(), "");
 
