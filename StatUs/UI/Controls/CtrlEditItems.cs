@@ -1070,8 +1070,10 @@ namespace StatUs.UI.Controls
                 {
                     AdditionalImages.RemoveAll(i => i.Equals(tableInfo.Type.Name, item.Id));
                 }
+                ImageChanges.Add(new PropertyChange(tableInfo.Type.Name, (item as ISystemItem)?.SystemId, item.Id));
 
                 dgv.InvalidateRow(rowIndex);
+                IsSaved = false;
             }
             catch (Exception ex)
             {

@@ -704,5 +704,31 @@ namespace MelteRio.Tests.Screens
                 Assert.Equal(anchors.Count, grid.ItemsView.Length);
             }
         }
+
+        /// <summary>
+        /// An item's image deleted through the item grid's menu is noted as an image change and leaves the grid
+        /// unsaved, as choosing an image does.
+        /// </summary>
+        [Fact]
+        public void ImageDeletedInTheItemGridIsAnUnsavedChange()
+        {
+            Dal.Init();
+            var storage = new DBStorage(true) { DBMode = Common.Data.Input.DBMode.SystemDB };
+            storage.SystemsDB.Add(new SystemDB { Id = "s1", Name = "Система" });
+            var systems = storage.SystemsDB.Select(MelteRio.BL.Services.MapperService.Map<MelteRio.Data.Export.SystemExcel>).ToList();
+            using (var grid = new StatUs.UI.Controls.CtrlEditItems())
+            {
+                grid.Init(MelteRio.Data.Service.DataBaseService.Tables.First(t => t.Type == typeof(SystemDB)), systems, storage, Dal.DBStorage);
+                grid.Images.AddOrReplace(nameof(SystemDB), "s1", new Bitmap(100, 48));
+                grid.SelectedIndex = 0;
+
+                typeof(StatUs.UI.Controls.CtrlEditItems).GetMethod("miDeleteImage_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { null, EventArgs.Empty });
+
+                Assert.Empty(grid.Images);
+                Assert.Equal("s1", grid.ImageChanges.Single().Id);
+                Assert.False(grid.IsSaved);
+            }
+        }
     }
 }
