@@ -394,9 +394,10 @@ namespace StatUs.UI.Controls
                 Rebuild();
                 RebuildValidations();
 
-                if (columnIndex >= 0 && selectedIndex >= 0)
+                if (columnIndex >= 0 && selectedIndex >= 0 && dgv.RowCount > 0)
                 {
-                    // The saved row is clamped because the new item list may be shorter.
+                    // The saved row is clamped because the new item list may be shorter; with no
+                    // rows left nothing is selected.
                     if (selectedIndex > dgv.RowCount - 1) selectedIndex = dgv.RowCount - 1;
                     dgv.CurrentCell = dgv[columnIndex, selectedIndex];
                     dgv.FirstDisplayedScrollingRowIndex = firstDisplayedScrollingRowIndex;

@@ -730,5 +730,35 @@ namespace MelteRio.Tests.Screens
                 Assert.False(grid.IsSaved);
             }
         }
+
+        /// <summary>
+        /// The item grid filled again with no items while a cell was chosen shows no error and counts as saved.
+        /// </summary>
+        [Fact]
+        public void ItemGridFilledAgainWithNoItemsIsSaved()
+        {
+            Dal.Init();
+            var storage = BinarySerializer.Load<DBStorage>(Path.Combine(Constants.ProgramFilesDirection, "AL-Fasad.stusdb"));
+            var table = MelteRio.Data.Service.DataBaseService.Tables.First(t => t.Type == typeof(Anker));
+            var anchors = storage.AnkersDB.Select(MelteRio.BL.Services.MapperService.Map<MelteRio.Data.Export.AnkerExcel>).ToList();
+            using (var grid = new StatUs.UI.Controls.CtrlEditItems())
+            {
+                grid.Init(table, anchors, storage, Dal.DBStorage);
+                // Read-only, as the reports' editor may set it, so the chosen cell is not opened for editing.
+                grid.ReadOnly = true;
+                grid.SelectedIndex = 0;
+                grid.IsSaved = false;
+
+                var messages = Dialogs.Run(() => grid.Init(table, new List<MelteRio.Data.Export.AnkerExcel>(), storage, Dal.DBStorage),
+                    form =>
+                    {
+                        if (form is StatUs.UI.Views.FrmError report) typeof(StatUs.UI.Views.FrmError).GetField("isSuccess", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(report, true);
+                        return false;
+                    });
+
+                Assert.Empty(messages);
+                Assert.True(grid.IsSaved);
+            }
+        }
     }
 }
