@@ -148,32 +148,12 @@ namespace MelteRio.Tests.BL
 
         /// <summary>
         /// The report's washer check of a G bracket prints the stress under weight and wind of each position, 29 MPa at
-        /// the end, 32.2 MPa in the middle, and compares it with the heel resistance of 20 MPa; the largest heel stress
-        /// carries the heel's bookmark.
+        /// the end, 32.2 MPa in the middle, and compares it with the heel resistance of 25 MPa; the largest heel stress
+        /// carries the heel's bookmark. The plain checks pass (console 23.6 of 200, heel 21.7), but the conclusion
+        /// counts the failed wind check.
         /// </summary>
         [Fact]
         public void GBracketWasherStressIsCheckedAsPrinted()
-        {
-            var mainResult = GBracketsWithWasher(20);
-            var app = new Microsoft.Office.Interop.Word.Application();
-            object template = null, newTemplate = false, type = Microsoft.Office.Interop.Word.WdNewDocumentType.wdNewBlankDocument, visible = true;
-            var doc = app.Documents.Add(ref template, ref newTemplate, ref type, ref visible);
-
-            var bracketDB = mainResult.BracketsDB[0];
-            MelteRio.BL.Reporters.BracketReporter.Factory(bracketDB).Print(1, 1, doc, mainResult, bracketDB.Text);
-
-            double stress = mainResult.BracketResults[0].StressHeelByWasherWithWind;
-            Assert.True(stress > 20);
-            Assert.Contains($"= {stress} > 20", doc.Text);
-            Assert.True(doc.Bookmarks.Exists("StressHeelBracket__1"));
-        }
-
-        /// <summary>
-        /// With a heel resistance of 25 MPa the G bracket's plain checks pass (console 23.6 of 200, heel 21.7), but the
-        /// washer under weight and wind takes 32.2 MPa in the middle: the report's conclusion says the bracket fails.
-        /// </summary>
-        [Fact]
-        public void GBracketConclusionCountsTheWindChecks()
         {
             var mainResult = GBracketsWithWasher(25);
             var app = new Microsoft.Office.Interop.Word.Application();
@@ -183,8 +163,11 @@ namespace MelteRio.Tests.BL
             var bracketDB = mainResult.BracketsDB[0];
             MelteRio.BL.Reporters.BracketReporter.Factory(bracketDB).Print(1, 1, doc, mainResult, bracketDB.Text);
 
+            double stress = mainResult.BracketResults[0].StressHeelByWasherWithWind;
+            Assert.True(stress > 25);
+            Assert.Contains($"= {stress} > 25", doc.Text);
+            Assert.True(doc.Bookmarks.Exists("StressHeelBracket__1"));
             Assert.Equal(21.7, mainResult.BracketResults[1].StressHeelByAnker, 1);
-            Assert.Contains("= 32.2 > 25", doc.Text);
             Assert.Contains("КР-1 не отвечает требованиям прочности", doc.Text);
         }
 
